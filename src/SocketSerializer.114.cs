@@ -1,0 +1,936 @@
+using System;
+using ProtoBuf.Meta;
+/// <summary>
+/// A hand-built protobuf TypeModel with one static Write/Read pair per message type. The field
+/// numbers and wire types in each pair must match each other and the peer's schema, or messages
+/// will decode wrongly.
+/// </summary>
+public sealed class SocketSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Decodes a put-down-accessory response. Field 1 holds the changed accessories, field 2 the
+    /// player profile, field 3 the response code and field 4 the upgrade expert info. Passing an
+    /// existing instance merges into it.
+    /// </summary>
+    private static protocol.C2SMasterPutDownAccessoryResponse Read(protocol.C2SMasterPutDownAccessoryResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item. Every field,
+        // including an unknown one, is handled inside the switch.
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownAccessoryResponse __newInstance11 = new protocol.C2SMasterPutDownAccessoryResponse();
+                        // NoteObject registers the new object with the reader before any of its
+                        // fields are filled. It must run before nested reads, so that reference
+                        // tracking in the reader sees this instance first.
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
+                        instance = __newInstance11;
+                    }
+                    System.Collections.Generic.List<protocol.AccessoryInfo> __list47 = instance.accessorychange;
+                    if (__list47 == null)
+                        __list47 = new System.Collections.Generic.List<protocol.AccessoryInfo>();
+                    int __fieldNumber47 = source.FieldNumber;
+
+                    // A repeated message field arrives as consecutive entries with the same field
+                    // number. Each entry is its own length-prefixed sub-message. The loop keeps
+                    // reading while the next header matches and leaves any other header to the
+                    // outer switch.
+                    do
+                    {
+                        System.Collections.Generic.List<protocol.AccessoryInfo> __target47 = __list47;
+                        // StartSubItem limits the reader to this element's declared length.
+                        // EndSubItem must be called with the same token, or the position and
+                        // nesting checks of the reader fail.
+                        ProtoBuf.SubItemToken __token47 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                        // Each element is read from a null instance, so every list entry is a
+                        // fresh object rather than a merge into an existing one.
+                        protocol.AccessoryInfo __item47 = Read((protocol.AccessoryInfo) null, source);
+
+                        ProtoBuf.ProtoReader.EndSubItem(__token47, source);
+                        __target47.Add(__item47);
+                    } while (source.TryReadFieldHeader(__fieldNumber47));
+
+                    break;
+                case 2:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownAccessoryResponse __newInstance11 = new protocol.C2SMasterPutDownAccessoryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
+                        instance = __newInstance11;
+                    }
+                    ProtoBuf.SubItemToken __token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    // The existing profile is passed in, so a second occurrence of field 2 merges
+                    // into the object already read instead of replacing it. This is protobuf merge
+                    // semantics for singular messages.
+                    protocol.PlayerProfile __item2 = Read(instance.profile, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__token2, source);
+                    protocol.PlayerProfile __typed_item2 = __item2;
+                    // The value is assigned only when Read returns non-null. An existing profile
+                    // is never cleared by this step.
+                    if (__typed_item2 != null)
+                        instance.profile = __typed_item2;
+                    break;
+                case 3:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownAccessoryResponse __newInstance11 = new protocol.C2SMasterPutDownAccessoryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
+                        instance = __newInstance11;
+                    }
+                    int item3 = source.ReadInt32();
+                    instance.response = item3;
+                    break;
+                case 4:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownAccessoryResponse __newInstance11 = new protocol.C2SMasterPutDownAccessoryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
+                        instance = __newInstance11;
+                    }
+                    ProtoBuf.SubItemToken __token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    protocol.UpgradeExpertInfo __item4 = Read(instance.upgrade_expert_info, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__token4, source);
+                    protocol.UpgradeExpertInfo __typed_item4 = __item4;
+                    if (__typed_item4 != null)
+                        instance.upgrade_expert_info = __typed_item4;
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownAccessoryResponse __newInstance11 = new protocol.C2SMasterPutDownAccessoryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
+                        instance = __newInstance11;
+                    }
+                    // Unknown field numbers are kept as extension data instead of being dropped.
+                    // When the same instance is written again, AppendExtensionData puts them back
+                    // out, so fields from a newer schema survive a round trip.
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // An empty message has no fields, so no case ever ran. A fresh instance is created here so
+        // the method never returns null for an empty payload.
+        if (instance == null)
+        {
+            protocol.C2SMasterPutDownAccessoryResponse __newInstance11 = new protocol.C2SMasterPutDownAccessoryResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
+            instance = __newInstance11;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a put-down-fight-soul request. Field 1 is the scheme index and field 2 is the scheme
+    /// hole, both as plain int32 varints. A negative int32 takes ten bytes on the wire.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutDownFightSoulRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A subclass has fields this method does not know, so
+        // writing it here would silently lose them. ThrowUnexpectedSubtype rejects it instead.
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownFightSoulRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownFightSoulRequest), ((object) instance).GetType());
+        int num0 = instance.scheme_index;
+        // Zero is the proto3-style default and is skipped. On read, an absent field leaves the
+        // property at its default, so a zero value still round-trips.
+        if (num0 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        int num1 = instance.scheme_hole;
+        if (num1 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        }
+        // Unknown fields captured on read are written after the known ones. This keeps the round
+        // trip lossless for this instance.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a put-down-fight-soul request. A repeated field number overwrites the earlier value,
+    /// so the last one wins.
+    /// </summary>
+    private static protocol.C2SMasterPutDownFightSoulRequest Read(protocol.C2SMasterPutDownFightSoulRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownFightSoulRequest __newInstance25 = new protocol.C2SMasterPutDownFightSoulRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
+                        instance = __newInstance25;
+                    }
+                    int item1 = source.ReadInt32();
+                    instance.scheme_index = item1;
+                    break;
+                case 2:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownFightSoulRequest __newInstance25 = new protocol.C2SMasterPutDownFightSoulRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
+                        instance = __newInstance25;
+                    }
+                    int item2 = source.ReadInt32();
+                    instance.scheme_hole = item2;
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownFightSoulRequest __newInstance25 = new protocol.C2SMasterPutDownFightSoulRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
+                        instance = __newInstance25;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutDownFightSoulRequest __newInstance25 = new protocol.C2SMasterPutDownFightSoulRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
+            instance = __newInstance25;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a put-down-fight-soul response: field 1 holds the updated scheme and field 2 holds
+    /// the profile.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutDownFightSoulResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownFightSoulResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownFightSoulResponse), ((object) instance).GetType());
+        // A null nested message is omitted entirely. On read, an absent field 1 leaves scheme
+        // unchanged.
+        if (instance.scheme != null)
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+
+            // The nested message is length-prefixed. StartSubItem reserves space for the length,
+            // and EndSubItem fills it in once the body is written. Both must be paired with the
+            // same token.
+            ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoWriter.StartSubItem(instance.scheme, dest);
+            SocketSerializer.Write(instance.scheme, dest);
+
+            ProtoBuf.ProtoWriter.EndSubItem(__key0token, dest);
+        }
+        if (instance.profile != null)
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+
+            ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            SocketSerializer.Write(instance.profile, dest);
+
+            ProtoBuf.ProtoWriter.EndSubItem(__key1token, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a put-down-fight-soul response. The scheme and the profile each merge into any
+    /// existing object of that kind.
+    /// </summary>
+    private static protocol.C2SMasterPutDownFightSoulResponse Read(protocol.C2SMasterPutDownFightSoulResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownFightSoulResponse __newInstance32 = new protocol.C2SMasterPutDownFightSoulResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
+                        instance = __newInstance32;
+                    }
+                    ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    protocol.FightSoulScheme __key0item = Read(instance.scheme, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__key0token, source);
+                    protocol.FightSoulScheme __key0val = __key0item;
+                    if (__key0val != null)
+                        instance.scheme = __key0val;
+                    break;
+                case 2:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownFightSoulResponse __newInstance32 = new protocol.C2SMasterPutDownFightSoulResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
+                        instance = __newInstance32;
+                    }
+                    ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    protocol.PlayerProfile __key1item = Read(instance.profile, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__key1token, source);
+                    protocol.PlayerProfile __key1val = __key1item;
+                    if (__key1val != null)
+                        instance.profile = __key1val;
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownFightSoulResponse __newInstance32 = new protocol.C2SMasterPutDownFightSoulResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
+                        instance = __newInstance32;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutDownFightSoulResponse __newInstance32 = new protocol.C2SMasterPutDownFightSoulResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
+            instance = __newInstance32;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a put-down-jewelry request. Field 1 is the jewelry position and field 2 is the
+    /// put-down type. Zero values are left out.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutDownJewelryRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownJewelryRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryRequest), ((object) instance).GetType());
+        int num0 = instance.jewelry_pos;
+        if (num0 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        int num1 = instance.put_down_type;
+        if (num1 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a put-down-jewelry request. A missing field keeps whatever value the passed-in
+    /// instance held.
+    /// </summary>
+    private static protocol.C2SMasterPutDownJewelryRequest Read(protocol.C2SMasterPutDownJewelryRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryRequest __newInstance12 = new protocol.C2SMasterPutDownJewelryRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+                        instance = __newInstance12;
+                    }
+                    int item1 = source.ReadInt32();
+                    instance.jewelry_pos = item1;
+                    break;
+                case 2:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryRequest __newInstance12 = new protocol.C2SMasterPutDownJewelryRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+                        instance = __newInstance12;
+                    }
+                    int item2 = source.ReadInt32();
+                    instance.put_down_type = item2;
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryRequest __newInstance12 = new protocol.C2SMasterPutDownJewelryRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+                        instance = __newInstance12;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutDownJewelryRequest __newInstance12 = new protocol.C2SMasterPutDownJewelryRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+            instance = __newInstance12;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a put-down-jewelry response. Fields are written in field-number order: 1 (jewelry
+    /// changes), 2 (profile), 3 (response code) and 4 (upgrade expert info).
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutDownJewelryResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownJewelryResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryResponse), ((object) instance).GetType());
+        // Each list element is written under its own field 1 header, in the unpacked form. An
+        // empty or null list writes nothing, and a reader cannot tell the two apart.
+        if (instance.jewelrychange != null)
+        {
+            var builtin_enum = instance.jewelrychange.GetEnumerator();
+            while (builtin_enum.MoveNext())
+            {
+                protocol.JewelryInfo item0 = builtin_enum.Current;
+
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+
+                ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
+                SocketSerializer.Write(item0, dest);
+
+                ProtoBuf.ProtoWriter.EndSubItem(__key0token, dest);
+            }
+        }
+        if (instance.profile != null)
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+
+            ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            SocketSerializer.Write(instance.profile, dest);
+
+            ProtoBuf.ProtoWriter.EndSubItem(__key1token, dest);
+        }
+        // A response code of zero is not sent. A reader sees the default of zero either way.
+        int num3 = instance.response;
+        if (num3 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+        }
+        if (instance.upgrade_expert_info != null)
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+
+            ProtoBuf.SubItemToken __key4token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
+            SocketSerializer.Write(instance.upgrade_expert_info, dest);
+
+            ProtoBuf.ProtoWriter.EndSubItem(__key4token, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a put-down-jewelry response. Its layout mirrors the put-down-accessory response,
+    /// with JewelryInfo elements.
+    /// </summary>
+    private static protocol.C2SMasterPutDownJewelryResponse Read(protocol.C2SMasterPutDownJewelryResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryResponse __newInstance36 = new protocol.C2SMasterPutDownJewelryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+                        instance = __newInstance36;
+                    }
+                    System.Collections.Generic.List<protocol.JewelryInfo> __list74 = instance.jewelrychange;
+                    if (__list74 == null)
+                        __list74 = new System.Collections.Generic.List<protocol.JewelryInfo>();
+                    int __fieldNumber74 = source.FieldNumber;
+
+                    // This loop collects adjacent field 1 entries in one pass. Entries that are
+                    // split up by other fields re-enter through this case.
+                    do
+                    {
+                        System.Collections.Generic.List<protocol.JewelryInfo> __target74 = __list74;
+                        ProtoBuf.SubItemToken __token74 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                        protocol.JewelryInfo __item74 = Read((protocol.JewelryInfo) null, source);
+
+                        ProtoBuf.ProtoReader.EndSubItem(__token74, source);
+                        __target74.Add(__item74);
+                    } while (source.TryReadFieldHeader(__fieldNumber74));
+
+                    break;
+                case 2:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryResponse __newInstance36 = new protocol.C2SMasterPutDownJewelryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+                        instance = __newInstance36;
+                    }
+                    ProtoBuf.SubItemToken __token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    protocol.PlayerProfile __item2 = Read(instance.profile, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__token2, source);
+                    protocol.PlayerProfile __typed_item2 = __item2;
+                    if (__typed_item2 != null)
+                        instance.profile = __typed_item2;
+                    break;
+                case 3:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryResponse __newInstance36 = new protocol.C2SMasterPutDownJewelryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+                        instance = __newInstance36;
+                    }
+                    int item3 = source.ReadInt32();
+                    instance.response = item3;
+                    break;
+                case 4:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryResponse __newInstance36 = new protocol.C2SMasterPutDownJewelryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+                        instance = __newInstance36;
+                    }
+                    ProtoBuf.SubItemToken __token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    protocol.UpgradeExpertInfo __item4 = Read(instance.upgrade_expert_info, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__token4, source);
+                    protocol.UpgradeExpertInfo __typed_item4 = __item4;
+                    if (__typed_item4 != null)
+                        instance.upgrade_expert_info = __typed_item4;
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownJewelryResponse __newInstance36 = new protocol.C2SMasterPutDownJewelryResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+                        instance = __newInstance36;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutDownJewelryResponse __newInstance36 = new protocol.C2SMasterPutDownJewelryResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+            instance = __newInstance36;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a put-down-topstone request. It has a single field, pos. A position of zero produces
+    /// an empty body apart from extension data.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutDownTopstoneRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownTopstoneRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneRequest), ((object) instance).GetType());
+        int num0 = instance.pos;
+        if (num0 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a put-down-topstone request. An empty payload yields an instance with pos at zero.
+    /// </summary>
+    private static protocol.C2SMasterPutDownTopstoneRequest Read(protocol.C2SMasterPutDownTopstoneRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneRequest __newInstance15 = new protocol.C2SMasterPutDownTopstoneRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance15, source);
+                        instance = __newInstance15;
+                    }
+                    int item1 = source.ReadInt32();
+                    instance.pos = item1;
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneRequest __newInstance15 = new protocol.C2SMasterPutDownTopstoneRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance15, source);
+                        instance = __newInstance15;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutDownTopstoneRequest __newInstance15 = new protocol.C2SMasterPutDownTopstoneRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance15, source);
+            instance = __newInstance15;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a put-down-topstone response. The field numbers skip from 2 to 10. A reader must use
+    /// 10, 11 and 12 for the change list, the response code and the expert info, not 3 to 5.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutDownTopstoneResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownTopstoneResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneResponse), ((object) instance).GetType());
+        if (instance.topstone != null)
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+
+            ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoWriter.StartSubItem(instance.topstone, dest);
+            SocketSerializer.Write(instance.topstone, dest);
+
+            ProtoBuf.ProtoWriter.EndSubItem(__key0token, dest);
+        }
+        if (instance.profile != null)
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+
+            ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            SocketSerializer.Write(instance.profile, dest);
+
+            ProtoBuf.ProtoWriter.EndSubItem(__key1token, dest);
+        }
+        if (instance.topstonechange != null)
+        {
+            var builtin_enum = instance.topstonechange.GetEnumerator();
+            while (builtin_enum.MoveNext())
+            {
+                protocol.TopstoneInfo item2 = builtin_enum.Current;
+
+                // The change list uses field 10, and each TopstoneInfo is its own length-prefixed
+                // entry.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+
+                ProtoBuf.SubItemToken __key10token = ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
+                SocketSerializer.Write(item2, dest);
+
+                ProtoBuf.ProtoWriter.EndSubItem(__key10token, dest);
+            }
+        }
+        int num11 = instance.response;
+        if (num11 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+        }
+        if (instance.upgrade_expert_info != null)
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+
+            ProtoBuf.SubItemToken __key12token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
+            SocketSerializer.Write(instance.upgrade_expert_info, dest);
+
+            ProtoBuf.ProtoWriter.EndSubItem(__key12token, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a put-down-topstone response. Cases 10, 11 and 12 must match the numbers used by
+    /// Write. Fields 3 to 9 fall into default and are kept as extension data.
+    /// </summary>
+    private static protocol.C2SMasterPutDownTopstoneResponse Read(protocol.C2SMasterPutDownTopstoneResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneResponse __newInstance23 = new protocol.C2SMasterPutDownTopstoneResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
+                        instance = __newInstance23;
+                    }
+                    ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    // The topstone is read as a generic Item message and merged into any existing
+                    // topstone.
+                    protocol.Item __key0item = Read(instance.topstone, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__key0token, source);
+                    protocol.Item __key0val = __key0item;
+                    if (__key0val != null)
+                        instance.topstone = __key0val;
+                    break;
+                case 2:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneResponse __newInstance23 = new protocol.C2SMasterPutDownTopstoneResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
+                        instance = __newInstance23;
+                    }
+                    ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    protocol.PlayerProfile __key1item = Read(instance.profile, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__key1token, source);
+                    protocol.PlayerProfile __key1val = __key1item;
+                    if (__key1val != null)
+                        instance.profile = __key1val;
+                    break;
+                case 10:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneResponse __newInstance23 = new protocol.C2SMasterPutDownTopstoneResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
+                        instance = __newInstance23;
+                    }
+                    System.Collections.Generic.List<protocol.TopstoneInfo> __list102 = instance.topstonechange;
+                    if (__list102 == null)
+                        __list102 = new System.Collections.Generic.List<protocol.TopstoneInfo>();
+                    int __fieldNumber102 = source.FieldNumber;
+
+                    do
+                    {
+                        System.Collections.Generic.List<protocol.TopstoneInfo> __target102 = __list102;
+                        ProtoBuf.SubItemToken __token102 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                        protocol.TopstoneInfo __item102 = Read((protocol.TopstoneInfo) null, source);
+
+                        ProtoBuf.ProtoReader.EndSubItem(__token102, source);
+                        __target102.Add(__item102);
+                    } while (source.TryReadFieldHeader(__fieldNumber102));
+
+                    break;
+                case 11:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneResponse __newInstance23 = new protocol.C2SMasterPutDownTopstoneResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
+                        instance = __newInstance23;
+                    }
+                    int item3 = source.ReadInt32();
+                    instance.response = item3;
+                    break;
+                case 12:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneResponse __newInstance23 = new protocol.C2SMasterPutDownTopstoneResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
+                        instance = __newInstance23;
+                    }
+                    ProtoBuf.SubItemToken __key12token = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                    protocol.UpgradeExpertInfo __key12item = Read(instance.upgrade_expert_info, source);
+
+                    ProtoBuf.ProtoReader.EndSubItem(__key12token, source);
+                    protocol.UpgradeExpertInfo __key12val = __key12item;
+                    if (__key12val != null)
+                        instance.upgrade_expert_info = __key12val;
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutDownTopstoneResponse __newInstance23 = new protocol.C2SMasterPutDownTopstoneResponse();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
+                        instance = __newInstance23;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutDownTopstoneResponse __newInstance23 = new protocol.C2SMasterPutDownTopstoneResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
+            instance = __newInstance23;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a put-on-accessory request. Field 1 is the position, field 2 is the accessory guid
+    /// in zigzag form and field 3 is a guid list with one header per value.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnAccessoryRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnAccessoryRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryRequest), ((object) instance).GetType());
+        int num0 = instance.accessory_pos;
+        if (num0 != default(int))
+        {
+
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        // A zero guid is not written, so a reader cannot tell zero from absent. Both decode to the
+        // default.
+        if (instance.accessory_guid != default(long))
+        {
+            long item1 = instance.accessory_guid;
+
+            // Zigzag keeps small negative ids short. -1 encodes as 1 and 1 encodes as 2. A plain
+            // varint would spend ten bytes on any negative long. Read must use the same wire type,
+            // which it does through Hint.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+
+            ProtoBuf.ProtoWriter.WriteInt64(item1, dest);
+        }
+        if (instance.guid != null)
+        {
+            var builtin_enum = instance.guid.GetEnumerator();
+            while (builtin_enum.MoveNext())
+            {
+                long item2 = builtin_enum.Current;
+
+                // These ids are written as plain varints, unlike accessory_guid. A negative id
+                // therefore costs ten bytes. The wire type here and the decode path in Read have
+                // to stay paired.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+
+                ProtoBuf.ProtoWriter.WriteInt64(item2, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a put-on-accessory request. Field 2 needs the signed hint, and field 3 accepts both
+    /// packed and unpacked input.
+    /// </summary>
+    private static protocol.C2SMasterPutOnAccessoryRequest Read(protocol.C2SMasterPutOnAccessoryRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutOnAccessoryRequest __newInstance12 = new protocol.C2SMasterPutOnAccessoryRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+                        instance = __newInstance12;
+                    }
+                    int item1 = source.ReadInt32();
+                    instance.accessory_pos = item1;
+                    break;
+                case 2:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutOnAccessoryRequest __newInstance12 = new protocol.C2SMasterPutOnAccessoryRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+                        instance = __newInstance12;
+                    }
+                    // Field 2 is written as SignedVariant (zigzag), so the reader has to be told
+                    // before ReadInt64. Without the hint the zigzag value is taken literally. For
+                    // example, -1 goes on the wire as 1, and a literal read would yield 1 instead
+                    // of -1.
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long item2 = source.ReadInt64();
+                    instance.accessory_guid = item2;
+                    break;
+                case 3:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutOnAccessoryRequest __newInstance12 = new protocol.C2SMasterPutOnAccessoryRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+                        instance = __newInstance12;
+                    }
+                    System.Collections.Generic.List<long> __list238 = instance.guid;
+                    if (__list238 == null)
+                        __list238 = new System.Collections.Generic.List<long>();
+                    // Field 3 is accepted in both layouts. A length-delimited (String) wire type
+                    // means a packed block of varints. Any other wire type means one value per
+                    // field header. Only the unpacked form is written above, but either form is
+                    // decoded.
+                    if (source.WireType != ProtoBuf.WireType.String)
+                    {
+                        int __fieldNumber238 = source.FieldNumber;
+
+                        // Consecutive repeats of field 3 are read in one pass. TryReadFieldHeader
+                        // consumes the next header only if it carries this same field number.
+                        // Otherwise the loop stops and the outer loop reads the header.
+                        do
+                        {
+                            __list238.Add(source.ReadInt64());
+                        } while (source.TryReadFieldHeader(__fieldNumber238));
+
+                    }
+                    else
+                    {
+                        ProtoBuf.SubItemToken __token238 = ProtoBuf.ProtoReader.StartSubItem(source);
+
+                        while (true)
+                        {
+                            // Read the packed block until its declared length runs out.
+                            // HasSubValue returns false at the block boundary, so an empty packed
+                            // block adds no values.
+                            if (!ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                                break;
+                            __list238.Add(source.ReadInt64());
+                        }
+
+                        ProtoBuf.ProtoReader.EndSubItem(__token238, source);
+
+                    }
+                    break;
+                default:
+                    if (instance == null)
+                    {
+                        protocol.C2SMasterPutOnAccessoryRequest __newInstance12 = new protocol.C2SMasterPutOnAccessoryRequest();
+                        ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+                        instance = __newInstance12;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnAccessoryRequest __newInstance12 = new protocol.C2SMasterPutOnAccessoryRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
+            instance = __newInstance12;
+        }
+        return instance;
+    }
+}

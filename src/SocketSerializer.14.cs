@@ -1,0 +1,621 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using protocol;
+public sealed partial class SocketSerializer : TypeModel {
+	/// <summary>
+	/// Writes the BuddySeedData body in ascending field-number order. Any scalar equal to 0 or
+	/// false, and any null list or sub-message, is omitted, so a default instance writes only its
+	/// preserved unknown fields.
+	/// </summary>
+	private static void Write (BuddySeedData @BuddySeedData, ProtoWriter dest) {
+		// Only the exact type is accepted. This writer knows just the declared fields, so a
+		// derived instance would lose its own members; an exception is thrown instead.
+		if(@BuddySeedData.GetType()!=typeof(BuddySeedData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySeedData),@BuddySeedData.GetType());
+		long tmpBuddySeedData0 = @BuddySeedData.buddy_guid;
+		// Zero is never written, so a receiver cannot tell an explicit 0 from an absent field.
+		// Either way, buddy_guid keeps whatever the target instance already held.
+		if(tmpBuddySeedData0!=0){
+		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Varint, dest);
+		// Int64 goes out as a plain varint, so a negative value always costs the full ten bytes.
+		ProtoWriter.WriteInt64(tmpBuddySeedData0, dest);
+		} else {}
+		int tmpBuddySeedData1 = @BuddySeedData.template_id;
+		if(tmpBuddySeedData1!=0){
+		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData1, dest);
+		} else {}
+		// Each element becomes its own field-4 record rather than one packed block. An empty list
+		// writes nothing and looks the same as null on the wire.
+		List<SkillSeed> tmpBuddySeedData2 = @BuddySeedData.skills;
+		if(tmpBuddySeedData2 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData2.GetEnumerator();
+		while(en.MoveNext()){
+		ProtoWriter.WriteFieldHeader(((int) 4), WireType.String, dest);
+		// StartSubItem reserves the length prefix for the nested message and EndSubItem fills it
+		// in. The pair must wrap exactly one nested Write.
+		SubItemToken te4 = ProtoWriter.StartSubItem(en.Current, dest);
+		Write((SkillSeed)en.Current,dest);
+		ProtoWriter.EndSubItem(te4, dest);
+		}
+		}
+		List<BattlePropItem> tmpBuddySeedData3 = @BuddySeedData.props;
+		if(tmpBuddySeedData3 != null){ List<BattlePropItem>.Enumerator en = tmpBuddySeedData3.GetEnumerator();
+		while(en.MoveNext()){
+		ProtoWriter.WriteFieldHeader(((int) 5), WireType.String, dest);
+		SubItemToken te5 = ProtoWriter.StartSubItem(en.Current, dest);
+		Write((BattlePropItem)en.Current,dest);
+		ProtoWriter.EndSubItem(te5, dest);
+		}
+		}
+		int tmpBuddySeedData4 = @BuddySeedData.hp_percent;
+		if(tmpBuddySeedData4!=0){
+		// Negative Int32 values are sign-extended to a ten-byte varint. For example, hp_percent =
+		// -1 costs 1 header byte plus 10 value bytes, while 100 costs 1 plus 1.
+		ProtoWriter.WriteFieldHeader(((int) 6), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData4, dest);
+		} else {}
+		long tmpBuddySeedData5 = @BuddySeedData.buddy_cur_life;
+		if(tmpBuddySeedData5!=0){
+		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Varint, dest);
+		ProtoWriter.WriteInt64(tmpBuddySeedData5, dest);
+		} else {}
+		int tmpBuddySeedData6 = @BuddySeedData.buddy_cur_rage;
+		if(tmpBuddySeedData6!=0){
+		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData6, dest);
+		} else {}
+		int tmpBuddySeedData7 = @BuddySeedData.buddy_cur_energy;
+		if(tmpBuddySeedData7!=0){
+		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData7, dest);
+		} else {}
+		int tmpBuddySeedData8 = @BuddySeedData.swop_cd;
+		if(tmpBuddySeedData8!=0){
+		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData8, dest);
+		} else {}
+		int tmpBuddySeedData9 = @BuddySeedData.swop_round;
+		if(tmpBuddySeedData9!=0){
+		ProtoWriter.WriteFieldHeader(((int) 11), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData9, dest);
+		} else {}
+		// A null talent writes nothing. A non-null talent whose fields are all default still
+		// writes a header and a length.
+		BuddyAttrTalent tmpBuddySeedData10 = @BuddySeedData.buddy_talent; if(tmpBuddySeedData10 != null){
+		ProtoWriter.WriteFieldHeader(((int) 12), WireType.String, dest);
+		SubItemToken te12 = ProtoWriter.StartSubItem(tmpBuddySeedData10, dest);
+		Write((BuddyAttrTalent)tmpBuddySeedData10,dest);
+		ProtoWriter.EndSubItem(te12, dest);
+		}
+		int tmpBuddySeedData11 = @BuddySeedData.fashion_id;
+		if(tmpBuddySeedData11!=0){
+		ProtoWriter.WriteFieldHeader(((int) 13), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData11, dest);
+		} else {}
+		int tmpBuddySeedData12 = @BuddySeedData.fight;
+		if(tmpBuddySeedData12!=0){
+		ProtoWriter.WriteFieldHeader(((int) 14), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData12, dest);
+		} else {}
+		bool tmpBuddySeedData13 = @BuddySeedData.is_autofight;
+		if(tmpBuddySeedData13!=false){
+		// Field numbers from 16 up need a two-byte header. For field 20 the key is 20*8+0 = 160,
+		// which exceeds 127 and so spills into a second byte.
+		ProtoWriter.WriteFieldHeader(((int) 20), WireType.Varint, dest);
+		ProtoWriter.WriteBoolean(tmpBuddySeedData13, dest);
+		} else {}
+		bool tmpBuddySeedData14 = @BuddySeedData.is_lost;
+		if(tmpBuddySeedData14!=false){
+		ProtoWriter.WriteFieldHeader(((int) 21), WireType.Varint, dest);
+		ProtoWriter.WriteBoolean(tmpBuddySeedData14, dest);
+		} else {}
+		List<SkillSeed> tmpBuddySeedData15 = @BuddySeedData.skill2;
+		if(tmpBuddySeedData15 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData15.GetEnumerator();
+		while(en.MoveNext()){
+		ProtoWriter.WriteFieldHeader(((int) 22), WireType.String, dest);
+		SubItemToken te22 = ProtoWriter.StartSubItem(en.Current, dest);
+		Write((SkillSeed)en.Current,dest);
+		ProtoWriter.EndSubItem(te22, dest);
+		}
+		}
+		int tmpBuddySeedData16 = @BuddySeedData.artifact_template_id;
+		if(tmpBuddySeedData16!=0){
+		ProtoWriter.WriteFieldHeader(((int) 30), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData16, dest);
+		} else {}
+		int tmpBuddySeedData17 = @BuddySeedData.artifact_level;
+		if(tmpBuddySeedData17!=0){
+		ProtoWriter.WriteFieldHeader(((int) 31), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData17, dest);
+		} else {}
+		int tmpBuddySeedData18 = @BuddySeedData.artifact_quality;
+		if(tmpBuddySeedData18!=0){
+		ProtoWriter.WriteFieldHeader(((int) 32), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData18, dest);
+		} else {}
+		int tmpBuddySeedData19 = @BuddySeedData.artifact_grade;
+		if(tmpBuddySeedData19!=0){
+		ProtoWriter.WriteFieldHeader(((int) 33), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData19, dest);
+		} else {}
+		int tmpBuddySeedData20 = @BuddySeedData.artifact_gongji_ratio;
+		if(tmpBuddySeedData20!=0){
+		ProtoWriter.WriteFieldHeader(((int) 34), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData20, dest);
+		} else {}
+		int tmpBuddySeedData21 = @BuddySeedData.god_weapon_grade;
+		if(tmpBuddySeedData21!=0){
+		ProtoWriter.WriteFieldHeader(((int) 35), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData21, dest);
+		} else {}
+		int tmpBuddySeedData22 = @BuddySeedData.buddy_cur_collectEnergy;
+		if(tmpBuddySeedData22!=0){
+		ProtoWriter.WriteFieldHeader(((int) 40), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData22, dest);
+		} else {}
+		int tmpBuddySeedData23 = @BuddySeedData.buddy_cur_collectEnergy_step;
+		if(tmpBuddySeedData23!=0){
+		ProtoWriter.WriteFieldHeader(((int) 41), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySeedData23, dest);
+		} else {}
+		List<BuddyBuff> tmpBuddySeedData24 = @BuddySeedData.buffList;
+		if(tmpBuddySeedData24 != null){ List<BuddyBuff>.Enumerator en = tmpBuddySeedData24.GetEnumerator();
+		while(en.MoveNext()){
+		ProtoWriter.WriteFieldHeader(((int) 42), WireType.String, dest);
+		SubItemToken te42 = ProtoWriter.StartSubItem(en.Current, dest);
+		Write((BuddyBuff)en.Current,dest);
+		ProtoWriter.EndSubItem(te42, dest);
+		}
+		}
+		// Same rule as the talent: only null suppresses field 44.
+		SkillSeed tmpBuddySeedData25 = @BuddySeedData.passive_skill; if(tmpBuddySeedData25 != null){
+		ProtoWriter.WriteFieldHeader(((int) 44), WireType.String, dest);
+		SubItemToken te44 = ProtoWriter.StartSubItem(tmpBuddySeedData25, dest);
+		Write((SkillSeed)tmpBuddySeedData25,dest);
+		ProtoWriter.EndSubItem(te44, dest);
+		}
+		// Unknown fields captured when this instance was read are written last, so fields with
+		// numbers this class lacks survive a read-modify-write round trip.
+		ProtoWriter.AppendExtensionData(@BuddySeedData, dest);
+	}
+	/// <summary>
+	/// Reads fields until the end of the enclosing message or sub-item. When newBuddySeedData is
+	/// non-null, the stream is merged into it, and fields absent from the stream keep their
+	/// previous values.
+	/// </summary>
+	private static BuddySeedData Read (BuddySeedData newBuddySeedData, ProtoReader source) {
+		int num;
+		// ReadFieldHeader returns 0 at the end of the enclosing message, which ends the loop.
+		while((num = source.ReadFieldHeader())>0){
+		if(num==1) {
+			// The instance is created on the first field seen. NoteObject registers it with the
+			// reader before any nested message is read, for reference tracking.
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			long tmpnum1 = source.ReadInt64();
+			newBuddySeedData.buddy_guid= tmpnum1;
+		} else if(num==2) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum2 = source.ReadInt32();
+			newBuddySeedData.template_id= tmpnum2;
+		} else if(num==4) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			List<SkillSeed> tmpnum3 = newBuddySeedData.skills;
+			if(tmpnum3 == null){
+			tmpnum3 = new List<SkillSeed>();
+			}
+			// Consecutive records with the same field number are consumed in one pass.
+			// TryReadFieldHeader advances only when the next header matches; otherwise it leaves
+			// that header for the outer loop.
+			int tptnm = source.FieldNumber;
+			do {
+			List<SkillSeed> tmpnum4 = tmpnum3;
+			// Each element is read into a fresh instance with a null seed, so separate records are
+			// never merged into one element.
+			SubItemToken te4 = ProtoReader.StartSubItem(source); SkillSeed tmpnm3v4 = Read((SkillSeed)(null), source);
+			ProtoReader.EndSubItem(te4, source);
+			tmpnum4.Add(tmpnm3v4);
+			} while(source.TryReadFieldHeader(tptnm));
+		} else if(num==5) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			List<BattlePropItem> tmpnum5 = newBuddySeedData.props;
+			if(tmpnum5 == null){
+			tmpnum5 = new List<BattlePropItem>();
+			}
+			int tptnm = source.FieldNumber;
+			do {
+			List<BattlePropItem> tmpnum6 = tmpnum5;
+			SubItemToken te5 = ProtoReader.StartSubItem(source); BattlePropItem tmpnm5v6 = Read((BattlePropItem)(null), source);
+			ProtoReader.EndSubItem(te5, source);
+			tmpnum6.Add(tmpnm5v6);
+			} while(source.TryReadFieldHeader(tptnm));
+		} else if(num==6) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum7 = source.ReadInt32();
+			newBuddySeedData.hp_percent= tmpnum7;
+		} else if(num==7) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			long tmpnum8 = source.ReadInt64();
+			newBuddySeedData.buddy_cur_life= tmpnum8;
+		} else if(num==8) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum9 = source.ReadInt32();
+			newBuddySeedData.buddy_cur_rage= tmpnum9;
+		} else if(num==9) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum10 = source.ReadInt32();
+			newBuddySeedData.buddy_cur_energy= tmpnum10;
+		} else if(num==10) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum11 = source.ReadInt32();
+			newBuddySeedData.swop_cd= tmpnum11;
+		} else if(num==11) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum12 = source.ReadInt32();
+			newBuddySeedData.swop_round= tmpnum12;
+		} else if(num==12) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			// Unlike list elements, the existing talent is passed in, so a repeated field 12
+			// merges into the same object instead of replacing it.
+			BuddyAttrTalent tmpnum13 = newBuddySeedData.buddy_talent; SubItemToken te12 = ProtoReader.StartSubItem(source); tmpnum13 = Read((BuddyAttrTalent)tmpnum13, source); ProtoReader.EndSubItem(te12, source);
+			// The field is assigned only when the nested read produced an object, so an existing
+			// talent is never cleared here.
+			if(tmpnum13!=null)newBuddySeedData.buddy_talent= tmpnum13;
+		} else if(num==13) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum14 = source.ReadInt32();
+			newBuddySeedData.fashion_id= tmpnum14;
+		} else if(num==14) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum15 = source.ReadInt32();
+			newBuddySeedData.fight= tmpnum15;
+		} else if(num==20) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			bool tmpnum16 = source.ReadBoolean();
+			newBuddySeedData.is_autofight= tmpnum16;
+		} else if(num==21) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			bool tmpnum17 = source.ReadBoolean();
+			newBuddySeedData.is_lost= tmpnum17;
+		} else if(num==22) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			List<SkillSeed> tmpnum18 = newBuddySeedData.skill2;
+			if(tmpnum18 == null){
+			tmpnum18 = new List<SkillSeed>();
+			}
+			int tptnm = source.FieldNumber;
+			do {
+			List<SkillSeed> tmpnum19 = tmpnum18;
+			SubItemToken te19 = ProtoReader.StartSubItem(source); SkillSeed tmpnm3v19 = Read((SkillSeed)(null), source);
+			ProtoReader.EndSubItem(te19, source);
+			tmpnum19.Add(tmpnm3v19);
+			} while(source.TryReadFieldHeader(tptnm));
+		} else if(num==30) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum20 = source.ReadInt32();
+			newBuddySeedData.artifact_template_id= tmpnum20;
+		} else if(num==31) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum21 = source.ReadInt32();
+			newBuddySeedData.artifact_level= tmpnum21;
+		} else if(num==32) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum22 = source.ReadInt32();
+			newBuddySeedData.artifact_quality= tmpnum22;
+		} else if(num==33) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum23 = source.ReadInt32();
+			newBuddySeedData.artifact_grade= tmpnum23;
+		} else if(num==34) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum24 = source.ReadInt32();
+			newBuddySeedData.artifact_gongji_ratio= tmpnum24;
+		} else if(num==35) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum25 = source.ReadInt32();
+			newBuddySeedData.god_weapon_grade= tmpnum25;
+		} else if(num==40) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum26 = source.ReadInt32();
+			newBuddySeedData.buddy_cur_collectEnergy= tmpnum26;
+		} else if(num==41) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			int tmpnum27 = source.ReadInt32();
+			newBuddySeedData.buddy_cur_collectEnergy_step= tmpnum27;
+		} else if(num==42) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			List<BuddyBuff> tmpnum28 = newBuddySeedData.buffList;
+			if(tmpnum28 == null){
+			tmpnum28 = new List<BuddyBuff>();
+			}
+			int tptnm = source.FieldNumber;
+			do {
+			List<BuddyBuff> tmpnum29 = tmpnum28;
+			SubItemToken te29 = ProtoReader.StartSubItem(source); BuddyBuff tmpnm28v29 = Read((BuddyBuff)(null), source);
+			ProtoReader.EndSubItem(te29, source);
+			tmpnum29.Add(tmpnm28v29);
+			} while(source.TryReadFieldHeader(tptnm));
+		} else if(num==44) {
+			if(newBuddySeedData==null){
+			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+			}
+			SkillSeed tmpnum30 = newBuddySeedData.passive_skill; SubItemToken te31 = ProtoReader.StartSubItem(source); tmpnum30 = Read((SkillSeed)tmpnum30, source); ProtoReader.EndSubItem(te31, source);
+			if(tmpnum30!=null)newBuddySeedData.passive_skill= tmpnum30;
+		} else{if(newBuddySeedData==null){
+		newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+		}
+		source.AppendExtensionData(newBuddySeedData);
+		}}
+	// An empty message still yields a non-null instance with all defaults, not null.
+	if(newBuddySeedData==null){
+	newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
+	}
+	return newBuddySeedData;
+	}
+	/// <summary>
+	/// Writes BuddySelectData by the same rules: defaults are omitted, fields go in ascending
+	/// order, and unknown fields come last.
+	/// </summary>
+	private static void Write (BuddySelectData @BuddySelectData, ProtoWriter dest) {
+		if(@BuddySelectData.GetType()!=typeof(BuddySelectData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySelectData),@BuddySelectData.GetType());
+		long tmpBuddySelectData32 = @BuddySelectData.player_id;
+		if(tmpBuddySelectData32!=0){
+		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Varint, dest);
+		ProtoWriter.WriteInt64(tmpBuddySelectData32, dest);
+		} else {}
+		List<int> tmpBuddySelectData33 = @BuddySelectData.can_select_buddy_ids;
+		if(tmpBuddySelectData33 != null){ List<int>.Enumerator en = tmpBuddySelectData33.GetEnumerator();
+		while(en.MoveNext()){
+		// Ids are written unpacked, one header per id. Three ids cost three header bytes plus
+		// three varints.
+		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(en.Current, dest);
+		}
+		}
+		List<SelectBuddyInfo> tmpBuddySelectData34 = @BuddySelectData.cur_select_buddys;
+		if(tmpBuddySelectData34 != null){ List<SelectBuddyInfo>.Enumerator en = tmpBuddySelectData34.GetEnumerator();
+		while(en.MoveNext()){
+		ProtoWriter.WriteFieldHeader(((int) 3), WireType.String, dest);
+		SubItemToken te35 = ProtoWriter.StartSubItem(en.Current, dest);
+		Write((SelectBuddyInfo)en.Current,dest);
+		ProtoWriter.EndSubItem(te35, dest);
+		}
+		}
+		int tmpBuddySelectData36 = @BuddySelectData.focus_pos;
+		if(tmpBuddySelectData36!=0){
+		ProtoWriter.WriteFieldHeader(((int) 4), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySelectData36, dest);
+		} else {}
+		// if_confirm is an int on the wire, so any nonzero value is sent as it stands.
+		int tmpBuddySelectData37 = @BuddySelectData.if_confirm;
+		if(tmpBuddySelectData37!=0){
+		ProtoWriter.WriteFieldHeader(((int) 5), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySelectData37, dest);
+		} else {}
+		PlayerProfile tmpBuddySelectData38 = @BuddySelectData.profile; if(tmpBuddySelectData38 != null){
+		ProtoWriter.WriteFieldHeader(((int) 6), WireType.String, dest);
+		SubItemToken te39 = ProtoWriter.StartSubItem(tmpBuddySelectData38, dest);
+		Write((PlayerProfile)tmpBuddySelectData38,dest);
+		ProtoWriter.EndSubItem(te39, dest);
+		}
+		int tmpBuddySelectData39 = @BuddySelectData.camp;
+		if(tmpBuddySelectData39!=0){
+		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySelectData39, dest);
+		} else {}
+		int tmpBuddySelectData40 = @BuddySelectData.pos_index;
+		if(tmpBuddySelectData40!=0){
+		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySelectData40, dest);
+		} else {}
+		int tmpBuddySelectData41 = @BuddySelectData.server_id;
+		if(tmpBuddySelectData41!=0){
+		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySelectData41, dest);
+		} else {}
+		int tmpBuddySelectData42 = @BuddySelectData.platform_id;
+		if(tmpBuddySelectData42!=0){
+		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddySelectData42, dest);
+		} else {}
+		ProtoWriter.AppendExtensionData(@BuddySelectData, dest);
+	}
+	/// <summary>
+	/// Merges into newBuddySelectData when one is given. Otherwise it creates an instance on the
+	/// first field, or at the end if the message is empty.
+	/// </summary>
+	private static BuddySelectData Read (BuddySelectData newBuddySelectData, ProtoReader source) {
+		int num;
+		while((num = source.ReadFieldHeader())>0){
+		if(num==1) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			long tmpnum43 = source.ReadInt64();
+			newBuddySelectData.player_id= tmpnum43;
+		} else if(num==2) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			List<int> tmpnum44 = newBuddySelectData.can_select_buddy_ids;
+			if(tmpnum44 == null){
+			tmpnum44 = new List<int>();
+			}
+			// Both encodings of repeated ints are accepted: separate varint records, as Write
+			// produces, and a packed length-delimited block.
+			if(source.WireType != WireType.String) {
+			int tptnm = source.FieldNumber; do { 
+			tmpnum44.Add(source.ReadInt32());
+			} while(source.TryReadFieldHeader(tptnm));}
+			else {
+			SubItemToken te = ProtoReader.StartSubItem(source);
+			while(true) { if(ProtoReader.HasSubValue(WireType.Varint, source)==false)break;
+			tmpnum44.Add(source.ReadInt32());
+			}
+			ProtoReader.EndSubItem(te, source);
+			}
+		} else if(num==3) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			List<SelectBuddyInfo> tmpnum45 = newBuddySelectData.cur_select_buddys;
+			if(tmpnum45 == null){
+			tmpnum45 = new List<SelectBuddyInfo>();
+			}
+			int tptnm = source.FieldNumber;
+			do {
+			List<SelectBuddyInfo> tmpnum46 = tmpnum45;
+			SubItemToken te46 = ProtoReader.StartSubItem(source); SelectBuddyInfo tmpnm44v46 = Read((SelectBuddyInfo)(null), source); 
+			ProtoReader.EndSubItem(te46, source);
+			tmpnum46.Add(tmpnm44v46);
+			} while(source.TryReadFieldHeader(tptnm));
+		} else if(num==4) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			int tmpnum47 = source.ReadInt32();
+			newBuddySelectData.focus_pos= tmpnum47;
+		} else if(num==5) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			int tmpnum48 = source.ReadInt32();
+			newBuddySelectData.if_confirm= tmpnum48;
+		} else if(num==6) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			PlayerProfile tmpnum49 = newBuddySelectData.profile; SubItemToken te49 = ProtoReader.StartSubItem(source);  tmpnum49 = Read((PlayerProfile)tmpnum49, source);  ProtoReader.EndSubItem(te49, source);
+			if(tmpnum49!=null)newBuddySelectData.profile= tmpnum49;
+		} else if(num==7) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			int tmpnum50 = source.ReadInt32();
+			newBuddySelectData.camp= tmpnum50;
+		} else if(num==8) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			int tmpnum51 = source.ReadInt32();
+			newBuddySelectData.pos_index= tmpnum51;
+		} else if(num==9) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			int tmpnum52 = source.ReadInt32();
+			newBuddySelectData.server_id= tmpnum52;
+		} else if(num==10) {
+			if(newBuddySelectData==null){
+			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+			}
+			int tmpnum53 = source.ReadInt32();
+			newBuddySelectData.platform_id= tmpnum53;
+		} else{if(newBuddySelectData==null){
+		newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+		}
+		source.AppendExtensionData(newBuddySelectData);
+		}}
+	if(newBuddySelectData==null){
+	newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
+	}
+	return newBuddySelectData;
+	}
+	/// <summary>
+	/// BuddyShowInfo carries only template_id and star. An instance with both at zero and no
+	/// extension data serializes to zero bytes.
+	/// </summary>
+	private static void Write (BuddyShowInfo @BuddyShowInfo, ProtoWriter dest) {
+		if(@BuddyShowInfo.GetType()!=typeof(BuddyShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddyShowInfo),@BuddyShowInfo.GetType());
+		int tmpBuddyShowInfo54 = @BuddyShowInfo.template_id;
+		if(tmpBuddyShowInfo54!=0){
+		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddyShowInfo54, dest);
+		} else {}
+		int tmpBuddyShowInfo55 = @BuddyShowInfo.star;
+		if(tmpBuddyShowInfo55!=0){
+		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmpBuddyShowInfo55, dest);
+		} else {}
+		ProtoWriter.AppendExtensionData(@BuddyShowInfo, dest);
+	}
+	/// <summary>
+	/// Zero bytes still read back as a new default instance through the fallback at the end, so an
+	/// empty message never yields null.
+	/// </summary>
+	private static BuddyShowInfo Read (BuddyShowInfo newBuddyShowInfo, ProtoReader source) {
+		int num;
+		while((num = source.ReadFieldHeader())>0){
+		if(num==1) {
+			if(newBuddyShowInfo==null){
+			newBuddyShowInfo = new BuddyShowInfo(); ProtoReader.NoteObject(newBuddyShowInfo, source);
+			}
+			int tmpnum54 = source.ReadInt32();
+			newBuddyShowInfo.template_id= tmpnum54;
+		} else if(num==2) {
+			if(newBuddyShowInfo==null){
+			newBuddyShowInfo = new BuddyShowInfo(); ProtoReader.NoteObject(newBuddyShowInfo, source);
+			}
+			int tmpnum55 = source.ReadInt32();
+			newBuddyShowInfo.star= tmpnum55;
+		} else{if(newBuddyShowInfo==null){
+		newBuddyShowInfo = new BuddyShowInfo(); ProtoReader.NoteObject(newBuddyShowInfo, source);
+		}
+		source.AppendExtensionData(newBuddyShowInfo);
+		}}
+	if(newBuddyShowInfo==null){
+	newBuddyShowInfo = new BuddyShowInfo(); ProtoReader.NoteObject(newBuddyShowInfo, source);
+	}
+	return newBuddyShowInfo;
+	}
+}

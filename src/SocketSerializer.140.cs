@@ -1,0 +1,669 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+public sealed partial class SocketSerializer : TypeModel {
+    /// <summary>
+    /// Builds a CampaignRankItem from the reader, or fills in obj when one is passed. The instance
+    /// is created only when the first field arrives, so an object the caller passes in is updated
+    /// in place. NoteObject registers a new instance with the reader as soon as it exists.
+    /// </summary>
+    private static global::protocol.CampaignRankItem Read(global::protocol.CampaignRankItem obj, ProtoBuf.ProtoReader source) {
+        int field;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+        // loop. A field number may appear more than once, and for scalar fields the last value
+        // wins.
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
+                case 1:
+                    {
+                        // Every case repeats this null check because any field, including an
+                        // unknown one, may be the first on the wire.
+                        if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        long val = source.ReadInt64();
+                        obj.id = val;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.rank = val;
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.score1 = val;
+                        continue;
+                    }
+                case 4:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.score2 = val;
+                        continue;
+                    }
+                case 5:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        // The current profile is passed in, so a later occurrence of field 5
+                        // merges into it instead of replacing it.
+                        global::protocol.PlayerProfile tmp = obj.profile;
+                        ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::protocol.PlayerProfile tmp1 = Read(tmp, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token0, source);
+                        global::protocol.PlayerProfile tmp2 = (global::protocol.PlayerProfile)tmp1;
+                        // Only a non-null result is stored, so this field never clears an existing
+                        // profile.
+                        if (tmp2 != null) obj.profile = tmp2;
+                        continue;
+                    }
+                // Field 6 has no case, so it falls to the default branch and is kept as extension
+                // data.
+                case 7:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        bool val = source.ReadBoolean();
+                        obj.is_robot = val;
+                        continue;
+                    }
+                // Unknown fields go into the object's extension data, and Write replays them
+                // through AppendExtensionData, so they survive a read and write round trip. The
+                // break leaves only the switch, and the loop goes on to the next header.
+                default:
+                    if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // A message with no fields still yields a new instance rather than null.
+        if (obj == null) { obj = new global::protocol.CampaignRankItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a CampaignRankTopInfo. A field at its default value (0, false, null or empty string)
+    /// is left out, so a reader that merges into an existing object keeps that object's old value
+    /// for it. On a merge, a zero therefore never overwrites a non-zero.
+    /// </summary>
+    private static void Write(global::protocol.CampaignRankTopInfo obj, ProtoBuf.ProtoWriter sink) {
+        // Only the exact type is accepted. A subclass could carry members this writer does not
+        // know, so it throws instead.
+        if (((object)obj).GetType() != typeof(global::protocol.CampaignRankTopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignRankTopInfo), ((object)obj).GetType());
+        int num0 = obj.unit_id;
+        // Example: unit_id 300 is written as the header byte 0x08 (field 1 << 3, varint wire type
+        // 0) plus the two varint bytes 0xAC 0x02. A negative int32 takes ten varint bytes.
+        if ((num0 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+        }
+        int num1 = obj.rank_type;
+        if ((num1 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num1, sink);
+        }
+        var list2 = obj.rank_items;
+        if (list2 != null)
+        {
+            // Each entry gets its own field 3 header, so the list is not packed. A null list and
+            // an empty list both write nothing and read back alike.
+            foreach (var item3 in (List<global::protocol.CampaignRankItem>)list2)
+            {
+                // Wire type String marks a length-delimited entry. StartSubItem and EndSubItem
+                // frame the nested message with its byte length, so each Start needs its matching
+                // End.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, sink);
+                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item3, sink);
+                Write(item3, sink);
+                ProtoBuf.ProtoWriter.EndSubItem(token3, sink);
+            }
+        }
+        int num2 = obj.status;
+        if ((num2 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
+        }
+        int num3 = obj.my_rank;
+        if ((num3 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
+        }
+        string str4 = obj.reward;
+        // Null and empty are both skipped, so after a round trip the two cannot be told apart.
+        if (str4 != null && str4 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str4, sink);
+        }
+        bool flag5 = obj.rewarded;
+        if (flag5)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(flag5, sink);
+        }
+        bool flag6 = obj.done;
+        if (flag6)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(flag6, sink);
+        }
+        // Unknown fields kept from an earlier read are written last, after all known fields.
+        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+    }
+    /// <summary>
+    /// Reads a CampaignRankTopInfo under the same rules as the CampaignRankItem reader: lazy
+    /// creation, merging into obj, last scalar value wins, unknown fields kept.
+    /// </summary>
+    private static global::protocol.CampaignRankTopInfo Read(global::protocol.CampaignRankTopInfo obj, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
+                case 1:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.unit_id = val;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.rank_type = val;
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        // When obj already holds a list, it is reused, and entries read here are
+                        // appended after the ones it already has.
+                        var tmp = obj.rank_items ?? new List<global::protocol.CampaignRankItem>();
+                        // The field number is saved so the loop can consume a run of consecutive
+                        // field 3 entries in one pass. A later field 3 that is not adjacent enters
+                        // this case again.
+                        int field23 = source.FieldNumber;
+                        do {
+                            ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            // Null is passed, so each entry starts as a fresh instance and is
+                            // never merged with another entry.
+                            global::protocol.CampaignRankItem tmp5 = Read((global::protocol.CampaignRankItem)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token4, source);
+                            tmp.Add((global::protocol.CampaignRankItem)tmp5);
+                        } while (source.TryReadFieldHeader(field23));
+                        continue;
+                    }
+                case 4:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.status = val;
+                        continue;
+                    }
+                case 5:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.my_rank = val;
+                        continue;
+                    }
+                case 6:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        string val = source.ReadString();
+                        if (val != null) obj.reward = val;
+                        continue;
+                    }
+                case 7:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        bool val = source.ReadBoolean();
+                        obj.rewarded = val;
+                        continue;
+                    }
+                case 8:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        bool val = source.ReadBoolean();
+                        obj.done = val;
+                        continue;
+                    }
+                default:
+                    if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // An empty message still yields a new instance rather than null.
+        if (obj == null) { obj = new global::protocol.CampaignRankTopInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a CampaignStoreConf. Default-valued fields are skipped, and each sub-store goes out
+    /// as its own field 4 entry, in list order.
+    /// </summary>
+    private static void Write(global::protocol.CampaignStoreConf obj, ProtoBuf.ProtoWriter sink) {
+        // Only the exact type is accepted, as with the other writers.
+        if (((object)obj).GetType() != typeof(global::protocol.CampaignStoreConf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf), ((object)obj).GetType());
+        int num0 = obj.store_id;
+        if ((num0 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+        }
+        string str1 = obj.store_name;
+        if (str1 != null && str1 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str1, sink);
+        }
+        int num2 = obj.system_id;
+        if ((num2 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
+        }
+        var list3 = obj.sec_store_infos;
+        if (list3 != null)
+        {
+            foreach (var item4 in (List<global::protocol.CampaignStoreConf.SecStoreInfo>)list3)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, sink);
+                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(item4, sink);
+                Write(item4, sink);
+                ProtoBuf.ProtoWriter.EndSubItem(token4, sink);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+    }
+    /// <summary>
+    /// Reads a CampaignStoreConf under the same rules: lazy creation, last scalar value wins,
+    /// unknown fields kept.
+    /// </summary>
+    private static global::protocol.CampaignStoreConf Read(global::protocol.CampaignStoreConf obj, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
+                case 1:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.store_id = val;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        string val = source.ReadString();
+                        if (val != null) obj.store_name = val;
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.system_id = val;
+                        continue;
+                    }
+                case 4:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        // When obj already holds a list, it is reused, and sub-stores read here
+                        // are appended after the existing ones.
+                        var tmp = obj.sec_store_infos ?? new List<global::protocol.CampaignStoreConf.SecStoreInfo>();
+                        // Consecutive field 4 entries are consumed in one pass. A later,
+                        // non-adjacent field 4 enters this case again.
+                        int field23 = source.FieldNumber;
+                        do {
+                            var tmp2 = tmp;
+                            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            // Null is passed, so each sub-store is a fresh instance.
+                            global::protocol.CampaignStoreConf.SecStoreInfo tmp5 = Read((global::protocol.CampaignStoreConf.SecStoreInfo)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                            tmp2.Add((global::protocol.CampaignStoreConf.SecStoreInfo)tmp5);
+                        } while (source.TryReadFieldHeader(field23));
+                        continue;
+                    }
+                default:
+                    if (obj == null) { obj = new global::protocol.CampaignStoreConf(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // An empty message still yields a new instance rather than null.
+        if (obj == null) { obj = new global::protocol.CampaignStoreConf(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    /// <summary>
+    /// Writes one ItemInfo. All fifteen field numbers are below 16, so every header fits in a
+    /// single byte. For example, field 15 with wire type 2 gives (15 &lt;&lt; 3) | 2 = 122.
+    /// </summary>
+    private static void Write(global::protocol.CampaignStoreConf.ItemInfo obj, ProtoBuf.ProtoWriter sink) {
+        // Only the exact type is accepted, as with the other writers.
+        if (((object)obj).GetType() != typeof(global::protocol.CampaignStoreConf.ItemInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.ItemInfo), ((object)obj).GetType());
+        int num0 = obj.item_id;
+        // Default values are never written, so a reader cannot tell a zero limit, price or level
+        // from one that was not sent.
+        if ((num0 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+        }
+        string str1 = obj.grid_id;
+        if (str1 != null && str1 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str1, sink);
+        }
+        string str2 = obj.desc;
+        if (str2 != null && str2 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str2, sink);
+        }
+        int num3 = obj.item_count;
+        if ((num3 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
+        }
+        int num4 = obj.min_level;
+        if ((num4 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num4, sink);
+        }
+        int num5 = obj.max_level;
+        if ((num5 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num5, sink);
+        }
+        int num6 = obj.min_rouse;
+        if ((num6 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num6, sink);
+        }
+        int num7 = obj.max_rouse;
+        if ((num7 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num7, sink);
+        }
+        int num8 = obj.prop;
+        if ((num8 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num8, sink);
+        }
+        int num9 = obj.max_buy_count;
+        if ((num9 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num9, sink);
+        }
+        int num10 = obj.buy_type;
+        if ((num10 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num10, sink);
+        }
+        int num11 = obj.origin_price;
+        if ((num11 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num11, sink);
+        }
+        int num12 = obj.buy_price;
+        if ((num12 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num12, sink);
+        }
+        int num13 = obj.discount;
+        if ((num13 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num13, sink);
+        }
+        string str14 = obj.buy_limit;
+        if (str14 != null && str14 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str14, sink);
+        }
+        // Unknown fields kept from an earlier read are written after field 15.
+        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+    }
+    /// <summary>
+    /// Reads an ItemInfo. A field absent from the wire, including one written as 0 or an empty
+    /// string, keeps the value obj already had, or the type's default on a new instance.
+    /// </summary>
+    private static global::protocol.CampaignStoreConf.ItemInfo Read(global::protocol.CampaignStoreConf.ItemInfo obj, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
+                case 1:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.item_id = val;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        string val = source.ReadString();
+                        if (val != null) obj.grid_id = val;
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        string val = source.ReadString();
+                        if (val != null) obj.desc = val;
+                        continue;
+                    }
+                case 4:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.item_count = val;
+                        continue;
+                    }
+                case 5:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.min_level = val;
+                        continue;
+                    }
+                case 6:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.max_level = val;
+                        continue;
+                    }
+                case 7:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.min_rouse = val;
+                        continue;
+                    }
+                case 8:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.max_rouse = val;
+                        continue;
+                    }
+                case 9:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.prop = val;
+                        continue;
+                    }
+                case 10:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.max_buy_count = val;
+                        continue;
+                    }
+                case 11:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.buy_type = val;
+                        continue;
+                    }
+                case 12:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.origin_price = val;
+                        continue;
+                    }
+                case 13:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.buy_price = val;
+                        continue;
+                    }
+                case 14:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        int val = source.ReadInt32();
+                        obj.discount = val;
+                        continue;
+                    }
+                case 15:
+                    {
+                        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        string val = source.ReadString();
+                        if (val != null) obj.buy_limit = val;
+                        continue;
+                    }
+                // Unknown fields are kept so that Write can send them back. The loop continues
+                // after the break.
+                default:
+                    if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // An empty message still yields a new instance rather than null.
+        if (obj == null) { obj = new global::protocol.CampaignStoreConf.ItemInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a SecStoreInfo. The item offers go last, in field 14, each framed as its own
+    /// length-prefixed sub-message.
+    /// </summary>
+    private static void Write(global::protocol.CampaignStoreConf.SecStoreInfo obj, ProtoBuf.ProtoWriter sink) {
+        // Only the exact type is accepted, as with the other writers.
+        if (((object)obj).GetType() != typeof(global::protocol.CampaignStoreConf.SecStoreInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.SecStoreInfo), ((object)obj).GetType());
+        int num0 = obj.sec_store_id;
+        if ((num0 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+        }
+        string str1 = obj.sec_store_name;
+        if (str1 != null && str1 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str1, sink);
+        }
+        int num2 = obj.mount;
+        if ((num2 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
+        }
+        int num3 = obj.sort_id;
+        if ((num3 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
+        }
+        int num4 = obj.is_show;
+        if ((num4 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num4, sink);
+        }
+        int num5 = obj.system_id;
+        if ((num5 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num5, sink);
+        }
+        string str6 = obj.refresh_time;
+        if (str6 != null && str6 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str6, sink);
+        }
+        string str7 = obj.vip_refresh_time;
+        if (str7 != null && str7 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str7, sink);
+        }
+        string str8 = obj.money;
+        if (str8 != null && str8 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str8, sink);
+        }
+        string str9 = obj.refresh_cost;
+        if (str9 != null && str9 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, sink);
+            ProtoBuf.ProtoWriter.WriteString(str9, sink);
+        }
+        int num10 = obj.refresh_max;
+        if ((num10 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num10, sink);
+        }
+        int num11 = obj.is_show_btn;
+        if ((num11 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num11, sink);
+        }
+        int num12 = obj.is_show_refresh_time;
+        if ((num12 != default(int)))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(num12, sink);
+        }
+        var list13 = obj.item_infos;
+        if (list13 != null)
+        {
+            // Offers are written in list order, and a reader that appends will see them in the
+            // same order.
+            foreach (var item14 in (List<global::protocol.CampaignStoreConf.ItemInfo>)list13)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, sink);
+                ProtoBuf.SubItemToken token14 = ProtoBuf.ProtoWriter.StartSubItem(item14, sink);
+                Write(item14, sink);
+                ProtoBuf.ProtoWriter.EndSubItem(token14, sink);
+            }
+        }
+        // Unknown fields kept from an earlier read come after the offers.
+        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+    }
+}

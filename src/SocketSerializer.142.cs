@@ -1,0 +1,879 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using protocol;
+public sealed partial class SocketSerializer : TypeModel {
+	/// <summary>
+	/// Reads an ItemInfo from the current message or sub-item. A non-null value is filled in place,
+	/// so fields absent from the input keep their old values. With null, an instance is created on
+	/// the first field.
+	/// </summary>
+	private static protocol.CampaignTurnConf.ItemInfo Read(protocol.CampaignTurnConf.ItemInfo value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
+		// ends the loop.
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			// The case label is the plain field number: -1 >> 3 is an arithmetic shift and stays
+			// -1, so 1 & -1 = 1, and every label below likewise equals its field number.
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
+					// NoteObject registers the new instance with the reader before its fields are
+					// filled, so reference tracking sees the same object that is returned.
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.index = tmp2;
+			}
+			break;
+			case ((2) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.item_id = tmp2;
+			}
+			break;
+			case ((3) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.count = tmp2;
+			}
+			break;
+			case ((4) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.prob = tmp2;
+			}
+			break;
+			case ((5) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.big_drop = tmp2;
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				// Unknown field numbers are stored on the object as extension data, and Write
+				// appends them back, so they survive a round trip. The type must implement
+				// IExtensible or this cast throws.
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		// An empty input still yields a default instance, never null.
+		if(value == null) {
+			global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// Writes draw_count as field 1 and each ItemInfo as a length-prefixed field 2, then any stored
+	/// unknown fields.
+	/// </summary>
+	private static void Write(protocol.CampaignTurnConf.PoolInfo obj, ProtoBuf.ProtoWriter dest) {
+		// Only the exact type is accepted. A derived instance throws rather than being written
+		// without its extra members.
+		if(obj.GetType() != typeof(global::protocol.CampaignTurnConf.PoolInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignTurnConf.PoolInfo), obj.GetType());
+		int tmp = obj.draw_count;
+		// Zero is the wire default and is left out. A reader that finds no field 1 keeps the
+		// default, so 0 still reads back as 0.
+		if (tmp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp, dest);
+		}
+		{
+			var list = obj.item_infos;
+			if(list != null)
+			{
+				// The cast requires item_infos to be a List<ItemInfo>. Any other collection type
+				// throws InvalidCastException here.
+				global::System.Collections.Generic.List<protocol.CampaignTurnConf.ItemInfo> listValue = (global::System.Collections.Generic.List<protocol.CampaignTurnConf.ItemInfo>)list;
+				// Each element gets its own field-2 header, so an empty list and a null list both
+				// write nothing.
+				foreach (var item in listValue) {
+					ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					// StartSubItem and EndSubItem wrap the nested write in a length prefix and
+					// must stay paired around it.
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		// Unknown fields kept from an earlier read go out after the known fields.
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads a PoolInfo. Field 2 may repeat, one ItemInfo per occurrence.
+	/// </summary>
+	private static protocol.CampaignTurnConf.PoolInfo Read(protocol.CampaignTurnConf.PoolInfo value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.PoolInfo tmp = new global::protocol.CampaignTurnConf.PoolInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.draw_count = tmp2;
+			}
+			break;
+			case ((2) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.PoolInfo tmp = new global::protocol.CampaignTurnConf.PoolInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				var list = value.item_infos;
+				if(list == null) list = new List<global::protocol.CampaignTurnConf.ItemInfo>();
+				// The field number is saved so the loop keeps consuming consecutive entries that
+				// carry the same number without going back to the switch.
+				int fieldNum = source.FieldNumber;
+				{
+					do
+					{
+						List<global::protocol.CampaignTurnConf.ItemInfo> tmp3 = list;
+						ProtoBuf.SubItemToken tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
+						// Each entry is read starting from null, so every element is a new
+						// ItemInfo.
+						global::protocol.CampaignTurnConf.ItemInfo tmp5 = Read((global::protocol.CampaignTurnConf.ItemInfo)null, source);
+						// EndSubItem returns the reader to the enclosing message after the nested
+						// item's bytes.
+						ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
+						tmp3.Add(tmp5);
+					} while(source.TryReadFieldHeader(fieldNum));
+				}
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnConf.PoolInfo tmp = new global::protocol.CampaignTurnConf.PoolInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		if(value == null) {
+			global::protocol.CampaignTurnConf.PoolInfo tmp = new global::protocol.CampaignTurnConf.PoolInfo ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// Writes the repeated draw_items as length-prefixed field 1 entries, in list order.
+	/// </summary>
+	private static void Write(protocol.CampaignTurnDrawItemInfo obj, ProtoBuf.ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::protocol.CampaignTurnDrawItemInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignTurnDrawItemInfo), obj.GetType());
+		{
+			var list = obj.draw_items;
+			if(list != null)
+			{
+				global::System.Collections.Generic.List<protocol.CampaignTurnDrawItemInfo.DrawItem> listValue = (global::System.Collections.Generic.List<protocol.CampaignTurnDrawItemInfo.DrawItem>)list;
+				foreach (var item in listValue) {
+					ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads a CampaignTurnDrawItemInfo. Runs of field 1 are read as consecutive DrawItem
+	/// sub-items.
+	/// </summary>
+	private static protocol.CampaignTurnDrawItemInfo Read(protocol.CampaignTurnDrawItemInfo value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnDrawItemInfo tmp = new global::protocol.CampaignTurnDrawItemInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				var list = value.draw_items;
+				if(list == null) list = new List<global::protocol.CampaignTurnDrawItemInfo.DrawItem>();
+				int fieldNum = source.FieldNumber;
+				{
+					do
+					{
+						List<global::protocol.CampaignTurnDrawItemInfo.DrawItem> tmp3 = list;
+						ProtoBuf.SubItemToken tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
+						global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp5 = Read((global::protocol.CampaignTurnDrawItemInfo.DrawItem)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
+						tmp3.Add(tmp5);
+					} while(source.TryReadFieldHeader(fieldNum));
+				}
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnDrawItemInfo tmp = new global::protocol.CampaignTurnDrawItemInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		if(value == null) {
+			global::protocol.CampaignTurnDrawItemInfo tmp = new global::protocol.CampaignTurnDrawItemInfo ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// Writes index, item_id and item_count as fields 1 to 3. Each is omitted when zero.
+	/// </summary>
+	private static void Write(protocol.CampaignTurnDrawItemInfo.DrawItem obj, ProtoBuf.ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::protocol.CampaignTurnDrawItemInfo.DrawItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignTurnDrawItemInfo.DrawItem), obj.GetType());
+		int tmp = obj.index;
+		if (tmp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			// WriteInt32 sign-extends negative values, so -1 takes ten bytes on the wire, while 1
+			// takes one.
+			ProtoWriter.WriteInt32(tmp, dest);
+		}
+		int tmp2 = obj.item_id;
+		if (tmp2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp2, dest);
+		}
+		int tmp3 = obj.item_count;
+		if (tmp3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp3, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads a DrawItem. A repeated field number overwrites the earlier value, so the last one
+	/// wins.
+	/// </summary>
+	private static protocol.CampaignTurnDrawItemInfo.DrawItem Read(protocol.CampaignTurnDrawItemInfo.DrawItem value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.index = tmp2;
+			}
+			break;
+			case ((2) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.item_id = tmp2;
+			}
+			break;
+			case ((3) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.item_count = tmp2;
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		if(value == null) {
+			global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// awarded_count is written unpacked, with one field-3 header per element. For example, [3, 0,
+	/// 5] gives three entries. Zeros inside the list are kept, unlike the scalar fields.
+	/// </summary>
+	private static void Write(protocol.CampaignTurnInfo obj, ProtoBuf.ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::protocol.CampaignTurnInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignTurnInfo), obj.GetType());
+		int tmp = obj.draw_total_count;
+		if (tmp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp, dest);
+		}
+		int tmp2 = obj.draw_big_count;
+		if (tmp2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp2, dest);
+		}
+		{
+			var list = obj.awarded_count;
+			if(list != null)
+			{
+				global::System.Collections.Generic.List<System.Int32> listValue = (global::System.Collections.Generic.List<System.Int32>)list;
+				foreach (var item in listValue) {
+					ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+					ProtoWriter.WriteInt32(item, dest);
+				}
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads a CampaignTurnInfo. Field 3 is accepted in both repeated-int layouts.
+	/// </summary>
+	private static protocol.CampaignTurnInfo Read(protocol.CampaignTurnInfo value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.draw_total_count = tmp2;
+			}
+			break;
+			case ((2) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.draw_big_count = tmp2;
+			}
+			break;
+			case ((3) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				var list = value.awarded_count;
+				if(list == null) list = new List<System.Int32>();
+				// A non-length-delimited wire type means separate variant entries, each with its
+				// own header. A length-delimited one means a packed block of varints.
+				if (source.WireType != ProtoBuf.WireType.String)
+				{
+					int fieldNum = source.FieldNumber;
+					{
+						do
+						{
+							list.Add(source.ReadInt32());
+						} while(source.TryReadFieldHeader(fieldNum));
+					}
+					// This break leaves the switch, so the packed path below is skipped.
+					break;
+				}
+				ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoReader.StartSubItem(source);
+				// HasSubValue stays true while bytes remain inside the packed block. An empty
+				// block adds nothing.
+				while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+				{
+					list.Add(source.ReadInt32());
+				}
+				ProtoBuf.ProtoReader.EndSubItem(tmp3, source);
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		if(value == null) {
+			global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// Writes template_id, cur_star and status as fields 1 to 3. Zero values are omitted.
+	/// </summary>
+	private static void Write(protocol.CampBookBuddy obj, ProtoBuf.ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::protocol.CampBookBuddy)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampBookBuddy), obj.GetType());
+		int tmp = obj.template_id;
+		if (tmp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp, dest);
+		}
+		int tmp2 = obj.cur_star;
+		if (tmp2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp2, dest);
+		}
+		int tmp3 = obj.status;
+		if (tmp3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp3, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads a CampBookBuddy. Fields left absent keep the defaults of the passed or new instance.
+	/// </summary>
+	private static protocol.CampBookBuddy Read(protocol.CampBookBuddy value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.template_id = tmp2;
+			}
+			break;
+			case ((2) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.cur_star = tmp2;
+			}
+			break;
+			case ((3) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.status = tmp2;
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		if(value == null) {
+			global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// Writes activity_id, the task_confs entries, end_time and top_info in field order 1 to 4.
+	/// </summary>
+	private static void Write(protocol.CardDrawActivityConf obj, ProtoBuf.ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::protocol.CardDrawActivityConf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CardDrawActivityConf), obj.GetType());
+		int tmp = obj.activity_id;
+		if (tmp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp, dest);
+		}
+		{
+			var list = obj.task_confs;
+			if(list != null)
+			{
+				global::System.Collections.Generic.List<protocol.CardDrawActivityConf.TaskInfo> listValue = (global::System.Collections.Generic.List<protocol.CardDrawActivityConf.TaskInfo>)list;
+				foreach (var item in listValue) {
+					ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		// end_time is written as a 64-bit varint with no conversion. Zero is omitted like the int
+		// fields.
+		long tmp2 = obj.end_time;
+		if (tmp2 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt64(tmp2, dest);
+		}
+		string tmp3 = obj.top_info;
+		// Null and "" are both omitted, so the wire does not distinguish them and a reader leaves
+		// top_info at its default.
+		if(tmp3 != null && tmp3 != "") {
+			ProtoWriter.WriteFieldHeader(((4) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteString(tmp3, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads a CardDrawActivityConf. Field 2 repeats, with one TaskInfo sub-item per entry.
+	/// </summary>
+	private static protocol.CardDrawActivityConf Read(protocol.CardDrawActivityConf value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.activity_id = tmp2;
+			}
+			break;
+			case ((2) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				var list = value.task_confs;
+				if(list == null) list = new List<global::protocol.CardDrawActivityConf.TaskInfo>();
+				int fieldNum = source.FieldNumber;
+				{
+					do
+					{
+						List<global::protocol.CardDrawActivityConf.TaskInfo> tmp3 = list;
+						ProtoBuf.SubItemToken tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
+						global::protocol.CardDrawActivityConf.TaskInfo tmp5 = Read((global::protocol.CardDrawActivityConf.TaskInfo)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
+						tmp3.Add(tmp5);
+					} while(source.TryReadFieldHeader(fieldNum));
+				}
+			}
+			break;
+			case ((3) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				long tmp2 = (long) source.ReadInt64();
+				value.end_time = tmp2;
+			}
+			break;
+			case ((4) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				string tmp2 = (string) source.ReadString();
+				// A null string from the reader leaves the existing value in place instead of
+				// overwriting it.
+				if(tmp2 != null) value.top_info = tmp2;
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		if(value == null) {
+			global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// Writes id and type as varints, then condition, title, desc and reward as fields 3 to 6. Each
+	/// string is skipped when null or empty.
+	/// </summary>
+	private static void Write(protocol.CardDrawActivityConf.TaskInfo obj, ProtoBuf.ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::protocol.CardDrawActivityConf.TaskInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CardDrawActivityConf.TaskInfo), obj.GetType());
+		int tmp = obj.id;
+		if (tmp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp, dest);
+		}
+		int tmp2 = obj.type;
+		if (tmp2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp2, dest);
+		}
+		string tmp3 = obj.condition;
+		if(tmp3 != null && tmp3 != "") {
+			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteString(tmp3, dest);
+		}
+		string tmp4 = obj.title;
+		if(tmp4 != null && tmp4 != "") {
+			ProtoWriter.WriteFieldHeader(((4) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteString(tmp4, dest);
+		}
+		string tmp5 = obj.desc;
+		if(tmp5 != null && tmp5 != "") {
+			ProtoWriter.WriteFieldHeader(((5) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteString(tmp5, dest);
+		}
+		string tmp6 = obj.reward;
+		if(tmp6 != null && tmp6 != "") {
+			ProtoWriter.WriteFieldHeader(((6) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteString(tmp6, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads a TaskInfo. Strings replace the current value only when the reader returns one.
+	/// </summary>
+	private static protocol.CardDrawActivityConf.TaskInfo Read(protocol.CardDrawActivityConf.TaskInfo value, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+			case ((1) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.id = tmp2;
+			}
+			break;
+			case ((2) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				int tmp2 = (int) source.ReadInt32();
+				value.type = tmp2;
+			}
+			break;
+			case ((3) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				string tmp2 = (string) source.ReadString();
+				if(tmp2 != null) value.condition = tmp2;
+			}
+			break;
+			case ((4) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				string tmp2 = (string) source.ReadString();
+				if(tmp2 != null) value.title = tmp2;
+			}
+			break;
+			case ((5) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				string tmp2 = (string) source.ReadString();
+				if(tmp2 != null) value.desc = tmp2;
+			}
+			break;
+			case ((6) & ((int)((-1) >> 3))):
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				string tmp2 = (string) source.ReadString();
+				if(tmp2 != null) value.reward = tmp2;
+			}
+			break;
+			default:
+			{
+				if(value == null) {
+					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+					ProtoBuf.ProtoReader.NoteObject (tmp, source);
+					value = tmp;
+				}
+				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+			}
+			break;
+			}
+		}
+		if(value == null) {
+			global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
+			ProtoBuf.ProtoReader.NoteObject (tmp, source);
+			value = tmp;
+		}
+		return value;
+	}
+	/// <summary>
+	/// Writes a CardDrawInfo in field order 1 to 7. wish_list and tasks are length-prefixed, one
+	/// entry per element.
+	/// </summary>
+	private static void Write(protocol.CardDrawInfo obj, ProtoBuf.ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::protocol.CardDrawInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CardDrawInfo), obj.GetType());
+		int tmp = obj.draw_type;
+		if (tmp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp, dest);
+		}
+		int tmp2 = obj.a_left_num;
+		if (tmp2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp2, dest);
+		}
+		int tmp3 = obj.s_left_num;
+		if (tmp3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp3, dest);
+		}
+		{
+			var list = obj.wish_list;
+			if(list != null)
+			{
+				// wish_list must be a List<WishItem>, or the cast throws.
+				global::System.Collections.Generic.List<protocol.CardDrawInfo.WishItem> listValue = (global::System.Collections.Generic.List<protocol.CardDrawInfo.WishItem>)list;
+				foreach (var item in listValue) {
+					ProtoWriter.WriteFieldHeader(((4) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		int tmp4 = obj.activity_id;
+		if (tmp4 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(((5) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tmp4, dest);
+		}
+		{
+			var list = obj.tasks;
+			if(list != null)
+			{
+				global::System.Collections.Generic.List<protocol.MissionInfo> listValue = (global::System.Collections.Generic.List<protocol.MissionInfo>)list;
+				foreach (var item in listValue) {
+					ProtoWriter.WriteFieldHeader(((6) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					// Each MissionInfo is written by its own Write overload, inside the length
+					// prefix opened above.
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		bool tmp5 = obj.ended;
+		// ended is written only when true. False is the default and is absent on the wire.
+		if (tmp5)
+		{
+			ProtoWriter.WriteFieldHeader(((7) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(tmp5, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+}

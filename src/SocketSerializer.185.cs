@@ -1,0 +1,1063 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+
+public sealed partial class SocketSerializer : TypeModel
+{
+    
+    /// <summary>
+    /// Reads a NewAdvanceRoutineActivityConfig, filling inst if one is given or creating one on the
+    /// first field. Fields 1 and 5 are integers, 2 to 4 are strings and 11 is a repeated nested
+    /// message.
+    /// </summary>
+    private static protocol.NewAdvanceRoutineActivityConfig Read(protocol.NewAdvanceRoutineActivityConfig inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
+        // The instance is created lazily on the first field, whatever its number.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (num != 4)
+                        {
+                            if (num != 5)
+                            {
+                                // Field 11 is the only list here. Numbers 6 to 10 are not handled
+                                // and, like any other unknown number, fall through to extension
+                                // data.
+                                if (num != 11)
+                                {
+                                    if (inst == null)
+                                    {
+                                        global::protocol.NewAdvanceRoutineActivityConfig c9 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                        // NoteObject registers the new object with the reader
+                                        // before any field is set. Every creation branch in these
+                                        // readers repeats this step.
+                                        global::ProtoBuf.ProtoReader.NoteObject(c9, reader);
+                                        inst = c9;
+                                    }
+                                    // Unrecognised fields are kept on the instance so the writer
+                                    // can emit them again. Without this call, fields this model
+                                    // does not know would be lost on the next write.
+                                    reader.AppendExtensionData(inst);
+                                }
+                                else
+                                {
+                                    if (inst == null)
+                                    {
+                                        global::protocol.NewAdvanceRoutineActivityConfig c8 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                        global::ProtoBuf.ProtoReader.NoteObject(c8, reader);
+                                        inst = c8;
+                                    }
+                                    List<global::protocol.AdvanceRoutineActivitySubTabConfig> list = inst.sub_tabs;
+                                    if (list == null)
+                                    {
+                                        list = new List<global::protocol.AdvanceRoutineActivitySubTabConfig>();
+                                    }
+                                    // Saving the current field number lets TryReadFieldHeader take
+                                    // the next header only if it repeats this field, so a run of
+                                    // consecutive entries is read in one pass. Any other header
+                                    // stays for the outer loop to dispatch.
+                                    int num5 = reader.FieldNumber;
+                                    do
+                                    {
+                                        // StartSubItem limits the reader to this entry's length
+                                        // prefix. EndSubItem must follow the nested Read, or the
+                                        // outer message would resume in the middle of the entry.
+                                        global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                                        // Casting null picks the element overload and makes each
+                                        // entry a new object instead of merging into an existing
+                                        // one.
+                                        global::protocol.AdvanceRoutineActivitySubTabConfig c6 = Read((global::protocol.AdvanceRoutineActivitySubTabConfig)null, reader);
+                                        global::ProtoBuf.ProtoReader.EndSubItem(token6, reader);
+                                        // Entries are added in the order they appear on the wire.
+                                        list.Add(c6);
+                                    }
+                                    while (reader.TryReadFieldHeader(num5));
+                                }
+                            }
+                            else
+                            {
+                                if (inst == null)
+                                {
+                                    global::protocol.NewAdvanceRoutineActivityConfig c7 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                    global::ProtoBuf.ProtoReader.NoteObject(c7, reader);
+                                    inst = c7;
+                                }
+                                int c3 = reader.ReadInt32();
+                                inst.seq_id = c3;
+                            }
+                        }
+                        else
+                        {
+                            if (inst == null)
+                            {
+                                global::protocol.NewAdvanceRoutineActivityConfig c6 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                global::ProtoBuf.ProtoReader.NoteObject(c6, reader);
+                                inst = c6;
+                            }
+                            string c2 = reader.ReadString();
+                            // A null result leaves any existing value in place instead of clearing
+                            // it.
+                            if (c2 != null)
+                            {
+                                inst.de_mo_url = c2;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.NewAdvanceRoutineActivityConfig c5 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                            global::ProtoBuf.ProtoReader.NoteObject(c5, reader);
+                            inst = c5;
+                        }
+                        string c1 = reader.ReadString();
+                        if (c1 != null)
+                        {
+                            inst.desc = c1;
+                        }
+                    }
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.NewAdvanceRoutineActivityConfig c4 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                        global::ProtoBuf.ProtoReader.NoteObject(c4, reader);
+                        inst = c4;
+                    }
+                    string c = reader.ReadString();
+                    if (c != null)
+                    {
+                        inst.tab_name = c;
+                    }
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.NewAdvanceRoutineActivityConfig c3 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                    inst = c3;
+                }
+                int c0 = reader.ReadInt32();
+                inst.id = c0;
+            }
+        }
+        // A message with no fields, for example a zero-length sub-item, still yields a new
+        // instance. A caller passing null therefore never gets null back.
+        if (inst == null)
+        {
+            global::protocol.NewAdvanceRoutineActivityConfig c2 = new global::protocol.NewAdvanceRoutineActivityConfig();
+            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
+            inst = c2;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// Writes fields 1 to 3 in number order, skipping a zero id or status and a null list, then any
+    /// retained unknown fields.
+    /// </summary>
+    private static void Write(global::protocol.NewAdvanceRoutineActivityInfo ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted and a subclass throws here, because this layout has no
+        // fields for members a subclass would add.
+        if (ci.GetType() != typeof(global::protocol.NewAdvanceRoutineActivityInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NewAdvanceRoutineActivityInfo), ci.GetType());
+        }
+        int num = ci.advance_routine_activity_id;
+        // Zero is never written. A reader that sees no field 1 leaves the member at whatever the
+        // constructor set, so the value only round-trips as zero if that is the constructor's
+        // value.
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            // Under protobuf varint encoding a negative value is sign-extended to 64 bits, so -1
+            // takes ten bytes while 1 takes one.
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        // A null list and an empty list both write nothing, so after a round trip the reader
+        // cannot tell them apart.
+        List<global::protocol.MissionInfo> list = ci.tasks;
+        if (list == null)
+        {
+        }
+        else
+        {
+            List<global::protocol.MissionInfo> c0 = list;
+            foreach (global::protocol.MissionInfo current in c0)
+            {
+                // Each element gets its own header with the length-delimited wire type, so the
+                // repeated field is not packed. The reader's TryReadFieldHeader loop consumes
+                // these consecutive headers.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                // StartSubItem reserves the length prefix for this element, and EndSubItem fills
+                // it in once the nested write is done.
+                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+                // Overload resolution on the element's static type selects the MissionInfo writer.
+                Write(current, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+            }
+        }
+        int num2 = ci.status;
+        if (num2 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        }
+        // Extension data kept by the reader is written after the known fields. Protobuf readers
+        // accept fields in any order, so this placement does not affect them.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+
+    
+    /// <summary>
+    /// Counterpart of the writer above. Fields 1 and 3 are integers and field 2 is read as a run of
+    /// nested MissionInfo messages; any other number goes to extension data.
+    /// </summary>
+    private static protocol.NewAdvanceRoutineActivityInfo Read(protocol.NewAdvanceRoutineActivityInfo inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.NewAdvanceRoutineActivityInfo c3 = new global::protocol.NewAdvanceRoutineActivityInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                            inst = c3;
+                        }
+                        reader.AppendExtensionData(inst);
+                    }
+                    else
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.NewAdvanceRoutineActivityInfo c2 = new global::protocol.NewAdvanceRoutineActivityInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
+                            inst = c2;
+                        }
+                        int c1 = reader.ReadInt32();
+                        inst.status = c1;
+                    }
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.NewAdvanceRoutineActivityInfo c1 = new global::protocol.NewAdvanceRoutineActivityInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                        inst = c1;
+                    }
+                    List<global::protocol.MissionInfo> list = inst.tasks;
+                    if (list == null)
+                    {
+                        list = new List<global::protocol.MissionInfo>();
+                    }
+                    int num3 = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        // The null cast selects the MissionInfo reader, and each task becomes a
+                        // fresh object.
+                        global::protocol.MissionInfo c3 = Read((global::protocol.MissionInfo)null, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
+                        list.Add(c3);
+                    }
+                    while (reader.TryReadFieldHeader(num3));
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.NewAdvanceRoutineActivityInfo c0 = new global::protocol.NewAdvanceRoutineActivityInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(c0, reader);
+                    inst = c0;
+                }
+                int c5 = reader.ReadInt32();
+                inst.advance_routine_activity_id = c5;
+            }
+        }
+        if (inst == null)
+        {
+            global::protocol.NewAdvanceRoutineActivityInfo c = new global::protocol.NewAdvanceRoutineActivityInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
+            inst = c;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// Six scalar fields, each written only when it is not 0 or false, in field-number order.
+    /// </summary>
+    private static void Write(global::protocol.NightmareTeamCopyInfo ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (ci.GetType() != typeof(global::protocol.NightmareTeamCopyInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamCopyInfo), ci.GetType());
+        }
+        int num = ci.copy_id;
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        int num2 = ci.battle_times;
+        if (num2 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        }
+        int num3 = ci.star;
+        if (num3 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+        }
+        int num4 = ci.wipeout_times;
+        if (num4 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+        }
+        int num5 = ci.reset_times;
+        if (num5 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+        }
+        // A false flag is omitted like a zero integer, so false and absent read back the same.
+        bool flag = ci.three_star_reward_received;
+        if (flag)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+
+    
+    /// <summary>
+    /// Reads NightmareTeamCopyInfo. Fields 1 to 5 are integers and 6 is a boolean; any higher
+    /// number is kept as extension data.
+    /// </summary>
+    private static protocol.NightmareTeamCopyInfo Read(protocol.NightmareTeamCopyInfo inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (num != 4)
+                        {
+                            if (num != 5)
+                            {
+                                if (num != 6)
+                                {
+                                    if (inst == null)
+                                    {
+                                        global::protocol.NightmareTeamCopyInfo c8 = new global::protocol.NightmareTeamCopyInfo();
+                                        global::ProtoBuf.ProtoReader.NoteObject(c8, reader);
+                                        inst = c8;
+                                    }
+                                    reader.AppendExtensionData(inst);
+                                }
+                                else
+                                {
+                                    if (inst == null)
+                                    {
+                                        global::protocol.NightmareTeamCopyInfo c7 = new global::protocol.NightmareTeamCopyInfo();
+                                        global::ProtoBuf.ProtoReader.NoteObject(c7, reader);
+                                        inst = c7;
+                                    }
+                                    // The flag is only set when field 6 is present. When the field
+                                    // is missing, the value the constructor gives stays in place.
+                                    bool c4 = reader.ReadBoolean();
+                                    inst.three_star_reward_received = c4;
+                                }
+                            }
+                            else
+                            {
+                                if (inst == null)
+                                {
+                                    global::protocol.NightmareTeamCopyInfo c6 = new global::protocol.NightmareTeamCopyInfo();
+                                    global::ProtoBuf.ProtoReader.NoteObject(c6, reader);
+                                    inst = c6;
+                                }
+                                int c3 = reader.ReadInt32();
+                                inst.reset_times = c3;
+                            }
+                        }
+                        else
+                        {
+                            if (inst == null)
+                            {
+                                global::protocol.NightmareTeamCopyInfo c5 = new global::protocol.NightmareTeamCopyInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(c5, reader);
+                                inst = c5;
+                            }
+                            int c2 = reader.ReadInt32();
+                            inst.wipeout_times = c2;
+                        }
+                    }
+                    else
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.NightmareTeamCopyInfo c4 = new global::protocol.NightmareTeamCopyInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(c4, reader);
+                            inst = c4;
+                        }
+                        int c1 = reader.ReadInt32();
+                        inst.star = c1;
+                    }
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.NightmareTeamCopyInfo c3 = new global::protocol.NightmareTeamCopyInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                        inst = c3;
+                    }
+                    int c0 = reader.ReadInt32();
+                    inst.battle_times = c0;
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.NightmareTeamCopyInfo c2 = new global::protocol.NightmareTeamCopyInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
+                    inst = c2;
+                }
+                int c5 = reader.ReadInt32();
+                inst.copy_id = c5;
+            }
+        }
+        if (inst == null)
+        {
+            global::protocol.NightmareTeamCopyInfo c = new global::protocol.NightmareTeamCopyInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
+            inst = c;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// Team record: scalar fields 1 and 2, then one length-delimited entry per
+    /// NightmareTeamCopyInfo, kept in list order.
+    /// </summary>
+    private static void Write(global::protocol.NightmareTeamInfo ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (ci.GetType() != typeof(global::protocol.NightmareTeamInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamInfo), ci.GetType());
+        }
+        int num = ci.group_id;
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        int num2 = ci.open_count;
+        if (num2 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        }
+        List<global::protocol.NightmareTeamCopyInfo> list = ci.copy_info;
+        if (list == null)
+        {
+        }
+        else
+        {
+            List<global::protocol.NightmareTeamCopyInfo> c0 = list;
+            foreach (global::protocol.NightmareTeamCopyInfo current in c0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+                // Resolves to the NightmareTeamCopyInfo writer above, which repeats its own
+                // subtype check for each element.
+                Write(current, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+
+    
+    /// <summary>
+    /// Reads a team record. Field 3 entries are parsed by the NightmareTeamCopyInfo reader, and a
+    /// sub-item ends each entry.
+    /// </summary>
+    private static protocol.NightmareTeamInfo Read(protocol.NightmareTeamInfo inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.NightmareTeamInfo c3 = new global::protocol.NightmareTeamInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                            inst = c3;
+                        }
+                        reader.AppendExtensionData(inst);
+                    }
+                    else
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.NightmareTeamInfo c2 = new global::protocol.NightmareTeamInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
+                            inst = c2;
+                        }
+                        List<global::protocol.NightmareTeamCopyInfo> list = inst.copy_info;
+                        if (list == null)
+                        {
+                            list = new List<global::protocol.NightmareTeamCopyInfo>();
+                        }
+                        int num3 = reader.FieldNumber;
+                        do
+                        {
+                            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            // A fresh copy record is created per entry, since the overload is
+                            // called with null.
+                            global::protocol.NightmareTeamCopyInfo c2 = Read((global::protocol.NightmareTeamCopyInfo)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
+                            list.Add(c2);
+                        }
+                        while (reader.TryReadFieldHeader(num3));
+                    }
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.NightmareTeamInfo c1 = new global::protocol.NightmareTeamInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                        inst = c1;
+                    }
+                    int c0 = reader.ReadInt32();
+                    inst.open_count = c0;
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.NightmareTeamInfo c4 = new global::protocol.NightmareTeamInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(c4, reader);
+                    inst = c4;
+                }
+                int c5 = reader.ReadInt32();
+                inst.group_id = c5;
+            }
+        }
+        if (inst == null)
+        {
+            global::protocol.NightmareTeamInfo c = new global::protocol.NightmareTeamInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
+            inst = c;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// One localized notice text. The integer goes in field 1 and the text in field 2.
+    /// </summary>
+    private static void Write(global::protocol.NoticeLanguageItem ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (ci.GetType() != typeof(global::protocol.NoticeLanguageItem))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NoticeLanguageItem), ci.GetType());
+        }
+        int num = ci.language_id;
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        string text = ci.content;
+        // Null and empty strings are both skipped, so an empty content is sent the same way as a
+        // missing one.
+        if (text != null && !(text == ""))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+
+    
+    /// <summary>
+    /// Reads one localized notice text. A missing field 2 leaves content as the constructor set it.
+    /// </summary>
+    private static protocol.NoticeLanguageItem Read(protocol.NoticeLanguageItem inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.NoticeLanguageItem c3 = new global::protocol.NoticeLanguageItem();
+                        global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                        inst = c3;
+                    }
+                    reader.AppendExtensionData(inst);
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.NoticeLanguageItem c2 = new global::protocol.NoticeLanguageItem();
+                        global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
+                        inst = c2;
+                    }
+                    string c0 = reader.ReadString();
+                    if (c0 != null)
+                    {
+                        inst.content = c0;
+                    }
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.NoticeLanguageItem c1 = new global::protocol.NoticeLanguageItem();
+                    global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                    inst = c1;
+                }
+                int c4 = reader.ReadInt32();
+                inst.language_id = c4;
+            }
+        }
+        if (inst == null)
+        {
+            global::protocol.NoticeLanguageItem c = new global::protocol.NoticeLanguageItem();
+            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
+            inst = c;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// Npc writes its id, its condition string and its nested MenuInfo list in field 3.
+    /// </summary>
+    private static void Write(global::protocol.Npc ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (ci.GetType() != typeof(global::protocol.Npc))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc), ci.GetType());
+        }
+        int num = ci.id;
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        string text = ci.condition;
+        // Null and empty conditions are both omitted, as with every string field in this
+        // serializer.
+        if (text != null && !(text == ""))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+        }
+        List<global::protocol.Npc.MenuInfo> list = ci.menu_list;
+        if (list == null)
+        {
+        }
+        else
+        {
+            List<global::protocol.Npc.MenuInfo> c0 = list;
+            foreach (global::protocol.Npc.MenuInfo current in c0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+                // Resolves to the Npc.MenuInfo writer further down, not to this Npc overload.
+                Write(current, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+
+    
+    /// <summary>
+    /// Reads an Npc. Menu entries in field 3 are parsed one sub-item at a time by the Npc.MenuInfo
+    /// reader.
+    /// </summary>
+    private static protocol.Npc Read(protocol.Npc inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.Npc c3 = new global::protocol.Npc();
+                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                            inst = c3;
+                        }
+                        reader.AppendExtensionData(inst);
+                    }
+                    else
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.Npc c2 = new global::protocol.Npc();
+                            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
+                            inst = c2;
+                        }
+                        List<global::protocol.Npc.MenuInfo> list = inst.menu_list;
+                        if (list == null)
+                        {
+                            list = new List<global::protocol.Npc.MenuInfo>();
+                        }
+                        int num3 = reader.FieldNumber;
+                        do
+                        {
+                            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            // The explicit cast is needed to choose the Npc.MenuInfo overload,
+                            // because a bare null would match several Read overloads.
+                            global::protocol.Npc.MenuInfo c2 = Read((global::protocol.Npc.MenuInfo)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
+                            list.Add(c2);
+                        }
+                        while (reader.TryReadFieldHeader(num3));
+                    }
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.Npc c1 = new global::protocol.Npc();
+                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                        inst = c1;
+                    }
+                    string c0 = reader.ReadString();
+                    if (c0 != null)
+                    {
+                        inst.condition = c0;
+                    }
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.Npc c3 = new global::protocol.Npc();
+                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                    inst = c3;
+                }
+                int c4 = reader.ReadInt32();
+                inst.id = c4;
+            }
+        }
+        if (inst == null)
+        {
+            global::protocol.Npc c = new global::protocol.Npc();
+            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
+            inst = c;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// A menu entry uses the same field numbers 1 and 2 as Npc itself, plus open_times in field 3.
+    /// The numbers are scoped to this nested message, so they do not clash.
+    /// </summary>
+    private static void Write(global::protocol.Npc.MenuInfo ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (ci.GetType() != typeof(global::protocol.Npc.MenuInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc.MenuInfo), ci.GetType());
+        }
+        int num = ci.id;
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        string text = ci.condition;
+        if (text != null && !(text == ""))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+        }
+        int num2 = ci.open_times;
+        if (num2 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+
+    
+    /// <summary>
+    /// Reads one Npc.MenuInfo. Unknown numbers above 3 are kept as extension data.
+    /// </summary>
+    private static protocol.Npc.MenuInfo Read(protocol.Npc.MenuInfo inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.Npc.MenuInfo c3 = new global::protocol.Npc.MenuInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                            inst = c3;
+                        }
+                        reader.AppendExtensionData(inst);
+                    }
+                    else
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.Npc.MenuInfo c1 = new global::protocol.Npc.MenuInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                            inst = c1;
+                        }
+                        int c0 = reader.ReadInt32();
+                        inst.open_times = c0;
+                    }
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.Npc.MenuInfo c1 = new global::protocol.Npc.MenuInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                        inst = c1;
+                    }
+                    string c0 = reader.ReadString();
+                    if (c0 != null)
+                    {
+                        inst.condition = c0;
+                    }
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.Npc.MenuInfo c3 = new global::protocol.Npc.MenuInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                    inst = c3;
+                }
+                int c4 = reader.ReadInt32();
+                inst.id = c4;
+            }
+        }
+        if (inst == null)
+        {
+            global::protocol.Npc.MenuInfo c = new global::protocol.Npc.MenuInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
+            inst = c;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// Activity opening time. The actId integer goes in field 1, openTime travels as a plain string
+    /// in field 2 and is not parsed here, and closed goes in field 3 only when true.
+    /// </summary>
+    private static void Write(global::protocol.OneActOpenTimeItem ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (ci.GetType() != typeof(global::protocol.OneActOpenTimeItem))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.OneActOpenTimeItem), ci.GetType());
+        }
+        int actId = ci.actId;
+        if (actId != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(actId, writer);
+        }
+        string text = ci.openTime;
+        if (text != null && !(text == ""))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+        }
+        bool closed = ci.closed;
+        if (closed)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(closed, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+
+    
+    /// <summary>
+    /// Reads an opening-time entry. Field 2 is stored exactly as received.
+    /// </summary>
+    private static protocol.OneActOpenTimeItem Read(protocol.OneActOpenTimeItem inst, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.OneActOpenTimeItem c3 = new global::protocol.OneActOpenTimeItem();
+                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                            inst = c3;
+                        }
+                        reader.AppendExtensionData(inst);
+                    }
+                    else
+                    {
+                        if (inst == null)
+                        {
+                            global::protocol.OneActOpenTimeItem c1 = new global::protocol.OneActOpenTimeItem();
+                            global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                            inst = c1;
+                        }
+                        // Because the writer omits false, closed is set here only when the sender
+                        // wrote true.
+                        bool c0 = reader.ReadBoolean();
+                        inst.closed = c0;
+                    }
+                }
+                else
+                {
+                    if (inst == null)
+                    {
+                        global::protocol.OneActOpenTimeItem c1 = new global::protocol.OneActOpenTimeItem();
+                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
+                        inst = c1;
+                    }
+                    string c0 = reader.ReadString();
+                    if (c0 != null)
+                    {
+                        inst.openTime = c0;
+                    }
+                }
+            }
+            else
+            {
+                if (inst == null)
+                {
+                    global::protocol.OneActOpenTimeItem c3 = new global::protocol.OneActOpenTimeItem();
+                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
+                    inst = c3;
+                }
+                int c4 = reader.ReadInt32();
+                inst.actId = c4;
+            }
+        }
+        if (inst == null)
+        {
+            global::protocol.OneActOpenTimeItem c = new global::protocol.OneActOpenTimeItem();
+            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
+            inst = c;
+        }
+        
+        return inst;
+    }
+    
+    /// <summary>
+    /// Batch raid entry: copy_id in field 1, the buddy list in field 2, then hour in field 3,
+    /// keeping number order.
+    /// </summary>
+    private static void Write(global::protocol.OneKeyInvadeBuddyInfo ci, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (ci.GetType() != typeof(global::protocol.OneKeyInvadeBuddyInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.OneKeyInvadeBuddyInfo), ci.GetType());
+        }
+        int num = ci.copy_id;
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        // Each buddy entry is written by the InvadeBuddyInfo overload as its own length-delimited
+        // field 2.
+        List<global::protocol.InvadeBuddyInfo> list = ci.buddy_info;
+        if (list == null)
+        {
+        }
+        else
+        {
+            List<global::protocol.InvadeBuddyInfo> c0 = list;
+            foreach (global::protocol.InvadeBuddyInfo current in c0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+                Write(current, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+            }
+        }
+        // An hour of zero is omitted, so it cannot be told apart from an hour that was never set.
+        int num2 = ci.hour;
+        if (num2 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        }
+        // Fields the reader kept but this model does not know are written last.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+    }
+    
+}

@@ -1,0 +1,607 @@
+using System;
+using ProtoBuf.Meta;
+
+public sealed partial class SocketSerializer: TypeModel
+{
+	private static protocol.S2CFriendRefuseInviteNtf Read(protocol.S2CFriendRefuseInviteNtf obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				// The message is created lazily, on the first field seen, and registered with the
+				// reader at once. NoteObject runs before any nested content is read, so the reader
+				// knows about the new instance while it fills it.
+				if(obj==null){ obj = new protocol.S2CFriendRefuseInviteNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				// This must agree with the sender's zigzag encoding of field 1. Reading the bytes
+				// as a plain varint gives a different number for every id.
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
+				long val0 = reader.ReadInt64();
+				obj.invitee_user_id = val0;
+				break;
+			}
+			case 2: {
+				if(obj==null){ obj = new protocol.S2CFriendRefuseInviteNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				string val1 = reader.ReadString();
+				// If ReadString returns null, the existing nickname is kept instead of being
+				// overwritten.
+				if(val1!=null)obj.invitee_nickname = val1;
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CFriendRefuseInviteNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				// Unrecognised field numbers are stored on the object rather than skipped. This is
+				// what lets newer senders add fields without breaking this reader.
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		// An empty message, or one whose fields were all defaults and so never written, still
+		// yields a non-null instance.
+		if(obj == null){ obj = new protocol.S2CFriendRefuseInviteNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CFriendRemoveNtf obj, ProtoBuf.ProtoWriter writer)
+	{
+		// Only this exact type is accepted. A subclass would carry fields this writer never emits,
+		// so it throws instead of silently dropping them.
+		if ((object) obj.GetType() != typeof (protocol.S2CFriendRemoveNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CFriendRemoveNtf), obj.GetType());
+			long val0 = obj.user_id;
+			// A zero value is not written at all. The reader then leaves the field at its default
+			// of 0, so the round trip still gives the same value.
+			if(val0 != 0){
+				// SignedVariant is zigzag encoding, so small negative ids stay short. For example,
+				// -1 goes on the wire as 1 and 1 as 2, where a plain varint spends ten bytes on
+				// -1.
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
+			}
+			// Unknown fields kept from an earlier read are written back after the known ones. A
+			// message relayed by this client therefore keeps fields it does not understand.
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CFriendRemoveNtf Read(protocol.S2CFriendRemoveNtf obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		// ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
+		// ends the loop.
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CFriendRemoveNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				// The hint must match the SignedVariant used when writing field 1. Without it the
+				// zigzag value is read as a plain varint, so -1 would come back as a large
+				// positive number.
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
+				long val0 = reader.ReadInt64();
+				obj.user_id = val0;
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CFriendRemoveNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CFriendRemoveNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGameNoticeNtf obj, ProtoBuf.ProtoWriter writer)
+	{
+		if ((object) obj.GetType() != typeof (protocol.S2CGameNoticeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGameNoticeNtf), obj.GetType());
+			int val0 = obj.notice_template_id;
+			if(val0 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+			}
+			// A null list writes nothing. An empty list writes nothing too, so the reader cannot
+			// tell the two apart.
+			if(obj.@params != null)
+				foreach(var @params in obj.@params){
+					// Each string gets its own header with field number 2, so the field is not
+					// packed. The reader loop expects exactly this layout.
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(@params, writer);
+				}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CGameNoticeNtf Read(protocol.S2CGameNoticeNtf obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CGameNoticeNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val0 = reader.ReadInt32();
+				obj.notice_template_id = val0;
+				break;
+			}
+			case 2: {
+				if(obj==null){ obj = new protocol.S2CGameNoticeNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				System.Collections.Generic.List<string> list0 = obj.@params;
+				if(list0==null) list0 = new System.Collections.Generic.List<string>();
+				// The field number is captured before reading because TryReadFieldHeader only
+				// consumes the next header when it carries the same number. A different number
+				// stays unread for the outer loop.
+				int lastFieldNumber0 = reader.FieldNumber;
+				// The do-while reads the first entry, whose header is already consumed, then keeps
+				// going while the following headers repeat field 2. Entries of field 2 separated
+				// by other fields re-enter this case.
+				do {
+					string val1 = reader.ReadString();
+					list0.Add(val1);
+				} while(reader.TryReadFieldHeader(lastFieldNumber0));
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CGameNoticeNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CGameNoticeNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGateItemActiveResponse obj, ProtoBuf.ProtoWriter writer)
+	{
+		if ((object) obj.GetType() != typeof (protocol.S2CGateItemActiveResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemActiveResponse), obj.GetType());
+			int val0 = obj.item_template_id;
+			if(val0 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+			}
+			long val1 = obj.exp;
+			if(val1 != 0){
+				// exp is a long written as a plain varint, not zigzag. A negative value therefore
+				// costs ten bytes, and the reader in case 2 must not hint SignedVariant.
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
+			}
+			protocol.PlayerProfile val2 = obj.profile;
+			if(val2 != null){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				// The sub-item token brackets the nested profile with its length. Every
+				// StartSubItem must be matched by EndSubItem with the same token, or the enclosing
+				// message is corrupted.
+				ProtoBuf.SubItemToken __key2 = ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
+				Write(val2, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(__key2, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CGateItemActiveResponse Read(protocol.S2CGateItemActiveResponse obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CGateItemActiveResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val0 = reader.ReadInt32();
+				obj.item_template_id = val0;
+				break;
+			}
+			case 2: {
+				if(obj==null){ obj = new protocol.S2CGateItemActiveResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				long val1 = reader.ReadInt64();
+				obj.exp = val1;
+				break;
+			}
+			case 3: {
+				if(obj==null){ obj = new protocol.S2CGateItemActiveResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				// The nested read starts from the current profile, so fields in the incoming
+				// sub-message are merged into it. Fields absent from the wire keep their old
+				// values.
+				protocol.PlayerProfile val2 = obj.profile;
+				// StartSubItem limits reading to the length-prefixed profile. EndSubItem must
+				// follow, or the outer loop resumes inside the nested bytes.
+				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				val2 = Read(val2, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+				// Only a non-null result replaces the profile.
+				if(val2 != null)obj.profile = val2;
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CGateItemActiveResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CGateItemActiveResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGateItemEffLevelUpResponse obj, ProtoBuf.ProtoWriter writer)
+	{
+		// The exact-type check mirrors the other writers: subclasses are refused rather than
+		// partially written.
+		if ((object) obj.GetType() != typeof (protocol.S2CGateItemEffLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemEffLevelUpResponse), obj.GetType());
+			int val0 = obj.item_template_id;
+			if(val0 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+			}
+			int val1 = obj.eff_template_id;
+			if(val1 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+			}
+			int val2 = obj.new_lvl;
+			if(val2 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+			}
+			protocol.ItemChangeInfo val3 = obj.itemchange;
+			if(val3 != null){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken __key3 = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
+				Write(val3, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(__key3, writer);
+			}
+			protocol.PlayerProfile val4 = obj.profile;
+			if(val4 != null){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken __key4 = ProtoBuf.ProtoWriter.StartSubItem(val4, writer);
+				Write(val4, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(__key4, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CGateItemEffLevelUpResponse Read(protocol.S2CGateItemEffLevelUpResponse obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val0 = reader.ReadInt32();
+				obj.item_template_id = val0;
+				break;
+			}
+			case 2: {
+				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val1 = reader.ReadInt32();
+				obj.eff_template_id = val1;
+				break;
+			}
+			case 3: {
+				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val2 = reader.ReadInt32();
+				obj.new_lvl = val2;
+				break;
+			}
+			case 4: {
+				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				protocol.ItemChangeInfo val3 = obj.itemchange;
+				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				val3 = Read(val3, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+				if(val3 != null)obj.itemchange = val3;
+				break;
+			}
+			case 5: {
+				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				protocol.PlayerProfile val4 = obj.profile;
+				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				val4 = Read(val4, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+				if(val4 != null)obj.profile = val4;
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGateItemLevelUpResponse obj, ProtoBuf.ProtoWriter writer)
+	{
+		if ((object) obj.GetType() != typeof (protocol.S2CGateItemLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemLevelUpResponse), obj.GetType());
+			int val0 = obj.gate_item_id;
+			if(val0 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+			}
+			int val1 = obj.new_lvl;
+			if(val1 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+			}
+			int val2 = obj.new_exp;
+			if(val2 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+			}
+			// Each effect is written as its own length-delimited entry with field number 4, in
+			// list order. Null elements are passed straight to Write.
+			if(obj.effs != null)
+				foreach(var effs in obj.effs){
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken __key4 = ProtoBuf.ProtoWriter.StartSubItem(effs, writer);
+					Write(effs, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(__key4, writer);
+				}
+			protocol.PlayerProfile val3 = obj.profile;
+			if(val3 != null){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken __key5 = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
+				Write(val3, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(__key5, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CGateItemLevelUpResponse Read(protocol.S2CGateItemLevelUpResponse obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val0 = reader.ReadInt32();
+				obj.gate_item_id = val0;
+				break;
+			}
+			case 2: {
+				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val1 = reader.ReadInt32();
+				obj.new_lvl = val1;
+				break;
+			}
+			case 3: {
+				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val2 = reader.ReadInt32();
+				obj.new_exp = val2;
+				break;
+			}
+			case 4: {
+				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				System.Collections.Generic.List<protocol.ItemEffInfo> list0 = obj.effs;
+				if(list0==null) list0 = new System.Collections.Generic.List<protocol.ItemEffInfo>();
+				int lastFieldNumber0 = reader.FieldNumber;
+				// The loop covers consecutive effect entries only. Effects interleaved with other
+				// fields come back through this case.
+				do {
+					ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					// Every list element is read into a fresh object via default(...), unlike the
+					// single sub-messages, which merge into the existing value.
+					protocol.ItemEffInfo val3 = Read(default(protocol.ItemEffInfo), reader);
+					ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+					list0.Add(val3);
+				} while(reader.TryReadFieldHeader(lastFieldNumber0));
+				break;
+			}
+			case 5: {
+				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				protocol.PlayerProfile val4 = obj.profile;
+				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				val4 = Read(val4, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+				if(val4 != null)obj.profile = val4;
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGateItemStarUpResponse obj, ProtoBuf.ProtoWriter writer)
+	{
+		if ((object) obj.GetType() != typeof (protocol.S2CGateItemStarUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemStarUpResponse), obj.GetType());
+			int val0 = obj.item_template_id;
+			if(val0 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+			}
+			int val1 = obj.new_star;
+			if(val1 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+			}
+			protocol.ItemChangeInfo val2 = obj.itemchange;
+			if(val2 != null){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken __key2 = ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
+				Write(val2, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(__key2, writer);
+			}
+			protocol.PlayerProfile val3 = obj.profile;
+			if(val3 != null){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken __key3 = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
+				Write(val3, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(__key3, writer);
+			}
+			// exp is field 5 but is written last, after the profile, so the fields go out in
+			// ascending number order. The reader accepts them in any order.
+			long val4 = obj.exp;
+			if(val4 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(val4, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CGateItemStarUpResponse Read(protocol.S2CGateItemStarUpResponse obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val0 = reader.ReadInt32();
+				obj.item_template_id = val0;
+				break;
+			}
+			case 2: {
+				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				int val1 = reader.ReadInt32();
+				obj.new_star = val1;
+				break;
+			}
+			case 3: {
+				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				protocol.ItemChangeInfo val2 = obj.itemchange;
+				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				val2 = Read(val2, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+				if(val2 != null)obj.itemchange = val2;
+				break;
+			}
+			case 4: {
+				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				protocol.PlayerProfile val3 = obj.profile;
+				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				val3 = Read(val3, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+				if(val3 != null)obj.profile = val3;
+				break;
+			}
+			case 5: {
+				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				long val4 = reader.ReadInt64();
+				obj.exp = val4;
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGuildCopyBattleNtf obj, ProtoBuf.ProtoWriter writer)
+	{
+		if ((object) obj.GetType() != typeof (protocol.S2CGuildCopyBattleNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildCopyBattleNtf), obj.GetType());
+			// The timestamp uses a plain varint, not zigzag, so the reader in case 1 reads it
+			// without a SignedVariant hint.
+			long val0 = obj.battle_end_at_;
+			if(val0 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CGuildCopyBattleNtf Read(protocol.S2CGuildCopyBattleNtf obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CGuildCopyBattleNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				// There is no hint here because the writer sends field 1 as a plain Variant.
+				long val0 = reader.ReadInt64();
+				obj.battle_end_at_ = val0;
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CGuildCopyBattleNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CGuildCopyBattleNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGuildMemberListNotify obj, ProtoBuf.ProtoWriter writer)
+	{
+		if ((object) obj.GetType() != typeof (protocol.S2CGuildMemberListNotify)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildMemberListNotify), obj.GetType());
+			// Members are written one per field-1 entry. A null or empty list produces no bytes
+			// for this field.
+			if(obj.member_list != null)
+				foreach(var member_list in obj.member_list){
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken __key0 = ProtoBuf.ProtoWriter.StartSubItem(member_list, writer);
+					Write(member_list, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(__key0, writer);
+				}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	private static protocol.S2CGuildMemberListNotify Read(protocol.S2CGuildMemberListNotify obj, ProtoBuf.ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		switch (fieldNumber) {
+			case 1: {
+				if(obj==null){ obj = new protocol.S2CGuildMemberListNotify(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				System.Collections.Generic.List<protocol.MemberInfo> list0 = obj.member_list;
+				if(list0==null) list0 = new System.Collections.Generic.List<protocol.MemberInfo>();
+				int lastFieldNumber0 = reader.FieldNumber;
+				do {
+					ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					// Each member is read into a new object, never merged with an earlier one.
+					protocol.MemberInfo val0 = Read(default(protocol.MemberInfo), reader);
+					ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+					list0.Add(val0);
+				} while(reader.TryReadFieldHeader(lastFieldNumber0));
+				break;
+			}
+			default: {
+				if(obj==null){ obj = new protocol.S2CGuildMemberListNotify(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null){ obj = new protocol.S2CGuildMemberListNotify(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+		return obj;
+	}
+
+
+	private static void Write(protocol.S2CGuildMissionListNtf obj, ProtoBuf.ProtoWriter writer)
+	{
+		if ((object) obj.GetType() != typeof (protocol.S2CGuildMissionListNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildMissionListNtf), obj.GetType());
+			// Missions go out before activation. A zero activation is left off the wire and reads
+			// back as 0.
+			if(obj.missions != null)
+				foreach(var missions in obj.missions){
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken __key0 = ProtoBuf.ProtoWriter.StartSubItem(missions, writer);
+					Write(missions, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(__key0, writer);
+				}
+			int val1 = obj.activation;
+			if(val1 != 0){
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+}

@@ -1,0 +1,985 @@
+using System; using ProtoBuf.Meta; using ProtoBuf; namespace protocol { public sealed partial class SocketSerializer : TypeModel
+{
+#pragma warning disable 1591
+
+    /// <summary>
+    /// The object is created on the first field seen, or after the loop if there were none. An
+    /// empty body therefore still gives a non-null WatchItem, with template_id left at its default.
+    /// </summary>
+    private static protocol.WatchItem Read(protocol.WatchItem instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the enclosing message or length-limited
+        // sub-item, and that is what ends this loop.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.WatchItem newInstance = new protocol.WatchItem();
+                        // NoteObject registers the new object with the reader before any field is
+                        // set, which the reader's reference tracking relies on. Keep this call
+                        // directly after construction.
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num762 = source.ReadInt32();
+                    instance.template_id = num762;
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.WatchItem newInstance = new protocol.WatchItem();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    // Fields this type does not know are stored as extension data on the instance
+                    // instead of being dropped. This lets a later Write send them out again.
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // This is reached only when the body had no fields at all. The caller still gets a new
+        // object and never null.
+        if (instance == null)
+        {
+            protocol.WatchItem newInstance = new protocol.WatchItem();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// The exact-type check rejects subclasses, because only the declared type's fields are written
+    /// here. Members a subclass adds would otherwise be lost without any error.
+    /// </summary>
+    private static void Write(protocol.WatchItems instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.WatchItems))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WatchItems), ((object)(instance)).GetType());
+        }
+        // A null list and an empty list both write no bytes, so a reader cannot tell them apart.
+        if ((instance.watch_items != null))
+        {
+            System.Collections.Generic.List<protocol.WatchItem> list39 = instance.watch_items;
+            // Each element is written as its own field 1 with a length-delimited header, not
+            // packed, so there is one header per item. Elements must be non-null, because Write
+            // reads each one's runtime type first.
+            foreach (protocol.WatchItem obj in list39)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                // StartSubItem and EndSubItem must stay paired around the nested Write. The token
+                // lets the writer fill in the length prefix once the nested body's size is known.
+                ProtoBuf.SubItemToken token763 = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
+                Write(obj, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token763, dest);
+            }
+        }
+        // Unknown fields kept from a read are written last, after the known fields. A protobuf
+        // reader accepts fields in any order.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    /// <summary>
+    /// Items are appended to watch_items and the list is never cleared. Reading into an instance
+    /// that already holds items gives the old items followed by the new ones.
+    /// </summary>
+    private static protocol.WatchItems Read(protocol.WatchItems instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.WatchItems newInstance = new protocol.WatchItems();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    if ((instance.watch_items == null))
+                    {
+                        instance.watch_items = new System.Collections.Generic.List<protocol.WatchItem>();
+                    }
+                    // One pass takes all consecutive field-1 entries. TryReadFieldHeader advances
+                    // only when the next header has the same field number. A field-1 entry that
+                    // comes after another field re-enters this case and keeps appending to the
+                    // same list.
+                    int num763 = source.FieldNumber;
+                    do
+                    {
+                        System.Collections.Generic.List<protocol.WatchItem> list40 = instance.watch_items;
+                        ProtoBuf.SubItemToken token764 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // null is passed, so every item is read into a fresh object and no two
+                        // items share state.
+                        protocol.WatchItem newObj = Read(null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token764, source);
+                        list40.Add(newObj);
+                    }
+                    while (source.TryReadFieldHeader(num763));
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.WatchItems newInstance = new protocol.WatchItems();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.WatchItems newInstance = new protocol.WatchItems();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    private static void Write(protocol.Wce2SyncBattleSeedNtf instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.Wce2SyncBattleSeedNtf))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wce2SyncBattleSeedNtf), ((object)(instance)).GetType());
+        }
+        if ((instance.battle_seed != null))
+        {
+            protocol.BattleSeedData value765 = instance.battle_seed;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token766 = ProtoBuf.ProtoWriter.StartSubItem(value765, dest);
+            Write(value765, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token766, dest);
+        }
+        int num766 = instance.battle_server_id;
+        if ((num766 != 0))
+        {
+            // battle_server_id uses SignedVariant (zigzag), so small negative numbers stay short.
+            // For example, -1 is sent as 1, 1 as 2, -2 as 3 and 3 as 6. The reader must apply the
+            // matching Hint or it gets these doubled numbers back.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num766, dest);
+        }
+        // room_id is sent as a plain Variant, so a negative value takes the full 10 bytes.
+        long num767 = instance.room_id;
+        if ((num767 != 0L))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num767, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    /// <summary>
+    /// Write leaves out zero fields and this reader resets nothing. So reading into an existing
+    /// instance keeps any old value that the sender had at 0. For example, a room_id of 0 on the
+    /// sender leaves the receiver's prior room_id unchanged.
+    /// </summary>
+    private static protocol.Wce2SyncBattleSeedNtf Read(protocol.Wce2SyncBattleSeedNtf instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncBattleSeedNtf newInstance = new protocol.Wce2SyncBattleSeedNtf();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    // The current battle_seed is passed in, so repeated field-1 occurrences merge
+                    // into one object instead of replacing it.
+                    protocol.BattleSeedData subItem120 = instance.battle_seed;
+                    ProtoBuf.SubItemToken token767 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.BattleSeedData value177 = Read(subItem120, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token767, source);
+                    // If the nested Read returns null, the previous reference is kept.
+                    if ((value177 != null))
+                    {
+                        instance.battle_seed = value177;
+                    }
+                    break;
+                case 2: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncBattleSeedNtf newInstance = new protocol.Wce2SyncBattleSeedNtf();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    // Hint turns a Variant header into SignedVariant so the zigzag value from
+                    // Write decodes correctly. Wire 6 reads back as 3 and wire 1 as -1. Without
+                    // the hint the raw zigzag number would be stored.
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int num768 = source.ReadInt32();
+                    instance.battle_server_id = num768;
+                    break;
+                case 3: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncBattleSeedNtf newInstance = new protocol.Wce2SyncBattleSeedNtf();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    long num769 = source.ReadInt64();
+                    instance.room_id = num769;
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncBattleSeedNtf newInstance = new protocol.Wce2SyncBattleSeedNtf();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.Wce2SyncBattleSeedNtf newInstance = new protocol.Wce2SyncBattleSeedNtf();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// All three fields are omitted when they are 0. frame_no is a plain Variant, so a negative
+    /// frame number would be sign-extended to 10 bytes.
+    /// </summary>
+    private static void Write(protocol.Wce2SyncStopVerifyRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.Wce2SyncStopVerifyRequest))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wce2SyncStopVerifyRequest), ((object)(instance)).GetType());
+        }
+        long num770 = instance.player_id;
+        if ((num770 != 0L))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num770, dest);
+        }
+        long num771 = instance.room_id;
+        if ((num771 != 0L))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num771, dest);
+        }
+        int num772 = instance.frame_no;
+        if ((num772 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num772, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    private static protocol.Wce2SyncStopVerifyRequest Read(protocol.Wce2SyncStopVerifyRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncStopVerifyRequest newInstance = new protocol.Wce2SyncStopVerifyRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    long num773 = source.ReadInt64();
+                    instance.player_id = num773;
+                    break;
+                case 2: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncStopVerifyRequest newInstance = new protocol.Wce2SyncStopVerifyRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    long num774 = source.ReadInt64();
+                    instance.room_id = num774;
+                    break;
+                case 3: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncStopVerifyRequest newInstance = new protocol.Wce2SyncStopVerifyRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num775 = source.ReadInt32();
+                    instance.frame_no = num775;
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.Wce2SyncStopVerifyRequest newInstance = new protocol.Wce2SyncStopVerifyRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.Wce2SyncStopVerifyRequest newInstance = new protocol.Wce2SyncStopVerifyRequest();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// Writes four int32 fields, numbered 1 to 4, each omitted at 0. A default instance writes only
+    /// its extension data, if it has any.
+    /// </summary>
+    private static void Write(protocol.WelcomePlayerActivityTaskInfo instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.WelcomePlayerActivityTaskInfo))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WelcomePlayerActivityTaskInfo), ((object)(instance)).GetType());
+        }
+        int num776 = instance.task_id;
+        if ((num776 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num776, dest);
+        }
+        int num777 = instance.finish_count;
+        if ((num777 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num777, dest);
+        }
+        int num778 = instance.progress;
+        if ((num778 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num778, dest);
+        }
+        int num779 = instance.day_id;
+        if ((num779 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num779, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    /// <summary>
+    /// These field numbers must match the ones in Write. Changing only one side would put values
+    /// into the wrong members, or into extension data.
+    /// </summary>
+    private static protocol.WelcomePlayerActivityTaskInfo Read(protocol.WelcomePlayerActivityTaskInfo instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.WelcomePlayerActivityTaskInfo newInstance = new protocol.WelcomePlayerActivityTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num780 = source.ReadInt32();
+                    instance.task_id = num780;
+                    break;
+                case 2: 
+                    if (instance == null)
+                    {
+                        protocol.WelcomePlayerActivityTaskInfo newInstance = new protocol.WelcomePlayerActivityTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num781 = source.ReadInt32();
+                    instance.finish_count = num781;
+                    break;
+                case 3: 
+                    if (instance == null)
+                    {
+                        protocol.WelcomePlayerActivityTaskInfo newInstance = new protocol.WelcomePlayerActivityTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num782 = source.ReadInt32();
+                    instance.progress = num782;
+                    break;
+                case 4: 
+                    if (instance == null)
+                    {
+                        protocol.WelcomePlayerActivityTaskInfo newInstance = new protocol.WelcomePlayerActivityTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num783 = source.ReadInt32();
+                    instance.day_id = num783;
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.WelcomePlayerActivityTaskInfo newInstance = new protocol.WelcomePlayerActivityTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.WelcomePlayerActivityTaskInfo newInstance = new protocol.WelcomePlayerActivityTaskInfo();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// Uses the same repeated, unpacked layout as WatchItems. A null or empty frames list writes
+    /// nothing, and each element must be non-null.
+    /// </summary>
+    private static void Write(protocol.Wga2SyncFrameNtf instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.Wga2SyncFrameNtf))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncFrameNtf), ((object)(instance)).GetType());
+        }
+        if ((instance.frames != null))
+        {
+            System.Collections.Generic.List<protocol.WatchFrameInfo> list41 = instance.frames;
+            foreach (protocol.WatchFrameInfo obj in list41)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token830 = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
+                Write(obj, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token830, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    /// <summary>
+    /// Frames are appended to any list already present, in the same way WatchItems reads its items.
+    /// </summary>
+    private static protocol.Wga2SyncFrameNtf Read(protocol.Wga2SyncFrameNtf instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncFrameNtf newInstance = new protocol.Wga2SyncFrameNtf();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    if ((instance.frames == null))
+                    {
+                        instance.frames = new System.Collections.Generic.List<protocol.WatchFrameInfo>();
+                    }
+                    int num831 = source.FieldNumber;
+                    do
+                    {
+                        System.Collections.Generic.List<protocol.WatchFrameInfo> list42 = instance.frames;
+                        ProtoBuf.SubItemToken token832 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        protocol.WatchFrameInfo newObj = Read(null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token832, source);
+                        list42.Add(newObj);
+                    }
+                    while (source.TryReadFieldHeader(num831));
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncFrameNtf newInstance = new protocol.Wga2SyncFrameNtf();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.Wga2SyncFrameNtf newInstance = new protocol.Wga2SyncFrameNtf();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    private static void Write(protocol.Wga2SyncRegisterRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.Wga2SyncRegisterRequest))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterRequest), ((object)(instance)).GetType());
+        }
+        int num833 = instance.watch_gate_id;
+        if ((num833 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num833, dest);
+        }
+        string value178 = instance.host;
+        // A null host and an empty host are both omitted, so after a round trip an empty host
+        // looks the same as one that was never set.
+        if ((((value178 != null) 
+                    && !(("" == value178)))))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value178, dest);
+        }
+        int num834 = instance.port;
+        if ((num834 != 0))
+        {
+            // port is a plain Variant; 0 is omitted, as is any other zero field here.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num834, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    private static protocol.Wga2SyncRegisterRequest Read(protocol.Wga2SyncRegisterRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncRegisterRequest newInstance = new protocol.Wga2SyncRegisterRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    // This pairs with the SignedVariant used by Write for watch_gate_id. Without
+                    // it, a gate id of 5 sent as 10 would read back as 10.
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int num835 = source.ReadInt32();
+                    instance.watch_gate_id = num835;
+                    break;
+                case 2: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncRegisterRequest newInstance = new protocol.Wga2SyncRegisterRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    // host changes only when field 2 is present and the result is non-null.
+                    // Otherwise it keeps whatever value it had before.
+                    string value179 = source.ReadString();
+                    if ((value179 != null))
+                    {
+                        instance.host = value179;
+                    }
+                    break;
+                case 3: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncRegisterRequest newInstance = new protocol.Wga2SyncRegisterRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num836 = source.ReadInt32();
+                    instance.port = num836;
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncRegisterRequest newInstance = new protocol.Wga2SyncRegisterRequest();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.Wga2SyncRegisterRequest newInstance = new protocol.Wga2SyncRegisterRequest();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// sync_svr_id is a plain Variant, unlike the zigzag watch_gate_id in the request. A negative
+    /// id would take 10 bytes.
+    /// </summary>
+    private static void Write(protocol.Wga2SyncRegisterResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.Wga2SyncRegisterResponse))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterResponse), ((object)(instance)).GetType());
+        }
+        int num837 = instance.sync_svr_id;
+        if ((num837 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num837, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    private static protocol.Wga2SyncRegisterResponse Read(protocol.Wga2SyncRegisterResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncRegisterResponse newInstance = new protocol.Wga2SyncRegisterResponse();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num838 = source.ReadInt32();
+                    instance.sync_svr_id = num838;
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.Wga2SyncRegisterResponse newInstance = new protocol.Wga2SyncRegisterResponse();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.Wga2SyncRegisterResponse newInstance = new protocol.Wga2SyncRegisterResponse();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// Writes ten fields numbered 1 to 10. id and buddy_id are 64-bit and the rest are int32. All
+    /// are Variant and left out when 0.
+    /// </summary>
+    private static void Write(protocol.WingInfo instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.WingInfo))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WingInfo), ((object)(instance)).GetType());
+        }
+        long num839 = instance.id;
+        if ((num839 != 0L))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num839, dest);
+        }
+        int num840 = instance.template_id;
+        if ((num840 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num840, dest);
+        }
+        long num841 = instance.buddy_id;
+        if ((num841 != 0L))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num841, dest);
+        }
+        int num842 = instance.improve_level;
+        if ((num842 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num842, dest);
+        }
+        int num843 = instance.star_level;
+        if ((num843 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num843, dest);
+        }
+        int num844 = instance.energy;
+        if ((num844 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num844, dest);
+        }
+        int num845 = instance.hide;
+        if ((num845 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num845, dest);
+        }
+        int num846 = instance.count;
+        if ((num846 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num846, dest);
+        }
+        int num847 = instance.skill_id;
+        if ((num847 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num847, dest);
+        }
+        int num848 = instance.skill_level;
+        if ((num848 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num848, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    /// <summary>
+    /// The case numbers must stay in step with Write's field numbers. A mismatch would silently put
+    /// values into the wrong members.
+    /// </summary>
+    private static protocol.WingInfo Read(protocol.WingInfo instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    long num849 = source.ReadInt64();
+                    instance.id = num849;
+                    break;
+                case 2: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num850 = source.ReadInt32();
+                    instance.template_id = num850;
+                    break;
+                case 3: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    long num851 = source.ReadInt64();
+                    instance.buddy_id = num851;
+                    break;
+                case 4: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num852 = source.ReadInt32();
+                    instance.improve_level = num852;
+                    break;
+                case 5: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num853 = source.ReadInt32();
+                    instance.star_level = num853;
+                    break;
+                case 6: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num854 = source.ReadInt32();
+                    instance.energy = num854;
+                    break;
+                case 7: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num855 = source.ReadInt32();
+                    instance.hide = num855;
+                    break;
+                case 8: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num856 = source.ReadInt32();
+                    instance.count = num856;
+                    break;
+                case 9: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num857 = source.ReadInt32();
+                    instance.skill_id = num857;
+                    break;
+                case 10: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    int num858 = source.ReadInt32();
+                    instance.skill_level = num858;
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.WingInfo newInstance = new protocol.WingInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.WingInfo newInstance = new protocol.WingInfo();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// Only field 2 is written. The reader has no case for field 1, so an incoming field 1 goes to
+    /// extension data and is written back unchanged.
+    /// </summary>
+    private static void Write(protocol.WingSkillDetailInfo instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.WingSkillDetailInfo))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WingSkillDetailInfo), ((object)(instance)).GetType());
+        }
+        if ((instance.wing_skill_items != null))
+        {
+            // wing_skill_items is written as a single nested message, not as a repeated field.
+            protocol.SkillItem value180 = instance.wing_skill_items;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token859 = ProtoBuf.ProtoWriter.StartSubItem(value180, dest);
+            Write(value180, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token859, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    
+    private static protocol.WingSkillDetailInfo Read(protocol.WingSkillDetailInfo instance, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 2: 
+                    if (instance == null)
+                    {
+                        protocol.WingSkillDetailInfo newInstance = new protocol.WingSkillDetailInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    // The existing SkillItem is passed in, so repeated field-2 entries merge into
+                    // it instead of replacing it.
+                    protocol.SkillItem subItem121 = instance.wing_skill_items;
+                    ProtoBuf.SubItemToken token860 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.SkillItem value181 = Read(subItem121, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token860, source);
+                    if ((value181 != null))
+                    {
+                        instance.wing_skill_items = value181;
+                    }
+                    break;
+                default: 
+                    if (instance == null)
+                    {
+                        protocol.WingSkillDetailInfo newInstance = new protocol.WingSkillDetailInfo();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            protocol.WingSkillDetailInfo newInstance = new protocol.WingSkillDetailInfo();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    
+    
+    /// <summary>
+    /// type and times are int32 Variants, and each is omitted at 0. A streak with times of 0
+    /// therefore puts nothing on the wire for that field.
+    /// </summary>
+    private static void Write(protocol.WinStreak instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)(instance)).GetType() != typeof(protocol.WinStreak))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WinStreak), ((object)(instance)).GetType());
+        }
+        int num861 = instance.type;
+        if ((num861 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num861, dest);
+        }
+        int num862 = instance.times;
+        if ((num862 != 0))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num862, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}
+}
+#pragma warning restore 1591

@@ -1,0 +1,20 @@
+using System;
+using Cherish;
+using protocol;
+using ProtoBuf;
+using Cherish.Net;
+
+namespace protocol
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SActivityOpenListRequest")]
+	public partial class C2SActivityOpenListRequest : global::ProtoBuf.IExtensible
+	{
+		/// <summary>
+		/// This request has no fields. Unknown fields received are kept here and re-emitted.
+		/// </summary>
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+}
