@@ -133,39 +133,39 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             // Zero values are left off the wire. A reader that sees no field keeps whatever the
             // object already held, so an explicit 0 cannot be told apart from an absent field.
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 writes a negative value sign-extended to 64 bits, so -1 costs ten
                 // bytes while 300 costs two (AC 02). Small non-negative values are the cheap case.
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.diff;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.type;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.group_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.copy_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.first_stage_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.boss_cur_bedamage;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             // Fields go out in ascending number order, and each repeated field goes out as one
@@ -188,7 +188,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             nvalue = obj.self_seat_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             // room_id is unsigned 64-bit and written with WriteUInt64, so values above
@@ -196,69 +196,69 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             global::System.UInt64 uvalue;
             uvalue = obj.room_id;
             if(uvalue != default(global::System.UInt64)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(uvalue, dest);
             }
             nvalue = obj.random_seed;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_hp;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_normal_attach;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_normal_defense;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_skill_attach;
             if(nvalue != default(global::System.Int32)) {
                 // From field 16 on, every tag needs two bytes: field 16 with the varint type gives
                 // 128, written as 80 01.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_skill_defense;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.copy_scene_type;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.frame_num;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.is_reconnect;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.copy_elapse_time;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.last_scene_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.next_door_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             // Each value gets its own field 24 header, so n values cost n two-byte headers on top
@@ -266,13 +266,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             global::System.Collections.Generic.List<System.Int32> items1 = obj.scene_bufflist;
             if(items1 != null) {
                 foreach(System.Int32 the1 in items1) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(the1, dest);
                 }
             }
             nvalue = obj.mythic_level;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             global::System.Collections.Generic.List<protocol.MythicWordItm> items2 = obj.mythic_words;
@@ -295,22 +295,22 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             nvalue = obj.tower_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.matchmaking_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.challenge_type;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.running_hero_difficulty;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             global::System.Collections.Generic.List<protocol.WatcherSeedData> items4 = obj.watchers;
@@ -327,17 +327,17 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             global::System.Int64 lvalue;
             lvalue = obj.running_hero_boss_hp;
             if(lvalue != default(global::System.Int64)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(lvalue, dest);
             }
             nvalue = obj.heroes_war_city_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.heroes_war_suppress;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             // Extension data kept from an earlier read is appended after all known fields. Unknown
@@ -612,7 +612,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                             // and HasSubValue stops at that bound. An empty block adds nothing,
                             // and the next header is left for the outer loop.
                             global::ProtoBuf.SubItemToken token25 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 item24.Add(source.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(token25, source);
                         }
@@ -782,7 +782,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.SubItemToken token48;
             nvalue = obj.buddy_id;
             if(nvalue != default(global::System.Int32)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             global::System.Collections.Generic.List<protocol.SkillLog> items = obj.skill_log;

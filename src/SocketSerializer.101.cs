@@ -15,7 +15,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if((object)(obj.GetType())  != typeof(protocol.C2SItemUpgradeFightSoulRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUpgradeFightSoulRequest), obj.GetType());
         ulong __guid = obj.guid;
         if(__guid != (ulong)0){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(__guid, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -157,17 +157,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }else{}
         int __template_id = obj.template_id;
         if(__template_id != default(int)){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__template_id, writer);
         }else{}
         int __count = obj.count;
         if(__count != default(int)){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__count, writer);
         }else{}
         int __use_type = obj.use_type;
         if(__use_type != default(int)){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__use_type, writer);
         }else{}
         {
@@ -183,12 +183,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // receiver.
         int __select_index = obj.select_index;
         if(__select_index != default(int)){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__select_index, writer);
         }else{}
         ulong __guid = obj.guid;
         if(__guid != (ulong)0){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(__guid, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -481,7 +481,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             if(lst == null){}else{
                 List<System.Int32>.Enumerator en = lst.GetEnumerator();
                 while(en.MoveNext()) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     var tmp = en.Current;
                     ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
@@ -518,7 +518,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     var tmp = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Reads varints until the packed block's length is used up; an empty block
                     // adds nothing but still leaves the list in place.
-                    while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                     var tmp2 = reader.ReadInt32();
                     lst.Add(tmp2);
                     }
@@ -623,7 +623,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // A copy_id of 0 is not sent, so the receiver sees it as the default value.
         int __copy_id = obj.copy_id;
         if(__copy_id != default(int)){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__copy_id, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -738,7 +738,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // A matchmaking_id of 0 is omitted from the encoding and decodes as 0 on the other side.
         int __matchmaking_id = obj.matchmaking_id;
         if(__matchmaking_id != default(int)){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__matchmaking_id, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);

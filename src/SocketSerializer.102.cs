@@ -129,13 +129,13 @@ public sealed partial class SocketSerializer : TypeModel {
   if(num != 0) {
    // The header is (field << 3) | wire type. For field 1 as a varint that is 0x08, so activity_id
    // 150 goes out as 08 96 01.
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num, writer);
   }
   int num2 = obj.sub_tab_id;
   if(num2 != 0) {
    // Field 2 as a varint gives the header byte 0x10.
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num2, writer);
   }
   ProtoWriter.AppendExtensionData(obj, writer);
@@ -187,12 +187,12 @@ public sealed partial class SocketSerializer : TypeModel {
   }
   int num = obj.activity_id;
   if(num != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num, writer);
   }
   int num2 = obj.sub_tab_id;
   if(num2 != 0) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num2, writer);
   }
   global::protocol.PlayerProfile profile = obj.profile;
@@ -414,12 +414,12 @@ public sealed partial class SocketSerializer : TypeModel {
   }
   int num = obj.activity_id;
   if(num != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num, writer);
   }
   int num2 = obj.sub_tab_id;
   if(num2 != 0) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num2, writer);
   }
   ProtoWriter.AppendExtensionData(obj, writer);
@@ -471,12 +471,12 @@ public sealed partial class SocketSerializer : TypeModel {
   }
   int num = obj.activity_id;
   if(num != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num, writer);
   }
   int num2 = obj.sub_tab_id;
   if(num2 != 0) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num2, writer);
   }
   ProtoWriter.AppendExtensionData(obj, writer);
@@ -528,14 +528,14 @@ public sealed partial class SocketSerializer : TypeModel {
   }
   int num = obj.room_type;
   if(num != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num, writer);
   }
   // room_id is a 64-bit varint. A negative value always takes 10 bytes, and zero is omitted like
   // the other fields.
   long num2 = obj.room_id;
   if(num2 != 0L) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt64(num2, writer);
   }
   ProtoWriter.AppendExtensionData(obj, writer);
@@ -594,7 +594,7 @@ public sealed partial class SocketSerializer : TypeModel {
   // A battle_status of 0 is not written, so receivers see the default value.
   int num = obj.battle_status;
   if(num != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(num, writer);
   }
   global::protocol.G2CBuddySelectingNtf buddy_selecting_ntf = obj.buddy_selecting_ntf;

@@ -64,7 +64,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             // object gets 0 back. A reader that merges into an existing instance keeps that
             // instance's old value.
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }
@@ -105,7 +105,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             int key_val = instance.response;
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             // A template_id of 0 is not written. The peer sees the same bytes as for an empty
             // request.
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }
@@ -319,7 +319,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             int key_val = instance.response;
             // A response of 0 is left off the wire, like every zero int in these methods.
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }
@@ -333,7 +333,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             int key_val = instance.intensify_master_level;
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }
@@ -467,7 +467,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             int key_val = instance.scheme_index;
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }
@@ -630,7 +630,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             int key_val = instance.accessory_pos;
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }
@@ -697,7 +697,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             int key_val = instance.response;
             if (key_val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
         }

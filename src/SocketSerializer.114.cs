@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// numbers and wire types in each pair must match each other and the peer's schema, or messages
 /// will decode wrongly.
 /// </summary>
-public sealed class SocketSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Decodes a put-down-accessory response. Field 1 holds the changed accessories, field 2 the

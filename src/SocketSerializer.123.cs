@@ -21,7 +21,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (num1 != 0)
     {
       // The header for field 1 as a varint is the single byte 0x08, from (1 << 3) | 0.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Int32 values use plain varints. For example, 300 becomes the two bytes 0xAC 0x02, but any
       // negative value, even -1, takes ten bytes because it is sign-extended to 64 bits.
       ProtoWriter.WriteInt32(num1, writer);
@@ -39,43 +39,43 @@ public sealed partial class SocketSerializer : TypeModel
     long num2 = instance.beg_time;
     if (num2 != 0L)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt64(num2, writer);
     }
     long num3 = instance.end_time;
     if (num3 != 0L)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt64(num3, writer);
     }
     int num4 = instance.max_lv;
     if (num4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     int num5 = instance.min_lv;
     if (num5 != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num5, writer);
     }
     int num6 = instance.client_lv;
     if (num6 != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num6, writer);
     }
     int num7 = instance.seq_id;
     if (num7 != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num7, writer);
     }
     int num8 = instance.recruit_count;
     if (num8 != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num8, writer);
     }
     // A null list and an empty list both produce no bytes, so the reader cannot tell them apart.
@@ -260,7 +260,7 @@ public sealed partial class SocketSerializer : TypeModel
     int num = instance.reward_id;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -310,7 +310,7 @@ public sealed partial class SocketSerializer : TypeModel
     int num = instance.reward_id;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
     protocol.PlayerProfile profile = instance.profile;
@@ -462,7 +462,7 @@ public sealed partial class SocketSerializer : TypeModel
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(current, writer);
         }
       }
@@ -507,7 +507,7 @@ public sealed partial class SocketSerializer : TypeModel
           SubItemToken token = ProtoReader.StartSubItem(reader);
           // HasSubValue returns false once the packed block's length is used up, so an empty block
           // adds no ids.
-          while (ProtoReader.HasSubValue(WireType.Varint, reader))
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
             red_ids.Add(reader.ReadInt32());
           ProtoReader.EndSubItem(token, reader);
         }
@@ -565,7 +565,7 @@ public sealed partial class SocketSerializer : TypeModel
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt32(current, writer);
         }
       }
@@ -620,7 +620,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (reader.WireType == WireType.String)
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               red_point_list.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token, reader);
             continue;
@@ -655,7 +655,7 @@ public sealed partial class SocketSerializer : TypeModel
     int num = instance.copy_id;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -818,7 +818,7 @@ public sealed partial class SocketSerializer : TypeModel
     bool force = instance.force;
     if (force)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(force, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) instance, writer);

@@ -364,7 +364,7 @@ public sealed partial class SocketSerializer : TypeModel
 		bool flag2 = instance.difficult != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// A negative value goes out as a 10-byte varint, because int32 varints are
 			// sign-extended to 64 bits.
 			ProtoWriter.WriteInt32(instance.difficult, dest);
@@ -373,7 +373,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (flag3)
 		{
 			// For example, area_id = 5 encodes as 0x10 0x05.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.area_id, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -608,7 +608,7 @@ public sealed partial class SocketSerializer : TypeModel
 		bool flag2 = instance.difficult != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.difficult, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -689,7 +689,7 @@ public sealed partial class SocketSerializer : TypeModel
 		bool flag5 = instance.difficult != 0;
 		if (flag5)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.difficult, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -806,7 +806,7 @@ public sealed partial class SocketSerializer : TypeModel
 			// 0x08 0x09. An empty or null list writes nothing.
 			foreach (int num in instance.buddy_list)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 		}
@@ -852,7 +852,7 @@ public sealed partial class SocketSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// HasSubValue turns false once the packed block's declared length has been
 					// consumed. That ends the inner loop exactly at the block boundary.
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// to merge the stream into, or null to build a new one. Each Write rejects subclasses and re-emits
 /// any unknown fields it captured.
 /// </summary>
-public sealed class SocketSerializer : TypeModel
+public sealed partial class SocketSerializer : TypeModel
 {
     /// <summary>
     /// This request has no known fields, so every field in the stream ends up in its extension

@@ -129,7 +129,7 @@ public sealed partial class SocketSerializer : TypeModel {
       int num1 = value.activity_id;
       if (num1 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       // Extension data kept from an earlier Read always goes last, after every known field.
@@ -352,13 +352,13 @@ public sealed partial class SocketSerializer : TypeModel {
       int num1 = value.activity_id;
       if (num1 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = value.page;
       if (num2 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
@@ -425,7 +425,7 @@ public sealed partial class SocketSerializer : TypeModel {
       int num = value.rank_me;
       if (num != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       List<SlotMachineRankItem> list = value.rank_list;
@@ -616,19 +616,19 @@ public sealed partial class SocketSerializer : TypeModel {
       int num1 = value.template_id;
       if (num1 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = value.cost_diamond;
       if (num2 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = value.count;
       if (num3 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
@@ -706,25 +706,25 @@ public sealed partial class SocketSerializer : TypeModel {
       int num1 = value.store_id;
       if (num1 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = value.item_index;
       if (num2 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = value.count;
       if (num3 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = value.pos;
       if (num4 != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);

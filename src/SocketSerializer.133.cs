@@ -23,7 +23,7 @@ public sealed partial class SocketSerializer : TypeModel
             // missing field, since both decode to 0.
             if(x != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 // Unsigned varint: values up to 127 take one byte, and 300 takes the two bytes
                 // 0xAC 0x02.
                 ProtoWriter.WriteUInt64(x, b);
@@ -36,7 +36,7 @@ public sealed partial class SocketSerializer : TypeModel
             ulong x = a.player_id;
             if(x != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteUInt64(x, b);
             }
         }
@@ -60,7 +60,7 @@ public sealed partial class SocketSerializer : TypeModel
             ulong x = a.player_power;
             if(x != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteUInt64(x, b);
             }
         }
@@ -85,7 +85,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.copy_id;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
                 // A negative int is written as a 10-byte varint, so -1 costs ten bytes here while
                 // 1 costs one.
                 ProtoWriter.WriteInt32(x, b);
@@ -98,7 +98,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.stage_id;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -120,7 +120,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.level_id;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -131,7 +131,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.watch_time;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -144,7 +144,7 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 // From field 16 on, the header takes two bytes, because (16 << 3) | 0 = 128 is
                 // past the one-byte limit of 127.
-                ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteUInt64(x, b);
             }
         }
@@ -166,7 +166,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.scenario_id;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -177,7 +177,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.scenario_dur;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -296,7 +296,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.mission_id;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -460,7 +460,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.mission_id;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -632,7 +632,7 @@ public sealed partial class SocketSerializer : TypeModel
             // A line of 0 sends an empty body, and the receiver reads 0 either way.
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -673,7 +673,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.town_server_id;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -686,7 +686,7 @@ public sealed partial class SocketSerializer : TypeModel
             // bytes.
             if(x != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteUInt32(x, b);
             }
         }
@@ -697,7 +697,7 @@ public sealed partial class SocketSerializer : TypeModel
             int x = a.line;
             if(x != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
         }

@@ -6,7 +6,7 @@ using protocol;
 /// <summary>
 /// Socket消息序列化器
 /// </summary>
-public sealed class SocketSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 {
    private static void Write(C2SWipeoutLevelTeamResponse message, ProtoWriter writer)
    {
@@ -211,7 +211,7 @@ public sealed class SocketSerializer : global::ProtoBuf.Meta.TypeModel
       // absent copy_id read back the same.
       if (copyId != 0)
       {
-         ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
          ProtoWriter.WriteInt32(copyId, writer);
       }
 
@@ -219,7 +219,7 @@ public sealed class SocketSerializer : global::ProtoBuf.Meta.TypeModel
       int wipeType = message.wipe_type;
       if (wipeType != 0)
       {
-         ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
          ProtoWriter.WriteInt32(wipeType, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
@@ -440,7 +440,7 @@ public sealed class SocketSerializer : global::ProtoBuf.Meta.TypeModel
       // A difficulty of 0 is left off the wire and reads back as the default 0.
       if (difficult != 0)
       {
-         ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
          ProtoWriter.WriteInt32(difficult, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
@@ -875,7 +875,7 @@ public sealed class SocketSerializer : global::ProtoBuf.Meta.TypeModel
       // take the full ten-byte varint encoding.
       if (userId != 0L)
       {
-         ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
          ProtoWriter.WriteInt64(userId, writer);
       }
       // verify_code is unsigned and written as UInt32, so values above int.MaxValue encode as at
@@ -883,7 +883,7 @@ public sealed class SocketSerializer : global::ProtoBuf.Meta.TypeModel
       uint verifyCode = message.verify_code;
       if (verifyCode != 0)
       {
-         ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
          ProtoWriter.WriteUInt32(verifyCode, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);

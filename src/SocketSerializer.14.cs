@@ -17,13 +17,13 @@ public sealed partial class SocketSerializer : TypeModel {
 		// Zero is never written, so a receiver cannot tell an explicit 0 from an absent field.
 		// Either way, buddy_guid keeps whatever the target instance already held.
 		if(tmpBuddySeedData0!=0){
-		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Variant, dest);
 		// Int64 goes out as a plain varint, so a negative value always costs the full ten bytes.
 		ProtoWriter.WriteInt64(tmpBuddySeedData0, dest);
 		} else {}
 		int tmpBuddySeedData1 = @BuddySeedData.template_id;
 		if(tmpBuddySeedData1!=0){
-		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData1, dest);
 		} else {}
 		// Each element becomes its own field-4 record rather than one packed block. An empty list
@@ -52,32 +52,32 @@ public sealed partial class SocketSerializer : TypeModel {
 		if(tmpBuddySeedData4!=0){
 		// Negative Int32 values are sign-extended to a ten-byte varint. For example, hp_percent =
 		// -1 costs 1 header byte plus 10 value bytes, while 100 costs 1 plus 1.
-		ProtoWriter.WriteFieldHeader(((int) 6), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 6), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData4, dest);
 		} else {}
 		long tmpBuddySeedData5 = @BuddySeedData.buddy_cur_life;
 		if(tmpBuddySeedData5!=0){
-		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpBuddySeedData5, dest);
 		} else {}
 		int tmpBuddySeedData6 = @BuddySeedData.buddy_cur_rage;
 		if(tmpBuddySeedData6!=0){
-		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData6, dest);
 		} else {}
 		int tmpBuddySeedData7 = @BuddySeedData.buddy_cur_energy;
 		if(tmpBuddySeedData7!=0){
-		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData7, dest);
 		} else {}
 		int tmpBuddySeedData8 = @BuddySeedData.swop_cd;
 		if(tmpBuddySeedData8!=0){
-		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData8, dest);
 		} else {}
 		int tmpBuddySeedData9 = @BuddySeedData.swop_round;
 		if(tmpBuddySeedData9!=0){
-		ProtoWriter.WriteFieldHeader(((int) 11), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 11), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData9, dest);
 		} else {}
 		// A null talent writes nothing. A non-null talent whose fields are all default still
@@ -90,24 +90,24 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		int tmpBuddySeedData11 = @BuddySeedData.fashion_id;
 		if(tmpBuddySeedData11!=0){
-		ProtoWriter.WriteFieldHeader(((int) 13), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 13), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData11, dest);
 		} else {}
 		int tmpBuddySeedData12 = @BuddySeedData.fight;
 		if(tmpBuddySeedData12!=0){
-		ProtoWriter.WriteFieldHeader(((int) 14), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 14), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData12, dest);
 		} else {}
 		bool tmpBuddySeedData13 = @BuddySeedData.is_autofight;
 		if(tmpBuddySeedData13!=false){
 		// Field numbers from 16 up need a two-byte header. For field 20 the key is 20*8+0 = 160,
 		// which exceeds 127 and so spills into a second byte.
-		ProtoWriter.WriteFieldHeader(((int) 20), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 20), WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(tmpBuddySeedData13, dest);
 		} else {}
 		bool tmpBuddySeedData14 = @BuddySeedData.is_lost;
 		if(tmpBuddySeedData14!=false){
-		ProtoWriter.WriteFieldHeader(((int) 21), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 21), WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(tmpBuddySeedData14, dest);
 		} else {}
 		List<SkillSeed> tmpBuddySeedData15 = @BuddySeedData.skill2;
@@ -121,42 +121,42 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		int tmpBuddySeedData16 = @BuddySeedData.artifact_template_id;
 		if(tmpBuddySeedData16!=0){
-		ProtoWriter.WriteFieldHeader(((int) 30), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 30), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData16, dest);
 		} else {}
 		int tmpBuddySeedData17 = @BuddySeedData.artifact_level;
 		if(tmpBuddySeedData17!=0){
-		ProtoWriter.WriteFieldHeader(((int) 31), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 31), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData17, dest);
 		} else {}
 		int tmpBuddySeedData18 = @BuddySeedData.artifact_quality;
 		if(tmpBuddySeedData18!=0){
-		ProtoWriter.WriteFieldHeader(((int) 32), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 32), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData18, dest);
 		} else {}
 		int tmpBuddySeedData19 = @BuddySeedData.artifact_grade;
 		if(tmpBuddySeedData19!=0){
-		ProtoWriter.WriteFieldHeader(((int) 33), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 33), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData19, dest);
 		} else {}
 		int tmpBuddySeedData20 = @BuddySeedData.artifact_gongji_ratio;
 		if(tmpBuddySeedData20!=0){
-		ProtoWriter.WriteFieldHeader(((int) 34), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 34), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData20, dest);
 		} else {}
 		int tmpBuddySeedData21 = @BuddySeedData.god_weapon_grade;
 		if(tmpBuddySeedData21!=0){
-		ProtoWriter.WriteFieldHeader(((int) 35), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 35), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData21, dest);
 		} else {}
 		int tmpBuddySeedData22 = @BuddySeedData.buddy_cur_collectEnergy;
 		if(tmpBuddySeedData22!=0){
-		ProtoWriter.WriteFieldHeader(((int) 40), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 40), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData22, dest);
 		} else {}
 		int tmpBuddySeedData23 = @BuddySeedData.buddy_cur_collectEnergy_step;
 		if(tmpBuddySeedData23!=0){
-		ProtoWriter.WriteFieldHeader(((int) 41), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 41), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData23, dest);
 		} else {}
 		List<BuddyBuff> tmpBuddySeedData24 = @BuddySeedData.buffList;
@@ -410,7 +410,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		if(@BuddySelectData.GetType()!=typeof(BuddySelectData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySelectData),@BuddySelectData.GetType());
 		long tmpBuddySelectData32 = @BuddySelectData.player_id;
 		if(tmpBuddySelectData32!=0){
-		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpBuddySelectData32, dest);
 		} else {}
 		List<int> tmpBuddySelectData33 = @BuddySelectData.can_select_buddy_ids;
@@ -418,7 +418,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		while(en.MoveNext()){
 		// Ids are written unpacked, one header per id. Three ids cost three header bytes plus
 		// three varints.
-		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(en.Current, dest);
 		}
 		}
@@ -433,13 +433,13 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		int tmpBuddySelectData36 = @BuddySelectData.focus_pos;
 		if(tmpBuddySelectData36!=0){
-		ProtoWriter.WriteFieldHeader(((int) 4), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 4), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData36, dest);
 		} else {}
 		// if_confirm is an int on the wire, so any nonzero value is sent as it stands.
 		int tmpBuddySelectData37 = @BuddySelectData.if_confirm;
 		if(tmpBuddySelectData37!=0){
-		ProtoWriter.WriteFieldHeader(((int) 5), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 5), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData37, dest);
 		} else {}
 		PlayerProfile tmpBuddySelectData38 = @BuddySelectData.profile; if(tmpBuddySelectData38 != null){
@@ -450,22 +450,22 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		int tmpBuddySelectData39 = @BuddySelectData.camp;
 		if(tmpBuddySelectData39!=0){
-		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData39, dest);
 		} else {}
 		int tmpBuddySelectData40 = @BuddySelectData.pos_index;
 		if(tmpBuddySelectData40!=0){
-		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData40, dest);
 		} else {}
 		int tmpBuddySelectData41 = @BuddySelectData.server_id;
 		if(tmpBuddySelectData41!=0){
-		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData41, dest);
 		} else {}
 		int tmpBuddySelectData42 = @BuddySelectData.platform_id;
 		if(tmpBuddySelectData42!=0){
-		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData42, dest);
 		} else {}
 		ProtoWriter.AppendExtensionData(@BuddySelectData, dest);
@@ -499,7 +499,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			} while(source.TryReadFieldHeader(tptnm));}
 			else {
 			SubItemToken te = ProtoReader.StartSubItem(source);
-			while(true) { if(ProtoReader.HasSubValue(WireType.Varint, source)==false)break;
+			while(true) { if(ProtoReader.HasSubValue(WireType.Variant, source)==false)break;
 			tmpnum44.Add(source.ReadInt32());
 			}
 			ProtoReader.EndSubItem(te, source);
@@ -579,12 +579,12 @@ public sealed partial class SocketSerializer : TypeModel {
 		if(@BuddyShowInfo.GetType()!=typeof(BuddyShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddyShowInfo),@BuddyShowInfo.GetType());
 		int tmpBuddyShowInfo54 = @BuddyShowInfo.template_id;
 		if(tmpBuddyShowInfo54!=0){
-		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddyShowInfo54, dest);
 		} else {}
 		int tmpBuddyShowInfo55 = @BuddyShowInfo.star;
 		if(tmpBuddyShowInfo55!=0){
-		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddyShowInfo55, dest);
 		} else {}
 		ProtoWriter.AppendExtensionData(@BuddyShowInfo, dest);

@@ -96,13 +96,13 @@ public sealed partial class SocketSerializer : TypeModel {
         // 0) plus the two varint bytes 0xAC 0x02. A negative int32 takes ten varint bytes.
         if ((num0 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
         }
         int num1 = obj.rank_type;
         if ((num1 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num1, sink);
         }
         var list2 = obj.rank_items;
@@ -124,13 +124,13 @@ public sealed partial class SocketSerializer : TypeModel {
         int num2 = obj.status;
         if ((num2 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
         }
         int num3 = obj.my_rank;
         if ((num3 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
         }
         string str4 = obj.reward;
@@ -143,13 +143,13 @@ public sealed partial class SocketSerializer : TypeModel {
         bool flag5 = obj.rewarded;
         if (flag5)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteBoolean(flag5, sink);
         }
         bool flag6 = obj.done;
         if (flag6)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteBoolean(flag6, sink);
         }
         // Unknown fields kept from an earlier read are written last, after all known fields.
@@ -252,7 +252,7 @@ public sealed partial class SocketSerializer : TypeModel {
         int num0 = obj.store_id;
         if ((num0 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
         }
         string str1 = obj.store_name;
@@ -264,7 +264,7 @@ public sealed partial class SocketSerializer : TypeModel {
         int num2 = obj.system_id;
         if ((num2 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
         }
         var list3 = obj.sec_store_infos;
@@ -350,7 +350,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // from one that was not sent.
         if ((num0 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
         }
         string str1 = obj.grid_id;
@@ -368,67 +368,67 @@ public sealed partial class SocketSerializer : TypeModel {
         int num3 = obj.item_count;
         if ((num3 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
         }
         int num4 = obj.min_level;
         if ((num4 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num4, sink);
         }
         int num5 = obj.max_level;
         if ((num5 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num5, sink);
         }
         int num6 = obj.min_rouse;
         if ((num6 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num6, sink);
         }
         int num7 = obj.max_rouse;
         if ((num7 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num7, sink);
         }
         int num8 = obj.prop;
         if ((num8 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num8, sink);
         }
         int num9 = obj.max_buy_count;
         if ((num9 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num9, sink);
         }
         int num10 = obj.buy_type;
         if ((num10 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num10, sink);
         }
         int num11 = obj.origin_price;
         if ((num11 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num11, sink);
         }
         int num12 = obj.buy_price;
         if ((num12 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num12, sink);
         }
         int num13 = obj.discount;
         if ((num13 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num13, sink);
         }
         string str14 = obj.buy_limit;
@@ -575,7 +575,7 @@ public sealed partial class SocketSerializer : TypeModel {
         int num0 = obj.sec_store_id;
         if ((num0 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
         }
         string str1 = obj.sec_store_name;
@@ -587,25 +587,25 @@ public sealed partial class SocketSerializer : TypeModel {
         int num2 = obj.mount;
         if ((num2 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
         }
         int num3 = obj.sort_id;
         if ((num3 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
         }
         int num4 = obj.is_show;
         if ((num4 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num4, sink);
         }
         int num5 = obj.system_id;
         if ((num5 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num5, sink);
         }
         string str6 = obj.refresh_time;
@@ -635,19 +635,19 @@ public sealed partial class SocketSerializer : TypeModel {
         int num10 = obj.refresh_max;
         if ((num10 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num10, sink);
         }
         int num11 = obj.is_show_btn;
         if ((num11 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num11, sink);
         }
         int num12 = obj.is_show_refresh_time;
         if ((num12 != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, sink);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, sink);
             ProtoBuf.ProtoWriter.WriteInt32(num12, sink);
         }
         var list13 = obj.item_infos;

@@ -235,7 +235,7 @@ public sealed partial class SocketSerializer : TypeModel
     // field 1 as a varint is (1 << 3) | 0 = 8.
     if (playerId != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Written as a varint, so small ids take one byte and a negative id takes the full ten
       // bytes.
       ProtoWriter.WriteInt64(playerId, writer);
@@ -243,7 +243,7 @@ public sealed partial class SocketSerializer : TypeModel
     int remainMpRatio = obj.remain_mp_ratio;
     if (remainMpRatio != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // A negative ratio is sign-extended and takes ten bytes as an Int32 varint.
       ProtoWriter.WriteInt32(remainMpRatio, writer);
     }
@@ -317,13 +317,13 @@ public sealed partial class SocketSerializer : TypeModel
     int copyType = obj.copy_type;
     if (copyType != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(copyType, writer);
     }
     int matrixId = obj.matrix_id;
     if (matrixId != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(matrixId, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -390,7 +390,7 @@ public sealed partial class SocketSerializer : TypeModel
     int rewardId = obj.reward_id;
     if (rewardId != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(rewardId, writer);
     }
     string rewards = obj.rewards;
@@ -405,13 +405,13 @@ public sealed partial class SocketSerializer : TypeModel
     int count = obj.count;
     if (count != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(count, writer);
     }
     int status = obj.status;
     if (status != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(status, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -508,7 +508,7 @@ public sealed partial class SocketSerializer : TypeModel
     int rewardsTimes = obj.rewards_times;
     if (rewardsTimes != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(rewardsTimes, writer);
     }
     // False is not sent, so only true puts field 2 on the wire, and an absent field reads back as
@@ -516,14 +516,14 @@ public sealed partial class SocketSerializer : TypeModel
     bool flag = obj.today_reward;
     if (flag)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(flag, writer);
     }
     // A zero timestamp is omitted, so a reader cannot tell a zero stamp from a missing one.
     long serverTimerStamp = obj.server_timer_stamp;
     if (serverTimerStamp != 0L)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt64(serverTimerStamp, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -604,19 +604,19 @@ public sealed partial class SocketSerializer : TypeModel
     int star = obj.star;
     if (star != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(star, writer);
     }
     int level = obj.level;
     if (level != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(level, writer);
     }
     int fight = obj.fight;
     if (fight != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fight, writer);
     }
     // A null list and an empty list both write nothing, so both read back identically.
@@ -813,25 +813,25 @@ public sealed partial class SocketSerializer : TypeModel
     int id = obj.id;
     if (id != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(id, writer);
     }
     int value = obj.value;
     if (value != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
     }
     int quality = obj.quality;
     if (quality != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(quality, writer);
     }
     int locked = obj.locked;
     if (locked != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(locked, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);

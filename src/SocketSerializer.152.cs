@@ -148,7 +148,7 @@ public sealed partial class SocketSerializer : TypeModel
 		// | varint 0), then 0x96 0x01, three bytes in all.
 		if (task_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// WriteInt32 encodes a negative value as a sign-extended varint of ten bytes. Small
 			// positive values take one byte (0 to 127) or two (128 to 16383).
 			ProtoWriter.WriteInt32(task_id, dest);
@@ -156,13 +156,13 @@ public sealed partial class SocketSerializer : TypeModel
 		int pre_task_id = instance.pre_task_id;
 		if (pre_task_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(pre_task_id, dest);
 		}
 		int task_type = instance.task_type;
 		if (task_type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(task_type, dest);
 		}
 		string text = instance.task_condition;
@@ -197,7 +197,7 @@ public sealed partial class SocketSerializer : TypeModel
 		int task_count = instance.task_count;
 		if (task_count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(task_count, dest);
 		}
 		text = instance.task_reward;
@@ -358,19 +358,19 @@ public sealed partial class SocketSerializer : TypeModel
 		int task_id = instance.task_id;
 		if (task_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(task_id, dest);
 		}
 		int finish_count = instance.finish_count;
 		if (finish_count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(finish_count, dest);
 		}
 		int progress = instance.progress;
 		if (progress != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(progress, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -449,25 +449,25 @@ public sealed partial class SocketSerializer : TypeModel
 		int star = instance.star;
 		if (star != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(star, dest);
 		}
 		int level = instance.level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 		}
 		int score_star = instance.score_star;
 		if (score_star != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(score_star, dest);
 		}
 		int score_level = instance.score_level;
 		if (score_level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(score_level, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -632,7 +632,7 @@ public sealed partial class SocketSerializer : TypeModel
 		ulong guid = instance.guid;
 		if (guid != 0uL)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// guid is a plain unsigned varint of one to ten bytes. The value 0 is never sent, so a
 			// zero guid and an absent one look the same.
 			ProtoWriter.WriteUInt64(guid, dest);
@@ -691,13 +691,13 @@ public sealed partial class SocketSerializer : TypeModel
 		int hole = instance.hole;
 		if (hole != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(hole, dest);
 		}
 		ulong guid = instance.guid;
 		if (guid != 0uL)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt64(guid, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -765,7 +765,7 @@ public sealed partial class SocketSerializer : TypeModel
 		int activity_id = instance.activity_id;
 		if (activity_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(activity_id, dest);
 		}
 		string text = instance.name;
@@ -780,7 +780,7 @@ public sealed partial class SocketSerializer : TypeModel
 		int new_service = instance.new_service;
 		if (new_service != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(new_service, dest);
 		}
 		text = instance.start_time;
@@ -795,37 +795,37 @@ public sealed partial class SocketSerializer : TypeModel
 		int activity_day = instance.activity_day;
 		if (activity_day != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(activity_day, dest);
 		}
 		int show_time = instance.show_time;
 		if (show_time != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(show_time, dest);
 		}
 		int start_level = instance.start_level;
 		if (start_level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(start_level, dest);
 		}
 		int end_level = instance.end_level;
 		if (end_level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(end_level, dest);
 		}
 		int pay_day = instance.pay_day;
 		if (pay_day != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(pay_day, dest);
 		}
 		int pay_count = instance.pay_count;
 		if (pay_count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(pay_count, dest);
 		}
 		text = instance.item;

@@ -81,25 +81,25 @@ public sealed partial class SocketSerializer : TypeModel {
     	// leaves that member at its default.
     	if (player_id != 0L)
     	{
-    		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     		ProtoWriter.WriteInt64(player_id, dest);
     	}
     	int camp = instance.camp;
     	if (camp != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(camp, dest);
     	}
     	int camp_pos = instance.camp_pos;
     	if (camp_pos != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(camp_pos, dest);
     	}
     	bool is_mvp = instance.is_mvp;
     	if (is_mvp)
     	{
-    		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     		ProtoWriter.WriteBoolean(is_mvp, dest);
     	}
     	int max_combo_count = instance.max_combo_count;
@@ -107,67 +107,67 @@ public sealed partial class SocketSerializer : TypeModel {
     	{
     		// Fields 5 to 7 are not mapped. If they arrive, Read keeps them as extension data and
     		// line 157 writes them back.
-    		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(max_combo_count, dest);
     	}
     	int max_combo_count_history = instance.max_combo_count_history;
     	if (max_combo_count_history != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(max_combo_count_history, dest);
     	}
     	int max_combo_score = instance.max_combo_score;
     	if (max_combo_score != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(max_combo_score, dest);
     	}
     	int max_combo_damage = instance.max_combo_damage;
     	if (max_combo_damage != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(max_combo_damage, dest);
     	}
     	int max_combo_damage_history = instance.max_combo_damage_history;
     	if (max_combo_damage_history != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(max_combo_damage_history, dest);
     	}
     	int max_combo_damage_score = instance.max_combo_damage_score;
     	if (max_combo_damage_score != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(max_combo_damage_score, dest);
     	}
     	int remain_hp = instance.remain_hp;
     	if (remain_hp != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(remain_hp, dest);
     	}
     	int remain_hp_score = instance.remain_hp_score;
     	if (remain_hp_score != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(remain_hp_score, dest);
     	}
     	int remain_buddy_num = instance.remain_buddy_num;
     	if (remain_buddy_num != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(remain_buddy_num, dest);
     	}
     	int remain_buddy_score = instance.remain_buddy_score;
     	if (remain_buddy_score != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(remain_buddy_score, dest);
     	}
     	int final_score = instance.final_score;
     	if (final_score != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(final_score, dest);
     	}
     	// Unknown fields captured by Read are appended after the known ones. Field order on the
@@ -448,7 +448,7 @@ public sealed partial class SocketSerializer : TypeModel {
     	int win_camp = instance.win_camp;
     	if (win_camp != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(win_camp, dest);
     	}
     	List<protocol.FreeFightPersonScoreItem> person_score_list = instance.person_score_list;
@@ -481,7 +481,7 @@ public sealed partial class SocketSerializer : TypeModel {
     	int thumbs_up = instance.thumbs_up;
     	if (thumbs_up != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(thumbs_up, dest);
     	}
     	// Unknown fields captured during Read are written back after thumbs_up.
@@ -597,7 +597,7 @@ public sealed partial class SocketSerializer : TypeModel {
     		// user_id uses zigzag encoding, unlike player_id in FreeFightPersonScoreItem. Small
     		// negative ids take one byte here (-1 becomes 1), while a plain varint would need ten.
     		// The reader must hint SignedVarint for field 1 to decode it.
-    		ProtoWriter.WriteFieldHeader(1, WireType.SignedVarint, dest);
+    		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
     		ProtoWriter.WriteInt64(user_id, dest);
     	}
     	string nickname = instance.nickname;
@@ -611,85 +611,85 @@ public sealed partial class SocketSerializer : TypeModel {
     	int level = instance.level;
     	if (level != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(level, dest);
     	}
     	int vip_level = instance.vip_level;
     	if (vip_level != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(vip_level, dest);
     	}
     	int fight_score = instance.fight_score;
     	if (fight_score != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(fight_score, dest);
     	}
     	int cur_entity = instance.cur_entity;
     	if (cur_entity != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(cur_entity, dest);
     	}
     	int section = instance.section;
     	if (section != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(section, dest);
     	}
     	int team_high_score = instance.team_high_score;
     	if (team_high_score != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(team_high_score, dest);
     	}
     	int team_copy_id = instance.team_copy_id;
     	if (team_copy_id != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(team_copy_id, dest);
     	}
     	int status = instance.status;
     	if (status != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(status, dest);
     	}
     	bool can_send_gift = instance.can_send_gift;
     	if (can_send_gift)
     	{
-    		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
     		ProtoWriter.WriteBoolean(can_send_gift, dest);
     	}
     	bool has_send_gift = instance.has_send_gift;
     	if (has_send_gift)
     	{
-    		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
     		ProtoWriter.WriteBoolean(has_send_gift, dest);
     	}
     	int star = instance.star;
     	if (star != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(star, dest);
     	}
     	int breakthrough = instance.breakthrough;
     	if (breakthrough != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(breakthrough, dest);
     	}
     	int ping = instance.ping;
     	if (ping != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(ping, dest);
     	}
     	int mythic_high_level = instance.mythic_high_level;
     	if (mythic_high_level != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(mythic_high_level, dest);
     	}
     	protocol.PlayerProfile profile = instance.profile;
@@ -707,7 +707,7 @@ public sealed partial class SocketSerializer : TypeModel {
     	{
     		// Field numbers jump from 17 to 30. Numbers 18 to 29 have no case in Read and end up
     		// as extension data.
-    		ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(rouse, dest);
     	}
     	long last_logout_time = instance.last_logout_time;
@@ -715,49 +715,49 @@ public sealed partial class SocketSerializer : TypeModel {
     	{
     		// last_logout_time is written as a plain varint, not zigzag. A negative value costs
     		// ten bytes, and the reader must not hint SignedVarint for field 31.
-    		ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
     		ProtoWriter.WriteInt64(last_logout_time, dest);
     	}
     	int moba3v3_mvp_count = instance.moba3v3_mvp_count;
     	if (moba3v3_mvp_count != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(moba3v3_mvp_count, dest);
     	}
     	int moba3v3_tower_count = instance.moba3v3_tower_count;
     	if (moba3v3_tower_count != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(moba3v3_tower_count, dest);
     	}
     	int moba3v3_kill_count = instance.moba3v3_kill_count;
     	if (moba3v3_kill_count != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(34, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(moba3v3_kill_count, dest);
     	}
     	int favour_point = instance.favour_point;
     	if (favour_point != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(favour_point, dest);
     	}
     	int charm_point = instance.charm_point;
     	if (charm_point != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(charm_point, dest);
     	}
     	int fight_pvp = instance.fight_pvp;
     	if (fight_pvp != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(37, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(fight_pvp, dest);
     	}
     	int head_icon = instance.head_icon;
     	if (head_icon != 0)
     	{
-    		ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+    		ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(head_icon, dest);
     	}
     	// Preserved unknown fields, including any numbered 18 to 29, are emitted last.
@@ -787,7 +787,7 @@ public sealed partial class SocketSerializer : TypeModel {
     			// The hint must match the SignedVarint header used in Write for field 1. A zigzag
     			// value read as a plain varint comes out wrong: zigzag stores -1 as 1 and 5 as 10,
     			// so reading it plain would give 1 and 10.
-    			source.Hint(WireType.SignedVarint);
+    			source.Hint(WireType.SignedVariant);
     			num2 = source.ReadInt64();
     			instance.user_id = num2;
     			continue;

@@ -17,49 +17,49 @@ public sealed partial class SocketSerializer : TypeModel {
         // 0 and an unset value cannot be told apart on the wire.
         if ((int)obj.giftid != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Varint size grows with the value. For example, 300 takes 2 bytes (0xAC 0x02), while
             // any negative int takes 10 bytes because it is sign-extended to 64 bits.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.giftid, dest);
         }
         if ((int)obj.type != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.type, dest);
         }
         if ((int)obj.refresh != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.refresh, dest);
         }
         if ((int)obj.buytimes != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.buytimes, dest);
         }
         if ((int)obj.direct_buy_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.direct_buy_id, dest);
         }
         if ((int)obj.usetimes != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.usetimes, dest);
         }
         if ((int)obj.endtime != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.endtime, dest);
         }
         if ((int)obj.reward != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.reward, dest);
         }
         if ((int)obj.sortid != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.sortid, dest);
         }
         // Null and "" are both skipped, so after a round trip an empty name comes back as whatever
@@ -183,44 +183,44 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GiftSpecInfo), obj.GetType());
         if ((int)obj.giftid != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.giftid, dest);
         }
         if ((int)obj.type != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.type, dest);
         }
         if ((int)obj.refresh != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.refresh, dest);
         }
         // This is field 4 here but field 5 in GiftPackInfo. Field numbers are the wire contract
         // and must match the peer's schema.
         if ((int)obj.direct_buy_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.direct_buy_id, dest);
         }
         if ((int)obj.usetimes != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.usetimes, dest);
         }
         if ((int)obj.endtime != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.endtime, dest);
         }
         if ((int)obj.reward != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.reward, dest);
         }
         if ((int)obj.sortid != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.sortid, dest);
         }
         if (obj.name != null && obj.name != "")
@@ -315,7 +315,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GroupBuyingActivityConfig), obj.GetType());
         if ((int)obj.id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.id, dest);
         }
         if (obj.tab_name != null && obj.tab_name != "")
@@ -330,7 +330,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         if ((int)obj.seq_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.seq_id, dest);
         }
         // The times are carried as strings. They are written only when non-empty and are not
@@ -347,12 +347,12 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         if ((int)obj.start_level != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.start_level, dest);
         }
         if ((int)obj.end_level != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.end_level, dest);
         }
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
@@ -523,7 +523,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GroupBuyingActivityInfo), obj.GetType());
         if ((int)obj.activity_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.activity_id, dest);
         }
         // As with the other lists, null and empty both write nothing, and elements must be
@@ -542,12 +542,12 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         if ((int)obj.cash_back != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.cash_back, dest);
         }
         if ((int)obj.score != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.score, dest);
         }
         // The ids are written unpacked, one header per value, even when zero. For example, [3, 0]
@@ -558,7 +558,7 @@ public sealed partial class SocketSerializer : TypeModel {
             for (int i1 = 0, i2 = subValue1.Count; i1 < i2; ++i1)
             {
                 int subValue = subValue1[i1];
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 // Values inside a list are not skipped when zero, unlike the single int fields.
                 global::ProtoBuf.ProtoWriter.WriteInt32(subValue, dest);
             }
@@ -621,7 +621,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     global::ProtoBuf.SubItemToken _tok____tmpArray = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // HasSubValue stays true until the packed block's length is used up. An empty
                     // block adds nothing.
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                         tmpArray.Add(source.ReadInt32());
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(_tok____tmpArray, source);
@@ -654,7 +654,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GroupBuyingActivityProductConfig), obj.GetType());
         if ((int)obj.product_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.product_id, dest);
         }
         if (obj.product_item != null && obj.product_item != "")
@@ -664,7 +664,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         if ((int)obj.origin_price != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.origin_price, dest);
         }
         if (obj.price != null && obj.price != "")
@@ -675,7 +675,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // max_buy_count is skipped at 0, so a reader cannot tell 0 from unset.
         if ((int)obj.max_buy_count != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.max_buy_count, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);

@@ -97,7 +97,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // ends up with 0 anyway, but a reader merging into an existing object keeps the old value,
         // since an absent field changes nothing.
         if (pos != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
         }
         long playerId = obj.player_id;
@@ -116,27 +116,27 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         int fightScore = obj.fight_score;
         if (fightScore != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(fightScore, writer);
         }
         int breakthrough = obj.breakthrough;
         if (breakthrough != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(breakthrough, writer);
         }
         int curEntity = obj.cur_entity;
         if (curEntity != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(curEntity, writer);
         }
         int star = obj.star;
         if (star != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(star, writer);
         }
         int rouse = obj.rouse;
         if (rouse != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rouse, writer);
         }
         // Extension data kept by Read goes out last, after all known fields. Read does not depend
@@ -169,7 +169,7 @@ public sealed partial class SocketSerializer : TypeModel {
     /// 0. Enum values other than the two listed throw instead of being sent.
     /// </summary>
     private static void Write(global::protocol.GuildInviteType value, global::ProtoBuf.ProtoWriter writer) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value) {
         case global::protocol.GuildInviteType.INVITE_ID:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -359,7 +359,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if (guildId != default(long)) {
             // guild_id goes out as a plain Varint, unlike player_id. Read takes it with ReadInt64
             // and no hint, so both sides must change together. A negative id costs ten bytes here.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(guildId, writer);
         }
         var nickName = obj.nick_name;
@@ -369,22 +369,22 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         int level = obj.level;
         if (level != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         int exp = obj.exp;
         if (exp != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
         }
         int iconIndex = obj.icon_index;
         if (iconIndex != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(iconIndex, writer);
         }
         int fightScore = obj.fight_score;
         if (fightScore != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(fightScore, writer);
         }
         var leaderName = obj.leader_name;
@@ -399,44 +399,44 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         int memberCount = obj.member_count;
         if (memberCount != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(memberCount, writer);
         }
         int rejectApply = obj.reject_apply;
         if (rejectApply != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rejectApply, writer);
         }
         int rankNum = obj.rank_num;
         if (rankNum != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rankNum, writer);
         }
         int gold = obj.gold;
         if (gold != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
         }
         int maxCopy = obj.max_copy;
         if (maxCopy != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(maxCopy, writer);
         }
         int pkScore = obj.pk_score;
         if (pkScore != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(pkScore, writer);
         }
         long enterBanTime = obj.enter_ban_time;
         if (enterBanTime != default(long)) {
             // enter_ban_time is a long sent as a plain varint, matching the unhinted ReadInt64 in
             // Read.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(enterBanTime, writer);
         }
         int guildSortId = obj.guild_sort_id;
         if (guildSortId != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(guildSortId, writer);
         }
         var qq = obj.qq;
@@ -446,17 +446,17 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         int checkType = obj.check_type;
         if (checkType != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(checkType, writer);
         }
         int checkParam = obj.check_param;
         if (checkParam != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(checkParam, writer);
         }
         int activation = obj.activation;
         if (activation != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(activation, writer);
         }
         // Field 21 is written between fields 20 and 22, keeping the output in ascending field
@@ -479,12 +479,12 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         int weekActive = obj.week_active;
         if (weekActive != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(weekActive, writer);
         }
         int donatePlayerCount = obj.donate_player_count;
         if (donatePlayerCount != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(donatePlayerCount, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -606,7 +606,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if (((object)obj).GetType() != typeof(global::protocol.GuildGroupInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildGroupInfo), ((object)obj).GetType());
         int id = obj.id;
         if (id != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         var copyList = obj.copy_list;
@@ -670,7 +670,7 @@ public sealed partial class SocketSerializer : TypeModel {
                         // HasSubValue turns false once the packed block's length is used up, so
                         // the loop stops exactly at the block end. EndSubItem then checks that
                         // nothing in the block was left unread.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             int copyId = reader.ReadInt32();
                             forbiddenCopy.Add(copyId);
                         }

@@ -21,13 +21,13 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			// The tag byte is (field << 3) | wire type. Field 1 as a varint gives 0x08, and field
 			// 2 gives 0x10.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.change_rank;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// There is no ZigZag encoding here. A negative value such as change_rank -1 takes ten
 			// bytes after the tag, while 300 takes two.
 			ProtoWriter.WriteInt32(val, writer);
@@ -74,7 +74,7 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.city_id;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ List<int> val2 = obj.buddy_id;
@@ -91,7 +91,7 @@ public sealed partial class SocketSerializer : TypeModel
 					int val = enumerator5.Current;
 					// Repeated ints are written unpacked, with one header per element. For [5, 7]
 					// that gives 0x10 0x05 0x10 0x07, four bytes.
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val, writer);
 				}
 			}
@@ -109,13 +109,13 @@ public sealed partial class SocketSerializer : TypeModel
 		{ long val = obj.start_time;
 		if (val != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		} }
 		{ int val = obj.accu_time;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ List<global::protocol.RewardInfo> val6 = obj.reward_list;
@@ -168,7 +168,7 @@ public sealed partial class SocketSerializer : TypeModel
 			if (reader.WireType == WireType.String)
 			{
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				while (ProtoReader.HasSubValue(WireType.Varint, reader))
+				while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					(val2).Add(reader.ReadInt32());
 				ProtoReader.EndSubItem(token, reader);
 			}
@@ -222,13 +222,13 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.hero_id;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.collect_enegy;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ List<global::protocol.SkillInfoLog> val2 = obj.skill_list;
@@ -311,37 +311,37 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.energy_add_num;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.energy_cost_num;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.blue_energy_add_num;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.blue_energy_cost_num;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.parry_success_times;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.mp_less_20_time;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -435,19 +435,19 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.copy_id;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.history_score;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.week_high_score;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -485,19 +485,19 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.honor_id;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.progress;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.status;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ long val = obj.end_timestamp;
@@ -505,19 +505,19 @@ public sealed partial class SocketSerializer : TypeModel
 		// low 32 bits happen to be zero.
 		if (val != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		} }
 		{ long val = obj.active_timestamp;
 		if (val != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		} }
 		{ int val = obj.global_num;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -567,13 +567,13 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.honor_id;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ long val = obj.act_timestamp;
 		if (val != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -605,13 +605,13 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.misc_id;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.int_val;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ string val = obj.str_val;
@@ -668,13 +668,13 @@ public sealed partial class SocketSerializer : TypeModel
 		{ int val = obj.id;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		{ int val = obj.value;
 		if (val != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		} }
 		// Unknown fields preserved on this object are appended last, after the known fields.

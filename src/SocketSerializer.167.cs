@@ -102,7 +102,7 @@ using ProtoBuf.Meta;
 			bool flag3 = flag2;
 			if (!flag3)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
 			}
 			// Unknown fields captured by Read are written after the known ones. Their position on
@@ -169,7 +169,7 @@ using ProtoBuf.Meta;
             bool flag3 = flag2;
             if (!flag3)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Example: star 3 writes header 0x08 ((1 << 3) | 0) and then 0x03. The value 300
                 // writes 0xAC 0x02. WriteInt32 sign-extends a negative value to ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
@@ -179,7 +179,7 @@ using ProtoBuf.Meta;
             bool flag5 = flag4;
             if (!flag5)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             }
             int num7 = instance.reset_times;
@@ -187,7 +187,7 @@ using ProtoBuf.Meta;
             bool flag7 = flag6;
             if (!flag7)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
             }
             // Booleans are written only when true, as the single byte 1. False is the default and
@@ -196,7 +196,7 @@ using ProtoBuf.Meta;
             bool flag9 = flag8;
             if (flag9)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag8, dest);
             }
             int num10 = instance.level;
@@ -204,14 +204,14 @@ using ProtoBuf.Meta;
             bool flag11 = flag10;
             if (!flag11)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
             }
             bool flag12 = instance.clicked;
             bool flag13 = flag12;
             if (flag13)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag12, dest);
             }
             // This must come after the known fields so unknown data captured on read is re-emitted
@@ -338,28 +338,28 @@ using ProtoBuf.Meta;
             bool flag3 = flag2;
             if (!flag3)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             }
             bool flag4 = instance.has_draw;
             bool flag5 = flag4;
             if (flag5)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, dest);
             }
             bool flag6 = instance.has_buy_1;
             bool flag7 = flag6;
             if (flag7)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag6, dest);
             }
             bool flag8 = instance.has_buy_2;
             bool flag9 = flag8;
             if (flag9)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag8, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -458,7 +458,7 @@ using ProtoBuf.Meta;
             bool flag3 = flag2;
             if (!flag3)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             }
             int num4 = instance.battle_times;
@@ -466,7 +466,7 @@ using ProtoBuf.Meta;
             bool flag5 = flag4;
             if (!flag5)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             }
             int num7 = instance.history_battle_time;
@@ -474,7 +474,7 @@ using ProtoBuf.Meta;
             bool flag7 = flag6;
             if (!flag7)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
             }
             int num10 = instance.buy_battle_times;
@@ -482,7 +482,7 @@ using ProtoBuf.Meta;
             bool flag9 = flag8;
             if (!flag9)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
             }
             int num13 = instance.first_reward;
@@ -490,7 +490,7 @@ using ProtoBuf.Meta;
             bool flag11 = flag10;
             if (!flag11)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -629,7 +629,7 @@ using ProtoBuf.Meta;
             bool flag11 = flag10;
             if (!flag11)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             }
             int num5 = instance.fight_score;
@@ -637,7 +637,7 @@ using ProtoBuf.Meta;
             bool flag13 = flag12;
             if (!flag13)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
             }
             int num8 = instance.cur_entity;
@@ -645,7 +645,7 @@ using ProtoBuf.Meta;
             bool flag15 = flag14;
             if (!flag15)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
             }
             int num11 = instance.status;
@@ -653,7 +653,7 @@ using ProtoBuf.Meta;
             bool flag17 = flag16;
             if (!flag17)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
             }
             int num14 = instance.check_can_battle;
@@ -661,7 +661,7 @@ using ProtoBuf.Meta;
             bool flag19 = flag18;
             if (!flag19)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
             }
             int num17 = instance.star;
@@ -669,7 +669,7 @@ using ProtoBuf.Meta;
             bool flag21 = flag20;
             if (!flag21)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
             }
             int num20 = instance.breakthrough;
@@ -677,7 +677,7 @@ using ProtoBuf.Meta;
             bool flag23 = flag22;
             if (!flag23)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
             }
             int num23 = instance.rouse;
@@ -685,7 +685,7 @@ using ProtoBuf.Meta;
             bool flag25 = flag24;
             if (!flag25)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
             }
             long num26 = instance.last_logout_time;
@@ -695,7 +695,7 @@ using ProtoBuf.Meta;
             {
                 // Unlike user_id, this long goes out as a varint. Small positive values stay
                 // short, but a negative value takes ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num26, dest);
             }
             int num28 = instance.fight_pvp;
@@ -703,7 +703,7 @@ using ProtoBuf.Meta;
             bool flag29 = flag28;
             if (!flag29)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num28, dest);
             }
             int num31 = instance.head_icon;
@@ -711,7 +711,7 @@ using ProtoBuf.Meta;
             bool flag31 = flag30;
             if (!flag31)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 // head_icon is field 13, so its header is (13 << 3) | 0 = 104 = 0x68. Field
                 // numbers 1 to 15 fit a one-byte header, and numbers from 16 up take two.
                 global::ProtoBuf.ProtoWriter.WriteInt32(num31, dest);
@@ -870,7 +870,7 @@ using ProtoBuf.Meta;
                             instance = local12;
                         }
                         // Field 11 is read as a varint long to match WriteInt64 under
-                        // WireType.Varint on the write side.
+                        // WireType.Variant on the write side.
                         long num13 = source.ReadInt64();
                         instance.last_logout_time = num13;
                         continue;
@@ -933,7 +933,7 @@ using ProtoBuf.Meta;
             bool flag3 = flag2;
             if (!flag3)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             }
             // copy_info is written between fields 1 and 3, which keeps the output in ascending
@@ -968,14 +968,14 @@ using ProtoBuf.Meta;
             bool flag7 = flag6;
             if (!flag7)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             }
             bool flag8 = instance.clicked;
             bool flag9 = flag8;
             if (flag9)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag8, dest);
             }
             int num7 = instance.max_battle_times;
@@ -983,7 +983,7 @@ using ProtoBuf.Meta;
             bool flag11 = flag10;
             if (!flag11)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

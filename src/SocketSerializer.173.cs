@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// emits or parses its fields by number. Field numbers and wire types must match exactly between
 /// the Write and Read of a type, or data sent by one side decodes wrongly on the other.
 /// </summary>
-public sealed class SocketSerializer : TypeModel
+public sealed partial class SocketSerializer : TypeModel
 {
 	/// <summary>
 	/// Merges the fields of one MasterIconInfo message into value, which may be null. Each known

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-public sealed class SocketSerializer : TypeModel
+public sealed partial class SocketSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one ReplayBuddy from the current message. The instance is created only when a field

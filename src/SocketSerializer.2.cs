@@ -25,7 +25,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		// an absent field. A negative value is written as a ten-byte varint.
 		if(c != 0) {
 			// The header is (field << 3) | wire type, so id 5 encodes as the bytes 0x08 0x05.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(c, b);
 		}
 		d = a.desc;
@@ -52,17 +52,17 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		h = a.is_close;
 		if(h != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(h, b);
 		}
 		i = a.act_id;
 		if(i != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(i, b);
 		}
 		j = a.sort_id;
 		if(j != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(j, b);
 		}
 		k = a.tab_name;
@@ -273,12 +273,12 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		int d;
 		c = a.id;
 		if(c != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(c, b);
 		}
 		d = a.status;
 		if(d != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(d, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -344,12 +344,12 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		List<protocol.ActivityOpenInfo.SubActivityInfo>.Enumerator c;
 		d = a.id;
 		if(d != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(d, b);
 		}
 		e = a.type;
 		if(e != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(e, b);
 		}
 		f = a.start_time;
@@ -529,17 +529,17 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		string h;
 		d = a.id;
 		if(d != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(d, b);
 		}
 		e = a.type;
 		if(e != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(e, b);
 		}
 		f = a.template_id;
 		if(f != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(f, b);
 		}
 		g = a.start_time;
@@ -661,7 +661,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		List<protocol.AdvanceRoutineActivitySubTabConfig>.Enumerator n;
 		c = a.id;
 		if(c != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(c, b);
 		}
 		d = a.tab_name;
@@ -681,7 +681,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		g = a.seq_id;
 		if(g != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(g, b);
 		}
 		h = a.start_time;
@@ -696,12 +696,12 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		j = a.start_level;
 		if(j != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(j, b);
 		}
 		k = a.end_level;
 		if(k != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(k, b);
 		}
 		l = a.task_end_time;
@@ -923,7 +923,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		List<protocol.AdvanceRoutineActivityTaskInfo>.Enumerator e;
 		c = a.advance_routine_activity_id;
 		if(c != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(c, b);
 		}
 		d = a.tasks;

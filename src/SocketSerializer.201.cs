@@ -21,13 +21,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // it is absent, so a round trip of zero still gives zero.
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = message.hp_percent;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         bool flag;
@@ -36,19 +36,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // result.
         if (flag)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
         number = message.revived_times;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = message.gate_item_id;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         // Unknown fields kept from an earlier Read are written last. Fields the current schema
@@ -175,20 +175,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         number = message.copy_id;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         bool flag;
         flag = message.finished;
         if (flag)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
         flag = message.reward_received;
         if (flag)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
         long hp;
@@ -197,7 +197,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // this path and must be read back with ReadInt64.
         if (hp != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(hp, writer);
         }
         System.Collections.Generic.List<protocol.RunningHeroCopyInfo.Condition> conditions;
@@ -356,14 +356,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         number = message.id;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         bool flag;
         flag = message.finished;
         if (flag)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -439,13 +439,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         number = message.template_id;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = message.hp_percent;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -544,19 +544,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         number = message.copy_fight_score;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = message.copy_reset_times;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = message.ability_id;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         System.Collections.Generic.List<int> abilities;
@@ -569,20 +569,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // A negative int32 takes the full ten-byte varint, since WriteInt32 sign-extends
                 // to 64 bits. For example, -1 becomes ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(ability, writer);
             }
         }
         number = message.max_pass_difficult;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = message.difficult;
         if (number != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         System.Collections.Generic.List<int> perfectConditions;
@@ -591,7 +591,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (int perfectCondition in perfectConditions)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(perfectCondition, writer);
             }
         }
@@ -615,7 +615,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (int perfectCopyId in perfectCopyIds)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(perfectCopyId, writer);
             }
         }
@@ -625,7 +625,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (int todayDifficult in todayDifficults)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(todayDifficult, writer);
             }
         }
@@ -808,7 +808,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     // the block's length runs out, so an empty block adds nothing.
                     ProtoBuf.SubItemToken packed;
                     packed = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     {
                         values.Add(reader.ReadInt32());
                     }
@@ -873,7 +873,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     ProtoBuf.SubItemToken packed;
                     packed = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     {
                         values.Add(reader.ReadInt32());
                     }
@@ -939,7 +939,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     ProtoBuf.SubItemToken packed;
                     packed = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     {
                         values.Add(reader.ReadInt32());
                     }
@@ -976,7 +976,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     ProtoBuf.SubItemToken packed;
                     packed = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     {
                         values.Add(reader.ReadInt32());
                     }

@@ -16,12 +16,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		if(type!=default(int)) {
 			// The field header is the single byte (1 << 3) | 0 = 8. WriteInt32 sign-extends
 			// negative numbers, so -1 takes ten bytes while 300 takes two.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt32(type,writer);
 		}
 		int	value=obj.value;
 		if(value!=default(int)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt32(value,writer);
 		}
 		string	strValue=obj.str_value;
@@ -96,7 +96,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int	response=obj.response;
 		if(response!=default(int)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt32(response,writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -267,12 +267,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		// "not set".
 		int	first=obj.first;
 		if(first!=default(int)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt32(first,writer);
 		}
 		int	leave=obj.leave;
 		if(leave!=default(int)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt32(leave,writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -321,7 +321,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		if(system_ids!=null) {
 			System.Collections.Generic.List<int>	list=system_ids;
 			foreach(int id in list) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 				ProtoBuf.ProtoWriter.WriteInt32(id,writer);
 			}
 		}
@@ -350,7 +350,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.SubItemToken	token=ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Reads varints until the packed block's declared length is used up. An empty
 					// block adds nothing.
-					while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint,reader)) {
+					while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,reader)) {
 						list.Add(reader.ReadInt32());
 					}
 					ProtoBuf.ProtoReader.EndSubItem(token,reader);
@@ -372,7 +372,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		// A zero count is not written and reads back as zero.
 		int	level_team_count=obj.level_team_count;
 		if(level_team_count!=default(int)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt32(level_team_count,writer);
 		}
 		protocol.PlayerProfile	profile=obj.profile;
@@ -445,7 +445,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		// The default reason is never written, so it reads back as the default because the field
 		// is absent.
 		if(reason!=default(protocol.S2CTopSportsFinalInfoNtf.Reason)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
 			// Only the listed members can be written. Any other value, such as an integer cast to
 			// Reason, throws. A new member has to be added both here and in the read switch, or
 			// one side throws on it.
@@ -464,7 +464,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		// bytes.
 		long	player_id=obj.player_id;
 		if(player_id!=default(long)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Varint,writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt64(player_id,writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);

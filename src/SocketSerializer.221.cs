@@ -62,7 +62,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // Field 1 with wire type 0 gives the tag byte (1 << 3) | 0 = 0x08. A value of
                     // 300 then follows as the two varint bytes 0xAC 0x02.
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
                     // WriteInt32 sign-extends negatives to 64 bits, so any negative value costs
                     // ten bytes on the wire. Values from 1 to 127 cost one byte.
                     pb::ProtoWriter.WriteInt32(value0, dest);
@@ -70,25 +70,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 int value1 = obj.player_death_times;
                 if (value1 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value1, dest);
                 }
                 int value2 = obj.total_player_hurt;
                 if (value2 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value2, dest);
                 }
                 int value3 = obj.end_time;
                 if (value3 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value3, dest);
                 }
                 int value4 = obj.hero_death_times;
                 if (value4 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value4, dest);
                 }
                 if (obj.players != null)
@@ -214,25 +214,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 int value0 = obj.store_id;
                 if (value0 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value0, dest);
                 }
                 int value1 = obj.next_refresh_time;
                 if (value1 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value1, dest);
                 }
                 int value2 = obj.next_refresh_yb_need;
                 if (value2 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value2, dest);
                 }
                 int value3 = obj.yb_refresh_count;
                 if (value3 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value3, dest);
                 }
                 if (obj.store_item_list != null)
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 int value4 = obj.refresh_max;
                 if (value4 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value4, dest);
                 }
                 pb::ProtoWriter.AppendExtensionData(obj, dest);
@@ -322,67 +322,67 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 int value0 = obj.item_index;
                 if (value0 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value0, dest);
                 }
                 int value1 = obj.item_id;
                 if (value1 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value1, dest);
                 }
                 int value2 = obj.item_count;
                 if (value2 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value2, dest);
                 }
                 int value3 = obj.count_max;
                 if (value3 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value3, dest);
                 }
                 int value4 = obj.count_cur;
                 if (value4 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value4, dest);
                 }
                 int value5 = obj.buy_type;
                 if (value5 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value5, dest);
                 }
                 int value6 = obj.buy_price;
                 if (value6 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value6, dest);
                 }
                 int value7 = obj.discount;
                 if (value7 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value7, dest);
                 }
                 int value8 = obj.buy_type2;
                 if (value8 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value8, dest);
                 }
                 int value9 = obj.buy_price2;
                 if (value9 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value9, dest);
                 }
                 int value10 = obj.filter_id;
                 if (value10 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value10, dest);
                 }
                 pb::ProtoWriter.AppendExtensionData(obj, dest);
@@ -481,7 +481,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 int value0 = obj.sub_id;
                 if (value0 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value0, dest);
                 }
                 string value1 = obj.sub_name;
@@ -533,13 +533,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 long value3 = obj.end_time;
                 if (value3 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt64(value3, dest);
                 }
                 int value4 = obj.sub_time_rule;
                 if (value4 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt32(value4, dest);
                 }
                 pb::ProtoWriter.AppendExtensionData(obj, dest);
@@ -639,7 +639,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 long value0 = obj.room_id;
                 if (value0 != (default))
                 {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
                     pb::ProtoWriter.WriteInt64(value0, dest);
                 }
                 pb::ProtoWriter.AppendExtensionData(obj, dest);

@@ -1,4 +1,4 @@
-using System; using ProtoBuf.Meta; using ProtoBuf; namespace protocol { public sealed partial class SocketSerializer : TypeModel
+using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class SocketSerializer : TypeModel
 {
 #pragma warning disable 1591
 
@@ -980,6 +980,5 @@ using System; using ProtoBuf.Meta; using ProtoBuf; namespace protocol { public s
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-}
 }
 #pragma warning restore 1591

@@ -1,10 +1,8 @@
 using System;
-using Cherish;
 using protocol;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using Cherish.Net;
 
 public sealed partial class SocketSerializer : TypeModel
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-public sealed class SocketSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(protocol.C2SBattleGetScoreResponse obj, ProtoBuf.ProtoWriter writer)
     {

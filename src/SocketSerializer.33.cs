@@ -761,7 +761,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		// leaves the field at zero when it is absent, so the value round-trips.
 		if (num != 0L) {
 			// Field 1, varint wire type; it must match the case 1 read in the Read overload below.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		}
 

@@ -128,7 +128,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // Zero is the default and is not written; a buddy_guid of 0 decodes as absent, which gives
         // the same value after reading.
         if (tmp0 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // WriteInt64 as a varint takes one byte for values below 128, and up to ten bytes for
             // negative values, since the sign extends to 64 bits.
             ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest);
@@ -210,7 +210,7 @@ public sealed partial class SocketSerializer : TypeModel {
         var tmp0 = obj.pos;
         // A pos of 0 is skipped, so the server sees 0 whether it was sent or not.
         if (tmp0 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Negative Int32 values are sign-extended to 64 bits, so they take ten bytes on the
             // wire; for example -1 encodes as ten bytes.
             ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
@@ -327,14 +327,14 @@ public sealed partial class SocketSerializer : TypeModel {
         if (obj.GetType()!=typeof(protocol.C2SBuddyAssistanceDownRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyAssistanceDownRequest), obj.GetType());
         var tmp0 = obj.pos;
         if (tmp0 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
         }
         var tmp1 = obj.matrix_type;
         // Fields are written in ascending field-number order, 1 then 2, and each is skipped when
         // it is 0.
         if (tmp1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -396,12 +396,12 @@ public sealed partial class SocketSerializer : TypeModel {
         // assistances_level and matrix_type are plain varints; a value of 0 is not written and
         // reads back as the constructed default.
         if (tmp3 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
         }
         var tmp4 = obj.matrix_type;
         if (tmp4 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -473,7 +473,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if (obj.GetType()!=typeof(protocol.C2SBuddyAssistanceInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyAssistanceInfoRequest), obj.GetType());
         var tmp0 = obj.matrix_type;
         if (tmp0 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -514,14 +514,14 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         var tmp1 = obj.assistances_level;
         if (tmp1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
         }
         var tmp2 = obj.matrix_type;
         // matrix_type here is field 3, while the info request uses field 1 and the down response
         // uses field 5; the numbers are per message and must match the reader of that message.
         if (tmp2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -1,6 +1,5 @@
 using System;
 using global::System.Collections.Generic;
-using ProtoBuf = global::ProtoBuf;
 
 public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 {

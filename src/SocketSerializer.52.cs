@@ -9,7 +9,7 @@ using protocol;
 /// static type of the argument. The field number and wire type written for a member must match the
 /// case that reads it. Otherwise the value lands in extension data on the other side.
 /// </summary>
-public sealed class SocketSerializer : TypeModel
+public sealed partial class SocketSerializer : TypeModel
 {
 	/// <summary>
 	/// Merges fields from source into obj. obj is created lazily on the first field, so a null

@@ -22,19 +22,19 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			// The header byte is (field << 3) | wire type. Field 1 as varint gives 0x08, and field
 			// 2 gives 0x10.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.copyid;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.copylevel;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		// This re-emits fields that have no member here and were stored by AppendExtensionData on
@@ -283,31 +283,31 @@ public sealed partial class SocketSerializer : TypeModel
 		int val = obj.copyid;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.copylevel;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.wipeout_count;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.item_template_id;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.item_count;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -395,7 +395,7 @@ public sealed partial class SocketSerializer : TypeModel
 		int val = obj.real_wipe_count;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -404,7 +404,7 @@ public sealed partial class SocketSerializer : TypeModel
 			// because a fresh object already holds that default.
 			if(val2 != default(global::protocol.C2SCopyWipeoutResponse.EndReason))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				// Wire numbers are mapped explicitly rather than cast, so renumbering the enum
 				// members does not change the protocol. Any value outside the four cases throws
 				// instead of writing.
@@ -621,7 +621,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SCopyWipeoutResponse.EndReason obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		case global::protocol.C2SCopyWipeoutResponse.EndReason.OK:
@@ -710,7 +710,7 @@ public sealed partial class SocketSerializer : TypeModel
 		// costs one.
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		string val2 = obj.tab_name;
@@ -724,49 +724,49 @@ public sealed partial class SocketSerializer : TypeModel
 		long val3 = obj.beg_time;
 		if(val3 != default(long))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val3, writer);
 		}
 		long val4 = obj.end_time;
 		if(val4 != default(long))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val4, writer);
 		}
 		val = obj.max_lv;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.min_lv;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.client_lv;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.seq_id;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.day_count;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val = obj.cost_count;
 		if(val != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		val2 = obj.desc;

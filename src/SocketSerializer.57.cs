@@ -14,7 +14,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // so a negative guid takes ten bytes.
         if((num = obj.guid) != 0L) {
             // Field 1 with wire type Varint gives the header byte (1 << 3) | 0 = 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         }
         global::System.Collections.Generic.List<global::protocol.ItemInfo> item_list;
@@ -36,7 +36,7 @@ public sealed partial class SocketSerializer : TypeModel {
             foreach(long demon_list_item in demon_list) {
                 // Elements are written unpacked, each with header (3 << 3) | 0 = 0x18. A list of
                 // three guids therefore costs three header bytes plus the three varints.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(demon_list_item, dest);
             }
         }
@@ -98,7 +98,7 @@ public sealed partial class SocketSerializer : TypeModel {
                             // HasSubValue stays true until the packed block's declared length is
                             // used up. For example, a block of length 3 holding the bytes 01 02 03
                             // yields the three values 1, 2 and 3.
-                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 list.Add(source.ReadInt64());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -268,7 +268,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // comes back negative if decoded as signed.
         ulong num;
         if((num = obj.guid) != 0ul) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -390,14 +390,14 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         long num;
         if((num = obj.guid) != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         }
         int num0;
         // An op of 0 is omitted, so the receiver sees 0 whether it was sent as 0 or not sent at
         // all.
         if((num0 = obj.op) != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 sign-extends a negative op, so on the wire it takes ten bytes, the same
             // as a negative int64.
             ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
@@ -580,7 +580,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         ulong num;
         if((num = obj.guid) != 0ul) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -670,14 +670,14 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         ulong num;
         if((num = obj.guid) != 0ul) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
         bool num0;
         // Only true is written; an absent field 2 reads back as false. A true value encodes as the
         // two bytes 0x10 0x01: header (2 << 3) | 0, then 1.
         if((num0 = obj.save) != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(num0, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);

@@ -143,7 +143,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // negative id is written as a 10-byte varint.
         if (val0 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
 
@@ -414,7 +414,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // absent value.
         if (val1 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
         }
 
@@ -806,21 +806,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // back as 0.
         if (val0 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
 
         int val1 = obj.task_id;
         if (val1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
 
         int val2 = obj.count;
         if (val2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         }
 

@@ -21,32 +21,32 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Example: a time of 300 becomes the header byte 0x08 ((1 << 3) | varint) followed by
 			// 0xAC 0x02, three bytes in all.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// A negative Int32 is sign-extended, so it always takes ten bytes on the wire.
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.min_life_percent;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.killed_unit_cnt;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = obj.change_buddy_cnt;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
 		long num5 = obj.boss_sum_hp;
 		if (num5 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
 		}
 		List<TeamBuddy> team_hp = obj.team_hp;
@@ -69,14 +69,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		bool is_perfect_win = obj.is_perfect_win;
 		if (is_perfect_win)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			// Written only when true, as the single varint byte 1.
 			ProtoBuf.ProtoWriter.WriteBoolean(is_perfect_win, writer);
 		}
 		int num6 = obj.artifact_kill_count;
 		if (num6 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
 		}
 		List<MythicPersonScoreSubjectItem> mythic_person_score_subjects = obj.mythic_person_score_subjects;
@@ -352,20 +352,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		int killed_unit_cnt = obj.killed_unit_cnt;
 		if (killed_unit_cnt != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(killed_unit_cnt, writer);
 		}
 		long mvp = obj.mvp;
 		if (mvp != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 			// Written as a plain varint, so a negative id takes ten bytes.
 			ProtoBuf.ProtoWriter.WriteInt64(mvp, writer);
 		}
 		int total_hurt = obj.total_hurt;
 		if (total_hurt != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(total_hurt, writer);
 		}
 		EliteTeamInfo elite_team = obj.elite_team;
@@ -381,19 +381,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		int loser_mvp_killed_unit_cnt = obj.loser_mvp_killed_unit_cnt;
 		if (loser_mvp_killed_unit_cnt != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(loser_mvp_killed_unit_cnt, writer);
 		}
 		long loser_mvp = obj.loser_mvp;
 		if (loser_mvp != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(loser_mvp, writer);
 		}
 		int loser_mvp_total_hurt = obj.loser_mvp_total_hurt;
 		if (loser_mvp_total_hurt != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(loser_mvp_total_hurt, writer);
 		}
 		List<Moba3v3Log> moba3v3_logs = obj.moba3v3_logs;
@@ -439,7 +439,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		// one.
 		if (check_result != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(check_result, writer);
 		}
 		PKScoreInfo pk_score_info = obj.pk_score_info;

@@ -154,7 +154,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 else
                 {
                     subItemToken = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         // HasSubValue returns false at the end of the packed block. An empty block
                         // adds nothing but is still closed by EndSubItem.
@@ -278,19 +278,19 @@ public sealed partial class SocketSerializer : TypeModel {
         {
             // Each field number and wire type must match what the reader of BattlePassActivityConf
             // expects. Changing either one breaks older peers.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         int num1 = obj.activity_id;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = obj.level_reward_id;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         string str = obj.common_reward_desc;
@@ -309,13 +309,13 @@ public sealed partial class SocketSerializer : TypeModel {
         int num3 = obj.task_id;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = obj.shop_id;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         // start_time and end_time are 64-bit and written as varints. A negative value still takes
@@ -323,13 +323,13 @@ public sealed partial class SocketSerializer : TypeModel {
         long num5 = obj.start_time;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num5, writer);
         }
         long num6 = obj.end_time;
         if (num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num6, writer);
         }
         string str2 = obj.show_reward;
@@ -341,55 +341,55 @@ public sealed partial class SocketSerializer : TypeModel {
         int num7 = obj.buy_type;
         if (num7 != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num7, writer);
         }
         int num8 = obj.extra_direct_buy_id;
         if (num8 != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num8, writer);
         }
         int num9 = obj.extra_price;
         if (num9 != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num9, writer);
         }
         int num10 = obj.ultra_direct_buy_id;
         if (num10 != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num10, writer);
         }
         int num11 = obj.ultra_price;
         if (num11 != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num11, writer);
         }
         int num12 = obj.upgrade_ultra_direct_buy_id;
         if (num12 != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num12, writer);
         }
         int num13 = obj.upgrade_ultra_price;
         if (num13 != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num13, writer);
         }
         int num14 = obj.ultra_price_show1;
         if (num14 != 0)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num14, writer);
         }
         int num15 = obj.ultra_price_show2;
         if (num15 != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num15, writer);
         }
         string str3 = obj.ultra_reward;
@@ -401,25 +401,25 @@ public sealed partial class SocketSerializer : TypeModel {
         int num16 = obj.ultra_add_level;
         if (num16 != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num16, writer);
         }
         int num17 = obj.buy_exp_left_days;
         if (num17 != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num17, writer);
         }
         int num18 = obj.max_level;
         if (num18 != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num18, writer);
         }
         int num19 = obj.max_level_period;
         if (num19 != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num19, writer);
         }
         string str4 = obj.max_level_reward;
@@ -431,13 +431,13 @@ public sealed partial class SocketSerializer : TypeModel {
         int num20 = obj.weekly_task_exp_limit;
         if (num20 != 0)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num20, writer);
         }
         int num21 = obj.weekly_task_refresh_count;
         if (num21 != 0)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num21, writer);
         }
         string str5 = obj.weekly_task_refresh_consume;
@@ -449,13 +449,13 @@ public sealed partial class SocketSerializer : TypeModel {
         int num22 = obj.weekly_like_count;
         if (num22 != 0)
         {
-            ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num22, writer);
         }
         int num23 = obj.like_exp;
         if (num23 != 0)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num23, writer);
         }
         string str6 = obj.normal_reward_show;
@@ -473,13 +473,13 @@ public sealed partial class SocketSerializer : TypeModel {
         int num24 = obj.ultra_discount;
         if (num24 != 0)
         {
-            ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num24, writer);
         }
         int num25 = obj.can_buy_exp_days;
         if (num25 != 0)
         {
-            ProtoWriter.WriteFieldHeader(34, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num25, writer);
         }
         string str8 = obj.upgrade_ultra_consume;
@@ -491,13 +491,13 @@ public sealed partial class SocketSerializer : TypeModel {
         int num26 = obj.normal_reward_value;
         if (num26 != 0)
         {
-            ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num26, writer);
         }
         int num27 = obj.extra_reward_value;
         if (num27 != 0)
         {
-            ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num27, writer);
         }
         string str9 = obj.free_reward_show;
@@ -509,13 +509,13 @@ public sealed partial class SocketSerializer : TypeModel {
         int num28 = obj.rank_type;
         if (num28 != 0)
         {
-            ProtoWriter.WriteFieldHeader(39, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num28, writer);
         }
         int num29 = obj.rank_param;
         if (num29 != 0)
         {
-            ProtoWriter.WriteFieldHeader(40, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num29, writer);
         }
         // Extension data kept when this object was read is written after the known fields, so

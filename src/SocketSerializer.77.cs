@@ -3,7 +3,7 @@
 /// their default value, and readers leave such fields at the default. Fields a reader does not
 /// recognise are stored as extension data, and writers send them back unchanged.
 /// </summary>
-public sealed class SocketSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(protocol.C2SGroupUnlockAnimationResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{

@@ -410,11 +410,11 @@ public sealed partial class SocketSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattlePassConf), obj.GetType());
 		}
 		int id = obj.id;
-		// A header with WireType.Varint is (field << 3) | 0. For id = 300, that is header 0x08
+		// A header with WireType.Variant is (field << 3) | 0. For id = 300, that is header 0x08
 		// followed by the varint bytes 0xAC 0x02. Negative ints are sign-extended and always take
 		// 10 bytes.
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(id, dest);
 		}
 		string name = obj.name;
@@ -430,12 +430,12 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		int template_id = obj.template_id;
 		if (template_id != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(template_id, dest);
 		}
 		int show_sort_id = obj.show_sort_id;
 		if (show_sort_id != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(show_sort_id, dest);
 		}
 		string task_exp_icon = obj.task_exp_icon;
@@ -448,12 +448,12 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		int level_exp = obj.level_exp;
 		if (level_exp != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level_exp, dest);
 		}
 		int type = obj.type;
 		if (type != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(type, dest);
 		}
 		string entrance = obj.entrance;
@@ -578,52 +578,52 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(id, dest);
 		}
 		int activity_id = obj.activity_id;
 		if (activity_id != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(activity_id, dest);
 		}
 		int level = obj.level;
 		if (level != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 		}
 		int exp = obj.exp;
 		if (exp != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(exp, dest);
 		}
 		int quality = obj.quality;
 		if (quality != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(quality, dest);
 		}
 		int common_reward_level = obj.common_reward_level;
 		if (common_reward_level != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(common_reward_level, dest);
 		}
 		int extra_reward_level = obj.extra_reward_level;
 		if (extra_reward_level != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(extra_reward_level, dest);
 		}
 		int refresh_count = obj.refresh_count;
 		if (refresh_count != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(refresh_count, dest);
 		}
 		int last_week_remain_exp = obj.last_week_remain_exp;
 		if (last_week_remain_exp != 0) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(last_week_remain_exp, dest);
 		}
 		int week_total_exp = obj.week_total_exp;
 		if (week_total_exp != 0) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(week_total_exp, dest);
 		}
 		// Each id gets its own header (field 12, varint, header byte 0x60), so the list is not
@@ -632,7 +632,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		List<long> like_player_ids = obj.like_player_ids;
 		if (like_player_ids != null) {
 			foreach (long current in like_player_ids) {
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(current, dest);
 			}
 		}

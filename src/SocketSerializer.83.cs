@@ -96,7 +96,7 @@ public sealed partial class SocketSerializer : TypeModel
       // null or empty list writes nothing, and the reader then sees no field 1 at all.
       foreach (int val in list2)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
@@ -142,7 +142,7 @@ public sealed partial class SocketSerializer : TypeModel
         SubItemToken token = ProtoReader.StartSubItem(source);
         // HasSubValue turns false at the end of the packed block. EndSubItem then returns the
         // reader to the enclosing message.
-        while (ProtoReader.HasSubValue(WireType.Varint, source))
+        while (ProtoReader.HasSubValue(WireType.Variant, source))
           list.Add(source.ReadInt32());
         ProtoReader.EndSubItem(token, source);
         continue;
@@ -175,14 +175,14 @@ public sealed partial class SocketSerializer : TypeModel
     // ten-byte varint.
     if (val != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     bool val1 = instance.marked;
     // false is skipped like zero. true is written as header 0x10 followed by the single byte 0x01.
     if (val1)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(val1, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -253,7 +253,7 @@ public sealed partial class SocketSerializer : TypeModel
       List<int> list2 = list1;
       foreach (int val in list2)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
     }
@@ -287,7 +287,7 @@ public sealed partial class SocketSerializer : TypeModel
           continue;
         }
         SubItemToken token = ProtoReader.StartSubItem(source);
-        while (ProtoReader.HasSubValue(WireType.Varint, source))
+        while (ProtoReader.HasSubValue(WireType.Variant, source))
           list.Add(source.ReadInt32());
         ProtoReader.EndSubItem(token, source);
         continue;
@@ -317,7 +317,7 @@ public sealed partial class SocketSerializer : TypeModel
     int val = instance.matchmaking_id;
     if (val != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -495,7 +495,7 @@ public sealed partial class SocketSerializer : TypeModel
     int val1 = instance.guild_coin;
     if (val1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val1, dest);
     }
     // done_mission_ids is written unpacked, with header 0x18 before each element.
@@ -505,7 +505,7 @@ public sealed partial class SocketSerializer : TypeModel
       List<int> list2 = list3;
       foreach (int val2 in list2)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
       }
     }
@@ -514,7 +514,7 @@ public sealed partial class SocketSerializer : TypeModel
     // 64-bit varint after header 0x20.
     if (val3 != 0L)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val3, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -586,7 +586,7 @@ public sealed partial class SocketSerializer : TypeModel
               continue;
             }
             SubItemToken token = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               list.Add(source.ReadInt32());
             ProtoReader.EndSubItem(token, source);
             continue;
@@ -634,7 +634,7 @@ public sealed partial class SocketSerializer : TypeModel
     // A guild_id of 0 is not written, so the receiver sees the default.
     if (val != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -752,14 +752,14 @@ public sealed partial class SocketSerializer : TypeModel
     // A copy_id of 0 is omitted.
     if (val1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val1, dest);
     }
     int val2 = instance.index;
     // An index of 0 is omitted, so index 0 and an absent index read back the same.
     if (val2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val2, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// ascending field-number order and appends retained unknown fields last. Each Read merges wire
 /// data into the instance passed in, or into a fresh one, so unknown fields survive a round trip.
 /// </summary>
-public sealed class SocketSerializer : TypeModel
+public sealed partial class SocketSerializer : TypeModel
 {
 	private static void Write(protocol.C2SGuildTreasureDivideRequest value, ProtoBuf.ProtoWriter writer)
 	{

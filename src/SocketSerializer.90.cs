@@ -24,7 +24,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 			    // Each element gets its own header, so the list is written unpacked. Field 1 as a
 			    // varint has the header byte (1 << 3) | 0 = 0x08. A negative int32 is
 			    // sign-extended to 64 bits, so -1 costs 10 bytes on the wire.
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			    global::ProtoBuf.ProtoWriter.WriteInt32(value, dest); 
 		    }
         } 
@@ -33,13 +33,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 localcity_id = instance.city_id;
         if (localcity_id != default(global::System.Int32))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localcity_id, dest); 
         } 
         global::System.Int32 localop = instance.op;
         if (localop != default(global::System.Int32))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localop, dest); 
         } 
         // Unknown fields kept by Read are appended after the known ones. A newer peer's fields
@@ -76,7 +76,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                         // StartSubItem and EndSubItem must pair up. EndSubItem checks that the
                         // block was consumed exactly to its declared length.
                         global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuebuddy.Add(source.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
                     }
@@ -125,7 +125,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 localcity_id = instance.city_id;
         if (localcity_id != default(global::System.Int32))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localcity_id, dest); 
         } 
 		List<global::System.Int32> localbuddys = instance.buddys;
@@ -134,7 +134,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		    List<global::System.Int32>.Enumerator enumeratorbuddys = localbuddys.GetEnumerator();
 		    while(enumeratorbuddys.MoveNext()) {
 			    global::System.Int32 value = enumeratorbuddys.Current;
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			    global::ProtoBuf.ProtoWriter.WriteInt32(value, dest); 
 		    }
         } 
@@ -166,7 +166,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuebuddys.Add(source.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
                     }
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		    List<global::System.Int64>.Enumerator enumeratorhelpers = localhelpers.GetEnumerator();
 		    while(enumeratorhelpers.MoveNext()) {
 			    global::System.Int64 value = enumeratorhelpers.Current;
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			    global::ProtoBuf.ProtoWriter.WriteInt64(value, dest); 
 		    }
         } 
@@ -258,7 +258,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		    List<global::System.Int64>.Enumerator enumeratorhelp_rewards = localhelp_rewards.GetEnumerator();
 		    while(enumeratorhelp_rewards.MoveNext()) {
 			    global::System.Int64 value = enumeratorhelp_rewards.Current;
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			    global::ProtoBuf.ProtoWriter.WriteInt64(value, dest); 
 		    }
         } 
@@ -267,7 +267,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Int64 localpasstime = instance.passtime;
         if (localpasstime != default(global::System.Int64))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(localpasstime, dest); 
         } 
 		List<global::System.Int64> localassisters = instance.assisters;
@@ -276,7 +276,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		    List<global::System.Int64>.Enumerator enumeratorassisters = localassisters.GetEnumerator();
 		    while(enumeratorassisters.MoveNext()) {
 			    global::System.Int64 value = enumeratorassisters.Current;
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			    global::ProtoBuf.ProtoWriter.WriteInt64(value, dest); 
 		    }
         } 
@@ -322,7 +322,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuehelpers.Add(source.ReadInt64());
                         global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
                     }
@@ -343,7 +343,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuehelp_rewards.Add(source.ReadInt64());
                         global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
                     }
@@ -369,7 +369,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValueassisters.Add(source.ReadInt64());
                         global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
                     }
@@ -401,13 +401,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean localone_key = instance.one_key;
         if (localone_key != default(global::System.Boolean))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(localone_key, dest); 
         } 
         global::System.Int32 localcity_id = instance.city_id;
         if (localcity_id != default(global::System.Int32))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localcity_id, dest); 
         } 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -597,7 +597,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Int64 localfriend_id = instance.friend_id;
         if (localfriend_id != default(global::System.Int64))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(localfriend_id, dest); 
         } 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -639,7 +639,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Int64 localfriend_id = instance.friend_id;
         if (localfriend_id != default(global::System.Int64))
         {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(localfriend_id, dest); 
         } 
 		List<global::protocol.HeroFarmCity> localcitys = instance.citys;
@@ -661,7 +661,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		    List<global::System.Int64>.Enumerator enumeratorhelpers = localhelpers.GetEnumerator();
 		    while(enumeratorhelpers.MoveNext()) {
 			    global::System.Int64 value = enumeratorhelpers.Current;
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			    global::ProtoBuf.ProtoWriter.WriteInt64(value, dest); 
 		    }
         } 

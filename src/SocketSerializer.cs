@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net model with one Write/Read pair per message type. Each pair must agree
 /// on field numbers and wire types, or data written by one side will not read back on the other.
 /// </summary>
-public sealed class SocketSerializer : TypeModel
+public sealed partial class SocketSerializer : TypeModel
 {
 	/// <summary>
 	/// Initial capacity only; the dictionary still grows if more types are added.

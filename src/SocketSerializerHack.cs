@@ -41,7 +41,7 @@ public sealed partial class SocketSerializer: TypeModel {
 		// Zero is the proto3 default and is skipped, so a reader sees an absent field and a zero
 		// value as the same thing.
 		if (obj.server_id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.server_id, writer);
 		}
 		// Extension data captured on read is written back after the known fields, so unknown
@@ -114,7 +114,7 @@ public sealed partial class SocketSerializer: TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2NLogoutGateTownRequest), obj.GetType());
 		}
 		if (obj.server_id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.server_id, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -176,7 +176,7 @@ public sealed partial class SocketSerializer: TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2NLogoutGateWatchCenterRequest), obj.GetType());
 		}
 		if (obj.server_id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.server_id, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -263,11 +263,11 @@ public sealed partial class SocketSerializer: TypeModel {
 		// Both fields are omitted when zero, so a session_id or token of zero cannot be told apart
 		// from a missing field on the other side.
 		if (obj.session_id != 0uL) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(obj.session_id, writer);
 		}
 		if (obj.token != 0u) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -316,17 +316,17 @@ public sealed partial class SocketSerializer: TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2NReconnectSessionRequest), obj.GetType());
 		}
 		if (obj.session_id != 0uL) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(obj.session_id, writer);
 		}
 		if (obj.token != 0u) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.token, writer);
 		}
 		// serial is field 3; the field numbers here must stay in step with the Read method below
 		// and with the peer's schema.
 		if (obj.serial != 0u) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.serial, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -433,7 +433,7 @@ public sealed partial class SocketSerializer: TypeModel {
 			ProtoWriter.WriteString(obj.gate_ip, writer);
 		}
 		if (obj.gate_port != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.gate_port, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -494,11 +494,11 @@ public sealed partial class SocketSerializer: TypeModel {
 		}
 		// bRelayCountLimit and bSeatCount are omitted when zero, like the other scalars here.
 		if (obj.bRelayCountLimit != 0u) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.bRelayCountLimit, writer);
 		}
 		if (obj.bSeatCount != 0u) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.bSeatCount, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -570,11 +570,11 @@ public sealed partial class SocketSerializer: TypeModel {
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (obj.iResult != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.iResult, writer);
 		}
 		if (obj.bRelayAddrCount != 0u) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.bRelayAddrCount, writer);
 		}
 		// Each element is written as its own field-4 record, not packed, so a null list and an
@@ -680,7 +680,7 @@ public sealed partial class SocketSerializer: TypeModel {
 		// bMode is skipped when zero, so zero must be the mode the receiver assumes when the field
 		// is missing.
 		if (obj.bMode != 0u) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.bMode, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -98,7 +98,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         var token = ProtoReader.StartSubItem(reader);
                         // Reads varints until the packed block's declared length is used up, so a
                         // zero-length block adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             longList__.Add(reader.ReadInt64());
                         // Must pair with the StartSubItem above. It returns the reader to the
                         // enclosing message's bounds before the next header is read.
@@ -184,7 +184,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // the same. Negative Int32 values are sign-extended on the wire and take 10 bytes each.
         if (finish_count != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(finish_count, writer);
         }
         // Writes back the fields Read stored as extension data. Fields this code has no case for
@@ -239,7 +239,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // A zero buy_id is left off the wire and reads back as zero on a new object.
         if (buy_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(buy_id, writer);
         }
         var items = instance.items;
@@ -313,31 +313,31 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (level != default(int))
         {
             // For field 1 as a varint, the header byte is 0x08 (1<<3|0).
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
         }
         var discount_buy_count = instance.discount_buy_count;
         if (discount_buy_count != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(discount_buy_count, writer);
         }
         var consume_item_id = instance.consume_item_id;
         if (consume_item_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(consume_item_id, writer);
         }
         var consume_item_count = instance.consume_item_count;
         if (consume_item_count != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(consume_item_count, writer);
         }
         var consume_item_discount = instance.consume_item_discount;
         if (consume_item_discount != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(consume_item_discount, writer);
         }
         var discount_desc = instance.discount_desc;
@@ -409,7 +409,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         var reward_id = instance.reward_id;
         if (reward_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(reward_id, writer);
         }
         var items = instance.items;
@@ -478,7 +478,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         var level = instance.level;
         if (level != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
         }
         var common_reward = instance.common_reward;
@@ -500,13 +500,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // but zero is never written.
         if (is_highlight != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(is_highlight, writer);
         }
         var is_show = instance.is_show;
         if (is_show != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(is_show, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -569,7 +569,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         var shop_id = instance.shop_id;
         if (shop_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(shop_id, writer);
         }
         var items = instance.items;

@@ -1,5 +1,3 @@
-namespace SocketSerializer
-{
     using System;
     using System.Collections.Generic;
     using ProtoBuf;
@@ -942,4 +940,3 @@ namespace SocketSerializer
         }
 
     }
-}

@@ -1,9 +1,7 @@
 using System;
-using Cherish;
 using protocol;
 using ProtoBuf;
 using System.Collections.Generic;
-using Cherish.Net;
 
 namespace protocol
 {

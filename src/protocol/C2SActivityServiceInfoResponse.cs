@@ -1,8 +1,6 @@
 using System;
-using Cherish;
 using protocol;
 using ProtoBuf;
-using Cherish.Net;
 
 namespace protocol
 {

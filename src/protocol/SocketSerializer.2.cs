@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace protocol
-{
     public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -694,4 +692,3 @@ namespace protocol
             return instance;
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace protocol {
 
   using System;
   using pb = global::ProtoBuf;
@@ -36,7 +35,7 @@ namespace protocol {
             var _item = pb::ProtoReader.StartSubItem(reader);
             // Each entry is read into a new instance (null in), so entries never merge with one
             // another.
-            var _tmpItem = protocol.SocketSerializer.Read((protocol.VipPayActivityConfig) null, reader);
+            var _tmpItem = SocketSerializer.Read((protocol.VipPayActivityConfig) null, reader);
             pb::ProtoReader.EndSubItem(_item, reader);
             _subItem.Add(_tmpItem);
           } while (reader.TryReadFieldHeader(_field));
@@ -55,7 +54,7 @@ namespace protocol {
           do {
             var _subItem = _list;
             var _item = pb::ProtoReader.StartSubItem(reader);
-            var _tmpItem = protocol.SocketSerializer.Read((protocol.VipPayActivityInfo) null, reader);
+            var _tmpItem = SocketSerializer.Read((protocol.VipPayActivityInfo) null, reader);
             pb::ProtoReader.EndSubItem(_item, reader);
             _subItem.Add(_tmpItem);
           } while (reader.TryReadFieldHeader(_field));
@@ -152,7 +151,7 @@ namespace protocol {
         // The StartSubItem/EndSubItem pair sets the length prefix of the nested message. The pair
         // must enclose exactly one nested Write.
         var _f0_token = pb::ProtoWriter.StartSubItem((object) _obj0, writer);
-        protocol.SocketSerializer.Write(_obj0, writer);
+        SocketSerializer.Write(_obj0, writer);
         pb::ProtoWriter.EndSubItem(_f0_token, writer);
       }
       var _field1 = obj.itemchange;
@@ -160,7 +159,7 @@ namespace protocol {
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
         var _obj1 = _field1;
         var _f1_token = pb::ProtoWriter.StartSubItem((object) _obj1, writer);
-        protocol.SocketSerializer.Write(_obj1, writer);
+        SocketSerializer.Write(_obj1, writer);
         pb::ProtoWriter.EndSubItem(_f1_token, writer);
       }
       var _field2 = obj.prize_show_item;
@@ -173,7 +172,7 @@ namespace protocol {
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
           var _obj2 = (protocol.PrizeShowItem) _token2;
           var _f2_token = pb::ProtoWriter.StartSubItem((object) _obj2, writer);
-          protocol.SocketSerializer.Write(_obj2, writer);
+          SocketSerializer.Write(_obj2, writer);
           pb::ProtoWriter.EndSubItem(_f2_token, writer);
         }
       }
@@ -191,7 +190,7 @@ namespace protocol {
           // already read instead of replacing it.
           var _field0 = obj.profile;
           var _token0 = pb::ProtoReader.StartSubItem(reader);
-          var _tmpField0 = protocol.SocketSerializer.Read(_field0, reader);
+          var _tmpField0 = SocketSerializer.Read(_field0, reader);
           pb::ProtoReader.EndSubItem(_token0, reader);
           var _rvalue0 = _tmpField0;
           // A null result leaves the current value in place.
@@ -208,7 +207,7 @@ namespace protocol {
           var _field1 = obj.itemchange;
           var _token1 = pb::ProtoReader.StartSubItem(reader);
           // Same merge rule as profile: an existing itemchange is filled in further, not replaced.
-          var _tmpField1 = protocol.SocketSerializer.Read(_field1, reader);
+          var _tmpField1 = SocketSerializer.Read(_field1, reader);
           pb::ProtoReader.EndSubItem(_token1, reader);
           var _rvalue1 = _tmpField1;
           if (_rvalue1 != null) {
@@ -229,7 +228,7 @@ namespace protocol {
           do {
             var _subItem = _list;
             var _item = pb::ProtoReader.StartSubItem(reader);
-            var _tmpItem = protocol.SocketSerializer.Read((protocol.PrizeShowItem) null, reader);
+            var _tmpItem = SocketSerializer.Read((protocol.PrizeShowItem) null, reader);
             pb::ProtoReader.EndSubItem(_item, reader);
             _subItem.Add(_tmpItem);
           } while (reader.TryReadFieldHeader(_field));
@@ -284,7 +283,7 @@ namespace protocol {
           pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
           var _obj0 = (protocol.VipPayRankActivityConfig) _token0;
           var _f0_token = pb::ProtoWriter.StartSubItem((object) _obj0, writer);
-          protocol.SocketSerializer.Write(_obj0, writer);
+          SocketSerializer.Write(_obj0, writer);
           pb::ProtoWriter.EndSubItem(_f0_token, writer);
         }
       }
@@ -295,7 +294,7 @@ namespace protocol {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
           var _obj1 = (protocol.VipPayRankActivityInfo) _token1;
           var _f1_token = pb::ProtoWriter.StartSubItem((object) _obj1, writer);
-          protocol.SocketSerializer.Write(_obj1, writer);
+          SocketSerializer.Write(_obj1, writer);
           pb::ProtoWriter.EndSubItem(_f1_token, writer);
         }
       }
@@ -306,7 +305,7 @@ namespace protocol {
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
           var _obj2 = (protocol.VipPayRankBoardInfo) _token2;
           var _f2_token = pb::ProtoWriter.StartSubItem((object) _obj2, writer);
-          protocol.SocketSerializer.Write(_obj2, writer);
+          SocketSerializer.Write(_obj2, writer);
           pb::ProtoWriter.EndSubItem(_f2_token, writer);
         }
       }
@@ -328,7 +327,7 @@ namespace protocol {
           do {
             var _subItem = _list;
             var _item = pb::ProtoReader.StartSubItem(reader);
-            var _tmpItem = protocol.SocketSerializer.Read((protocol.VipPayRankActivityConfig) null, reader);
+            var _tmpItem = SocketSerializer.Read((protocol.VipPayRankActivityConfig) null, reader);
             pb::ProtoReader.EndSubItem(_item, reader);
             _subItem.Add(_tmpItem);
           } while (reader.TryReadFieldHeader(_field));
@@ -347,7 +346,7 @@ namespace protocol {
           do {
             var _subItem = _list;
             var _item = pb::ProtoReader.StartSubItem(reader);
-            var _tmpItem = protocol.SocketSerializer.Read((protocol.VipPayRankActivityInfo) null, reader);
+            var _tmpItem = SocketSerializer.Read((protocol.VipPayRankActivityInfo) null, reader);
             pb::ProtoReader.EndSubItem(_item, reader);
             _subItem.Add(_tmpItem);
           } while (reader.TryReadFieldHeader(_field));
@@ -366,7 +365,7 @@ namespace protocol {
           do {
             var _subItem = _list;
             var _item = pb::ProtoReader.StartSubItem(reader);
-            var _tmpItem = protocol.SocketSerializer.Read((protocol.VipPayRankBoardInfo) null, reader);
+            var _tmpItem = SocketSerializer.Read((protocol.VipPayRankBoardInfo) null, reader);
             pb::ProtoReader.EndSubItem(_item, reader);
             _subItem.Add(_tmpItem);
           } while (reader.TryReadFieldHeader(_field));
@@ -444,7 +443,7 @@ namespace protocol {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
         var _obj0 = _field0;
         var _f0_token = pb::ProtoWriter.StartSubItem((object) _obj0, writer);
-        protocol.SocketSerializer.Write(_obj0, writer);
+        SocketSerializer.Write(_obj0, writer);
         pb::ProtoWriter.EndSubItem(_f0_token, writer);
       }
       var _val1 = obj.response;
@@ -464,7 +463,7 @@ namespace protocol {
           }
           var _field0 = obj.profile;
           var _token0 = pb::ProtoReader.StartSubItem(reader);
-          var _tmpField0 = protocol.SocketSerializer.Read(_field0, reader);
+          var _tmpField0 = SocketSerializer.Read(_field0, reader);
           pb::ProtoReader.EndSubItem(_token0, reader);
           var _rvalue0 = _tmpField0;
           if (_rvalue0 != null) {
@@ -675,4 +674,3 @@ namespace protocol {
     }
   }
 
-}

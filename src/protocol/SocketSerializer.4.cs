@@ -5,8 +5,6 @@ using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, NV1006
 
-namespace protocol
-{
     public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -39,7 +37,7 @@ namespace protocol
                         // signed varint on the wire. Without it, -1 (zigzag 1) would decode as 1
                         // and small negative values would be garbled. Whatever writes this field
                         // must also use zigzag encoding.
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         instance.guid = source.ReadInt64();
                         break;
                     case 2:
@@ -198,12 +196,12 @@ namespace protocol
             // "absent" cannot be told apart on the wire.
             if(!(instance.times == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.times, dest);
             }
             if(!(instance.is_rewarded == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.is_rewarded, dest);
             }
             // Unknown fields captured on a previous read are written last, after the known fields,
@@ -271,7 +269,7 @@ namespace protocol
             
             if(!(instance.mall_id == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.mall_id, dest);
             }
             if(instance.gift_info != null)
@@ -365,7 +363,7 @@ namespace protocol
             
             if(!(instance.mall_id == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.mall_id, dest);
             }
             // Null and empty strings are both omitted, so either one reads back as whatever
@@ -380,12 +378,12 @@ namespace protocol
             }
             if(!(instance.mall_type == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.mall_type, dest);
             }
             if(!(instance.show_sort_id == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.show_sort_id, dest);
             }
             if(instance.show_conditions != null)
@@ -401,12 +399,12 @@ namespace protocol
             // Times are 64-bit plain varints. A zero time is omitted and reads back as 0.
             if(!(instance.start_time == (long)0))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(instance.start_time, dest);
             }
             if(!(instance.end_time == (long)0))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(instance.end_time, dest);
             }
             if(instance.picture != null)
@@ -437,17 +435,17 @@ namespace protocol
             }
             if(!(instance.is_show == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.is_show, dest);
             }
             if(!(instance.only_entrance == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.only_entrance, dest);
             }
             if(!(instance.is_product_sort == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.is_product_sort, dest);
             }
             // red_point is a single nested message, not a list. It is written only when present,
@@ -696,17 +694,17 @@ namespace protocol
             }
             if(!(instance.times == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.times, dest);
             }
             if(!(instance.is_big == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.is_big, dest);
             }
             if(!(instance.index == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.index, dest);
             }
             if(instance.rewards != null)
@@ -808,7 +806,7 @@ namespace protocol
             }
             if(!(instance.reset_type == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.reset_type, dest);
             }
             if(instance.reset_param != null)
@@ -817,7 +815,7 @@ namespace protocol
                 {
                     // Negative parameters are encoded as 10-byte varints, because WriteInt32
                     // sign-extends to 64 bits.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -870,7 +868,7 @@ namespace protocol
                             // stops the loop at the end of the length prefix; for example, the
                             // packed run 12 02 03 07 yields 3 and 7.
                             var packedEnd = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 resetParam.Add(source.ReadInt32());
                             }
@@ -908,12 +906,12 @@ namespace protocol
             }
             if(!(instance.mall_id == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.mall_id, dest);
             }
             if(!(instance.is_on == (int)0))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.is_on, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -921,6 +919,5 @@ namespace protocol
 
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, NV1006

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace protocol
-{
     public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -564,6 +562,5 @@ namespace protocol
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using protocol;
 
-namespace protocol
-{
   public sealed partial class SocketSerializer : TypeModel
   {
     /// <summary>
@@ -1027,4 +1026,3 @@ namespace protocol
         ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
-}

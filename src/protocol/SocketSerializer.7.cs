@@ -4,7 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-namespace protocol {
 
 #pragma warning disable CS0612, CS0618, CS1573, CS1591
 public sealed partial class SocketSerializer : TypeModel {
@@ -693,4 +692,3 @@ public sealed partial class SocketSerializer : TypeModel {
 
 #pragma warning restore CS0612, CS0618, CS1573, CS1591
 
-}

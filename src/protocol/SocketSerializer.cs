@@ -3,8 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-namespace protocol
-{
 	public sealed partial class SocketSerializer: TypeModel
 	{
 		#region C2SGiftPackRewardResponse
@@ -629,4 +627,3 @@ if (obj == null) { obj = new protocol.C2SGmAddItemResponse(); ProtoBuf.ProtoRead
 		}
 		#endregion
 	}
-}

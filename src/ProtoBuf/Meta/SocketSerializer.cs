@@ -1,12 +1,10 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Types absent from knownTypes map to -1, meaning this model has no key for them.
         /// </summary>
-        protected int GetKeyImpl(System.Type type)
+        protected override int GetKeyImpl(System.Type type)
         {
             int value;
             if(knownTypes.TryGetValue(type, out value)) return value;
@@ -15,7 +13,7 @@ namespace ProtoBuf.Meta
         /// <summary>
         /// Returning false means DateTime values are written without their Kind.
         /// </summary>
-        protected internal bool SerializeDateTimeKind()
+        protected override bool SerializeDateTimeKind()
         {
             return false;
         }
@@ -66,21 +64,21 @@ namespace ProtoBuf.Meta
                 // Zero is never written, so a zero and an absent field look the same on the wire,
                 // and the reader keeps whatever value the object already had. WriteInt32 writes a
                 // negative int as a 10-byte varint, while 300 takes 2 bytes.
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.boss_level;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.progress;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.high_rank;
                 // The numbering jumps from 3 to 5 with no field 4. A field 4 arriving from a peer
                 // lands in the reader's default branch and is kept as extension data.
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             // Stored unknown fields are emitted after all known ones, so the output field order
             // can differ from the input order.
@@ -129,11 +127,11 @@ namespace ProtoBuf.Meta
             if (((object)(obj.GetType())!= (object)(typeof(protocol.WorldBossInfo))))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WorldBossInfo), obj.GetType());
             { int val = obj.battle_times;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.buy_times;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             // A null list and an empty list both write nothing. Each element gets its own field-3
             // header and length prefix rather than a packed block.
@@ -147,7 +145,7 @@ namespace ProtoBuf.Meta
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);}}
             
             { int val = obj.max_buy_times;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -209,25 +207,25 @@ namespace ProtoBuf.Meta
             if (((object)(obj.GetType())!= (object)(typeof(protocol.WorldBossScoreInfo))))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WorldBossScoreInfo), obj.GetType());
             { int val = obj.boss_damage_percent;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { long val = obj.boss_damage;
                 // Damage and total HP are 64-bit here. The reader below must stay on ReadInt64,
                 // since values above 2,147,483,647 do not fit an int.
-                if (val != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (val != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(val, dest); }}
             
             { long val = obj.boss_totalhp;
-                if (val != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                if (val != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(val, dest); }}
             
             { int val = obj.boss_level;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.rank;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             if(obj.prizes!=null)
             { foreach(protocol.PrizeShowItem item in obj.prizes)
@@ -237,11 +235,11 @@ namespace ProtoBuf.Meta
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);}}
             
             { int val = obj.rank_board_size;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.history_damage;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -314,27 +312,27 @@ namespace ProtoBuf.Meta
             if (((object)(obj.GetType())!= (object)(typeof(protocol.ZoneVipPay))))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ZoneVipPay), obj.GetType());
             { int val = obj.pay_id;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.price;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.type;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.diamond;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.first_extra_diamond;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { int val = obj.extra_diamond;
-                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest); }}
             
             { string val = obj.channel_product_name;
@@ -416,5 +414,4 @@ namespace ProtoBuf.Meta
         }
 
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace socketprotocol.serializer {
 	public sealed partial class SocketSerializer: TypeModel {
 		
 		/// <summary>
@@ -607,4 +606,3 @@ namespace socketprotocol.serializer {
 				ProtoWriter.AppendExtensionData(a, b);
 		}
 	}
-}
