@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"AsyncScoreInfo")]
+	public partial class AsyncScoreInfo : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"change_rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int change_rank { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"defence_async_rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int defence_async_rank { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

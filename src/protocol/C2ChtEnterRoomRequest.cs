@@ -1,0 +1,20 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2ChtEnterRoomRequest")]
+	public partial class C2ChtEnterRoomRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string channel { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"passport", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long passport { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"passport_ex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long passport_ex { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2GBuddySelectConfirmReqest")]
+	public partial class C2GBuddySelectConfirmReqest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"if_confirm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int if_confirm { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2GEnterBattleRequest")]
+	public partial class C2GEnterBattleRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"user_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		public long user_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"scene_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		public long scene_id { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

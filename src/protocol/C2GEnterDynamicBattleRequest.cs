@@ -1,0 +1,20 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2GEnterDynamicBattleRequest")]
+	public partial class C2GEnterDynamicBattleRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"user_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		public long user_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"scene_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		public long scene_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"scene_key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string scene_key { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

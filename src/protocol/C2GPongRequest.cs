@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2GPongRequest")]
+	public partial class C2GPongRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int timestamp { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"user_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+		public long user_id { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2NNewSessionResponse")]
+	public partial class C2NNewSessionResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"session_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public ulong session_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint token { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

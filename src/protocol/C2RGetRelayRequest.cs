@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2RGetRelayRequest")]
+	public partial class C2RGetRelayRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"stHead", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.SRelayHead stHead { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"bMode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint bMode { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SBuddyLevelUpRequest")]
+	public partial class C2SBuddyLevelUpRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"buddy_guid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long buddy_guid { get; set; }
+
+		private readonly global::System.Collections.Generic.List<protocol.ItemInfo> _item_list = new global::System.Collections.Generic.List<protocol.ItemInfo>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"item_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.ItemInfo> item_list
+		{
+			get { return _item_list; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SCardBuyRequest")]
+	public partial class C2SCardBuyRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"card_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int card_type { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"buy_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int buy_type { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SFashionStoreResponse")]
+	public partial class C2SFashionStoreResponse : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<protocol.FashionStoreItem> _items = new global::System.Collections.Generic.List<protocol.FashionStoreItem>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.FashionStoreItem> items
+		{
+			get { return _items; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

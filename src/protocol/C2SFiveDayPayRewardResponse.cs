@@ -1,0 +1,27 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SFiveDayPayRewardResponse")]
+	public partial class C2SFiveDayPayRewardResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"day", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int day { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"itemchange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.ItemChangeInfo itemchange { get; set; }
+
+		private readonly global::System.Collections.Generic.List<protocol.PrizeShowItem> _prize_show_item = new global::System.Collections.Generic.List<protocol.PrizeShowItem>();
+		[global::ProtoBuf.ProtoMember(5, Name=@"prize_show_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.PrizeShowItem> prize_show_item
+		{
+			get { return _prize_show_item; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

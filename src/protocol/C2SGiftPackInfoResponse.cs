@@ -1,0 +1,18 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SGiftPackInfoResponse")]
+	public partial class C2SGiftPackInfoResponse : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<protocol.GiftPackInfo> _gift_list = new global::System.Collections.Generic.List<protocol.GiftPackInfo>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"gift_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.GiftPackInfo> gift_list
+		{
+			get { return _gift_list; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

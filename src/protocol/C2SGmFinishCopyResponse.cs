@@ -1,0 +1,24 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SGmFinishCopyResponse")]
+	public partial class C2SGmFinishCopyResponse : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<protocol.PlayerCopyInfo> _copyallinfo = new global::System.Collections.Generic.List<protocol.PlayerCopyInfo>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"copyallinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.PlayerCopyInfo> copyallinfo
+		{
+			get { return _copyallinfo; }
+		}
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int response { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"elite_team", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.EliteTeamInfo elite_team { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

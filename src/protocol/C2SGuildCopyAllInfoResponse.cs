@@ -1,0 +1,27 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SGuildCopyAllInfoResponse")]
+	public partial class C2SGuildCopyAllInfoResponse : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<protocol.GuildGroupInfo> _group_list = new global::System.Collections.Generic.List<protocol.GuildGroupInfo>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"group_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.GuildGroupInfo> group_list
+		{
+			get { return _group_list; }
+		}
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.GuildCopyTimesInfo info { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"battle_end_at_", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long battle_end_at_ { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"thumbs_up_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.GuildCopyThumbsUpInfo thumbs_up_info { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SGuildCreateGuildRequest")]
+	public partial class C2SGuildCreateGuildRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"nickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string nickname { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"check_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int check_type { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"check_param", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int check_param { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"announcement", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string announcement { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

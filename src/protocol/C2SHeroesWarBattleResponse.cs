@@ -1,0 +1,26 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SHeroesWarBattleResponse")]
+	public partial class C2SHeroesWarBattleResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.BattleInfo response { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"room_key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string room_key { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"self", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.HeroesWarPlayer self { get; set; }
+
+		[global::ProtoBuf.ProtoMember(5, Name=@"other", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.HeroesWarPlayer other { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

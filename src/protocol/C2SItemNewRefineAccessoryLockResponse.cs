@@ -1,0 +1,20 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SItemNewRefineAccessoryLockResponse")]
+	public partial class C2SItemNewRefineAccessoryLockResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"accessorydevelop", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.AccessoryInfo accessorydevelop { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int response { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

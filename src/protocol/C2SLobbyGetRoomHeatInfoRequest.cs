@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SLobbyGetRoomHeatInfoRequest")]
+	public partial class C2SLobbyGetRoomHeatInfoRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"room_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int room_type { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long room_id { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SLobbySetLockRequest")]
+	public partial class C2SLobbySetLockRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"is_locked", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int is_locked { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string password { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

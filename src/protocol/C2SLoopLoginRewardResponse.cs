@@ -1,0 +1,23 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SLoopLoginRewardResponse")]
+	public partial class C2SLoopLoginRewardResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"itemchange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.ItemChangeInfo itemchange { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"today_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public bool today_reward { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"reward_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int reward_times { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

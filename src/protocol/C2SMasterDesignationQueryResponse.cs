@@ -1,0 +1,23 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SMasterDesignationQueryResponse")]
+	public partial class C2SMasterDesignationQueryResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"designation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.DesignationInfo designation { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"charm_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int charm_level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"charm_total", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int charm_total { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

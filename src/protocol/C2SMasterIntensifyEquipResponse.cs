@@ -1,0 +1,32 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SMasterIntensifyEquipResponse")]
+	public partial class C2SMasterIntensifyEquipResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"intensify_master_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int intensify_master_level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"equip_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.MasterEquipInfo equip_info { get; set; }
+
+		[global::ProtoBuf.ProtoMember(10, Name=@"equipdevelop", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.MasterEquipInfo equipdevelop { get; set; }
+
+		[global::ProtoBuf.ProtoMember(11, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		[global::ProtoBuf.ProtoMember(12, Name=@"itemchange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.ItemChangeInfo itemchange { get; set; }
+
+		[global::ProtoBuf.ProtoMember(13, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int response { get; set; }
+
+		[global::ProtoBuf.ProtoMember(14, Name=@"upgrade_expert_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.UpgradeExpertInfo upgrade_expert_info { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

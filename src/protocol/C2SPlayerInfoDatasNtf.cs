@@ -1,0 +1,21 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SPlayerInfoDatasNtf")]
+	public partial class C2SPlayerInfoDatasNtf : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<protocol.PlayerInfoData> _player_info_data = new global::System.Collections.Generic.List<protocol.PlayerInfoData>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"player_info_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.PlayerInfoData> player_info_data
+		{
+			get { return _player_info_data; }
+		}
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"scene_comp_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long scene_comp_id { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

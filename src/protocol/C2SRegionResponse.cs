@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SRegionResponse")]
+	public partial class C2SRegionResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"region", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int region { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"change", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int change { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

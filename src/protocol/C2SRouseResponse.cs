@@ -1,0 +1,31 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SRouseResponse")]
+	public partial class C2SRouseResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"itemchange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.ItemChangeInfo itemchange { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		private readonly global::System.Collections.Generic.List<protocol.AssistanceInfo> _info = new global::System.Collections.Generic.List<protocol.AssistanceInfo>();
+		[global::ProtoBuf.ProtoMember(3, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.AssistanceInfo> info
+		{
+			get { return _info; }
+		}
+
+		private readonly global::System.Collections.Generic.List<protocol.RuneDetailInfo> _rune = new global::System.Collections.Generic.List<protocol.RuneDetailInfo>();
+		[global::ProtoBuf.ProtoMember(4, Name=@"rune", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.RuneDetailInfo> rune
+		{
+			get { return _rune; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SRunningHeroPerfectAreaRewardRequest")]
+	public partial class C2SRunningHeroPerfectAreaRewardRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"difficult", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int difficult { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"area_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int area_id { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

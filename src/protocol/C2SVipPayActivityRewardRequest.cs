@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SVipPayActivityRewardRequest")]
+	public partial class C2SVipPayActivityRewardRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"pay_activity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int pay_activity_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"reward_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int reward_id { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

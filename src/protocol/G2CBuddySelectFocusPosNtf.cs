@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"G2CBuddySelectFocusPosNtf")]
+	public partial class G2CBuddySelectFocusPosNtf : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long player_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"focus_pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int focus_pos { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"MasterEquipStarInfo")]
+	public partial class MasterEquipStarInfo : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int pos { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int exp { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

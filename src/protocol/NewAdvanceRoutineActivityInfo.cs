@@ -1,0 +1,24 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"NewAdvanceRoutineActivityInfo")]
+	public partial class NewAdvanceRoutineActivityInfo : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"advance_routine_activity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int advance_routine_activity_id { get; set; }
+
+		private readonly global::System.Collections.Generic.List<protocol.MissionInfo> _tasks = new global::System.Collections.Generic.List<protocol.MissionInfo>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tasks", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.MissionInfo> tasks
+		{
+			get { return _tasks; }
+		}
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int status { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace protocol {
+	[global::ProtoBuf.ProtoContract(Name=@"PacketType")]
+	public enum PacketType
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"RankInfo2")]
+	public partial class RankInfo2 : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<protocol.RankItem2> _rank_items = new global::System.Collections.Generic.List<protocol.RankItem2>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"rank_items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.RankItem2> rank_items
+		{
+			get { return _rank_items; }
+		}
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"rank_item_me", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.RankItem2 rank_item_me { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CAgreeApplyNtf")]
+	public partial class S2CAgreeApplyNtf : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.GuildInfo info { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string channel { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"passport", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long passport { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"passport_ex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long passport_ex { get; set; }
+
+		[global::ProtoBuf.ProtoMember(5, Name=@"copy_times_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.GuildCopyTimesInfo copy_times_info { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

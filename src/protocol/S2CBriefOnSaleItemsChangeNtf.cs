@@ -1,0 +1,14 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CBriefOnSaleItemsChangeNtf")]
+	public partial class S2CBriefOnSaleItemsChangeNtf : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"brief_onsale_items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.BriefOnSaleItems brief_onsale_items { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CChatAuthNtf")]
+	public partial class S2CChatAuthNtf : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"verify_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint verify_code { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string channel { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"passport", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long passport { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"passport_ex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long passport_ex { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGateItemStarUpResponse")]
+	public partial class S2CGateItemStarUpResponse : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"item_template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int item_template_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"new_star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int new_star { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"itemchange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.ItemChangeInfo itemchange { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public protocol.PlayerProfile profile { get; set; }
+
+		[global::ProtoBuf.ProtoMember(5, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long exp { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CMatchmakingStartMatchNtf")]
+	public partial class S2CMatchmakingStartMatchNtf : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"matchmaking_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int matchmaking_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"start_now", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public bool start_now { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

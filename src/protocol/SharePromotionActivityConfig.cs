@@ -1,0 +1,45 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"SharePromotionActivityConfig")]
+	public partial class SharePromotionActivityConfig : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"tab_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string tab_name { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"share_reward_url", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string share_reward_url { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"share_url", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string share_url { get; set; }
+
+		[global::ProtoBuf.ProtoMember(5, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string start_time { get; set; }
+
+		[global::ProtoBuf.ProtoMember(6, Name=@"end_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string end_time { get; set; }
+
+		[global::ProtoBuf.ProtoMember(7, Name=@"start_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int start_level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(8, Name=@"end_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int end_level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(9, Name=@"task_end_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string task_end_time { get; set; }
+
+		private readonly global::System.Collections.Generic.List<protocol.SharePromotionActivitySubTabConfig> _sub_tabs = new global::System.Collections.Generic.List<protocol.SharePromotionActivitySubTabConfig>();
+		[global::ProtoBuf.ProtoMember(10, Name=@"sub_tabs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.SharePromotionActivitySubTabConfig> sub_tabs
+		{
+			get { return _sub_tabs; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

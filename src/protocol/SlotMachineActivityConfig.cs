@@ -1,0 +1,60 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"SlotMachineActivityConfig")]
+	public partial class SlotMachineActivityConfig : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"tab_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string tab_name { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string desc { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"seq_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int seq_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(5, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string start_time { get; set; }
+
+		[global::ProtoBuf.ProtoMember(6, Name=@"end_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string end_time { get; set; }
+
+		[global::ProtoBuf.ProtoMember(7, Name=@"start_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int start_level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(8, Name=@"end_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int end_level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(10, Name=@"consume_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int consume_num { get; set; }
+
+		[global::ProtoBuf.ProtoMember(11, Name=@"consume_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int consume_price { get; set; }
+
+		[global::ProtoBuf.ProtoMember(12, Name=@"change_consume", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int change_consume { get; set; }
+
+		[global::ProtoBuf.ProtoMember(13, Name=@"normal_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string normal_item { get; set; }
+
+		[global::ProtoBuf.ProtoMember(14, Name=@"best_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string best_item { get; set; }
+
+		private readonly global::System.Collections.Generic.List<protocol.SlotMachineActivityRankRewardConfig> _rank_rewards = new global::System.Collections.Generic.List<protocol.SlotMachineActivityRankRewardConfig>();
+		[global::ProtoBuf.ProtoMember(15, Name=@"rank_rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.SlotMachineActivityRankRewardConfig> rank_rewards
+		{
+			get { return _rank_rewards; }
+		}
+
+		[global::ProtoBuf.ProtoMember(16, Name=@"pre_show_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string pre_show_time { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"UpdateMatrixRequest")]
+	public partial class UpdateMatrixRequest : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"copy_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int copy_type { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"matrix_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int matrix_id { get; set; }
+
+		private readonly global::System.Collections.Generic.List<long> _buddies = new global::System.Collections.Generic.List<long>();
+		[global::ProtoBuf.ProtoMember(3, Name=@"buddies", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::System.Collections.Generic.List<long> buddies
+		{
+			get { return _buddies; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+
+namespace protocol {
+	[Serializable, global::ProtoBuf.ProtoContract(Name=@"VipPayActivityConfig")]
+	public partial class VipPayActivityConfig : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2, Name=@"tab_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string tab_name { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string desc { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4, Name=@"seq_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int seq_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(5, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int type { get; set; }
+
+		[global::ProtoBuf.ProtoMember(6, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string start_time { get; set; }
+
+		[global::ProtoBuf.ProtoMember(7, Name=@"end_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string end_time { get; set; }
+
+		[global::ProtoBuf.ProtoMember(8, Name=@"start_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int start_level { get; set; }
+
+		[global::ProtoBuf.ProtoMember(9, Name=@"end_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int end_level { get; set; }
+
+		private readonly global::System.Collections.Generic.List<protocol.VipPayActivityRewardConfig> _rewards = new global::System.Collections.Generic.List<protocol.VipPayActivityRewardConfig>();
+		[global::ProtoBuf.ProtoMember(10, Name=@"rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<protocol.VipPayActivityRewardConfig> rewards
+		{
+			get { return _rewards; }
+		}
+
+		[global::ProtoBuf.ProtoMember(11, Name=@"pre_show_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string pre_show_time { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
