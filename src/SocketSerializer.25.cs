@@ -443,16 +443,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(protocol.C2SActivityLimitingTableDrawResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableDrawResponse), obj.GetType());
 
         int tmp = obj.activity_id;
-        if(tmp != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
-        }
-        // Field 2 varint header is the byte 0x10 ((2 << 3) | 0). A zero score is omitted.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
+        // Field 2 varint header is the byte 0x10 ((2 << 3) | 0). score is required, so a zero
+        // score is written too.
         int tmp2 = obj.score;
-        if(tmp2 != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
-        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         // Profile is field 3 in this message, with header byte 0x1A. Its number differs from the
         // other responses, so each type's numbering has to be checked on its own.
         if(obj.profile != null) {

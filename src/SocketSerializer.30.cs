@@ -86,7 +86,7 @@ public sealed partial class SocketSerializer : TypeModel {
             // StartSubItem and EndSubItem must stay paired around the nested Write. The end call
             // fills in the length of what was written between them.
             token = ProtoWriter.StartSubItem(instance:artifact, writer:dest);
-            SocketSerializer.Write(obj:artifact, dest:dest);
+            SocketSerializer.Write(artifact, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -94,7 +94,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(profile != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:2, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:profile, writer:dest);
-            SocketSerializer.Write(obj:profile, dest:dest);
+            SocketSerializer.Write(profile, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -102,7 +102,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(itemChange != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:3, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:itemChange, writer:dest);
-            SocketSerializer.Write(obj:itemChange, dest:dest);
+            SocketSerializer.Write(itemChange, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -115,7 +115,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 token = ProtoWriter.StartSubItem(instance:item, writer:dest);
                 // Every entry must be non-null, because the nested Write begins by calling GetType
                 // on it.
-                SocketSerializer.Write(obj:item, dest:dest);
+                SocketSerializer.Write(item, dest);
                 ProtoWriter.EndSubItem(token:token, writer:dest);
             }
         }
@@ -142,7 +142,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 // The current value is passed in, so a second field 1 in the same stream merges
                 // into the same instance, following the protobuf rule for singular nested
                 // messages.
-                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj:obj.artifact, source:source);
+                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj.artifact, source);
                 ProtoReader.EndSubItem(token, source);
                 // Assigned only when a value came back, so an existing value is never overwritten
                 // with null here.
@@ -159,7 +159,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.PlayerProfile profile = SocketSerializer.Read(obj:obj.profile, source:source);
+                protocol.PlayerProfile profile = SocketSerializer.Read(obj.profile, source);
                 ProtoReader.EndSubItem(token, source);
                 if(profile != null) {
                     obj.profile = profile;
@@ -174,7 +174,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.ItemChangeInfo itemChange = SocketSerializer.Read(obj:obj.itemchange, source:source);
+                protocol.ItemChangeInfo itemChange = SocketSerializer.Read(obj.itemchange, source);
                 ProtoReader.EndSubItem(token, source);
                 if(itemChange != null) {
                     obj.itemchange = itemChange;
@@ -202,7 +202,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     token = ProtoReader.StartSubItem(source);
                     // Passing null makes each entry a new object, so repeated entries are appended
                     // rather than merged into one another.
-                    protocol.PrizeShowItem item = SocketSerializer.Read(obj:(protocol.PrizeShowItem)null, source:source);
+                    protocol.PrizeShowItem item = SocketSerializer.Read((protocol.PrizeShowItem)null, source);
                     ProtoReader.EndSubItem(token, source);
                     prizeShowItems.Add(item);
                 }
@@ -321,7 +321,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(artifact != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:1, wireType:WireType.String, writer:dest);
             SubItemToken token = ProtoWriter.StartSubItem(instance:artifact, writer:dest);
-            SocketSerializer.Write(obj:artifact, dest:dest);
+            SocketSerializer.Write(artifact, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -340,7 +340,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj:obj.artifact, source:source);
+                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj.artifact, source);
                 ProtoReader.EndSubItem(token, source);
                 if(artifact != null) {
                     obj.artifact = artifact;
@@ -422,7 +422,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(artifact != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:1, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:artifact, writer:dest);
-            SocketSerializer.Write(obj:artifact, dest:dest);
+            SocketSerializer.Write(artifact, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -430,7 +430,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(profile != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:2, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:profile, writer:dest);
-            SocketSerializer.Write(obj:profile, dest:dest);
+            SocketSerializer.Write(profile, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -438,7 +438,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(itemChange != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:3, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:itemChange, writer:dest);
-            SocketSerializer.Write(obj:itemChange, dest:dest);
+            SocketSerializer.Write(itemChange, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -447,7 +447,7 @@ public sealed partial class SocketSerializer : TypeModel {
             foreach(protocol.PrizeShowItem item in prizeShowItems){
                 ProtoWriter.WriteFieldHeader(fieldNumber:4, wireType:WireType.String, writer:dest);
                 token = ProtoWriter.StartSubItem(instance:item, writer:dest);
-                SocketSerializer.Write(obj:item, dest:dest);
+                SocketSerializer.Write(item, dest);
                 ProtoWriter.EndSubItem(token:token, writer:dest);
             }
         }
@@ -468,7 +468,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj:obj.artifact, source:source);
+                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj.artifact, source);
                 ProtoReader.EndSubItem(token, source);
                 if(artifact != null) {
                     obj.artifact = artifact;
@@ -483,7 +483,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.PlayerProfile profile = SocketSerializer.Read(obj:obj.profile, source:source);
+                protocol.PlayerProfile profile = SocketSerializer.Read(obj.profile, source);
                 ProtoReader.EndSubItem(token, source);
                 if(profile != null) {
                     obj.profile = profile;
@@ -498,7 +498,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.ItemChangeInfo itemChange = SocketSerializer.Read(obj:obj.itemchange, source:source);
+                protocol.ItemChangeInfo itemChange = SocketSerializer.Read(obj.itemchange, source);
                 ProtoReader.EndSubItem(token, source);
                 if(itemChange != null) {
                     obj.itemchange = itemChange;
@@ -521,7 +521,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 do
                 {
                     token = ProtoReader.StartSubItem(source);
-                    protocol.PrizeShowItem item = SocketSerializer.Read(obj:(protocol.PrizeShowItem)null, source:source);
+                    protocol.PrizeShowItem item = SocketSerializer.Read((protocol.PrizeShowItem)null, source);
                     ProtoReader.EndSubItem(token, source);
                     prizeShowItems.Add(item);
                 }
@@ -603,7 +603,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(artifact != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:1, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:artifact, writer:dest);
-            SocketSerializer.Write(obj:artifact, dest:dest);
+            SocketSerializer.Write(artifact, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -611,7 +611,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(profile != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:2, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:profile, writer:dest);
-            SocketSerializer.Write(obj:profile, dest:dest);
+            SocketSerializer.Write(profile, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -619,7 +619,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if(itemChange != null) {
             ProtoWriter.WriteFieldHeader(fieldNumber:3, wireType:WireType.String, writer:dest);
             token = ProtoWriter.StartSubItem(instance:itemChange, writer:dest);
-            SocketSerializer.Write(obj:itemChange, dest:dest);
+            SocketSerializer.Write(itemChange, dest);
             ProtoWriter.EndSubItem(token:token, writer:dest);
         }
         
@@ -628,7 +628,7 @@ public sealed partial class SocketSerializer : TypeModel {
             foreach(protocol.PrizeShowItem item in prizeShowItems){
                 ProtoWriter.WriteFieldHeader(fieldNumber:4, wireType:WireType.String, writer:dest);
                 token = ProtoWriter.StartSubItem(instance:item, writer:dest);
-                SocketSerializer.Write(obj:item, dest:dest);
+                SocketSerializer.Write(item, dest);
                 ProtoWriter.EndSubItem(token:token, writer:dest);
             }
         }
@@ -649,7 +649,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj:obj.artifact, source:source);
+                protocol.ArtifactInfo artifact = SocketSerializer.Read(obj.artifact, source);
                 ProtoReader.EndSubItem(token, source);
                 if(artifact != null) {
                     obj.artifact = artifact;
@@ -664,7 +664,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.PlayerProfile profile = SocketSerializer.Read(obj:obj.profile, source:source);
+                protocol.PlayerProfile profile = SocketSerializer.Read(obj.profile, source);
                 ProtoReader.EndSubItem(token, source);
                 if(profile != null) {
                     obj.profile = profile;
@@ -679,7 +679,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 
                 token = ProtoReader.StartSubItem(source);
-                protocol.ItemChangeInfo itemChange = SocketSerializer.Read(obj:obj.itemchange, source:source);
+                protocol.ItemChangeInfo itemChange = SocketSerializer.Read(obj.itemchange, source);
                 ProtoReader.EndSubItem(token, source);
                 if(itemChange != null) {
                     obj.itemchange = itemChange;
@@ -702,7 +702,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 do
                 {
                     token = ProtoReader.StartSubItem(source);
-                    protocol.PrizeShowItem item = SocketSerializer.Read(obj:(protocol.PrizeShowItem)null, source:source);
+                    protocol.PrizeShowItem item = SocketSerializer.Read((protocol.PrizeShowItem)null, source);
                     ProtoReader.EndSubItem(token, source);
                     prizeShowItems.Add(item);
                 }

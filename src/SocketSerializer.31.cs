@@ -602,4 +602,53 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // Extension data always goes last, after all known fields.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
     }
+
+    private static global::protocol.C2SAsyncReportResponse Read(global::protocol.C2SAsyncReportResponse value, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            if (fieldNumber == 1)
+            {
+                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportResponse()), reader);
+                global::System.Collections.Generic.List<global::protocol.AsyncReport> list = value.async_report;
+                int listField = reader.FieldNumber;
+                do
+                {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::protocol.AsyncReport item = SocketSerializer.Read((global::protocol.AsyncReport) null, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    list.Add(item);
+                }
+                while (reader.TryReadFieldHeader(listField));
+            }
+            else
+            {
+                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportResponse()), reader);
+                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+            }
+        }
+        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportResponse()), reader);
+        return value;
+    }
+
+    private static void Write(global::protocol.C2SBattleGetScoreRequest value, ProtoBuf.ProtoWriter writer)
+    {
+        // Empty request that carries only extension data.
+        if (((object)value).GetType() != typeof(global::protocol.C2SBattleGetScoreRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SBattleGetScoreRequest), ((object)value).GetType()); }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    }
+
+    private static global::protocol.C2SBattleGetScoreRequest Read(global::protocol.C2SBattleGetScoreRequest value, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            // All fields are treated as unknown and retained.
+            if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SBattleGetScoreRequest()), reader); }
+            reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+        }
+        if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SBattleGetScoreRequest()), reader); }
+        return value;
+    }
 }

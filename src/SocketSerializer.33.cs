@@ -881,4 +881,463 @@ public sealed partial class SocketSerializer : TypeModel {
 
 		return value;
 	}
+	static void Write(protocol.C2SBattlePassAllInfoResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassAllInfoResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassAllInfoResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassAllInfoResponse Read(protocol.C2SBattlePassAllInfoResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassAllInfoResponse _value = new protocol.C2SBattlePassAllInfoResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassAllInfoResponse _value = new protocol.C2SBattlePassAllInfoResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassBuyLevelRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassBuyLevelRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassBuyLevelRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassBuyLevelRequest Read(protocol.C2SBattlePassBuyLevelRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassBuyLevelRequest _value = new protocol.C2SBattlePassBuyLevelRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassBuyLevelRequest _value = new protocol.C2SBattlePassBuyLevelRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassBuyLevelResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassBuyLevelResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassBuyLevelResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassBuyLevelResponse Read(protocol.C2SBattlePassBuyLevelResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassBuyLevelResponse _value = new protocol.C2SBattlePassBuyLevelResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassBuyLevelResponse _value = new protocol.C2SBattlePassBuyLevelResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassBuyRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassBuyRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassBuyRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassBuyRequest Read(protocol.C2SBattlePassBuyRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassBuyRequest _value = new protocol.C2SBattlePassBuyRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassBuyRequest _value = new protocol.C2SBattlePassBuyRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassBuyResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassBuyResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassBuyResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassBuyResponse Read(protocol.C2SBattlePassBuyResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassBuyResponse _value = new protocol.C2SBattlePassBuyResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassBuyResponse _value = new protocol.C2SBattlePassBuyResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassInfoRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassInfoRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassInfoRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassInfoRequest Read(protocol.C2SBattlePassInfoRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassInfoRequest _value = new protocol.C2SBattlePassInfoRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassInfoRequest _value = new protocol.C2SBattlePassInfoRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassInfoResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassInfoResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassInfoResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassInfoResponse Read(protocol.C2SBattlePassInfoResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassInfoResponse _value = new protocol.C2SBattlePassInfoResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassInfoResponse _value = new protocol.C2SBattlePassInfoResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassLevelRewardRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassLevelRewardRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassLevelRewardRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassLevelRewardRequest Read(protocol.C2SBattlePassLevelRewardRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassLevelRewardRequest _value = new protocol.C2SBattlePassLevelRewardRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassLevelRewardRequest _value = new protocol.C2SBattlePassLevelRewardRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassLevelRewardResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassLevelRewardResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassLevelRewardResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassLevelRewardResponse Read(protocol.C2SBattlePassLevelRewardResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassLevelRewardResponse _value = new protocol.C2SBattlePassLevelRewardResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassLevelRewardResponse _value = new protocol.C2SBattlePassLevelRewardResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassLikePlayerRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassLikePlayerRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassLikePlayerRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassLikePlayerRequest Read(protocol.C2SBattlePassLikePlayerRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassLikePlayerRequest _value = new protocol.C2SBattlePassLikePlayerRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassLikePlayerRequest _value = new protocol.C2SBattlePassLikePlayerRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassLikePlayerResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassLikePlayerResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassLikePlayerResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassLikePlayerResponse Read(protocol.C2SBattlePassLikePlayerResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassLikePlayerResponse _value = new protocol.C2SBattlePassLikePlayerResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassLikePlayerResponse _value = new protocol.C2SBattlePassLikePlayerResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassRefreshTaskRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassRefreshTaskRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassRefreshTaskRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassRefreshTaskRequest Read(protocol.C2SBattlePassRefreshTaskRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassRefreshTaskRequest _value = new protocol.C2SBattlePassRefreshTaskRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassRefreshTaskRequest _value = new protocol.C2SBattlePassRefreshTaskRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassRefreshTaskResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassRefreshTaskResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassRefreshTaskResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassRefreshTaskResponse Read(protocol.C2SBattlePassRefreshTaskResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassRefreshTaskResponse _value = new protocol.C2SBattlePassRefreshTaskResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassRefreshTaskResponse _value = new protocol.C2SBattlePassRefreshTaskResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassShopBuyRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassShopBuyRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassShopBuyRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassShopBuyRequest Read(protocol.C2SBattlePassShopBuyRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassShopBuyRequest _value = new protocol.C2SBattlePassShopBuyRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassShopBuyRequest _value = new protocol.C2SBattlePassShopBuyRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassShopBuyResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassShopBuyResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassShopBuyResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassShopBuyResponse Read(protocol.C2SBattlePassShopBuyResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassShopBuyResponse _value = new protocol.C2SBattlePassShopBuyResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassShopBuyResponse _value = new protocol.C2SBattlePassShopBuyResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassTaskRewardRequest value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassTaskRewardRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassTaskRewardRequest), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassTaskRewardRequest Read(protocol.C2SBattlePassTaskRewardRequest value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassTaskRewardRequest _value = new protocol.C2SBattlePassTaskRewardRequest();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassTaskRewardRequest _value = new protocol.C2SBattlePassTaskRewardRequest();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
+	static void Write(protocol.C2SBattlePassTaskRewardResponse value, ProtoBuf.ProtoWriter dest) {
+		if (value.GetType() != typeof(protocol.C2SBattlePassTaskRewardResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassTaskRewardResponse), value.GetType());
+		}
+
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+	static protocol.C2SBattlePassTaskRewardResponse Read(protocol.C2SBattlePassTaskRewardResponse value, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if (value is null) {
+				protocol.C2SBattlePassTaskRewardResponse _value = new protocol.C2SBattlePassTaskRewardResponse();
+				ProtoBuf.ProtoReader.NoteObject(_value, source);
+				value = _value;
+			}
+
+			source.AppendExtensionData(value);
+		}
+
+		if (value is null) {
+			protocol.C2SBattlePassTaskRewardResponse _value = new protocol.C2SBattlePassTaskRewardResponse();
+			ProtoBuf.ProtoReader.NoteObject(_value, source);
+			value = _value;
+		}
+
+		return value;
+	}
 }

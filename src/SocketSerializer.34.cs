@@ -2,6 +2,15 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 public sealed partial class SocketSerializer : TypeModel {
+    private static void Write(protocol.C2SBattlePassUpgradeUltraRequest obj, ProtoBuf.ProtoWriter dest) {
+        if (obj.GetType()!=typeof(protocol.C2SBattlePassUpgradeUltraRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBattlePassUpgradeUltraRequest), obj.GetType());
+        var tmp0 = obj.pass_id;
+        if (tmp0 != 0) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
     private static protocol.C2SBattlePassUpgradeUltraRequest Read(protocol.C2SBattlePassUpgradeUltraRequest obj, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -471,11 +480,12 @@ public sealed partial class SocketSerializer : TypeModel {
 
     private static void Write(protocol.C2SBuddyAssistanceInfoRequest obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType()!=typeof(protocol.C2SBuddyAssistanceInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyAssistanceInfoRequest), obj.GetType());
-        var tmp0 = obj.matrix_type;
-        if (tmp0 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
-        }
+        var tmp0 = obj.player;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest);
+        var tmp1 = obj.pos;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.C2SBuddyAssistanceInfoRequest Read(protocol.C2SBuddyAssistanceInfoRequest obj, ProtoBuf.ProtoReader reader) {
@@ -484,8 +494,13 @@ public sealed partial class SocketSerializer : TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SBuddyAssistanceInfoRequest(), reader);
-                    var tmp0 = reader.ReadInt32();
-                    obj.matrix_type = tmp0;
+                    var tmp0 = reader.ReadInt64();
+                    obj.player = tmp0;
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SBuddyAssistanceInfoRequest(), reader);
+                    var tmp1 = reader.ReadInt32();
+                    obj.pos = tmp1;
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SBuddyAssistanceInfoRequest(), reader);
@@ -512,18 +527,15 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
             }
         }
+        // assistances_level and matrix_type are required, so they are written even at zero.
         var tmp1 = obj.assistances_level;
-        if (tmp1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
-        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
         var tmp2 = obj.matrix_type;
-        // matrix_type here is field 3, while the info request uses field 1 and the down response
-        // uses field 5; the numbers are per message and must match the reader of that message.
-        if (tmp2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        }
+        // matrix_type here is field 3, while the down response uses field 5; the numbers are per
+        // message and must match the reader of that message.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

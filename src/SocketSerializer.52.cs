@@ -90,7 +90,7 @@ public sealed partial class SocketSerializer : TypeModel
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each element is read with null, so every entry is a fresh instance and
 					// nothing is merged across elements.
-					PrizeShowItem prizeShowItem = Read(null, source);
+					PrizeShowItem prizeShowItem = Read((PrizeShowItem)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list3.Add(prizeShowItem);
 				}
@@ -114,7 +114,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					List<PlayerCopyInfo> list4 = list;
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					PlayerCopyInfo playerCopyInfo = Read(null, source);
+					PlayerCopyInfo playerCopyInfo = Read((PlayerCopyInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list4.Add(playerCopyInfo);
 				}
@@ -138,7 +138,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					List<ConvertItem> list6 = list5;
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					ConvertItem convertItem = Read(null, source);
+					ConvertItem convertItem = Read((ConvertItem)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list6.Add(convertItem);
 				}
@@ -280,7 +280,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					List<PlayerCopyInfo> list2 = list;
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					PlayerCopyInfo playerCopyInfo = Read(null, source);
+					PlayerCopyInfo playerCopyInfo = Read((PlayerCopyInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list2.Add(playerCopyInfo);
 				}
@@ -482,7 +482,7 @@ public sealed partial class SocketSerializer : TypeModel
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each copyinfo entry is a new instance. Consecutive field-2 entries are
 					// consumed in this one loop.
-					PlayerCopyInfo playerCopyInfo = Read(null, source);
+					PlayerCopyInfo playerCopyInfo = Read((PlayerCopyInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list2.Add(playerCopyInfo);
 				}
@@ -776,7 +776,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					List<PlayerCopyInfo> list2 = list;
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					PlayerCopyInfo playerCopyInfo = Read(null, source);
+					PlayerCopyInfo playerCopyInfo = Read((PlayerCopyInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list2.Add(playerCopyInfo);
 				}
@@ -818,7 +818,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					List<PlayerCopyInfo> list4 = list3;
 					SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					PlayerCopyInfo playerCopyInfo2 = Read(null, source);
+					PlayerCopyInfo playerCopyInfo2 = Read((PlayerCopyInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
 					list4.Add(playerCopyInfo2);
 				}
@@ -862,7 +862,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					List<SkillDetailInfo> list6 = list5;
 					SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					SkillDetailInfo skillDetailInfo = Read(null, source);
+					SkillDetailInfo skillDetailInfo = Read((SkillDetailInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
 					list6.Add(skillDetailInfo);
 				}

@@ -122,7 +122,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 do
                 {
                     ProtoBuf.SubItemToken tk = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.DailyCostReward tmp = Read(null, source);
+                    protocol.DailyCostReward tmp = Read((protocol.DailyCostReward)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(tk, source);
                     tmp_reward_day.Add(tmp);
                 } while (source.TryReadFieldHeader(fieldNumber));
@@ -139,7 +139,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 do
                 {
                     ProtoBuf.SubItemToken tk = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.DailyCostReward tmp = Read(null, source);
+                    protocol.DailyCostReward tmp = Read((protocol.DailyCostReward)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(tk, source);
                     tmp_reward_cost.Add(tmp);
                 } while (source.TryReadFieldHeader(fieldNumber));
@@ -317,7 +317,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 do
                 {
                     ProtoBuf.SubItemToken tk = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PrizeShowItem tmp = Read(null, source);
+                    protocol.PrizeShowItem tmp = Read((protocol.PrizeShowItem)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(tk, source);
                     tmp_prize_show_item.Add(tmp);
                 } while (source.TryReadFieldHeader(fieldNumber));
@@ -521,7 +521,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     // Each mission is a length-delimited sub-message. The token pair keeps the
                     // nested Read inside that mission's bytes.
                     ProtoBuf.SubItemToken tk = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.MissionInfo tmp = Read(null, source);
+                    protocol.MissionInfo tmp = Read((protocol.MissionInfo)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(tk, source);
                     tmp_missions.Add(tmp);
                 } while (source.TryReadFieldHeader(fieldNumber));
@@ -621,7 +621,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 do
                 {
                     ProtoBuf.SubItemToken tk = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.C2SDailyTaskHubResponse.DailyThew.Item tmp = Read(null, source);
+                    protocol.C2SDailyTaskHubResponse.DailyThew.Item tmp = Read((protocol.C2SDailyTaskHubResponse.DailyThew.Item)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(tk, source);
                     tmp_item_list.Add(tmp);
                 } while (source.TryReadFieldHeader(fieldNumber));

@@ -269,7 +269,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing null makes every element a fresh instance, so repeated records
 					// append rather than merge into one another.
-					protocol.MissionInfo missionInfo = Read(null, source);
+					protocol.MissionInfo missionInfo = Read((protocol.MissionInfo)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(missionInfo);
 				}
@@ -374,7 +374,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					var list = missions;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					protocol.MissionInfo missionInfo = Read(null, source);
+					protocol.MissionInfo missionInfo = Read((protocol.MissionInfo)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(missionInfo);
 				}
@@ -479,7 +479,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					var list = itemList;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					protocol.C2SDailyThewActivityInfoResponse.Item item = Read(null, source);
+					protocol.C2SDailyThewActivityInfoResponse.Item item = Read((protocol.C2SDailyThewActivityInfoResponse.Item)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}
@@ -760,7 +760,7 @@ public sealed partial class SocketSerializer : TypeModel
 						{
 							var list = prizeConvertItems;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-							protocol.ConvertItem convertItem = Read(null, source);
+							protocol.ConvertItem convertItem = Read((protocol.ConvertItem)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(convertItem);
 						}
@@ -786,7 +786,7 @@ public sealed partial class SocketSerializer : TypeModel
 					{
 						var list = prizeShowItems;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PrizeShowItem prizeShowItem = Read(null, source);
+						protocol.PrizeShowItem prizeShowItem = Read((protocol.PrizeShowItem)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(prizeShowItem);
 					}

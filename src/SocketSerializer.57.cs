@@ -743,5 +743,282 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
+    
+    private static global::protocol.C2SDemonRefineResuleResponse Read(global::protocol.C2SDemonRefineResuleResponse obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(num != 1) {
+                if(num != 2) {
+                    if(((object)obj) == null) {
+                        global::protocol.C2SDemonRefineResuleResponse tmp = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        obj = tmp;
+                    }
+                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                }
+                else {
+                    if(((object)obj) == null) {
+                        global::protocol.C2SDemonRefineResuleResponse tmp0 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+                        ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+                        obj = tmp0;
+                    }
+                    global::protocol.PlayerProfile profile = obj.profile;
+                    global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::protocol.PlayerProfile miss1 = Read(profile, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token0, source);
+                    global::protocol.PlayerProfile found1;
+                    if((found1 = miss1) != null) {
+                        obj.profile = found1;
+                    }
+                }
+            }
+            else {
+                if(((object)obj) == null) {
+                    global::protocol.C2SDemonRefineResuleResponse tmp1 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+                    ProtoBuf.ProtoReader.NoteObject(tmp1, source);
+                    obj = tmp1;
+                }
+                global::protocol.Item demon = obj.demon;
+                global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                global::protocol.Item miss0 = Read(demon, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                global::protocol.Item found0;
+                if((found0 = miss0) != null) {
+                    obj.demon = found0;
+                }
+            }
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDemonRefineResuleResponse tmp2 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+            ProtoBuf.ProtoReader.NoteObject(tmp2, source);
+            obj = tmp2;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDemonShowRequest obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonShowRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonShowRequest), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDemonShowRequest Read(global::protocol.C2SDemonShowRequest obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDemonShowRequest tmp = ((global::protocol.C2SDemonShowRequest)new global::protocol.C2SDemonShowRequest());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDemonShowRequest tmp0 = ((global::protocol.C2SDemonShowRequest)new global::protocol.C2SDemonShowRequest());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDemonShowResponse obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonShowResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonShowResponse), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDemonShowResponse Read(global::protocol.C2SDemonShowResponse obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDemonShowResponse tmp = ((global::protocol.C2SDemonShowResponse)new global::protocol.C2SDemonShowResponse());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDemonShowResponse tmp0 = ((global::protocol.C2SDemonShowResponse)new global::protocol.C2SDemonShowResponse());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDemonStarUpRequest obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonStarUpRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonStarUpRequest), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDemonStarUpRequest Read(global::protocol.C2SDemonStarUpRequest obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDemonStarUpRequest tmp = ((global::protocol.C2SDemonStarUpRequest)new global::protocol.C2SDemonStarUpRequest());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDemonStarUpRequest tmp0 = ((global::protocol.C2SDemonStarUpRequest)new global::protocol.C2SDemonStarUpRequest());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDemonStarUpResponse obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonStarUpResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonStarUpResponse), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDemonStarUpResponse Read(global::protocol.C2SDemonStarUpResponse obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDemonStarUpResponse tmp = ((global::protocol.C2SDemonStarUpResponse)new global::protocol.C2SDemonStarUpResponse());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDemonStarUpResponse tmp0 = ((global::protocol.C2SDemonStarUpResponse)new global::protocol.C2SDemonStarUpResponse());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDemonTogetherRequest obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonTogetherRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonTogetherRequest), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDemonTogetherRequest Read(global::protocol.C2SDemonTogetherRequest obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDemonTogetherRequest tmp = ((global::protocol.C2SDemonTogetherRequest)new global::protocol.C2SDemonTogetherRequest());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDemonTogetherRequest tmp0 = ((global::protocol.C2SDemonTogetherRequest)new global::protocol.C2SDemonTogetherRequest());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDemonTogetherResponse obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonTogetherResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonTogetherResponse), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDemonTogetherResponse Read(global::protocol.C2SDemonTogetherResponse obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDemonTogetherResponse tmp = ((global::protocol.C2SDemonTogetherResponse)new global::protocol.C2SDemonTogetherResponse());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDemonTogetherResponse tmp0 = ((global::protocol.C2SDemonTogetherResponse)new global::protocol.C2SDemonTogetherResponse());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDirectBuyTableInfoRequest obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDirectBuyTableInfoRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDirectBuyTableInfoRequest), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDirectBuyTableInfoRequest Read(global::protocol.C2SDirectBuyTableInfoRequest obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDirectBuyTableInfoRequest tmp = ((global::protocol.C2SDirectBuyTableInfoRequest)new global::protocol.C2SDirectBuyTableInfoRequest());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDirectBuyTableInfoRequest tmp0 = ((global::protocol.C2SDirectBuyTableInfoRequest)new global::protocol.C2SDirectBuyTableInfoRequest());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDirectBuyTableInfoResponse obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDirectBuyTableInfoResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDirectBuyTableInfoResponse), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDirectBuyTableInfoResponse Read(global::protocol.C2SDirectBuyTableInfoResponse obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDirectBuyTableInfoResponse tmp = ((global::protocol.C2SDirectBuyTableInfoResponse)new global::protocol.C2SDirectBuyTableInfoResponse());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDirectBuyTableInfoResponse tmp0 = ((global::protocol.C2SDirectBuyTableInfoResponse)new global::protocol.C2SDirectBuyTableInfoResponse());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
+    
+    private static void Write(global::protocol.C2SDrawActiveDegreeRewardRequest obj, ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(global::protocol.C2SDrawActiveDegreeRewardRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDrawActiveDegreeRewardRequest), ((object)obj).GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    
+    private static global::protocol.C2SDrawActiveDegreeRewardRequest Read(global::protocol.C2SDrawActiveDegreeRewardRequest obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            if(((object)obj) == null) {
+                global::protocol.C2SDrawActiveDegreeRewardRequest tmp = ((global::protocol.C2SDrawActiveDegreeRewardRequest)new global::protocol.C2SDrawActiveDegreeRewardRequest());
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        }
+        if(((object)obj) == null) {
+            global::protocol.C2SDrawActiveDegreeRewardRequest tmp0 = ((global::protocol.C2SDrawActiveDegreeRewardRequest)new global::protocol.C2SDrawActiveDegreeRewardRequest());
+            ProtoBuf.ProtoReader.NoteObject(tmp0, source);
+            obj = tmp0;
+        }
+        return obj;
+    }
 
 }

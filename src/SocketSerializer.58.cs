@@ -4,6 +4,31 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
+  private static void Write(protocol.C2SDrawActiveDegreeRewardResponse instance, ProtoBuf.ProtoWriter dest)
+  {
+    if(instance.GetType() != typeof(protocol.C2SDrawActiveDegreeRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SDrawActiveDegreeRewardResponse), instance.GetType());
+    protocol.PlayerProfile tmp = instance.profile;
+    if(tmp != null) {
+      ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
+      Write(tmp, dest);
+      ProtoWriter.EndSubItem(token, dest);
+    }
+    List<int> list = instance.active_degree_reward;
+    if(list != null) {
+      foreach(int item in list) {
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(item, dest);
+      }
+    }
+    int tmp3 = instance.response;
+    if(tmp3 != 0) {
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(tmp3, dest);
+    }
+    ProtoWriter.AppendExtensionData(instance, dest);
+  }
+
   /// <summary>
   /// Reads one C2SDrawActiveDegreeRewardResponse from the current message or sub-item. When a
   /// non-null instance is passed in, it is merged into rather than replaced, so fields absent from

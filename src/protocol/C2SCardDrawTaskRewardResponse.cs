@@ -8,7 +8,7 @@ namespace protocol {
 		public protocol.PlayerProfile profile { get; set; }
 
 		[global::ProtoBuf.ProtoMember(2, Name=@"prize_show_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public protocol.PrizeShowItem prize_show_item { get; set; }
+		public protocol.PrizeShowItemsInfo prize_show_item { get; set; }
 
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
