@@ -933,4 +933,707 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         return instance;
     }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterPutOnAccessoryResponse. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnAccessoryResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnAccessoryResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterPutOnAccessoryResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterPutOnAccessoryResponse Read(protocol.C2SMasterPutOnAccessoryResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterPutOnAccessoryResponse __newInstance24 = new protocol.C2SMasterPutOnAccessoryResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance24, source);
+                instance = __newInstance24;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnAccessoryResponse __newInstance24 = new protocol.C2SMasterPutOnAccessoryResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance24, source);
+            instance = __newInstance24;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterPutOnFightSoulRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnFightSoulRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnFightSoulRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnFightSoulRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterPutOnFightSoulRequest. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterPutOnFightSoulRequest Read(protocol.C2SMasterPutOnFightSoulRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterPutOnFightSoulRequest __newInstance25 = new protocol.C2SMasterPutOnFightSoulRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
+                instance = __newInstance25;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnFightSoulRequest __newInstance25 = new protocol.C2SMasterPutOnFightSoulRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
+            instance = __newInstance25;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterPutOnFightSoulResponse. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnFightSoulResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnFightSoulResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnFightSoulResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterPutOnFightSoulResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterPutOnFightSoulResponse Read(protocol.C2SMasterPutOnFightSoulResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterPutOnFightSoulResponse __newInstance26 = new protocol.C2SMasterPutOnFightSoulResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance26, source);
+                instance = __newInstance26;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnFightSoulResponse __newInstance26 = new protocol.C2SMasterPutOnFightSoulResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance26, source);
+            instance = __newInstance26;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterPutOnJewelryRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnJewelryRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnJewelryRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnJewelryRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterPutOnJewelryRequest. Every field is kept as extension data, and an empty
+    /// payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterPutOnJewelryRequest Read(protocol.C2SMasterPutOnJewelryRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterPutOnJewelryRequest __newInstance27 = new protocol.C2SMasterPutOnJewelryRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance27, source);
+                instance = __newInstance27;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnJewelryRequest __newInstance27 = new protocol.C2SMasterPutOnJewelryRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance27, source);
+            instance = __newInstance27;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterPutOnJewelryResponse. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnJewelryResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnJewelryResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnJewelryResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterPutOnJewelryResponse. Every field is kept as extension data, and an empty
+    /// payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterPutOnJewelryResponse Read(protocol.C2SMasterPutOnJewelryResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterPutOnJewelryResponse __newInstance28 = new protocol.C2SMasterPutOnJewelryResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance28, source);
+                instance = __newInstance28;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnJewelryResponse __newInstance28 = new protocol.C2SMasterPutOnJewelryResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance28, source);
+            instance = __newInstance28;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterPutOnTopstoneRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnTopstoneRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnTopstoneRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnTopstoneRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterPutOnTopstoneRequest. Every field is kept as extension data, and an empty
+    /// payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterPutOnTopstoneRequest Read(protocol.C2SMasterPutOnTopstoneRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterPutOnTopstoneRequest __newInstance29 = new protocol.C2SMasterPutOnTopstoneRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance29, source);
+                instance = __newInstance29;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnTopstoneRequest __newInstance29 = new protocol.C2SMasterPutOnTopstoneRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance29, source);
+            instance = __newInstance29;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterPutOnTopstoneResponse. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterPutOnTopstoneResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnTopstoneResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnTopstoneResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterPutOnTopstoneResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterPutOnTopstoneResponse Read(protocol.C2SMasterPutOnTopstoneResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterPutOnTopstoneResponse __newInstance30 = new protocol.C2SMasterPutOnTopstoneResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance30, source);
+                instance = __newInstance30;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterPutOnTopstoneResponse __newInstance30 = new protocol.C2SMasterPutOnTopstoneResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance30, source);
+            instance = __newInstance30;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterTopstoneActiveRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterTopstoneActiveRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstoneActiveRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstoneActiveRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterTopstoneActiveRequest. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterTopstoneActiveRequest Read(protocol.C2SMasterTopstoneActiveRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterTopstoneActiveRequest __newInstance31 = new protocol.C2SMasterTopstoneActiveRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance31, source);
+                instance = __newInstance31;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterTopstoneActiveRequest __newInstance31 = new protocol.C2SMasterTopstoneActiveRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance31, source);
+            instance = __newInstance31;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterTopstoneActiveResponse. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterTopstoneActiveResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstoneActiveResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstoneActiveResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterTopstoneActiveResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterTopstoneActiveResponse Read(protocol.C2SMasterTopstoneActiveResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterTopstoneActiveResponse __newInstance32 = new protocol.C2SMasterTopstoneActiveResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
+                instance = __newInstance32;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterTopstoneActiveResponse __newInstance32 = new protocol.C2SMasterTopstoneActiveResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
+            instance = __newInstance32;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterTopstonePosInfoRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterTopstonePosInfoRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstonePosInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstonePosInfoRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterTopstonePosInfoRequest. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterTopstonePosInfoRequest Read(protocol.C2SMasterTopstonePosInfoRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterTopstonePosInfoRequest __newInstance33 = new protocol.C2SMasterTopstonePosInfoRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance33, source);
+                instance = __newInstance33;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterTopstonePosInfoRequest __newInstance33 = new protocol.C2SMasterTopstonePosInfoRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance33, source);
+            instance = __newInstance33;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterTopstonePosInfoResponse. It has no known fields, so only extension data
+    /// is written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterTopstonePosInfoResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstonePosInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstonePosInfoResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterTopstonePosInfoResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterTopstonePosInfoResponse Read(protocol.C2SMasterTopstonePosInfoResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterTopstonePosInfoResponse __newInstance34 = new protocol.C2SMasterTopstonePosInfoResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance34, source);
+                instance = __newInstance34;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterTopstonePosInfoResponse __newInstance34 = new protocol.C2SMasterTopstonePosInfoResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance34, source);
+            instance = __newInstance34;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterUpgradeStoneRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterUpgradeStoneRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterUpgradeStoneRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterUpgradeStoneRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterUpgradeStoneRequest. Every field is kept as extension data, and an empty
+    /// payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterUpgradeStoneRequest Read(protocol.C2SMasterUpgradeStoneRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterUpgradeStoneRequest __newInstance35 = new protocol.C2SMasterUpgradeStoneRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance35, source);
+                instance = __newInstance35;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterUpgradeStoneRequest __newInstance35 = new protocol.C2SMasterUpgradeStoneRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance35, source);
+            instance = __newInstance35;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterUpgradeStoneResponse. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterUpgradeStoneResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterUpgradeStoneResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterUpgradeStoneResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterUpgradeStoneResponse. Every field is kept as extension data, and an empty
+    /// payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterUpgradeStoneResponse Read(protocol.C2SMasterUpgradeStoneResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterUpgradeStoneResponse __newInstance36 = new protocol.C2SMasterUpgradeStoneResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+                instance = __newInstance36;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterUpgradeStoneResponse __newInstance36 = new protocol.C2SMasterUpgradeStoneResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
+            instance = __newInstance36;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterWuXingLuLevelUpRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterWuXingLuLevelUpRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuLevelUpRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuLevelUpRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterWuXingLuLevelUpRequest. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterWuXingLuLevelUpRequest Read(protocol.C2SMasterWuXingLuLevelUpRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterWuXingLuLevelUpRequest __newInstance37 = new protocol.C2SMasterWuXingLuLevelUpRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance37, source);
+                instance = __newInstance37;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterWuXingLuLevelUpRequest __newInstance37 = new protocol.C2SMasterWuXingLuLevelUpRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance37, source);
+            instance = __newInstance37;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterWuXingLuLevelUpResponse. It has no known fields, so only extension data
+    /// is written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterWuXingLuLevelUpResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuLevelUpResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuLevelUpResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterWuXingLuLevelUpResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterWuXingLuLevelUpResponse Read(protocol.C2SMasterWuXingLuLevelUpResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterWuXingLuLevelUpResponse __newInstance38 = new protocol.C2SMasterWuXingLuLevelUpResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance38, source);
+                instance = __newInstance38;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterWuXingLuLevelUpResponse __newInstance38 = new protocol.C2SMasterWuXingLuLevelUpResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance38, source);
+            instance = __newInstance38;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterWuXingLuStarUpRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterWuXingLuStarUpRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStarUpRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStarUpRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterWuXingLuStarUpRequest. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterWuXingLuStarUpRequest Read(protocol.C2SMasterWuXingLuStarUpRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterWuXingLuStarUpRequest __newInstance39 = new protocol.C2SMasterWuXingLuStarUpRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance39, source);
+                instance = __newInstance39;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterWuXingLuStarUpRequest __newInstance39 = new protocol.C2SMasterWuXingLuStarUpRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance39, source);
+            instance = __newInstance39;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterWuXingLuStarUpResponse. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterWuXingLuStarUpResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStarUpResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStarUpResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterWuXingLuStarUpResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterWuXingLuStarUpResponse Read(protocol.C2SMasterWuXingLuStarUpResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterWuXingLuStarUpResponse __newInstance40 = new protocol.C2SMasterWuXingLuStarUpResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance40, source);
+                instance = __newInstance40;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterWuXingLuStarUpResponse __newInstance40 = new protocol.C2SMasterWuXingLuStarUpResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance40, source);
+            instance = __newInstance40;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterWuXingLuStudyUpRequest. It has no known fields, so only extension data is
+    /// written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterWuXingLuStudyUpRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStudyUpRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStudyUpRequest), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterWuXingLuStudyUpRequest. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterWuXingLuStudyUpRequest Read(protocol.C2SMasterWuXingLuStudyUpRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterWuXingLuStudyUpRequest __newInstance41 = new protocol.C2SMasterWuXingLuStudyUpRequest();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance41, source);
+                instance = __newInstance41;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterWuXingLuStudyUpRequest __newInstance41 = new protocol.C2SMasterWuXingLuStudyUpRequest();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance41, source);
+            instance = __newInstance41;
+        }
+        return instance;
+    }
+
+
+    /// <summary>
+    /// Encodes a C2SMasterWuXingLuStudyUpResponse. It has no known fields, so only extension data
+    /// is written.
+    /// </summary>
+    private static void Write(protocol.C2SMasterWuXingLuStudyUpResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStudyUpResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStudyUpResponse), ((object) instance).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a C2SMasterWuXingLuStudyUpResponse. Every field is kept as extension data, and an
+    /// empty payload still yields an instance.
+    /// </summary>
+    private static protocol.C2SMasterWuXingLuStudyUpResponse Read(protocol.C2SMasterWuXingLuStudyUpResponse instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                protocol.C2SMasterWuXingLuStudyUpResponse __newInstance42 = new protocol.C2SMasterWuXingLuStudyUpResponse();
+                ProtoBuf.ProtoReader.NoteObject(__newInstance42, source);
+                instance = __newInstance42;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            protocol.C2SMasterWuXingLuStudyUpResponse __newInstance42 = new protocol.C2SMasterWuXingLuStudyUpResponse();
+            ProtoBuf.ProtoReader.NoteObject(__newInstance42, source);
+            instance = __newInstance42;
+        }
+        return instance;
+    }
 }

@@ -4,6 +4,447 @@ using ProtoBuf.Meta;
 using System.Collections.Generic; 
 public sealed partial class SocketSerializer : TypeModel {
     /// <summary>
+    /// This message has no known fields. Its output is only the extension data, so it is zero bytes
+    /// when none was captured.
+    /// </summary>
+    private static void Write(C2SMatchmakingAssistRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingAssistRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingAssistRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingAssistRequest Read(C2SMatchmakingAssistRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingAssistRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingAssistRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingCancelMatchRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingCancelMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingCancelMatchRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingCancelMatchRequest Read(C2SMatchmakingCancelMatchRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingCancelMatchRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingCancelMatchRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingCreateWaitingRoomRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingCreateWaitingRoomRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingCreateWaitingRoomRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingCreateWaitingRoomRequest Read(C2SMatchmakingCreateWaitingRoomRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingCreateWaitingRoomRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingCreateWaitingRoomRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingCreateWaitingRoomResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingCreateWaitingRoomResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingCreateWaitingRoomResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingCreateWaitingRoomResponse Read(C2SMatchmakingCreateWaitingRoomResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingCreateWaitingRoomResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingCreateWaitingRoomResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingInviteRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingInviteRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingInviteRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingInviteRequest Read(C2SMatchmakingInviteRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingInviteRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingInviteRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingInviteResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingInviteResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingInviteResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingInviteResponse Read(C2SMatchmakingInviteResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingInviteResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingInviteResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingJoinWaitingRoomRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingJoinWaitingRoomRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingJoinWaitingRoomRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingJoinWaitingRoomRequest Read(C2SMatchmakingJoinWaitingRoomRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingJoinWaitingRoomRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingJoinWaitingRoomRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingJoinWaitingRoomResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingJoinWaitingRoomResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingJoinWaitingRoomResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingJoinWaitingRoomResponse Read(C2SMatchmakingJoinWaitingRoomResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingJoinWaitingRoomResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingJoinWaitingRoomResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingKickRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingKickRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingKickRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingKickRequest Read(C2SMatchmakingKickRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingKickRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingKickRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingLeaveWaitingRoomRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingLeaveWaitingRoomRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingLeaveWaitingRoomRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingLeaveWaitingRoomRequest Read(C2SMatchmakingLeaveWaitingRoomRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingLeaveWaitingRoomRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingLeaveWaitingRoomRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingLeaveWaitingRoomResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingLeaveWaitingRoomResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingLeaveWaitingRoomResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingLeaveWaitingRoomResponse Read(C2SMatchmakingLeaveWaitingRoomResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingLeaveWaitingRoomResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingLeaveWaitingRoomResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingReadyRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingReadyRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingReadyRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingReadyRequest Read(C2SMatchmakingReadyRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingReadyRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingReadyRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingReplyInviteRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingReplyInviteRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingReplyInviteRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingReplyInviteRequest Read(C2SMatchmakingReplyInviteRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingReplyInviteRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingReplyInviteRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingReplyInviteResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingReplyInviteResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingReplyInviteResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingReplyInviteResponse Read(C2SMatchmakingReplyInviteResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingReplyInviteResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingReplyInviteResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingRoomInfoRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingRoomInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingRoomInfoRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingRoomInfoRequest Read(C2SMatchmakingRoomInfoRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingRoomInfoRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingRoomInfoRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingRoomInfoResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingRoomInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingRoomInfoResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingRoomInfoResponse Read(C2SMatchmakingRoomInfoResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingRoomInfoResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingRoomInfoResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingStartMatchRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingStartMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingStartMatchRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingStartMatchRequest Read(C2SMatchmakingStartMatchRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingStartMatchRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingStartMatchRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatchmakingStartMatchResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatchmakingStartMatchResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatchmakingStartMatchResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatchmakingStartMatchResponse Read(C2SMatchmakingStartMatchResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingStartMatchResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatchmakingStartMatchResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatrixChangeNameRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatrixChangeNameRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatrixChangeNameRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatrixChangeNameRequest Read(C2SMatrixChangeNameRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixChangeNameRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixChangeNameRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatrixChangeNameResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatrixChangeNameResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatrixChangeNameResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatrixChangeNameResponse Read(C2SMatrixChangeNameResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixChangeNameResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixChangeNameResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatrixGetFightRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatrixGetFightRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatrixGetFightRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatrixGetFightRequest Read(C2SMatrixGetFightRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetFightRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetFightRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatrixGetFightResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatrixGetFightResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatrixGetFightResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatrixGetFightResponse Read(C2SMatrixGetFightResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetFightResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetFightResponse(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatrixGetRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatrixGetRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatrixGetRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatrixGetRequest Read(C2SMatrixGetRequest obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetRequest(), reader);
+        return obj;
+    }
+
+    private static void Write(C2SMatrixGetResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatrixGetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatrixGetResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static C2SMatrixGetResponse Read(C2SMatrixGetResponse obj, ProtoReader reader) {
+        int num;
+        // Every field is unknown to this type and goes to extension data.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixGetResponse(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes fields in ascending field-number order. Zero values are left out. buddy_guid goes out
+    /// as zigzag (SignedVariant), which the hint in Read below undoes.
+    /// </summary>
+    private static void Write(C2SMatrixPutOnBuddyRequest obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(C2SMatrixPutOnBuddyRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SMatrixPutOnBuddyRequest), obj.GetType());
+        if (obj.matrix_pos != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(obj.matrix_pos, writer);
+        }
+        if (obj.buddy_guid != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
+            ProtoWriter.WriteInt64(obj.buddy_guid, writer);
+        }
+        if (obj.matrix_type != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(obj.matrix_type, writer);
+        }
+        if (obj.matrix_id != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(obj.matrix_id, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
     /// Fills obj when one is passed in, otherwise creates it. Scalars are assigned as they arrive,
     /// so a repeated scalar field keeps its last value.
     /// </summary>
@@ -159,7 +600,7 @@ public sealed partial class SocketSerializer : TypeModel {
                         token0 = ProtoReader.StartSubItem(reader);
                         // Each element is read into a fresh instance (null target), so list
                         // entries are never merged with each other.
-                        BuddyAttribute tmpVal0 = Read(null, reader);
+                        BuddyAttribute tmpVal0 = Read((BuddyAttribute)null, reader);
                         ProtoReader.EndSubItem(token0, reader);
                         tmpList0.Add(tmpVal0);
                     }
@@ -217,7 +658,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     do
                     {
                         token0 = ProtoReader.StartSubItem(reader);
-                        AssistanceInfo tmpVal2 = Read(null, reader);
+                        AssistanceInfo tmpVal2 = Read((AssistanceInfo)null, reader);
                         ProtoReader.EndSubItem(token0, reader);
                         tmpList1.Add(tmpVal2);
                     }
@@ -464,7 +905,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     do
                     {
                         token0 = ProtoReader.StartSubItem(reader);
-                        MergeServerActivityConfig tmpVal0 = Read(null, reader);
+                        MergeServerActivityConfig tmpVal0 = Read((MergeServerActivityConfig)null, reader);
                         ProtoReader.EndSubItem(token0, reader);
                         tmpList0.Add(tmpVal0);
                     }
@@ -484,7 +925,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     do
                     {
                         token0 = ProtoReader.StartSubItem(reader);
-                        MergeServerActivityInfo tmpVal1 = Read(null, reader);
+                        MergeServerActivityInfo tmpVal1 = Read((MergeServerActivityInfo)null, reader);
                         ProtoReader.EndSubItem(token0, reader);
                         tmpList1.Add(tmpVal1);
                     }

@@ -864,4 +864,799 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOnekeyCombineStoneRequest), ((object)message).GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
     }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOnekeyCombineStoneRequest Read(protocol.C2SOnekeyCombineStoneRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOnekeyCombineStoneRequest request = new protocol.C2SOnekeyCombineStoneRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOnekeyCombineStoneRequest request = new protocol.C2SOnekeyCombineStoneRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOnekeyConmbineStoneResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOnekeyConmbineStoneResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOnekeyConmbineStoneResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOnekeyConmbineStoneResponse Read(protocol.C2SOnekeyConmbineStoneResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOnekeyConmbineStoneResponse response = new protocol.C2SOnekeyConmbineStoneResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOnekeyConmbineStoneResponse response = new protocol.C2SOnekeyConmbineStoneResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOneKeyInvadeRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOneKeyInvadeRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOneKeyInvadeRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOneKeyInvadeRequest Read(protocol.C2SOneKeyInvadeRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOneKeyInvadeRequest request = new protocol.C2SOneKeyInvadeRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOneKeyInvadeRequest request = new protocol.C2SOneKeyInvadeRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOneKeyInvadeResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOneKeyInvadeResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOneKeyInvadeResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOneKeyInvadeResponse Read(protocol.C2SOneKeyInvadeResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOneKeyInvadeResponse response = new protocol.C2SOneKeyInvadeResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOneKeyInvadeResponse response = new protocol.C2SOneKeyInvadeResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenNpcRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenNpcRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenNpcRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenNpcRequest Read(protocol.C2SOpenNpcRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenNpcRequest request = new protocol.C2SOpenNpcRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenNpcRequest request = new protocol.C2SOpenNpcRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenNpcResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenNpcResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenNpcResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenNpcResponse Read(protocol.C2SOpenNpcResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenNpcResponse response = new protocol.C2SOpenNpcResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenNpcResponse response = new protocol.C2SOpenNpcResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenServerFundBuyRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundBuyRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundBuyRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenServerFundBuyRequest Read(protocol.C2SOpenServerFundBuyRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenServerFundBuyRequest request = new protocol.C2SOpenServerFundBuyRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenServerFundBuyRequest request = new protocol.C2SOpenServerFundBuyRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenServerFundBuyResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundBuyResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundBuyResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenServerFundBuyResponse Read(protocol.C2SOpenServerFundBuyResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenServerFundBuyResponse response = new protocol.C2SOpenServerFundBuyResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenServerFundBuyResponse response = new protocol.C2SOpenServerFundBuyResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenServerFundInfoRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundInfoRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenServerFundInfoRequest Read(protocol.C2SOpenServerFundInfoRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenServerFundInfoRequest request = new protocol.C2SOpenServerFundInfoRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenServerFundInfoRequest request = new protocol.C2SOpenServerFundInfoRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenServerFundInfoResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundInfoResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenServerFundInfoResponse Read(protocol.C2SOpenServerFundInfoResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenServerFundInfoResponse response = new protocol.C2SOpenServerFundInfoResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenServerFundInfoResponse response = new protocol.C2SOpenServerFundInfoResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenServerFundRewardRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundRewardRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenServerFundRewardRequest Read(protocol.C2SOpenServerFundRewardRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenServerFundRewardRequest request = new protocol.C2SOpenServerFundRewardRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenServerFundRewardRequest request = new protocol.C2SOpenServerFundRewardRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SOpenServerFundRewardResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundRewardResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SOpenServerFundRewardResponse Read(protocol.C2SOpenServerFundRewardResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SOpenServerFundRewardResponse response = new protocol.C2SOpenServerFundRewardResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SOpenServerFundRewardResponse response = new protocol.C2SOpenServerFundRewardResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SParkourAllInfoRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SParkourAllInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SParkourAllInfoRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SParkourAllInfoRequest Read(protocol.C2SParkourAllInfoRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SParkourAllInfoRequest request = new protocol.C2SParkourAllInfoRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SParkourAllInfoRequest request = new protocol.C2SParkourAllInfoRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SParkourAllInfoResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SParkourAllInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SParkourAllInfoResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SParkourAllInfoResponse Read(protocol.C2SParkourAllInfoResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SParkourAllInfoResponse response = new protocol.C2SParkourAllInfoResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SParkourAllInfoResponse response = new protocol.C2SParkourAllInfoResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPeriodMissionActivationRewardRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPeriodMissionActivationRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPeriodMissionActivationRewardRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPeriodMissionActivationRewardRequest Read(protocol.C2SPeriodMissionActivationRewardRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPeriodMissionActivationRewardRequest request = new protocol.C2SPeriodMissionActivationRewardRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPeriodMissionActivationRewardRequest request = new protocol.C2SPeriodMissionActivationRewardRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPeriodMissionActivationRewardResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPeriodMissionActivationRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPeriodMissionActivationRewardResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPeriodMissionActivationRewardResponse Read(protocol.C2SPeriodMissionActivationRewardResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPeriodMissionActivationRewardResponse response = new protocol.C2SPeriodMissionActivationRewardResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPeriodMissionActivationRewardResponse response = new protocol.C2SPeriodMissionActivationRewardResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPhoneInfoRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneInfoRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPhoneInfoRequest Read(protocol.C2SPhoneInfoRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPhoneInfoRequest request = new protocol.C2SPhoneInfoRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPhoneInfoRequest request = new protocol.C2SPhoneInfoRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPhoneInfoResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneInfoResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPhoneInfoResponse Read(protocol.C2SPhoneInfoResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPhoneInfoResponse response = new protocol.C2SPhoneInfoResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPhoneInfoResponse response = new protocol.C2SPhoneInfoResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPhoneRewardRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneRewardRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPhoneRewardRequest Read(protocol.C2SPhoneRewardRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPhoneRewardRequest request = new protocol.C2SPhoneRewardRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPhoneRewardRequest request = new protocol.C2SPhoneRewardRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPhoneRewardResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneRewardResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPhoneRewardResponse Read(protocol.C2SPhoneRewardResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPhoneRewardResponse response = new protocol.C2SPhoneRewardResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPhoneRewardResponse response = new protocol.C2SPhoneRewardResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPickBuddyTaskRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPickBuddyTaskRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPickBuddyTaskRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPickBuddyTaskRequest Read(protocol.C2SPickBuddyTaskRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPickBuddyTaskRequest request = new protocol.C2SPickBuddyTaskRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPickBuddyTaskRequest request = new protocol.C2SPickBuddyTaskRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPickBuddyTaskResponse message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPickBuddyTaskResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPickBuddyTaskResponse), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPickBuddyTaskResponse Read(protocol.C2SPickBuddyTaskResponse message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPickBuddyTaskResponse response = new protocol.C2SPickBuddyTaskResponse();
+                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                message = response;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPickBuddyTaskResponse response = new protocol.C2SPickBuddyTaskResponse();
+            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            message = response;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// No modelled fields; only extension data is written.
+    /// </summary>
+    private static void Write(protocol.C2SPingServerRequest message, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPingServerRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPingServerRequest), ((object)message).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    }
+
+    /// <summary>
+    /// All fields are kept as extension data, and the result is never null.
+    /// </summary>
+    private static protocol.C2SPingServerRequest Read(protocol.C2SPingServerRequest message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if ((object)message == null)
+            {
+                protocol.C2SPingServerRequest request = new protocol.C2SPingServerRequest();
+                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                message = request;
+            }
+            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        }
+        if ((object)message == null)
+        {
+            protocol.C2SPingServerRequest request = new protocol.C2SPingServerRequest();
+            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            message = request;
+        }
+        return message;
+    }
 }
