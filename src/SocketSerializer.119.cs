@@ -37,6 +37,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
+    /// Writes a ping response. timestamp is zigzag-encoded (SignedVariant), matching the Hint in
+    /// the Read above, and a timestamp of 0 is omitted.
+    /// </summary>
+    private static void Write(protocol.C2SPingServerResponse source, ProtoBuf.ProtoWriter dest) {
+        if (source.GetType() != typeof(protocol.C2SPingServerResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPingServerResponse), source.GetType());
+        long tmp2 = source.timestamp;
+        if (tmp2 != 0L) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
+    }
+
+    /// <summary>
     /// Writes a ping test list request. A null or empty package_name is omitted entirely, so on
     /// read it stays at the type's default.
     /// </summary>

@@ -760,4 +760,1528 @@ public sealed partial class SocketSerializer : TypeModel
         if(a == null) ProtoReader.NoteObject((a = new protocol.C2SSystemOpenIdsRequest()), b);
         return a;
     }
+
+    private static void Write(protocol.C2SSystemOpenIdsResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SSystemOpenIdsResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SSystemOpenIdsResponse), a.GetType());
+        
+        #region Field system_ids
+        if(a.system_ids != null)
+        {
+            List<int> c = a.system_ids;
+            for(var i = 0; i < c.Count; i++)
+            {
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                ProtoWriter.WriteInt32(c[i], b);
+            }
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SSystemOpenIdsResponse Read(protocol.C2SSystemOpenIdsResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SSystemOpenIdsResponse()), b);
+                    {
+                        List<int> x = a.system_ids;
+                        if(x == null) x = new List<int>();
+                        if(b.WireType == global::ProtoBuf.WireType.String)
+                        {
+                            // Packed form: one length-prefixed block holds all the values.
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) x.Add(b.ReadInt32());
+                            ProtoReader.EndSubItem(token, b);
+                        }
+                        else
+                        {
+                            int field = b.FieldNumber;
+                            do
+                            {
+                                x.Add(b.ReadInt32());
+                            } while (b.TryReadFieldHeader(field));
+                        }
+                    }
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SSystemOpenIdsResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SSystemOpenIdsResponse()), b);
+        return a;
+    }
+
+    /// <summary>
+    /// C2STeamAllInfoRequest and the field-less types after it declare no fields. Only extension
+    /// data is written, so a fresh instance encodes to zero bytes.
+    /// </summary>
+    private static void Write(protocol.C2STeamAllInfoRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STeamAllInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STeamAllInfoRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Every incoming field is unknown to this type and is kept as extension data.
+    /// </summary>
+    private static protocol.C2STeamAllInfoRequest Read(protocol.C2STeamAllInfoRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STeamAllInfoRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STeamAllInfoRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STeamAllInfoResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STeamAllInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STeamAllInfoResponse), a.GetType());
+        
+        #region Field team
+        if(a.team != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(a.team, b);
+            Write((protocol.TeamInfo)a.team, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        #endregion
+        
+        #region Field response
+        {
+            int x = a.response;
+            if(x != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+                ProtoWriter.WriteInt32(x, b);
+            }
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STeamAllInfoResponse Read(protocol.C2STeamAllInfoResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STeamAllInfoResponse()), b);
+                    {
+                        protocol.TeamInfo x = a.team;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        x = Read(x, b);
+                        ProtoReader.EndSubItem(token, b);
+                        protocol.TeamInfo y = x;
+                        if(y != null) a.team = y;
+                    }
+                    continue;
+                case 2:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STeamAllInfoResponse()), b);
+                    a.response = b.ReadInt32();
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STeamAllInfoResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STeamAllInfoResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SThewRewardInfoRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SThewRewardInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SThewRewardInfoRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SThewRewardInfoRequest Read(protocol.C2SThewRewardInfoRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardInfoRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardInfoRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SThewRewardInfoResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SThewRewardInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SThewRewardInfoResponse), a.GetType());
+        
+        #region Field response
+        if(a.response != null)
+        {
+            List<protocol.TimeRewardInfo> c = a.response;
+            for(var i = 0; i < c.Count; i++)
+            {
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(c[i], b);
+                Write((protocol.TimeRewardInfo)c[i], b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SThewRewardInfoResponse Read(protocol.C2SThewRewardInfoResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardInfoResponse()), b);
+                    {
+                        List<protocol.TimeRewardInfo> x = a.response;
+                        if(x == null) x = new List<protocol.TimeRewardInfo>();
+                        int field = b.FieldNumber;
+                        do
+                        {
+                            List<protocol.TimeRewardInfo> z = x;
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            protocol.TimeRewardInfo y = Read((protocol.TimeRewardInfo)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            z.Add(y);
+                        } while (b.TryReadFieldHeader(field));
+                    }
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardInfoResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardInfoResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SThewRewardRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SThewRewardRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SThewRewardRequest), a.GetType());
+        
+        #region Field reward_id
+        {
+            int x = a.reward_id;
+            if(x != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                ProtoWriter.WriteInt32(x, b);
+            }
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SThewRewardRequest Read(protocol.C2SThewRewardRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardRequest()), b);
+                    a.reward_id = b.ReadInt32();
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SThewRewardResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SThewRewardResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SThewRewardResponse), a.GetType());
+        
+        #region Field profile
+        if(a.profile != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(a.profile, b);
+            Write((protocol.PlayerProfile)a.profile, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        #endregion
+        
+        #region Field itemchange
+        if(a.itemchange != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(a.itemchange, b);
+            Write((protocol.ItemChangeInfo)a.itemchange, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        #endregion
+        
+        #region Field prize_show_item
+        if(a.prize_show_item != null)
+        {
+            List<protocol.PrizeShowItem> c = a.prize_show_item;
+            for(var i = 0; i < c.Count; i++)
+            {
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(c[i], b);
+                Write((protocol.PrizeShowItem)c[i], b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        #endregion
+        
+        #region Field response
+        if(a.response != null)
+        {
+            List<protocol.TimeRewardInfo> c = a.response;
+            for(var i = 0; i < c.Count; i++)
+            {
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(c[i], b);
+                Write((protocol.TimeRewardInfo)c[i], b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SThewRewardResponse Read(protocol.C2SThewRewardResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardResponse()), b);
+                    {
+                        protocol.PlayerProfile x = a.profile;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        x = Read(x, b);
+                        ProtoReader.EndSubItem(token, b);
+                        protocol.PlayerProfile y = x;
+                        if(y != null) a.profile = y;
+                    }
+                    continue;
+                case 2:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardResponse()), b);
+                    {
+                        protocol.ItemChangeInfo x = a.itemchange;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        x = Read(x, b);
+                        ProtoReader.EndSubItem(token, b);
+                        protocol.ItemChangeInfo y = x;
+                        if(y != null) a.itemchange = y;
+                    }
+                    continue;
+                case 3:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardResponse()), b);
+                    {
+                        List<protocol.PrizeShowItem> x = a.prize_show_item;
+                        if(x == null) x = new List<protocol.PrizeShowItem>();
+                        int field = b.FieldNumber;
+                        do
+                        {
+                            List<protocol.PrizeShowItem> z = x;
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            protocol.PrizeShowItem y = Read((protocol.PrizeShowItem)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            z.Add(y);
+                        } while (b.TryReadFieldHeader(field));
+                    }
+                    continue;
+                case 4:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardResponse()), b);
+                    {
+                        List<protocol.TimeRewardInfo> x = a.response;
+                        if(x == null) x = new List<protocol.TimeRewardInfo>();
+                        int field = b.FieldNumber;
+                        do
+                        {
+                            List<protocol.TimeRewardInfo> z = x;
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            protocol.TimeRewardInfo y = Read((protocol.TimeRewardInfo)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            z.Add(y);
+                        } while (b.TryReadFieldHeader(field));
+                    }
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThewRewardResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SThumbsUpRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SThumbsUpRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SThumbsUpRequest), a.GetType());
+        
+        #region Field count
+        {
+            int x = a.count;
+            if(x != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                ProtoWriter.WriteInt32(x, b);
+            }
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SThumbsUpRequest Read(protocol.C2SThumbsUpRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThumbsUpRequest()), b);
+                    a.count = b.ReadInt32();
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThumbsUpRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThumbsUpRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SThumbsUpResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SThumbsUpResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SThumbsUpResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SThumbsUpResponse Read(protocol.C2SThumbsUpResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThumbsUpResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SThumbsUpResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STimeInfoRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STimeInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STimeInfoRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STimeInfoRequest Read(protocol.C2STimeInfoRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeInfoRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeInfoRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STimeInfoResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STimeInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STimeInfoResponse), a.GetType());
+        
+        #region Field response
+        if(a.response != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(a.response, b);
+            Write((protocol.TimeInfo)a.response, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STimeInfoResponse Read(protocol.C2STimeInfoResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeInfoResponse()), b);
+                    {
+                        protocol.TimeInfo x = a.response;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        x = Read(x, b);
+                        ProtoReader.EndSubItem(token, b);
+                        protocol.TimeInfo y = x;
+                        if(y != null) a.response = y;
+                    }
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeInfoResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeInfoResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STimeRewardRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STimeRewardRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STimeRewardRequest), a.GetType());
+        
+        #region Field op
+        {
+            int x = a.op;
+            if(x != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                ProtoWriter.WriteInt32(x, b);
+            }
+        }
+        #endregion
+        
+        #region Field rewards
+        if(a.rewards != null)
+        {
+            List<int> c = a.rewards;
+            for(var i = 0; i < c.Count; i++)
+            {
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+                ProtoWriter.WriteInt32(c[i], b);
+            }
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STimeRewardRequest Read(protocol.C2STimeRewardRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardRequest()), b);
+                    a.op = b.ReadInt32();
+                    continue;
+                case 2:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardRequest()), b);
+                    {
+                        List<int> x = a.rewards;
+                        if(x == null) x = new List<int>();
+                        if(b.WireType == global::ProtoBuf.WireType.String)
+                        {
+                            // Packed form: one length-prefixed block holds all the values.
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) x.Add(b.ReadInt32());
+                            ProtoReader.EndSubItem(token, b);
+                        }
+                        else
+                        {
+                            int field = b.FieldNumber;
+                            do
+                            {
+                                x.Add(b.ReadInt32());
+                            } while (b.TryReadFieldHeader(field));
+                        }
+                    }
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STimeRewardResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STimeRewardResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STimeRewardResponse), a.GetType());
+        
+        #region Field profile
+        if(a.profile != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(a.profile, b);
+            Write((protocol.PlayerProfile)a.profile, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        #endregion
+        
+        #region Field itemchange
+        if(a.itemchange != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(a.itemchange, b);
+            Write((protocol.ItemChangeInfo)a.itemchange, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        #endregion
+        
+        #region Field prize_show_item
+        if(a.prize_show_item != null)
+        {
+            List<protocol.PrizeShowItem> c = a.prize_show_item;
+            for(var i = 0; i < c.Count; i++)
+            {
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(c[i], b);
+                Write((protocol.PrizeShowItem)c[i], b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        #endregion
+        
+        #region Field response
+        if(a.response != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(a.response, b);
+            Write((protocol.TimeInfo)a.response, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        #endregion
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STimeRewardResponse Read(protocol.C2STimeRewardResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                case 1:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardResponse()), b);
+                    {
+                        protocol.PlayerProfile x = a.profile;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        x = Read(x, b);
+                        ProtoReader.EndSubItem(token, b);
+                        protocol.PlayerProfile y = x;
+                        if(y != null) a.profile = y;
+                    }
+                    continue;
+                case 2:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardResponse()), b);
+                    {
+                        protocol.ItemChangeInfo x = a.itemchange;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        x = Read(x, b);
+                        ProtoReader.EndSubItem(token, b);
+                        protocol.ItemChangeInfo y = x;
+                        if(y != null) a.itemchange = y;
+                    }
+                    continue;
+                case 3:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardResponse()), b);
+                    {
+                        List<protocol.PrizeShowItem> x = a.prize_show_item;
+                        if(x == null) x = new List<protocol.PrizeShowItem>();
+                        int field = b.FieldNumber;
+                        do
+                        {
+                            List<protocol.PrizeShowItem> z = x;
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            protocol.PrizeShowItem y = Read((protocol.PrizeShowItem)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            z.Add(y);
+                        } while (b.TryReadFieldHeader(field));
+                    }
+                    continue;
+                case 4:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardResponse()), b);
+                    {
+                        protocol.TimeInfo x = a.response;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        x = Read(x, b);
+                        ProtoReader.EndSubItem(token, b);
+                        protocol.TimeInfo y = x;
+                        if(y != null) a.response = y;
+                    }
+                    continue;
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STimeRewardResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STitleActiveRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STitleActiveRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STitleActiveRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STitleActiveRequest Read(protocol.C2STitleActiveRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitleActiveRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitleActiveRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STitleActiveResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STitleActiveResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STitleActiveResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STitleActiveResponse Read(protocol.C2STitleActiveResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitleActiveResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitleActiveResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STitlePutOffRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STitlePutOffRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STitlePutOffRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STitlePutOffRequest Read(protocol.C2STitlePutOffRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOffRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOffRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STitlePutOffResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STitlePutOffResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STitlePutOffResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STitlePutOffResponse Read(protocol.C2STitlePutOffResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOffResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOffResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STitlePutOnRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STitlePutOnRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STitlePutOnRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STitlePutOnRequest Read(protocol.C2STitlePutOnRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOnRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOnRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STitlePutOnResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STitlePutOnResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STitlePutOnResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STitlePutOnResponse Read(protocol.C2STitlePutOnResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOnResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STitlePutOnResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsAllInfoRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsAllInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsAllInfoRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsAllInfoRequest Read(protocol.C2STopSportsAllInfoRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsAllInfoRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsAllInfoRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsAllInfoResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsAllInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsAllInfoResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsAllInfoResponse Read(protocol.C2STopSportsAllInfoResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsAllInfoResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsAllInfoResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsExchangeCampReqeust a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsExchangeCampReqeust))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsExchangeCampReqeust), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsExchangeCampReqeust Read(protocol.C2STopSportsExchangeCampReqeust a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsExchangeCampReqeust()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsExchangeCampReqeust()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsExchangeCampResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsExchangeCampResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsExchangeCampResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsExchangeCampResponse Read(protocol.C2STopSportsExchangeCampResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsExchangeCampResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsExchangeCampResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalEnterRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalEnterRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalEnterRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalEnterRequest Read(protocol.C2STopSportsFinalEnterRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalEnterRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalEnterRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalEnterResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalEnterResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalEnterResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalEnterResponse Read(protocol.C2STopSportsFinalEnterResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalEnterResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalEnterResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalInviteRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalInviteRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalInviteRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalInviteRequest Read(protocol.C2STopSportsFinalInviteRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalInviteRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalInviteRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalInviteResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalInviteResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalInviteResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalInviteResponse Read(protocol.C2STopSportsFinalInviteResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalInviteResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalInviteResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalKickRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalKickRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalKickRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalKickRequest Read(protocol.C2STopSportsFinalKickRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalKickRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalKickRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalKickResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalKickResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalKickResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalKickResponse Read(protocol.C2STopSportsFinalKickResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalKickResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalKickResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalLeaveRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalLeaveRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalLeaveRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalLeaveRequest Read(protocol.C2STopSportsFinalLeaveRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalLeaveRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalLeaveRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalLeaveResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalLeaveResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalLeaveResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalLeaveResponse Read(protocol.C2STopSportsFinalLeaveResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalLeaveResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalLeaveResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalModifyScoreRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalModifyScoreRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalModifyScoreRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalModifyScoreRequest Read(protocol.C2STopSportsFinalModifyScoreRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalModifyScoreRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalModifyScoreRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalModifyScoreResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalModifyScoreResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalModifyScoreResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalModifyScoreResponse Read(protocol.C2STopSportsFinalModifyScoreResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalModifyScoreResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalModifyScoreResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalPlayersRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalPlayersRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalPlayersRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalPlayersRequest Read(protocol.C2STopSportsFinalPlayersRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalPlayersRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalPlayersRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalPlayersResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalPlayersResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalPlayersResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalPlayersResponse Read(protocol.C2STopSportsFinalPlayersResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalPlayersResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalPlayersResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalReadyRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalReadyRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalReadyRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalReadyRequest Read(protocol.C2STopSportsFinalReadyRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalReadyRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalReadyRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalReadyResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalReadyResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalReadyResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalReadyResponse Read(protocol.C2STopSportsFinalReadyResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalReadyResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalReadyResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalStartRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalStartRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalStartRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalStartRequest Read(protocol.C2STopSportsFinalStartRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalStartRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalStartRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsFinalStartResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsFinalStartResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsFinalStartResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsFinalStartResponse Read(protocol.C2STopSportsFinalStartResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalStartResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsFinalStartResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsRankRewardsRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsRankRewardsRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsRankRewardsRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsRankRewardsRequest Read(protocol.C2STopSportsRankRewardsRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsRankRewardsRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsRankRewardsRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STopSportsRankRewardsResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STopSportsRankRewardsResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STopSportsRankRewardsResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STopSportsRankRewardsResponse Read(protocol.C2STopSportsRankRewardsResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsRankRewardsResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STopSportsRankRewardsResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STowerGetRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STowerGetRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STowerGetRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STowerGetRequest Read(protocol.C2STowerGetRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerGetRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerGetRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STowerGetResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STowerGetResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STowerGetResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STowerGetResponse Read(protocol.C2STowerGetResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerGetResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerGetResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STowerRewardRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STowerRewardRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STowerRewardRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STowerRewardRequest Read(protocol.C2STowerRewardRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerRewardRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerRewardRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STowerRewardResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STowerRewardResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STowerRewardResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STowerRewardResponse Read(protocol.C2STowerRewardResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerRewardResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STowerRewardResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STradeBuyItemRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STradeBuyItemRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STradeBuyItemRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STradeBuyItemRequest Read(protocol.C2STradeBuyItemRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STradeBuyItemRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STradeBuyItemRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STradeBuyItemResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STradeBuyItemResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STradeBuyItemResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STradeBuyItemResponse Read(protocol.C2STradeBuyItemResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STradeBuyItemResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STradeBuyItemResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STreasureAllInfoRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STreasureAllInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STreasureAllInfoRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STreasureAllInfoRequest Read(protocol.C2STreasureAllInfoRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STreasureAllInfoRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STreasureAllInfoRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2STreasureAllInfoResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2STreasureAllInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2STreasureAllInfoResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2STreasureAllInfoResponse Read(protocol.C2STreasureAllInfoResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2STreasureAllInfoResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2STreasureAllInfoResponse()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SUpgradeExpertInfoRequest a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SUpgradeExpertInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SUpgradeExpertInfoRequest), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SUpgradeExpertInfoRequest Read(protocol.C2SUpgradeExpertInfoRequest a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SUpgradeExpertInfoRequest()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SUpgradeExpertInfoRequest()), b);
+        return a;
+    }
+
+    private static void Write(protocol.C2SUpgradeExpertInfoResponse a, ProtoWriter b)
+    {
+        if(a.GetType() != typeof(protocol.C2SUpgradeExpertInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SUpgradeExpertInfoResponse), a.GetType());
+        
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static protocol.C2SUpgradeExpertInfoResponse Read(protocol.C2SUpgradeExpertInfoResponse a, ProtoReader b)
+    {
+        int num;
+        while((num = b.ReadFieldHeader()) > 0)
+            switch(num)
+            {
+                default:
+                    if(a == null) ProtoReader.NoteObject((a = new protocol.C2SUpgradeExpertInfoResponse()), b);
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        if(a == null) ProtoReader.NoteObject((a = new protocol.C2SUpgradeExpertInfoResponse()), b);
+        return a;
+    }
 }

@@ -246,7 +246,7 @@ public sealed partial class SocketSerializer : TypeModel
                                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                                 // Passing null makes every element a new AttrData
                                                 // instead of a merge into an existing one.
-                                                DemonInfo.AttrData item = SocketSerializer.Read(null, reader);
+                                                DemonInfo.AttrData item = SocketSerializer.Read((DemonInfo.AttrData)null, reader);
                                                 // EndSubItem requires that the child read stopped
                                                 // exactly at the end of its length-delimited block.
                                                 ProtoReader.EndSubItem(token, reader);
@@ -703,7 +703,7 @@ public sealed partial class SocketSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each reward is read into a new RewardInfo, bounded by its own
                             // sub-item length.
-                            RewardInfo item = SocketSerializer.Read(null, reader);
+                            RewardInfo item = SocketSerializer.Read((RewardInfo)null, reader);
                             // EndSubItem requires that the RewardInfo read consumed exactly its
                             // length-prefixed block.
                             ProtoReader.EndSubItem(token, reader);

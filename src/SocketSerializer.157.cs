@@ -1223,4 +1223,678 @@ private static global::protocol.G2CBuddySelectNtf Read(global::protocol.G2CBuddy
     }
     return obj;
 }
+/// <summary>
+/// G2CBuddySelectRandomNtf and the G2C types after it declare no fields, so only extension data is
+/// written.
+/// </summary>
+private static void Write(global::protocol.G2CBuddySelectRandomNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectRandomNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectRandomNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+/// <summary>
+/// Every field is unknown to these types and is kept as extension data.
+/// </summary>
+private static global::protocol.G2CBuddySelectRandomNtf Read(global::protocol.G2CBuddySelectRandomNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CBuddySelectRandomNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CBuddySelectRandomNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CBuddySelectRandomNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CBuddySelectRandomNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CBuddySelectRandomResponse obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectRandomResponse))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectRandomResponse), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CBuddySelectRandomResponse Read(global::protocol.G2CBuddySelectRandomResponse obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CBuddySelectRandomResponse value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CBuddySelectRandomResponse(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CBuddySelectRandomResponse value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CBuddySelectRandomResponse(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CBuddySelectResponse obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectResponse))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectResponse), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CBuddySelectResponse Read(global::protocol.G2CBuddySelectResponse obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CBuddySelectResponse value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CBuddySelectResponse(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CBuddySelectResponse value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CBuddySelectResponse(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CBuddySelectWaitFinalyNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectWaitFinalyNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectWaitFinalyNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CBuddySelectWaitFinalyNtf Read(global::protocol.G2CBuddySelectWaitFinalyNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CBuddySelectWaitFinalyNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CBuddySelectWaitFinalyNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CBuddySelectWaitFinalyNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CBuddySelectWaitFinalyNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CEnterBattleNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CEnterBattleNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CEnterBattleNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CEnterBattleNtf Read(global::protocol.G2CEnterBattleNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CEnterBattleNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CEnterBattleNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CEnterBattleNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CEnterBattleNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CFrameUnSyncNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CFrameUnSyncNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CFrameUnSyncNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CFrameUnSyncNtf Read(global::protocol.G2CFrameUnSyncNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CFrameUnSyncNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CFrameUnSyncNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CFrameUnSyncNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CFrameUnSyncNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CGetScoreNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CGetScoreNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CGetScoreNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CGetScoreNtf Read(global::protocol.G2CGetScoreNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CGetScoreNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CGetScoreNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CGetScoreNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CGetScoreNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CGiveUpNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CGiveUpNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CGiveUpNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CGiveUpNtf Read(global::protocol.G2CGiveUpNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CGiveUpNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CGiveUpNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CGiveUpNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CGiveUpNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CGuildPkResult2ObserverNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CGuildPkResult2ObserverNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CGuildPkResult2ObserverNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CGuildPkResult2ObserverNtf Read(global::protocol.G2CGuildPkResult2ObserverNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CGuildPkResult2ObserverNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CGuildPkResult2ObserverNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CGuildPkResult2ObserverNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CGuildPkResult2ObserverNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CKickOutPlayerNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CKickOutPlayerNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CKickOutPlayerNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CKickOutPlayerNtf Read(global::protocol.G2CKickOutPlayerNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CKickOutPlayerNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CKickOutPlayerNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CKickOutPlayerNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CKickOutPlayerNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CLeaveBattleNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CLeaveBattleNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CLeaveBattleNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CLeaveBattleNtf Read(global::protocol.G2CLeaveBattleNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CLeaveBattleNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CLeaveBattleNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CLeaveBattleNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CLeaveBattleNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CLoadingEndNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CLoadingEndNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CLoadingEndNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CLoadingEndNtf Read(global::protocol.G2CLoadingEndNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CLoadingEndNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CLoadingEndNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CLoadingEndNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CLoadingEndNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CLoadingProgressNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CLoadingProgressNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CLoadingProgressNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CLoadingProgressNtf Read(global::protocol.G2CLoadingProgressNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CLoadingProgressNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CLoadingProgressNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CLoadingProgressNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CLoadingProgressNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CMapSelectFocusPosNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectFocusPosNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectFocusPosNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CMapSelectFocusPosNtf Read(global::protocol.G2CMapSelectFocusPosNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CMapSelectFocusPosNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CMapSelectFocusPosNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CMapSelectFocusPosNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CMapSelectFocusPosNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CMapSelectingNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectingNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectingNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CMapSelectingNtf Read(global::protocol.G2CMapSelectingNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CMapSelectingNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CMapSelectingNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CMapSelectingNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CMapSelectingNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CMapSelectNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CMapSelectNtf Read(global::protocol.G2CMapSelectNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CMapSelectNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CMapSelectNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CMapSelectNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CMapSelectNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CMapSelectWaitFinalyNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectWaitFinalyNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectWaitFinalyNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CMapSelectWaitFinalyNtf Read(global::protocol.G2CMapSelectWaitFinalyNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CMapSelectWaitFinalyNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CMapSelectWaitFinalyNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CMapSelectWaitFinalyNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CMapSelectWaitFinalyNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CPickDropNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPickDropNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPickDropNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CPickDropNtf Read(global::protocol.G2CPickDropNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CPickDropNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CPickDropNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CPickDropNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CPickDropNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CPingNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPingNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPingNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CPingNtf Read(global::protocol.G2CPingNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CPingNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CPingNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CPingNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CPingNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CPKReadyNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPKReadyNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPKReadyNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CPKReadyNtf Read(global::protocol.G2CPKReadyNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CPKReadyNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CPKReadyNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CPKReadyNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CPKReadyNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CPlayerOffLineNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPlayerOffLineNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPlayerOffLineNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CPlayerOffLineNtf Read(global::protocol.G2CPlayerOffLineNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CPlayerOffLineNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CPlayerOffLineNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CPlayerOffLineNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CPlayerOffLineNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CPlayerOnLineNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPlayerOnLineNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPlayerOnLineNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CPlayerOnLineNtf Read(global::protocol.G2CPlayerOnLineNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CPlayerOnLineNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CPlayerOnLineNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CPlayerOnLineNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CPlayerOnLineNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
+private static void Write(global::protocol.G2CPongNtf obj, ProtoBuf.ProtoWriter writer)
+{
+    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPongNtf))
+    {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPongNtf), obj.GetType());
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::protocol.G2CPongNtf Read(global::protocol.G2CPongNtf obj, ProtoBuf.ProtoReader reader)
+{
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+        if (obj == null)
+        {
+            global::protocol.G2CPongNtf value;
+            ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.G2CPongNtf(), reader);
+            obj = value;
+        }
+        reader.AppendExtensionData(obj);
+    }
+    if (obj == null)
+    {
+        global::protocol.G2CPongNtf value1;
+        ProtoBuf.ProtoReader.NoteObject(value1 = new global::protocol.G2CPongNtf(), reader);
+        obj = value1;
+    }
+    return obj;
+}
 }

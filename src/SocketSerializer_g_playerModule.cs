@@ -36,6 +36,15 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 	}
 
 	/// <summary>
+	/// This request has no fields of its own. Only extension data captured on read is written.
+	/// </summary>
+	private static void Write(global::protocol.C2SVipBuyBreakthroughRequest instance, global::ProtoBuf.ProtoWriter dest) {
+		if (instance.GetType() != typeof(global::protocol.C2SVipBuyBreakthroughRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipBuyBreakthroughRequest), instance.GetType());
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
 	/// Writes fields in ascending number order, skipping null and zero values. These field numbers
 	/// must match the case labels in the matching Read, or peers will misread the message.
 	/// </summary>
