@@ -188,7 +188,7 @@ public sealed partial class SocketSerializer : TypeModel
 		var prop_info = instance.prop_info;
 		if(prop_info != null)
 		{
-		// The header byte for field 10, length-delimited, is 52: (10 << 3) | 2 = 82.
+		// The header byte for field 10, length-delimited, is 0x52: (10 << 3) | 2 = 82.
 		ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 		SubItemToken _token_prop_info = ProtoWriter.StartSubItem(prop_info, dest);
 			Write(prop_info, dest);

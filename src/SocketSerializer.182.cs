@@ -749,7 +749,7 @@ public sealed partial class SocketSerializer : TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes each entry a fresh instance, so nothing carries over
                         // from one entry to the next.
-                        tmp.Add(Read(null, source));
+                        tmp.Add(Read((protocol.SkillInfoLog)null, source));
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -769,7 +769,7 @@ public sealed partial class SocketSerializer : TypeModel
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        tmp.Add(Read(null, source));
+                        tmp.Add(Read((protocol.BeAttackInfoLog)null, source));
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -789,7 +789,7 @@ public sealed partial class SocketSerializer : TypeModel
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        tmp.Add(Read(null, source));
+                        tmp.Add(Read((protocol.BeAttackBuffInfoLog)null, source));
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -809,7 +809,7 @@ public sealed partial class SocketSerializer : TypeModel
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        tmp.Add(Read(null, source));
+                        tmp.Add(Read((protocol.MonsterInfoLog.KilledSkillInfoLog)null, source));
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;

@@ -724,4 +724,363 @@ public sealed partial class SocketSerializer : TypeModel {
 
 		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
 	}
+	private static protocol.S2CLobbyBattleStatusNtf Read(protocol.S2CLobbyBattleStatusNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) { // battle_status
+
+			case 1:
+				if (instance == null) {
+					instance = new protocol.S2CLobbyBattleStatusNtf();
+					ProtoReader.NoteObject((object)instance, source);
+				}
+				instance.battle_status = source.ReadInt32();
+				continue;
+			case 2:
+				if (instance == null) {
+					instance = new protocol.S2CLobbyBattleStatusNtf();
+					ProtoReader.NoteObject((object)instance, source);
+				}
+				{
+					protocol.G2CBuddySelectingNtf value = instance.buddy_selecting_ntf;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					protocol.G2CBuddySelectingNtf recv = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					protocol.G2CBuddySelectingNtf x = (recv);
+					if (x != null) {
+						instance.buddy_selecting_ntf = (x);
+					}
+				}
+				continue;
+			case 3:
+				if (instance == null) {
+					instance = new protocol.S2CLobbyBattleStatusNtf();
+					ProtoReader.NoteObject((object)instance, source);
+				}
+				{
+					protocol.G2CBuddySelectWaitFinalyNtf value = instance.buddy_select_wait_finally_ntf;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					protocol.G2CBuddySelectWaitFinalyNtf recv = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					protocol.G2CBuddySelectWaitFinalyNtf x = (recv);
+					if (x != null) {
+						instance.buddy_select_wait_finally_ntf = (x);
+					}
+				}
+				continue;
+			case 4:
+				if (instance == null) {
+					instance = new protocol.S2CLobbyBattleStatusNtf();
+					ProtoReader.NoteObject((object)instance, source);
+				}
+				{
+					protocol.G2CMapSelectingNtf value = instance.map_selecting_ntf;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					protocol.G2CMapSelectingNtf recv = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					protocol.G2CMapSelectingNtf x = (recv);
+					if (x != null) {
+						instance.map_selecting_ntf = (x);
+					}
+				}
+				continue;
+			case 5:
+				if (instance == null) {
+					instance = new protocol.S2CLobbyBattleStatusNtf();
+					ProtoReader.NoteObject((object)instance, source);
+				}
+				{
+					protocol.G2CMapSelectWaitFinalyNtf value = instance.map_select_wait_finally_ntf;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					protocol.G2CMapSelectWaitFinalyNtf recv = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					protocol.G2CMapSelectWaitFinalyNtf x = (recv);
+					if (x != null) {
+						instance.map_select_wait_finally_ntf = (x);
+					}
+				}
+				continue;
+			case 6:
+				if (instance == null) {
+					instance = new protocol.S2CLobbyBattleStatusNtf();
+					ProtoReader.NoteObject((object)instance, source);
+				}
+				{
+					protocol.BattleSeedData value = instance.battle_seed;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					protocol.BattleSeedData recv = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					protocol.BattleSeedData x = (recv);
+					if (x != null) {
+						instance.battle_seed = (x);
+					}
+				}
+				continue;
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBattleStatusNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBattleStatusNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddySelectAllConfirmNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddySelectAllConfirmNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddySelectAllConfirmNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddySelectAllConfirmNtf Read(protocol.S2CLobbyBuddySelectAllConfirmNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddySelectAllConfirmNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddySelectAllConfirmNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddySelectConfirmNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddySelectConfirmNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddySelectConfirmNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddySelectConfirmNtf Read(protocol.S2CLobbyBuddySelectConfirmNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddySelectConfirmNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddySelectConfirmNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddySelectFocusPosNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddySelectFocusPosNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddySelectFocusPosNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddySelectFocusPosNtf Read(protocol.S2CLobbyBuddySelectFocusPosNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddySelectFocusPosNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddySelectFocusPosNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddySelectingNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddySelectingNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddySelectingNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddySelectingNtf Read(protocol.S2CLobbyBuddySelectingNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddySelectingNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddySelectingNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddySelectNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddySelectNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddySelectNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddySelectNtf Read(protocol.S2CLobbyBuddySelectNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddySelectNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddySelectNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddySelectRandomNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddySelectRandomNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddySelectRandomNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddySelectRandomNtf Read(protocol.S2CLobbyBuddySelectRandomNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddySelectRandomNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddySelectRandomNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddySelectWaitFinallyNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddySelectWaitFinallyNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddySelectWaitFinallyNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddySelectWaitFinallyNtf Read(protocol.S2CLobbyBuddySelectWaitFinallyNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddySelectWaitFinallyNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddySelectWaitFinallyNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyBuddyUpNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyBuddyUpNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyBuddyUpNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyBuddyUpNtf Read(protocol.S2CLobbyBuddyUpNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyBuddyUpNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyBuddyUpNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
+	private static void Write(protocol.S2CLobbyCancelMatchNtf instance, ProtoBuf.ProtoWriter dest) {
+		Type type = instance.GetType();
+		if (type != typeof(protocol.S2CLobbyCancelMatchNtf)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CLobbyCancelMatchNtf), type);
+		}
+
+		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	}
+	private static protocol.S2CLobbyCancelMatchNtf Read(protocol.S2CLobbyCancelMatchNtf instance, ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+
+				default: // Default
+					if (instance == null) {
+						instance = new protocol.S2CLobbyCancelMatchNtf();
+						ProtoReader.NoteObject((object)instance, source);
+					}
+					source.AppendExtensionData((IExtensible)instance);
+					continue;
+			}
+		}
+		if (instance == null) {
+			instance = new protocol.S2CLobbyCancelMatchNtf();
+			ProtoReader.NoteObject((object)instance, source);
+		}
+		return instance;
+	}
 }

@@ -6,6 +6,65 @@ using protocol;
 
 public sealed partial class SocketSerializer : TypeModel
 {
+    private static void Write(S2CLobbyChangeCampNtf obj, ProtoWriter writer) {
+if (obj.GetType() != typeof(S2CLobbyChangeCampNtf))TypeModel.ThrowUnexpectedSubtype(typeof(S2CLobbyChangeCampNtf), obj.GetType());
+long operatorId = obj.operator_id;
+if (operatorId != default(System.Int64))
+{
+ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
+ProtoWriter.WriteInt64(operatorId, writer);
+}
+else
+{
+}
+long targetMemberId = obj.target_member_id;
+if (targetMemberId != default(System.Int64))
+{
+ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
+ProtoWriter.WriteInt64(targetMemberId, writer);
+}
+else
+{
+}
+int fromCamp = obj.from_camp;
+if (fromCamp != default(System.Int32))
+{
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+ProtoWriter.WriteInt32(fromCamp, writer);
+}
+else
+{
+}
+int fromPos = obj.from_pos;
+if (fromPos != default(System.Int32))
+{
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+ProtoWriter.WriteInt32(fromPos, writer);
+}
+else
+{
+}
+int toCamp = obj.to_camp;
+if (toCamp != default(System.Int32))
+{
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+ProtoWriter.WriteInt32(toCamp, writer);
+}
+else
+{
+}
+int toPos = obj.to_pos;
+if (toPos != default(System.Int32))
+{
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+ProtoWriter.WriteInt32(toPos, writer);
+}
+else
+{
+}
+ProtoWriter.AppendExtensionData(obj, writer);
+
+    }
     /// <summary>
     /// Reads an S2CLobbyChangeCampNtf from the current message scope, merging into obj when one is
     /// passed in. Fields may come in any order and may repeat, and a repeated scalar field keeps

@@ -451,13 +451,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			// one side throws on it.
 			switch(reason) {
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(writer,reason); break;
-			case protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_NORMAL: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_NORMAL,writer); break;
-			case protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_WHO_LEAVE: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_WHO_LEAVE,writer); break;
-			case protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_CANCEL_WHO: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_CANCEL_WHO,writer); break;
-			case protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_LIMIT_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_LIMIT_TIME,writer); break;
-			case protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_NORMAL: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_NORMAL,writer); break;
-			case protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_UNSATIFIED: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_UNSATIFIED,writer); break;
-			case protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_TIMEOUT: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_TIMEOUT,writer); break;
+			case protocol.S2CTopSportsFinalInfoNtf.Reason.NORMAL_END: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.NORMAL_END,writer); break;
+			case protocol.S2CTopSportsFinalInfoNtf.Reason.NO_DANCER: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.NO_DANCER,writer); break;
+			case protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_ESCAPED: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_ESCAPED,writer); break;
+			case protocol.S2CTopSportsFinalInfoNtf.Reason.ONE_PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.ONE_PLAYER,writer); break;
+			case protocol.S2CTopSportsFinalInfoNtf.Reason.INVAILD_WINNER: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.INVAILD_WINNER,writer); break;
+			case protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_TIMEOUT: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_TIMEOUT,writer); break;
+			case protocol.S2CTopSportsFinalInfoNtf.Reason.CHEAT_VIDEO_CHECK_FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)protocol.S2CTopSportsFinalInfoNtf.Reason.CHEAT_VIDEO_CHECK_FAIL,writer); break;
 			}
 		}
 		// player_id is written as a 64-bit varint. Zero is omitted, and a negative id takes ten
@@ -491,13 +491,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				// before it becomes a Reason.
 				int rawReason=reader.ReadInt32();
 				switch(rawReason) {
-				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_NORMAL: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_NORMAL; break;
-				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_WHO_LEAVE: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_WHO_LEAVE; break;
-				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_CANCEL_WHO: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_CANCEL_WHO; break;
-				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_LIMIT_TIME: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.ENDED_LIMIT_TIME; break;
-				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_NORMAL: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_NORMAL; break;
-				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_UNSATIFIED: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_UNSATIFIED; break;
-				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_TIMEOUT: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.PREPARE_TIMEOUT; break;
+				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.NORMAL_END: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.NORMAL_END; break;
+				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.NO_DANCER: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.NO_DANCER; break;
+				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_ESCAPED: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_ESCAPED; break;
+				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.ONE_PLAYER: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.ONE_PLAYER; break;
+				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.INVAILD_WINNER: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.INVAILD_WINNER; break;
+				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_TIMEOUT: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.WINNER_TIMEOUT; break;
+				case (int)protocol.S2CTopSportsFinalInfoNtf.Reason.CHEAT_VIDEO_CHECK_FAIL: reason=protocol.S2CTopSportsFinalInfoNtf.Reason.CHEAT_VIDEO_CHECK_FAIL; break;
 				// An unknown number on the wire throws instead of being stored. A peer that sends
 				// a reason member this build lacks makes the whole read fail.
 				default: reader.ThrowEnumException(typeof(protocol.S2CTopSportsFinalInfoNtf.Reason),rawReason); break;

@@ -184,7 +184,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			SubItemToken token = ProtoReader.StartSubItem(source);
 			// A null instance is passed, so every element is a new object and never merges into an
 			// earlier one.
-			SlotMachineActivityRankRewardConfig item = Read(null, source);
+			SlotMachineActivityRankRewardConfig item = Read((SlotMachineActivityRankRewardConfig)null, source);
 			ProtoReader.EndSubItem(token, source);
 			list.Add(item);
 			} while (source.TryReadFieldHeader(num));
@@ -309,7 +309,7 @@ if (instance.GetType() != typeof(SlotMachineActivityInfo)) {
 			do {
 					List<SlotRewardInfo> list = rewards;
 			SubItemToken token = ProtoReader.StartSubItem(source);
-			SlotRewardInfo item = Read(null, source);
+			SlotRewardInfo item = Read((SlotRewardInfo)null, source);
 			ProtoReader.EndSubItem(token, source);
 			list.Add(item);
 			} while (source.TryReadFieldHeader(num));

@@ -252,7 +252,7 @@ public sealed partial class SocketSerializer : TypeModel
                                     // Passing null makes the nested Read create a fresh
                                     // TreasureItem for every element, instead of merging into an
                                     // existing one.
-                                    protocol.TreasureItem item = SocketSerializer.Read(null, reader);
+                                    protocol.TreasureItem item = SocketSerializer.Read((protocol.TreasureItem)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     target.Add(item);
                                 }
@@ -514,7 +514,7 @@ public sealed partial class SocketSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // A fresh ItemInfo is read for each element; elements are never
                             // merged.
-                            protocol.ItemInfo item = SocketSerializer.Read(null, reader);
+                            protocol.ItemInfo item = SocketSerializer.Read((protocol.ItemInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }
@@ -929,7 +929,7 @@ public sealed partial class SocketSerializer : TypeModel
                         {
                             List<protocol.TurnTableItem> target = list;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            protocol.TurnTableItem item = SocketSerializer.Read(null, reader);
+                            protocol.TurnTableItem item = SocketSerializer.Read((protocol.TurnTableItem)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }

@@ -118,7 +118,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.SubItemToken token764 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // null is passed, so every item is read into a fresh object and no two
                         // items share state.
-                        protocol.WatchItem newObj = Read(null, source);
+                        protocol.WatchItem newObj = Read((protocol.WatchItem)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token764, source);
                         list40.Add(newObj);
                     }
@@ -502,7 +502,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     {
                         System.Collections.Generic.List<protocol.WatchFrameInfo> list42 = instance.frames;
                         ProtoBuf.SubItemToken token832 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.WatchFrameInfo newObj = Read(null, source);
+                        protocol.WatchFrameInfo newObj = Read((protocol.WatchFrameInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token832, source);
                         list42.Add(newObj);
                     }

@@ -14,7 +14,7 @@ namespace protocol {
 		public int star { get; set; }
 
 		[global::ProtoBuf.ProtoMember(4, Name=@"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public protocol.GuildSkillInfo skill { get; set; }
+		public protocol.SkillDetailInfo skill { get; set; }
 
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
