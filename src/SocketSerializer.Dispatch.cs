@@ -2809,7 +2809,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 507: return Read((protocol.C2SCopyThreeStarRewardResponse)value, source);
             case 508: return Read((protocol.C2SCopyWipeoutRequest)value, source);
             case 509: return Read((protocol.C2SCopyWipeoutResponse)value, source);
-            case 510: return _510(value, source);
+            case 510: return ReadBoxedEndReason(value, source);
             case 511: return Read((protocol.C2SDailyCostInfoRequest)value, source);
             case 512: return Read((protocol.C2SDailyCostInfoResponse)value, source);
             case 513: return Read((protocol.C2SDailyCostRewardRequest)value, source);
@@ -3959,7 +3959,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 1657: return Read((protocol.EntityListInfo)value, source);
             case 1658: return Read((protocol.EquipInfo)value, source);
             case 1659: return Read((protocol.Error)value, source);
-            case 1660: return _1660(value, source);
+            case 1660: return ReadBoxedErrorCode(value, source);
             case 1661: return Read((protocol.EventInfo)value, source);
             case 1662: return Read((protocol.EventParam)value, source);
             case 1663: return Read((protocol.ExchangeActivityInfo)value, source);
@@ -4060,7 +4060,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 1758: return Read((protocol.GuildDetailInfo)value, source);
             case 1759: return Read((protocol.GuildGroupInfo)value, source);
             case 1760: return Read((protocol.GuildInfo)value, source);
-            case 1761: return _1761(value, source);
+            case 1761: return ReadBoxedGuildInviteType(value, source);
             case 1762: return Read((protocol.GuildMemberPosInfo)value, source);
             case 1763: return Read((protocol.GuildPkAginstUnit)value, source);
             case 1764: return Read((protocol.GuildPkPlayerAginstUnit)value, source);
@@ -4088,12 +4088,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 1786: return Read((protocol.HotMiscValue)value, source);
             case 1787: return Read((protocol.InspireAttrInfo)value, source);
             case 1788: return Read((protocol.InvadeBuddyInfo)value, source);
-            case 1789: return _1789(value, source);
+            case 1789: return ReadBoxedInvadeCopyState(value, source);
             case 1790: return Read((protocol.InvadeInfo)value, source);
             case 1791: return Read((protocol.InvadeItem)value, source);
             case 1792: return Read((protocol.Item)value, source);
             case 1793: return Read((protocol.ItemChange)value, source);
-            case 1794: return _1794(value, source);
+            case 1794: return ReadBoxedChangeType(value, source);
             case 1795: return Read((protocol.ItemChangeInfo)value, source);
             case 1796: return Read((protocol.ItemEffInfo)value, source);
             case 1797: return Read((protocol.ItemInfo)value, source);
@@ -4117,7 +4117,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 1815: return Read((protocol.LimitShareActivitySubTabConfig)value, source);
             case 1816: return Read((protocol.LobbyRoomIdInfo)value, source);
             case 1817: return Read((protocol.LobbyRoomInfo)value, source);
-            case 1818: return _1818(value, source);
+            case 1818: return ReadBoxedLobbyRoomListOrder(value, source);
             case 1819: return Read((protocol.LobbyRoomUnitInfo)value, source);
             case 1820: return Read((protocol.LoopLoginConfig)value, source);
             case 1821: return Read((protocol.LotteryInfo)value, source);
@@ -4227,7 +4227,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 1925: return Read((protocol.OpenServerFundInfo)value, source);
             case 1926: return Read((protocol.OtherPlayerHonorInfo)value, source);
             case 1927: return Read((protocol.Packet)value, source);
-            case 1928: return _1928(value, source);
+            case 1928: return ReadBoxedPacketType(value, source);
             case 1929: return Read((protocol.ParkourInfo)value, source);
             case 1930: return Read((protocol.PickArtifactInfo)value, source);
             case 1931: return Read((protocol.PickHeroData)value, source);
@@ -4252,7 +4252,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 1950: return Read((protocol.PlayerSeedData)value, source);
             case 1951: return Read((protocol.PlayerShowInfoItem)value, source);
             case 1952: return Read((protocol.PlayerTeamBuddy)value, source);
-            case 1953: return _1953(value, source);
+            case 1953: return ReadBoxedPlayExitType(value, source);
             case 1954: return Read((protocol.PlayPeriodActivityInfo)value, source);
             case 1955: return Read((protocol.PlayPeriodActivityItemInfo)value, source);
             case 1956: return Read((protocol.PosInfo)value, source);
@@ -4293,7 +4293,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 1991: return Read((protocol.RebateReward)value, source);
             case 1992: return Read((protocol.RecentTeamer)value, source);
             case 1993: return Read((protocol.ReconnectData)value, source);
-            case 1994: return _1994(value, source);
+            case 1994: return ReadBoxedRecordType(value, source);
             case 1995: return Read((protocol.RedPoint)value, source);
             case 1996: return Read((protocol.ReplayBuddy)value, source);
             case 1997: return Read((protocol.ReplayInfo)value, source);
@@ -4444,7 +4444,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 2142: return Read((protocol.S2CTeamCopyCountNtf)value, source);
             case 2143: return Read((protocol.S2CThewRewardNtf)value, source);
             case 2144: return Read((protocol.S2CTopSportsFinalInfoNtf)value, source);
-            case 2145: return _2145(value, source);
+            case 2145: return ReadBoxedReason(value, source);
             case 2146: return Read((protocol.S2CTopSportsFinalInviteNtf)value, source);
             case 2147: return Read((protocol.S2CTopSportsFinalKickNtf)value, source);
             case 2148: return Read((protocol.S2CTopSportsFinalReadyNtf)value, source);
@@ -4458,7 +4458,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 2156: return Read((protocol.S2CWatchItemsChangeNtf)value, source);
             case 2157: return Read((protocol.ScenarioPerform)value, source);
             case 2158: return Read((protocol.ScoreComposeInfo)value, source);
-            case 2159: return _2159(value, source);
+            case 2159: return ReadBoxedScoreComposeType(value, source);
             case 2160: return Read((protocol.ScoreInfo)value, source);
             case 2161: return Read((protocol.SeasonTreasureDataExchange)value, source);
             case 2162: return Read((protocol.SeasonTreasureDataLevel)value, source);
@@ -4468,7 +4468,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 2166: return Read((protocol.SeasonTreasureDirectBuy)value, source);
             case 2167: return Read((protocol.SeasonTreasureExchange)value, source);
             case 2168: return Read((protocol.SeasonTreasureTask)value, source);
-            case 2169: return _2169(value, source);
+            case 2169: return ReadBoxedSectionStarStatus(value, source);
             case 2170: return Read((protocol.SelectBuddyInfo)value, source);
             case 2171: return Read((protocol.SelectedBuddyItem)value, source);
             case 2172: return Read((protocol.SelectInfo)value, source);
@@ -4525,7 +4525,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             case 2223: return Read((protocol.TopSportsBattleInfo)value, source);
             case 2224: return Read((protocol.TopSportsFinalInfo)value, source);
             case 2225: return Read((protocol.TopSportsFinalPlayer)value, source);
-            case 2226: return _2226(value, source);
+            case 2226: return ReadBoxedRole(value, source);
             case 2227: return Read((protocol.TopSportsFinalScore)value, source);
             case 2228: return Read((protocol.TopSportsFinalSeat)value, source);
             case 2229: return Read((protocol.TopSportsRankInfo)value, source);
