@@ -15,9 +15,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		// ends the loop.
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			// The case label is the plain field number: -1 >> 3 is an arithmetic shift and stays
-			// -1, so 1 & -1 = 1, and every label below likewise equals its field number.
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
@@ -30,7 +28,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.index = tmp2;
 			}
 			break;
-			case ((2) & ((int)((-1) >> 3))):
+			case 2:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
@@ -41,7 +39,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.item_id = tmp2;
 			}
 			break;
-			case ((3) & ((int)((-1) >> 3))):
+			case 3:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
@@ -52,7 +50,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.count = tmp2;
 			}
 			break;
-			case ((4) & ((int)((-1) >> 3))):
+			case 4:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
@@ -63,7 +61,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.prob = tmp2;
 			}
 			break;
-			case ((5) & ((int)((-1) >> 3))):
+			case 5:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnConf.ItemInfo tmp = new global::protocol.CampaignTurnConf.ItemInfo ();
@@ -82,9 +80,8 @@ public sealed partial class SocketSerializer : TypeModel {
 					value = tmp;
 				}
 				// Unknown field numbers are stored on the object as extension data, and Write
-				// appends them back, so they survive a round trip. The type must implement
-				// IExtensible or this cast throws.
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				// appends them back, so they survive a round trip.
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -110,7 +107,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		// default, so 0 still reads back as 0.
 		if (tmp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
 		{
@@ -123,7 +120,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				// Each element gets its own field-2 header, so an empty list and a null list both
 				// write nothing.
 				foreach (var item in listValue) {
-					ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 					// StartSubItem and EndSubItem wrap the nested write in a length prefix and
 					// must stay paired around it.
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
@@ -142,7 +139,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnConf.PoolInfo tmp = new global::protocol.CampaignTurnConf.PoolInfo ();
@@ -153,7 +150,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.draw_count = tmp2;
 			}
 			break;
-			case ((2) & ((int)((-1) >> 3))):
+			case 2:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnConf.PoolInfo tmp = new global::protocol.CampaignTurnConf.PoolInfo ();
@@ -188,7 +185,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -211,7 +208,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			{
 				global::System.Collections.Generic.List<protocol.CampaignTurnDrawItemInfo.DrawItem> listValue = (global::System.Collections.Generic.List<protocol.CampaignTurnDrawItemInfo.DrawItem>)list;
 				foreach (var item in listValue) {
-					ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
@@ -228,7 +225,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnDrawItemInfo tmp = new global::protocol.CampaignTurnDrawItemInfo ();
@@ -257,7 +254,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -277,7 +274,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp = obj.index;
 		if (tmp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 sign-extends negative values, so -1 takes ten bytes on the wire, while 1
 			// takes one.
 			ProtoWriter.WriteInt32(tmp, dest);
@@ -285,13 +282,13 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp2 = obj.item_id;
 		if (tmp2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		int tmp3 = obj.item_count;
 		if (tmp3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp3, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -304,7 +301,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
@@ -315,7 +312,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.index = tmp2;
 			}
 			break;
-			case ((2) & ((int)((-1) >> 3))):
+			case 2:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
@@ -326,7 +323,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.item_id = tmp2;
 			}
 			break;
-			case ((3) & ((int)((-1) >> 3))):
+			case 3:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp = new global::protocol.CampaignTurnDrawItemInfo.DrawItem ();
@@ -344,7 +341,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -365,13 +362,13 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp = obj.draw_total_count;
 		if (tmp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
 		int tmp2 = obj.draw_big_count;
 		if (tmp2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		{
@@ -380,7 +377,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			{
 				global::System.Collections.Generic.List<System.Int32> listValue = (global::System.Collections.Generic.List<System.Int32>)list;
 				foreach (var item in listValue) {
-					ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+					ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item, dest);
 				}
 			}
@@ -394,7 +391,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
@@ -405,7 +402,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.draw_total_count = tmp2;
 			}
 			break;
-			case ((2) & ((int)((-1) >> 3))):
+			case 2:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
@@ -416,7 +413,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.draw_big_count = tmp2;
 			}
 			break;
-			case ((3) & ((int)((-1) >> 3))):
+			case 3:
 			{
 				if(value == null) {
 					global::protocol.CampaignTurnInfo tmp = new global::protocol.CampaignTurnInfo ();
@@ -456,7 +453,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -476,19 +473,19 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp = obj.template_id;
 		if (tmp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
 		int tmp2 = obj.cur_star;
 		if (tmp2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		int tmp3 = obj.status;
 		if (tmp3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp3, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -500,7 +497,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
@@ -511,7 +508,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.template_id = tmp2;
 			}
 			break;
-			case ((2) & ((int)((-1) >> 3))):
+			case 2:
 			{
 				if(value == null) {
 					global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
@@ -522,7 +519,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.cur_star = tmp2;
 			}
 			break;
-			case ((3) & ((int)((-1) >> 3))):
+			case 3:
 			{
 				if(value == null) {
 					global::protocol.CampBookBuddy tmp = new global::protocol.CampBookBuddy ();
@@ -540,7 +537,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -560,7 +557,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp = obj.activity_id;
 		if (tmp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
 		{
@@ -569,7 +566,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			{
 				global::System.Collections.Generic.List<protocol.CardDrawActivityConf.TaskInfo> listValue = (global::System.Collections.Generic.List<protocol.CardDrawActivityConf.TaskInfo>)list;
 				foreach (var item in listValue) {
-					ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
@@ -581,14 +578,14 @@ public sealed partial class SocketSerializer : TypeModel {
 		long tmp2 = obj.end_time;
 		if (tmp2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp2, dest);
 		}
 		string tmp3 = obj.top_info;
 		// Null and "" are both omitted, so the wire does not distinguish them and a reader leaves
 		// top_info at its default.
 		if(tmp3 != null && tmp3 != "") {
-			ProtoWriter.WriteFieldHeader(((4) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(tmp3, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -600,7 +597,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
@@ -611,7 +608,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.activity_id = tmp2;
 			}
 			break;
-			case ((2) & ((int)((-1) >> 3))):
+			case 2:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
@@ -633,7 +630,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				}
 			}
 			break;
-			case ((3) & ((int)((-1) >> 3))):
+			case 3:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
@@ -644,7 +641,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.end_time = tmp2;
 			}
 			break;
-			case ((4) & ((int)((-1) >> 3))):
+			case 4:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf tmp = new global::protocol.CardDrawActivityConf ();
@@ -664,7 +661,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -685,33 +682,33 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp = obj.id;
 		if (tmp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
 		int tmp2 = obj.type;
 		if (tmp2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		string tmp3 = obj.condition;
 		if(tmp3 != null && tmp3 != "") {
-			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(tmp3, dest);
 		}
 		string tmp4 = obj.title;
 		if(tmp4 != null && tmp4 != "") {
-			ProtoWriter.WriteFieldHeader(((4) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(tmp4, dest);
 		}
 		string tmp5 = obj.desc;
 		if(tmp5 != null && tmp5 != "") {
-			ProtoWriter.WriteFieldHeader(((5) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(tmp5, dest);
 		}
 		string tmp6 = obj.reward;
 		if(tmp6 != null && tmp6 != "") {
-			ProtoWriter.WriteFieldHeader(((6) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(tmp6, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -723,7 +720,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
-			case ((1) & ((int)((-1) >> 3))):
+			case 1:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
@@ -734,7 +731,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.id = tmp2;
 			}
 			break;
-			case ((2) & ((int)((-1) >> 3))):
+			case 2:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
@@ -745,7 +742,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				value.type = tmp2;
 			}
 			break;
-			case ((3) & ((int)((-1) >> 3))):
+			case 3:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
@@ -756,7 +753,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				if(tmp2 != null) value.condition = tmp2;
 			}
 			break;
-			case ((4) & ((int)((-1) >> 3))):
+			case 4:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
@@ -767,7 +764,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				if(tmp2 != null) value.title = tmp2;
 			}
 			break;
-			case ((5) & ((int)((-1) >> 3))):
+			case 5:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
@@ -778,7 +775,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				if(tmp2 != null) value.desc = tmp2;
 			}
 			break;
-			case ((6) & ((int)((-1) >> 3))):
+			case 6:
 			{
 				if(value == null) {
 					global::protocol.CardDrawActivityConf.TaskInfo tmp = new global::protocol.CardDrawActivityConf.TaskInfo ();
@@ -796,7 +793,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible) value);
+				source.AppendExtensionData(value);
 			}
 			break;
 			}
@@ -817,19 +814,19 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp = obj.draw_type;
 		if (tmp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((1) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
 		int tmp2 = obj.a_left_num;
 		if (tmp2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((2) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		int tmp3 = obj.s_left_num;
 		if (tmp3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((3) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp3, dest);
 		}
 		{
@@ -839,7 +836,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				// wish_list must be a List<WishItem>, or the cast throws.
 				global::System.Collections.Generic.List<protocol.CardDrawInfo.WishItem> listValue = (global::System.Collections.Generic.List<protocol.CardDrawInfo.WishItem>)list;
 				foreach (var item in listValue) {
-					ProtoWriter.WriteFieldHeader(((4) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
@@ -849,7 +846,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		int tmp4 = obj.activity_id;
 		if (tmp4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(((5) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp4, dest);
 		}
 		{
@@ -858,7 +855,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			{
 				global::System.Collections.Generic.List<protocol.MissionInfo> listValue = (global::System.Collections.Generic.List<protocol.MissionInfo>)list;
 				foreach (var item in listValue) {
-					ProtoWriter.WriteFieldHeader(((6) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.String, dest);
+					ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					// Each MissionInfo is written by its own Write overload, inside the length
 					// prefix opened above.
@@ -871,7 +868,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		// ended is written only when true. False is the default and is absent on the wire.
 		if (tmp5)
 		{
-			ProtoWriter.WriteFieldHeader(((7) & ((int)((-1) >> 3))), global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(tmp5, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
