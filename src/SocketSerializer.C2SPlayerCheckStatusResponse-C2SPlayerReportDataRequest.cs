@@ -59,7 +59,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new protocol.C2SPlayerCheckStatusResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // Unknown field numbers are stored rather than dropped, so a message from a
                     // newer schema keeps its extra fields when written back out.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 }
             }
             if (instance == null) { instance = new protocol.C2SPlayerCheckStatusResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -88,7 +88,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             // Extension data captured on read is appended after the known fields, which preserves
             // unknown fields across a read and write.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerClientLanguageRequest Read(protocol.C2SPlayerClientLanguageRequest instance, ProtoBuf.ProtoReader source)
         {
@@ -106,7 +106,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     if (instance == null) { instance = new protocol.C2SPlayerClientLanguageRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 }
             }
             if (instance == null) { instance = new protocol.C2SPlayerClientLanguageRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -118,7 +118,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             if (instance.GetType() != typeof(protocol.C2SPlayerClientLanguageResponse))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerClientLanguageResponse), instance.GetType());
             // This message has no known fields, so only the preserved extension data is written.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerClientLanguageResponse Read(protocol.C2SPlayerClientLanguageResponse instance, ProtoBuf.ProtoReader source)
         {
@@ -127,7 +127,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Every field of this type is unknown to this reader and goes into extension data.
                 if (instance == null) { instance = new protocol.C2SPlayerClientLanguageResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
             if (instance == null) { instance = new protocol.C2SPlayerClientLanguageResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             return (protocol.C2SPlayerClientLanguageResponse)instance;
@@ -188,7 +188,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteString(s, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Decodes the client parameter request. Field numbers 1 to 6 must stay in step with the
@@ -268,7 +268,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     default:
                         {
                             if (instance == null) { instance = new protocol.C2SPlayerClientParamRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             break;
                         }
                 }
@@ -281,7 +281,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (instance.GetType() != typeof(protocol.C2SPlayerClientParamResponse))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerClientParamResponse), instance.GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerClientParamResponse Read(protocol.C2SPlayerClientParamResponse instance, ProtoBuf.ProtoReader source)
         {
@@ -289,7 +289,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             while ((num2 = source.ReadFieldHeader()) > 0)
             {
                 if (instance == null) { instance = new protocol.C2SPlayerClientParamResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
             if (instance == null) { instance = new protocol.C2SPlayerClientParamResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             return (protocol.C2SPlayerClientParamResponse)instance;
@@ -314,7 +314,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Decodes the ping lookup request. The user_ids list is handled the same way as
@@ -357,7 +357,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     if (instance == null) { instance = new protocol.C2SPlayerGetOthersPingRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 }
             }
             if (instance == null) { instance = new protocol.C2SPlayerGetOthersPingRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -384,7 +384,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerGetOthersPingResponse Read(protocol.C2SPlayerGetOthersPingResponse instance, ProtoBuf.ProtoReader source)
         {
@@ -415,7 +415,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     if (instance == null) { instance = new protocol.C2SPlayerGetOthersPingResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 }
             }
             if (instance == null) { instance = new protocol.C2SPlayerGetOthersPingResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -452,7 +452,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt64(num, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerInfoDatasNtf Read(protocol.C2SPlayerInfoDatasNtf instance, ProtoBuf.ProtoReader source)
         {
@@ -488,7 +488,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     if (instance == null) { instance = new protocol.C2SPlayerInfoDatasNtf(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 }
             }
             if (instance == null) { instance = new protocol.C2SPlayerInfoDatasNtf(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -499,7 +499,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (instance.GetType() != typeof(protocol.C2SPlayerProfileRequest))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerProfileRequest), instance.GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerProfileRequest Read(protocol.C2SPlayerProfileRequest instance, ProtoBuf.ProtoReader source)
         {
@@ -507,7 +507,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             while ((num2 = source.ReadFieldHeader()) > 0)
             {
                 if (instance == null) { instance = new protocol.C2SPlayerProfileRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
             if (instance == null) { instance = new protocol.C2SPlayerProfileRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             return (protocol.C2SPlayerProfileRequest)instance;
@@ -552,7 +552,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(num, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerProfileResponse Read(protocol.C2SPlayerProfileResponse instance, ProtoBuf.ProtoReader source)
         {
@@ -609,7 +609,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     if (instance == null) { instance = new protocol.C2SPlayerProfileResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 }
             }
             if (instance == null) { instance = new protocol.C2SPlayerProfileResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -620,7 +620,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (instance.GetType() != typeof(protocol.C2SPlayerRandNameRequest))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerRandNameRequest), instance.GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerRandNameRequest Read(protocol.C2SPlayerRandNameRequest instance, ProtoBuf.ProtoReader source)
         {
@@ -628,7 +628,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             while ((num2 = source.ReadFieldHeader()) > 0)
             {
                 if (instance == null) { instance = new protocol.C2SPlayerRandNameRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
             if (instance == null) { instance = new protocol.C2SPlayerRandNameRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             return (protocol.C2SPlayerRandNameRequest)instance;
@@ -647,7 +647,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteString(s, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerRandNameResponse Read(protocol.C2SPlayerRandNameResponse instance, ProtoBuf.ProtoReader source)
         {
@@ -668,7 +668,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     if (instance == null) { instance = new protocol.C2SPlayerRandNameResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 }
             }
             if (instance == null) { instance = new protocol.C2SPlayerRandNameResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -679,7 +679,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (instance.GetType() != typeof(protocol.C2SPlayerReportDataRequest))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerReportDataRequest), instance.GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static protocol.C2SPlayerReportDataRequest Read(protocol.C2SPlayerReportDataRequest instance, ProtoBuf.ProtoReader source)
         {
@@ -689,7 +689,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null) { instance = new protocol.C2SPlayerReportDataRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 // This message has no known fields, so everything read is kept as extension data
                 // for a later write.
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
             if (instance == null) { instance = new protocol.C2SPlayerReportDataRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             return (protocol.C2SPlayerReportDataRequest)instance;

@@ -10,9 +10,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         // Only the exact declared type is accepted. The field layout below covers only its
         // members, so a derived instance throws here instead of silently losing whatever it adds.
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayerReportDataResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayerReportDataResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerReportDataResponse), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerReportDataResponse), instance.GetType());
         }
         global::protocol.PlayerProfile profile = instance.profile;
         if (profile != null)
@@ -133,9 +133,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayerReportPingRequest instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayerReportPingRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayerReportPingRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerReportPingRequest), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerReportPingRequest), instance.GetType());
         }
         int ping = instance.ping;
         if (ping != 0)
@@ -180,9 +180,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayerReportPingResponse instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayerReportPingResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayerReportPingResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerReportPingResponse), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerReportPingResponse), instance.GetType());
         }
         int average_ping = instance.average_ping;
         if (average_ping != 0)
@@ -227,9 +227,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayerTipsInfoRequest instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayerTipsInfoRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayerTipsInfoRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerTipsInfoRequest), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerTipsInfoRequest), instance.GetType());
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -265,9 +265,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayerTipsInfoResponse instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayerTipsInfoResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayerTipsInfoResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerTipsInfoResponse), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayerTipsInfoResponse), instance.GetType());
         }
         // A null list and an empty list both produce nothing on the wire.
         global::System.Collections.Generic.List<bool> tips = instance.tips;
@@ -396,9 +396,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayPeriodActivityBuyItemRequest instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayPeriodActivityBuyItemRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayPeriodActivityBuyItemRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityBuyItemRequest), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityBuyItemRequest), instance.GetType());
         }
         int play_id = instance.play_id;
         if (play_id != 0)
@@ -452,9 +452,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayPeriodActivityBuyItemResponse instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayPeriodActivityBuyItemResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayPeriodActivityBuyItemResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityBuyItemResponse), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityBuyItemResponse), instance.GetType());
         }
         global::protocol.PlayerProfile profile = instance.profile;
         if (profile != null)
@@ -573,9 +573,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayPeriodActivityInfoRequest instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayPeriodActivityInfoRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayPeriodActivityInfoRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityInfoRequest), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityInfoRequest), instance.GetType());
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -609,9 +609,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SPlayPeriodActivityInfoResponse instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SPlayPeriodActivityInfoResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SPlayPeriodActivityInfoResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityInfoResponse), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SPlayPeriodActivityInfoResponse), instance.GetType());
         }
         global::System.Collections.Generic.List<global::protocol.PlayPeriodActivityInfo> play_period_activity_infos = instance.play_period_activity_infos;
         if (play_period_activity_infos != null)
@@ -671,9 +671,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::protocol.C2SProductionActivityInfoRequest instance, ProtoBuf.ProtoWriter writer)
     {
 
-        if (((object)instance).GetType() != typeof(global::protocol.C2SProductionActivityInfoRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SProductionActivityInfoRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SProductionActivityInfoRequest), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SProductionActivityInfoRequest), instance.GetType());
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

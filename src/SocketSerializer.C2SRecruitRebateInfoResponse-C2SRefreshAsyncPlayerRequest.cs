@@ -96,7 +96,7 @@ public sealed partial class SocketSerializer : TypeModel
           // Each StartSubItem must be matched by an EndSubItem with its own token. The nested
           // element is written length-prefixed, and an unmatched pair corrupts everything after
           // it.
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
           SocketSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -108,7 +108,7 @@ public sealed partial class SocketSerializer : TypeModel
     }
     // Unknown fields captured during a read are written after the known ones. This lets a message
     // from a newer peer pass through without losing data.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   /// <summary>
@@ -133,7 +133,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.act_id = reader.ReadInt32();
           continue;
@@ -141,7 +141,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           string str = reader.ReadString();
           // A null result leaves any earlier value of tab_name in place.
@@ -155,7 +155,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.beg_time = reader.ReadInt64();
           continue;
@@ -163,7 +163,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.end_time = reader.ReadInt64();
           continue;
@@ -171,7 +171,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.max_lv = reader.ReadInt32();
           continue;
@@ -179,7 +179,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.min_lv = reader.ReadInt32();
           continue;
@@ -187,7 +187,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.client_lv = reader.ReadInt32();
           continue;
@@ -195,7 +195,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.seq_id = reader.ReadInt32();
           continue;
@@ -203,7 +203,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.recruit_count = reader.ReadInt32();
           continue;
@@ -211,7 +211,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           List<protocol.RebateReward> rebateRewardList = instance.reward_list;
           if (rebateRewardList == null)
@@ -238,9 +238,9 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (instance == null)
     {
       instance = new protocol.C2SRecruitRebateInfoResponse();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -263,7 +263,7 @@ public sealed partial class SocketSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   /// <summary>
@@ -281,16 +281,16 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance == null)
         {
           instance = new protocol.C2SRecruitRebateRewardRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           instance = new protocol.C2SRecruitRebateRewardRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
         instance.reward_id = reader.ReadInt32();
       }
@@ -298,7 +298,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (instance == null)
     {
       instance = new protocol.C2SRecruitRebateRewardRequest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -320,7 +320,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (profile != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      token1 = ProtoWriter.StartSubItem((object) profile, writer);
+      token1 = ProtoWriter.StartSubItem(profile, writer);
       SocketSerializer.Write(profile, writer);
       ProtoWriter.EndSubItem(token1, writer);
     }
@@ -328,7 +328,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (itemchange != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      token1 = ProtoWriter.StartSubItem((object) itemchange, writer);
+      token1 = ProtoWriter.StartSubItem(itemchange, writer);
       SocketSerializer.Write(itemchange, writer);
       ProtoWriter.EndSubItem(token1, writer);
     }
@@ -342,7 +342,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
           protocol.PrizeShowItem current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-          SubItemToken token2 = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token2 = ProtoWriter.StartSubItem(current, writer);
           SocketSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token2, writer);
         }
@@ -352,7 +352,7 @@ public sealed partial class SocketSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static protocol.C2SRecruitRebateRewardResponse Read(
@@ -368,7 +368,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateRewardResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.reward_id = reader.ReadInt32();
           continue;
@@ -376,7 +376,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateRewardResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           protocol.PlayerProfile profile = instance.profile;
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
@@ -396,7 +396,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateRewardResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           protocol.ItemChangeInfo itemchange = instance.itemchange;
           SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -413,7 +413,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateRewardResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           List<protocol.PrizeShowItem> prizeShowItemList = instance.prize_show_item;
           if (prizeShowItemList == null)
@@ -433,16 +433,16 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRecruitRebateRewardResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new protocol.C2SRecruitRebateRewardResponse();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -471,7 +471,7 @@ public sealed partial class SocketSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static protocol.C2SRedPointInfoRequest Read(
@@ -486,16 +486,16 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance == null)
         {
           instance = new protocol.C2SRedPointInfoRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           instance = new protocol.C2SRedPointInfoRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
         List<int> red_ids = instance.red_ids;
         if (red_ids == null)
@@ -525,7 +525,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (instance == null)
     {
       instance = new protocol.C2SRedPointInfoRequest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -544,7 +544,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
           protocol.RedPoint current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
           SocketSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -574,7 +574,7 @@ public sealed partial class SocketSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static protocol.C2SRedPointInfoResponse Read(
@@ -590,7 +590,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRedPointInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           List<protocol.RedPoint> redPointList = instance.red_points;
           if (redPointList == null)
@@ -610,7 +610,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRedPointInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           List<int> red_point_list = instance.red_point_list;
           if (red_point_list == null)
@@ -634,16 +634,16 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRedPointInfoResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new protocol.C2SRedPointInfoResponse();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -658,7 +658,7 @@ public sealed partial class SocketSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static protocol.C2SRefreshAsyncBattleCDRequest Read(
@@ -673,16 +673,16 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance == null)
         {
           instance = new protocol.C2SRefreshAsyncBattleCDRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           instance = new protocol.C2SRefreshAsyncBattleCDRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
         instance.copy_id = reader.ReadInt32();
       }
@@ -690,7 +690,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (instance == null)
     {
       instance = new protocol.C2SRefreshAsyncBattleCDRequest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -706,7 +706,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (async_info != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      token1 = ProtoWriter.StartSubItem((object) async_info, writer);
+      token1 = ProtoWriter.StartSubItem(async_info, writer);
       SocketSerializer.Write(async_info, writer);
       ProtoWriter.EndSubItem(token1, writer);
     }
@@ -714,7 +714,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (profile != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      token1 = ProtoWriter.StartSubItem((object) profile, writer);
+      token1 = ProtoWriter.StartSubItem(profile, writer);
       SocketSerializer.Write(profile, writer);
       ProtoWriter.EndSubItem(token1, writer);
     }
@@ -722,11 +722,11 @@ public sealed partial class SocketSerializer : TypeModel
     if (response != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      token1 = ProtoWriter.StartSubItem((object) response, writer);
+      token1 = ProtoWriter.StartSubItem(response, writer);
       SocketSerializer.Write(response, writer);
       ProtoWriter.EndSubItem(token1, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static protocol.C2SRefreshAsyncBattleCDResponse Read(
@@ -742,7 +742,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRefreshAsyncBattleCDResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           protocol.AsyncInfo async_info = instance.async_info;
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
@@ -761,7 +761,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRefreshAsyncBattleCDResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           protocol.PlayerProfile profile = instance.profile;
           SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -778,7 +778,7 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRefreshAsyncBattleCDResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           protocol.ScoreInfo response = instance.response;
           SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -795,16 +795,16 @@ public sealed partial class SocketSerializer : TypeModel
           if (instance == null)
           {
             instance = new protocol.C2SRefreshAsyncBattleCDResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new protocol.C2SRefreshAsyncBattleCDResponse();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -821,7 +821,7 @@ public sealed partial class SocketSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(force, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static protocol.C2SRefreshAsyncPlayerRequest Read(
@@ -836,16 +836,16 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance == null)
         {
           instance = new protocol.C2SRefreshAsyncPlayerRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           instance = new protocol.C2SRefreshAsyncPlayerRequest();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
         }
         // Any non-zero varint reads back as true.
         instance.force = reader.ReadBoolean();
@@ -854,7 +854,7 @@ public sealed partial class SocketSerializer : TypeModel
     if (instance == null)
     {
       instance = new protocol.C2SRefreshAsyncPlayerRequest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }

@@ -4,7 +4,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact declared type is accepted. A subclass instance throws rather than being
         // written, because this method emits only the fields this type declares.
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SRunningHeroReviveBuddyResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SRunningHeroReviveBuddyResponse), actualType);
         	// A null list and an empty list both write nothing, so after a round trip they cannot
@@ -123,7 +123,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SRunningHeroSelectAbilityRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SRunningHeroSelectAbilityRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SRunningHeroSelectAbilityRequest), actualType);
         	int index = obj.index;
@@ -166,7 +166,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SRunningHeroSelectAbilityResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SRunningHeroSelectAbilityResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SRunningHeroSelectAbilityResponse), actualType);
         	int ability_id = obj.ability_id;
@@ -205,7 +205,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SRunningHeroSetBuddyRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SRunningHeroSetBuddyRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SRunningHeroSetBuddyRequest), actualType);
         	global::System.Collections.Generic.List<int> buddy_list = obj.buddy_list;
@@ -303,7 +303,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SRunningHeroSetBuddyResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SRunningHeroSetBuddyResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SRunningHeroSetBuddyResponse), actualType);
         	global::System.Collections.Generic.List<global::protocol.RunningHeroBuddyInfo> buddy_list = obj.buddy_list;
@@ -354,7 +354,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SSceneEnterSceneRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SSceneEnterSceneRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SSceneEnterSceneRequest), actualType);
         	// Both integer fields follow the zero-omission rule, so scene_type 0 and scene_map_id
@@ -432,7 +432,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SSceneEnterSceneResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SSceneEnterSceneResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SSceneEnterSceneResponse), actualType);
         	int response = obj.response;
@@ -516,7 +516,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SSceneLeaveSceneRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SSceneLeaveSceneRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SSceneLeaveSceneRequest), actualType);
 
@@ -541,7 +541,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SSceneLeaveSceneResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SSceneLeaveSceneResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SSceneLeaveSceneResponse), actualType);
         	int response = obj.response;
@@ -580,7 +580,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SSceneSyncPlayerInfoRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SSceneSyncPlayerInfoRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SSceneSyncPlayerInfoRequest), actualType);
         	// The only field. A null player_info writes an empty payload apart from any preserved
@@ -627,7 +627,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SSceneSyncPlayerInfoResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SSceneSyncPlayerInfoResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SSceneSyncPlayerInfoResponse), actualType);
 
@@ -652,7 +652,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.C2SSectionInheritFinishRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type actualType = ((object)obj).GetType();
+        global::System.Type actualType = obj.GetType();
         if(actualType != typeof(global::protocol.C2SSectionInheritFinishRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SSectionInheritFinishRequest), actualType);
 

@@ -52,7 +52,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Unknown fields are written after all known fields. This keeps data from a newer peer
         // intact on a read-then-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static protocol.C2SSectionRewardRequest Read(protocol.C2SSectionRewardRequest instance, ProtoReader source)
@@ -136,7 +136,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
         }
         // Captured unknown fields go out last, after fields 1 to 4.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -304,7 +304,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(select_or_reset, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static protocol.C2SSelectBuddyTalentSkillRequest Read(protocol.C2SSelectBuddyTalentSkillRequest instance, ProtoReader source)
@@ -410,7 +410,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(reset_count, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static protocol.C2SSelectBuddyTalentSkillResponse Read(protocol.C2SSelectBuddyTalentSkillResponse instance, ProtoReader source)
@@ -506,7 +506,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static protocol.C2SSetWishListRequest Read(protocol.C2SSetWishListRequest instance, ProtoReader source)
@@ -601,7 +601,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(draw_info, dest);
             ProtoWriter.EndSubItem(value, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static protocol.C2SSetWishListResponse Read(protocol.C2SSetWishListResponse instance, ProtoReader source)
@@ -655,7 +655,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SShareInfoRequest), instance.GetType());
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -695,7 +695,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(week_share, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static protocol.C2SShareInfoResponse Read(protocol.C2SShareInfoResponse instance, ProtoReader source)
@@ -741,7 +741,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityInfoRequest), instance.GetType());
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -804,7 +804,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.EndSubItem(value2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static protocol.C2SSharePromotionActivityInfoResponse Read(protocol.C2SSharePromotionActivityInfoResponse instance, ProtoReader source)
@@ -892,7 +892,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityRequest), instance.GetType());
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>

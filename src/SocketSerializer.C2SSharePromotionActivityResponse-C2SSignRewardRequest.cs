@@ -13,7 +13,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // This is an exact-type check, so a subclass is rejected. This method writes only this
         // type's fields, and anything a subtype added would otherwise be dropped from the output.
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSharePromotionActivityResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSharePromotionActivityResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityResponse), instance.GetType());
         System.Collections.Generic.List<protocol.SharePromotionActivityInfo> __pbn__share_activity_infos = instance.share_activity_infos;
         if (__pbn__share_activity_infos != null)
         {
@@ -50,7 +50,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 // The instance is created lazily, on the first field seen. This lets a
                 // caller-supplied instance be filled in place. NoteObject registers a newly
                 // created object with the reader before its fields are read.
-                if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityResponse(); ProtoReader.NoteObject(instance, reader); }
+                if (instance == null) { instance = new protocol.C2SSharePromotionActivityResponse(); ProtoReader.NoteObject(instance, reader); }
                 System.Collections.Generic.List<protocol.SharePromotionActivityInfo> __pbn__share_activity_infos = instance.share_activity_infos;
                 if (__pbn__share_activity_infos == null) __pbn__share_activity_infos = new System.Collections.Generic.List<protocol.SharePromotionActivityInfo>();
                 {
@@ -72,7 +72,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityResponse(); ProtoReader.NoteObject(instance, reader); }
+                if (instance == null) { instance = new protocol.C2SSharePromotionActivityResponse(); ProtoReader.NoteObject(instance, reader); }
                 // Field numbers this type does not know are stored on the instance rather than
                 // discarded. AppendExtensionData in Write puts them back, so fields added by a
                 // newer peer survive a read-then-write round trip.
@@ -81,7 +81,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // An empty body, where ReadFieldHeader returns 0 at once, still yields a new default
         // instance. These Read methods never return null.
-        if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityResponse(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSharePromotionActivityResponse(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -90,7 +90,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SSharePromotionActivityRewardRequest instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSharePromotionActivityRewardRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityRewardRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSharePromotionActivityRewardRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityRewardRequest), instance.GetType());
         {
             int num;
             // Zero is the default and is not written. On read, an absent field leaves whatever the
@@ -121,22 +121,22 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
                     // Each occurrence of field 1 overwrites the one before, so the last value in
                     // the stream wins.
                     instance.share_activity_id = reader.ReadInt32();
                     break;
                 case 2:
-                    if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
                     // Same last-one-wins rule as share_activity_id.
                     instance.task_id = reader.ReadInt32();
                     break;
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardRequest(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -145,7 +145,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SSharePromotionActivityRewardResponse instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSharePromotionActivityRewardResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityRewardResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSharePromotionActivityRewardResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSharePromotionActivityRewardResponse), instance.GetType());
         {
             protocol.PlayerProfile __pbn__profile = instance.profile;
             // A null profile is omitted entirely. The reader then keeps whatever profile its
@@ -192,7 +192,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.PlayerProfile __pbn__profile = instance.profile;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -207,7 +207,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 2:
-                    if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.ItemChangeInfo __pbn__itemchange = instance.itemchange;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -218,7 +218,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     System.Collections.Generic.List<protocol.PrizeShowItem> __pbn__prize_show_item = instance.prize_show_item;
                     if (__pbn__prize_show_item == null) __pbn__prize_show_item = new System.Collections.Generic.List<protocol.PrizeShowItem>();
                     {
@@ -234,11 +234,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSharePromotionActivityRewardResponse(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -247,7 +247,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SShareRewardRequest instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SShareRewardRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SShareRewardRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SShareRewardRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SShareRewardRequest), instance.GetType());
         ProtoWriter.AppendExtensionData(instance, writer);
     }
     private static protocol.C2SShareRewardRequest Read(protocol.C2SShareRewardRequest instance, ProtoReader reader)
@@ -258,11 +258,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SShareRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SShareRewardRequest(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SShareRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SShareRewardRequest(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -271,7 +271,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SShareRewardResponse instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SShareRewardResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SShareRewardResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SShareRewardResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SShareRewardResponse), instance.GetType());
         {
             protocol.PlayerProfile __pbn__profile = instance.profile;
             if (__pbn__profile != null)
@@ -327,7 +327,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if (((object)instance) == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.PlayerProfile __pbn__profile = instance.profile;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -337,7 +337,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 2:
-                    if (((object)instance) == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.ItemChangeInfo __pbn__itemchange = instance.itemchange;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -347,7 +347,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    if (((object)instance) == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     System.Collections.Generic.List<protocol.PrizeShowItem> __pbn__prize_show_item = instance.prize_show_item;
                     if (__pbn__prize_show_item == null) __pbn__prize_show_item = new System.Collections.Generic.List<protocol.PrizeShowItem>();
                     {
@@ -362,7 +362,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 4:
-                    if (((object)instance) == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     System.Collections.Generic.List<protocol.ConvertItem> __pbn__prize_convert_item = instance.prize_convert_item;
                     if (__pbn__prize_convert_item == null) __pbn__prize_convert_item = new System.Collections.Generic.List<protocol.ConvertItem>();
                     {
@@ -380,11 +380,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SShareRewardResponse(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -392,7 +392,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SSignInfoRequest instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSignInfoRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignInfoRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSignInfoRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignInfoRequest), instance.GetType());
         ProtoWriter.AppendExtensionData(instance, writer);
     }
     private static protocol.C2SSignInfoRequest Read(protocol.C2SSignInfoRequest instance, ProtoReader reader)
@@ -401,11 +401,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignInfoRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignInfoRequest(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SSignInfoRequest(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSignInfoRequest(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -413,7 +413,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SSignInfoResponse instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSignInfoResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignInfoResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSignInfoResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignInfoResponse), instance.GetType());
         {
             protocol.SignInfo __pbn__response = instance.response;
             if (__pbn__response != null)
@@ -432,7 +432,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignInfoResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignInfoResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.SignInfo __pbn__response = instance.response;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -444,11 +444,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignInfoResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignInfoResponse(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SSignInfoResponse(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSignInfoResponse(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -456,7 +456,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SSignRequest instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSignRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSignRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignRequest), instance.GetType());
         ProtoWriter.AppendExtensionData(instance, writer);
     }
     private static protocol.C2SSignRequest Read(protocol.C2SSignRequest instance, ProtoReader reader)
@@ -465,11 +465,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignRequest(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SSignRequest(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSignRequest(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -479,7 +479,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SSignResponse instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSignResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSignResponse)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignResponse), instance.GetType());
         {
             protocol.PlayerProfile __pbn__profile = instance.profile;
             if (__pbn__profile != null)
@@ -548,7 +548,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.PlayerProfile __pbn__profile = instance.profile;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -558,7 +558,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 2:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.ItemChangeInfo __pbn__itemchange = instance.itemchange;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -568,7 +568,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
                     System.Collections.Generic.List<protocol.PrizeShowItem> __pbn__prize_show_item = instance.prize_show_item;
                     if (__pbn__prize_show_item == null) __pbn__prize_show_item = new System.Collections.Generic.List<protocol.PrizeShowItem>();
                     {
@@ -583,7 +583,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 4:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
                     {
                         protocol.SignInfo __pbn__response = instance.response;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -595,7 +595,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 5:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
                     System.Collections.Generic.List<protocol.ConvertItem> __pbn__prize_convert_item = instance.prize_convert_item;
                     if (__pbn__prize_convert_item == null) __pbn__prize_convert_item = new System.Collections.Generic.List<protocol.ConvertItem>();
                     {
@@ -612,11 +612,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSignResponse(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
     /// <summary>
@@ -624,7 +624,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SSignRewardRequest instance, ProtoWriter writer)
     {
-        if (((object)((object)instance).GetType()) != typeof(protocol.C2SSignRewardRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignRewardRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SSignRewardRequest)) ThrowUnexpectedSubtype(typeof(protocol.C2SSignRewardRequest), instance.GetType());
         {
             int num;
             // sign_index 0 is not written, so an index of 0 and an absent index look the same on
@@ -643,16 +643,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignRewardRequest(); ProtoReader.NoteObject(instance, reader); }
                     // The last sign_index in the stream wins.
                     instance.sign_index = reader.ReadInt32();
                     break;
                 default:
-                    if (((object)instance) == null) { instance = new protocol.C2SSignRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+                    if (instance == null) { instance = new protocol.C2SSignRewardRequest(); ProtoReader.NoteObject(instance, reader); }
                     reader.AppendExtensionData(instance);
                     break;
             }
-        if (((object)instance) == null) { instance = new protocol.C2SSignRewardRequest(); ProtoReader.NoteObject(instance, reader); }
+        if (instance == null) { instance = new protocol.C2SSignRewardRequest(); ProtoReader.NoteObject(instance, reader); }
         return instance;
     }
 }

@@ -98,7 +98,7 @@ public sealed partial class SocketSerializer : TypeModel {
                }
                // Unknown field numbers are stored on the object as raw extension data, so a later
                // Write emits them again unchanged.
-               source.AppendExtensionData((ProtoBuf.IExtensible)value);
+               source.AppendExtensionData(value);
                break;
          }
       }
@@ -133,7 +133,7 @@ public sealed partial class SocketSerializer : TypeModel {
          ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       // Extension data kept from an earlier Read always goes last, after every known field.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    /// <summary>
@@ -161,7 +161,7 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value2, source);
                   value = value2;
                }
-               source.AppendExtensionData((ProtoBuf.IExtensible)value);
+               source.AppendExtensionData(value);
                break;
          }
       }
@@ -190,7 +190,7 @@ public sealed partial class SocketSerializer : TypeModel {
          // 0x0A. StartSubItem reserves room for the length and EndSubItem fills it in once the
          // body is written, so the pair must enclose exactly one Write.
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) playerProfile, dest);
+         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(playerProfile, dest);
          SocketSerializer.Write(playerProfile, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -198,7 +198,7 @@ public sealed partial class SocketSerializer : TypeModel {
       if (itemChangeInfo != null)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) itemChangeInfo, dest);
+         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemChangeInfo, dest);
          SocketSerializer.Write(itemChangeInfo, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -213,7 +213,7 @@ public sealed partial class SocketSerializer : TypeModel {
          {
             PrizeShowItem prizeShowItem = enumerator1.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) prizeShowItem, dest);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(prizeShowItem, dest);
             SocketSerializer.Write(prizeShowItem, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
@@ -222,11 +222,11 @@ public sealed partial class SocketSerializer : TypeModel {
       if (slotMachineActivityInfo != null)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) slotMachineActivityInfo, dest);
+         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(slotMachineActivityInfo, dest);
          SocketSerializer.Write(slotMachineActivityInfo, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    /// <summary>
@@ -327,7 +327,7 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value5, source);
                   value = value5;
                }
-               source.AppendExtensionData((ProtoBuf.IExtensible)value);
+               source.AppendExtensionData(value);
                break;
          }
       }
@@ -361,7 +361,7 @@ public sealed partial class SocketSerializer : TypeModel {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    /// <summary>
@@ -400,7 +400,7 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value3, source);
                   value = value3;
                }
-               source.AppendExtensionData((ProtoBuf.IExtensible)value);
+               source.AppendExtensionData(value);
                break;
          }
       }
@@ -437,12 +437,12 @@ public sealed partial class SocketSerializer : TypeModel {
          {
             SlotMachineRankItem slotMachineRankItem = enumerator1.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) slotMachineRankItem, dest);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(slotMachineRankItem, dest);
             SocketSerializer.Write(slotMachineRankItem, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    /// <summary>
@@ -495,7 +495,7 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value3, source);
                   value = value3;
                }
-               source.AppendExtensionData((ProtoBuf.IExtensible)value);
+               source.AppendExtensionData(value);
                break;
          }
       }
@@ -517,7 +517,7 @@ public sealed partial class SocketSerializer : TypeModel {
       {
          TypeModel.ThrowUnexpectedSubtype(typeof (C2SStartTimeRequest), value.GetType());
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    /// <summary>
@@ -533,7 +533,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(value1, source);
             value = value1;
          }
-         source.AppendExtensionData((ProtoBuf.IExtensible)value);
+         source.AppendExtensionData(value);
       }
       if (value == null)
       {
@@ -553,11 +553,11 @@ public sealed partial class SocketSerializer : TypeModel {
       if (timeInfo != null)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) timeInfo, dest);
+         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(timeInfo, dest);
          SocketSerializer.Write(timeInfo, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    private static C2SStartTimeResponse Read(protocol.C2SStartTimeResponse value, ProtoBuf.ProtoReader source)
@@ -572,7 +572,7 @@ public sealed partial class SocketSerializer : TypeModel {
                ProtoBuf.ProtoReader.NoteObject(value1, source);
                value = value1;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
          }
          else
          {
@@ -631,7 +631,7 @@ public sealed partial class SocketSerializer : TypeModel {
          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    /// <summary>
@@ -681,7 +681,7 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value4, source);
                   value = value4;
                }
-               source.AppendExtensionData((ProtoBuf.IExtensible)value);
+               source.AppendExtensionData(value);
                break;
          }
       }
@@ -727,7 +727,7 @@ public sealed partial class SocketSerializer : TypeModel {
          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
 
    /// <summary>
@@ -786,7 +786,7 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value5, source);
                   value = value5;
                }
-               source.AppendExtensionData((ProtoBuf.IExtensible)value);
+               source.AppendExtensionData(value);
                break;
          }
       }
@@ -837,7 +837,7 @@ public sealed partial class SocketSerializer : TypeModel {
       if (playerProfile != null)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) playerProfile, dest);
+         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(playerProfile, dest);
          SocketSerializer.Write(playerProfile, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -860,7 +860,7 @@ public sealed partial class SocketSerializer : TypeModel {
       if (itemChangeInfo != null)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) itemChangeInfo, dest);
+         SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemChangeInfo, dest);
          SocketSerializer.Write(itemChangeInfo, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -873,7 +873,7 @@ public sealed partial class SocketSerializer : TypeModel {
          {
             PrizeShowItem prizeShowItem = enumerator2.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) prizeShowItem, dest);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(prizeShowItem, dest);
             Write(prizeShowItem, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
@@ -889,11 +889,11 @@ public sealed partial class SocketSerializer : TypeModel {
          {
             ConvertItem convertItem = enumerator3.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) convertItem, dest);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(convertItem, dest);
             Write(convertItem, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    } 
 }

@@ -142,7 +142,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       // False is the default and is not written. A reader leaves the flag false when the field is
       // absent, so false and absent look the same. True is written as the header byte 0x08, then
       // 0x01.
-      if(received == true) {
+      if(received) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(received, writer);
       }
@@ -175,7 +175,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         // while it is being written makes MoveNext throw.
         System.Collections.Generic.List<protocol.PrizeShowItem>.Enumerator enumerator = items.GetEnumerator();
         try {
-          while(enumerator.MoveNext() == true) {
+          while(enumerator.MoveNext()) {
             protocol.PrizeShowItem item = enumerator.Current;
             // One header per element, in list order, which is the shape the reader's do/while
             // expects. A null list and an empty list both write nothing, so a reader cannot tell
@@ -438,7 +438,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       if(items != null) {
         System.Collections.Generic.List<protocol.PrizeShowItem>.Enumerator enumerator = items.GetEnumerator();
         try {
-          while(enumerator.MoveNext() == true) {
+          while(enumerator.MoveNext()) {
             protocol.PrizeShowItem item = enumerator.Current;
             // Each prize gets its own field 3 header. An empty list writes nothing.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -583,7 +583,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       if(items != null) {
         System.Collections.Generic.List<protocol.PrizeShowItem>.Enumerator enumerator = items.GetEnumerator();
         try {
-          while(enumerator.MoveNext() == true) {
+          while(enumerator.MoveNext()) {
             protocol.PrizeShowItem item = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -711,7 +711,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       if(configs != null) {
         System.Collections.Generic.List<protocol.VipPayActivityConfig>.Enumerator enumerator = configs.GetEnumerator();
         try {
-          while(enumerator.MoveNext() == true) {
+          while(enumerator.MoveNext()) {
             protocol.VipPayActivityConfig config = enumerator.Current;
             // Length-delimited header for field 1: (1 << 3) | 2 = 0x0A, written once per config.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -730,7 +730,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       if(infos != null) {
         System.Collections.Generic.List<protocol.VipPayActivityInfo>.Enumerator enumerator = infos.GetEnumerator();
         try {
-          while(enumerator.MoveNext() == true) {
+          while(enumerator.MoveNext()) {
             protocol.VipPayActivityInfo info = enumerator.Current;
             // Infos go out after all configs. A reader that merges repeated fields still builds
             // each list in element order.

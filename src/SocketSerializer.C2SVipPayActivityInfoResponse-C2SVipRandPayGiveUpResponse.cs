@@ -17,7 +17,7 @@
             obj = new protocol.C2SVipPayActivityInfoResponse();
             // NoteObject registers the new instance with the reader right after it is created,
             // before any nested reads, so reference tracking sees it.
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _list = obj.config;
           if (_list == null) {
@@ -44,7 +44,7 @@
         case 2: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityInfoResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _list = obj.pay_activity_infos;
           if (_list == null) {
@@ -65,7 +65,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityInfoResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -74,7 +74,7 @@
       // A message with no fields at all still returns a non-null instance rather than null.
       if (obj == null) {
         obj = new protocol.C2SVipPayActivityInfoResponse();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -84,7 +84,7 @@
     private static void Write(protocol.C2SVipPayActivityRewardRequest obj, pb::ProtoWriter writer) {
       // Only the exact type is accepted. A subclass is rejected because this writer knows only
       // this type's fields and would drop the others without notice.
-      if (((object) obj).GetType() != typeof(protocol.C2SVipPayActivityRewardRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayActivityRewardRequest), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipPayActivityRewardRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayActivityRewardRequest), obj.GetType());
       var _val0 = obj.pay_activity_id;
       // Zero is never written. On read, the field then keeps whatever value the instance already
       // has, so 0 and absent cannot be told apart. For example, pay_activity_id = 5 costs two
@@ -112,7 +112,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityRewardRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           obj.pay_activity_id = reader.ReadInt32();
           break;
@@ -120,7 +120,7 @@
         case 2: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityRewardRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           obj.reward_id = reader.ReadInt32();
           break;
@@ -128,7 +128,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityRewardRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -136,12 +136,12 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipPayActivityRewardRequest();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipPayActivityRewardResponse obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipPayActivityRewardResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayActivityRewardResponse), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipPayActivityRewardResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayActivityRewardResponse), obj.GetType());
       var _field0 = obj.profile;
       // A null sub-message is skipped entirely. Only a present one gets a header and a length
       // prefix.
@@ -150,7 +150,7 @@
         var _obj0 = _field0;
         // The StartSubItem/EndSubItem pair sets the length prefix of the nested message. The pair
         // must enclose exactly one nested Write.
-        var _f0_token = pb::ProtoWriter.StartSubItem((object) _obj0, writer);
+        var _f0_token = pb::ProtoWriter.StartSubItem(_obj0, writer);
         SocketSerializer.Write(_obj0, writer);
         pb::ProtoWriter.EndSubItem(_f0_token, writer);
       }
@@ -158,7 +158,7 @@
       if (_field1 != default(protocol.ItemChangeInfo)) {
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
         var _obj1 = _field1;
-        var _f1_token = pb::ProtoWriter.StartSubItem((object) _obj1, writer);
+        var _f1_token = pb::ProtoWriter.StartSubItem(_obj1, writer);
         SocketSerializer.Write(_obj1, writer);
         pb::ProtoWriter.EndSubItem(_f1_token, writer);
       }
@@ -171,7 +171,7 @@
         foreach (object _token2 in _lvalue2) {
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
           var _obj2 = (protocol.PrizeShowItem) _token2;
-          var _f2_token = pb::ProtoWriter.StartSubItem((object) _obj2, writer);
+          var _f2_token = pb::ProtoWriter.StartSubItem(_obj2, writer);
           SocketSerializer.Write(_obj2, writer);
           pb::ProtoWriter.EndSubItem(_f2_token, writer);
         }
@@ -184,7 +184,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityRewardResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           // The existing profile is passed in, so a second field-1 entry merges into the instance
           // already read instead of replacing it.
@@ -202,7 +202,7 @@
         case 2: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityRewardResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _field1 = obj.itemchange;
           var _token1 = pb::ProtoReader.StartSubItem(reader);
@@ -218,7 +218,7 @@
         case 3: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityRewardResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _list = obj.prize_show_item;
           if (_list == null) {
@@ -237,7 +237,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipPayActivityRewardResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -245,12 +245,12 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipPayActivityRewardResponse();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipPayRankActivityInfoRequest obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipPayRankActivityInfoRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRankActivityInfoRequest), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipPayRankActivityInfoRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRankActivityInfoRequest), obj.GetType());
       // This request has no known fields. Only kept extension data is written, so a new instance
       // serializes to zero bytes.
       pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -262,7 +262,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRankActivityInfoRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -270,19 +270,19 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipPayRankActivityInfoRequest();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipPayRankActivityInfoResponse obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipPayRankActivityInfoResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRankActivityInfoResponse), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipPayRankActivityInfoResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRankActivityInfoResponse), obj.GetType());
       var _field0 = obj.config;
       if (_field0 != null) {
         var _lvalue0 = _field0;
         foreach (object _token0 in _lvalue0) {
           pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
           var _obj0 = (protocol.VipPayRankActivityConfig) _token0;
-          var _f0_token = pb::ProtoWriter.StartSubItem((object) _obj0, writer);
+          var _f0_token = pb::ProtoWriter.StartSubItem(_obj0, writer);
           SocketSerializer.Write(_obj0, writer);
           pb::ProtoWriter.EndSubItem(_f0_token, writer);
         }
@@ -293,7 +293,7 @@
         foreach (object _token1 in _lvalue1) {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
           var _obj1 = (protocol.VipPayRankActivityInfo) _token1;
-          var _f1_token = pb::ProtoWriter.StartSubItem((object) _obj1, writer);
+          var _f1_token = pb::ProtoWriter.StartSubItem(_obj1, writer);
           SocketSerializer.Write(_obj1, writer);
           pb::ProtoWriter.EndSubItem(_f1_token, writer);
         }
@@ -304,7 +304,7 @@
         foreach (object _token2 in _lvalue2) {
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
           var _obj2 = (protocol.VipPayRankBoardInfo) _token2;
-          var _f2_token = pb::ProtoWriter.StartSubItem((object) _obj2, writer);
+          var _f2_token = pb::ProtoWriter.StartSubItem(_obj2, writer);
           SocketSerializer.Write(_obj2, writer);
           pb::ProtoWriter.EndSubItem(_f2_token, writer);
         }
@@ -317,7 +317,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRankActivityInfoResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _list = obj.config;
           if (_list == null) {
@@ -336,7 +336,7 @@
         case 2: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRankActivityInfoResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _list = obj.pay_rank_activity_infos;
           if (_list == null) {
@@ -355,7 +355,7 @@
         case 3: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRankActivityInfoResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _list = obj.pay_rank_boards;
           if (_list == null) {
@@ -374,7 +374,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRankActivityInfoResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -382,12 +382,12 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipPayRankActivityInfoResponse();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipPayRequest obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipPayRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRequest), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipPayRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRequest), obj.GetType());
       var _val0 = obj.pay_id;
       // Zero pay_id or direct_id is omitted, as with the other int fields.
       if (_val0 != default(int)) {
@@ -407,7 +407,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           obj.pay_id = reader.ReadInt32();
           break;
@@ -415,7 +415,7 @@
         case 2: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           obj.direct_id = reader.ReadInt32();
           break;
@@ -423,7 +423,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipPayRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -431,18 +431,18 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipPayRequest();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipPayResponse obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipPayResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayResponse), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipPayResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayResponse), obj.GetType());
       // Field 1 is a nested message and field 2 a varint. Each is skipped when null or zero.
       var _field0 = obj.profile;
       if (_field0 != default(protocol.PlayerProfile)) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
         var _obj0 = _field0;
-        var _f0_token = pb::ProtoWriter.StartSubItem((object) _obj0, writer);
+        var _f0_token = pb::ProtoWriter.StartSubItem(_obj0, writer);
         SocketSerializer.Write(_obj0, writer);
         pb::ProtoWriter.EndSubItem(_f0_token, writer);
       }
@@ -459,7 +459,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipPayResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _field0 = obj.profile;
           var _token0 = pb::ProtoReader.StartSubItem(reader);
@@ -474,7 +474,7 @@
         case 2: {
           if (obj == null) {
             obj = new protocol.C2SVipPayResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           // A zero response is never sent. When field 2 is missing, response keeps the value the
           // instance already held.
@@ -484,7 +484,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipPayResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -492,12 +492,12 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipPayResponse();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipRandPayConfirmRequest obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipRandPayConfirmRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayConfirmRequest), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipRandPayConfirmRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayConfirmRequest), obj.GetType());
       var _val0 = obj.order_id;
       // Both null and "" are skipped. The reader then leaves order_id as it was, so an empty id
       // never reaches the wire.
@@ -513,7 +513,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayConfirmRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           // Strings are read as UTF-8 through the length prefix.
           var _txt = reader.ReadString();
@@ -524,7 +524,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayConfirmRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -532,12 +532,12 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipRandPayConfirmRequest();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipRandPayConfirmResponse obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipRandPayConfirmResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayConfirmResponse), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipRandPayConfirmResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayConfirmResponse), obj.GetType());
       var _val0 = obj.product_id;
       if (_val0 != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -567,7 +567,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayConfirmResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           obj.product_id = reader.ReadInt32();
           break;
@@ -575,7 +575,7 @@
         case 2: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayConfirmResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           // Values go into the list taken from obj.rand_vals, or into a new list when that is
           // null.
@@ -606,7 +606,7 @@
         case 3: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayConfirmResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           // rand_result, like product_id, stays at the instance's current value when absent.
           obj.rand_result = reader.ReadInt32();
@@ -615,7 +615,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayConfirmResponse();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -623,12 +623,12 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipRandPayConfirmResponse();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     private static void Write(protocol.C2SVipRandPayGiveUpRequest obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipRandPayGiveUpRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayGiveUpRequest), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipRandPayGiveUpRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayGiveUpRequest), obj.GetType());
       var _val0 = obj.order_id;
       // Same rule as the confirm request: a null or empty order_id is left out.
       if (_val0 != default(string) && _val0 != "") {
@@ -643,7 +643,7 @@
         case 1: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayGiveUpRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           var _txt = reader.ReadString();
           // Leaves order_id untouched when no string is read.
@@ -653,7 +653,7 @@
         default: {
           if (obj == null) {
             obj = new protocol.C2SVipRandPayGiveUpRequest();
-            pb::ProtoReader.NoteObject((object) obj, reader);
+            pb::ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -661,7 +661,7 @@
       }
       if (obj == null) {
         obj = new protocol.C2SVipRandPayGiveUpRequest();
-        pb::ProtoReader.NoteObject((object) obj, reader);
+        pb::ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -669,7 +669,7 @@
     /// This response has no known fields. Only kept extension data is written.
     /// </summary>
     private static void Write(protocol.C2SVipRandPayGiveUpResponse obj, pb::ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof(protocol.C2SVipRandPayGiveUpResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayGiveUpResponse), ((object) obj).GetType());
+      if (obj.GetType() != typeof(protocol.C2SVipRandPayGiveUpResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayGiveUpResponse), obj.GetType());
       pb::ProtoWriter.AppendExtensionData(obj, writer);
     }
   }

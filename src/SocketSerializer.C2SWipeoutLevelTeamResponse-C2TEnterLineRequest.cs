@@ -12,9 +12,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
    {
       // Only the exact type is handled; a subclass would have fields this writer does not know, so
       // it is rejected rather than written partially.
-      if (((object) message).GetType() != typeof (C2SWipeoutLevelTeamResponse))
+      if (message.GetType() != typeof (C2SWipeoutLevelTeamResponse))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutLevelTeamResponse), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutLevelTeamResponse), message.GetType());
       }
       // Null sub-messages are skipped entirely, so an absent field costs no bytes and reads back
       // as null.
@@ -62,7 +62,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
       }
       // Extension data is written last, after the known fields, so unknown fields read earlier are
       // sent back out unchanged.
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    /// <summary>
@@ -201,9 +201,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SWipeoutNightmareTeamRequest message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SWipeoutNightmareTeamRequest))
+      if (message.GetType() != typeof (C2SWipeoutNightmareTeamRequest))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutNightmareTeamRequest), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutNightmareTeamRequest), message.GetType());
       }
 
       int copyId = message.copy_id;
@@ -222,7 +222,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
          ProtoWriter.WriteInt32(wipeType, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SWipeoutNightmareTeamRequest Read(C2SWipeoutNightmareTeamRequest message, ProtoReader reader)
@@ -278,9 +278,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SWipeoutNightmareTeamResponse message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SWipeoutNightmareTeamResponse))
+      if (message.GetType() != typeof (C2SWipeoutNightmareTeamResponse))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutNightmareTeamResponse), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutNightmareTeamResponse), message.GetType());
       }
       PlayerProfile profile = message.profile;
       if (profile != null)
@@ -318,7 +318,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.EndSubItem(token, writer);
          }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SWipeoutNightmareTeamResponse Read(C2SWipeoutNightmareTeamResponse message, ProtoReader reader)
@@ -432,9 +432,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SWipeoutRunningHeroRequest message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SWipeoutRunningHeroRequest))
+      if (message.GetType() != typeof (C2SWipeoutRunningHeroRequest))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutRunningHeroRequest), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutRunningHeroRequest), message.GetType());
       }
       int difficult = message.difficult;
       // A difficulty of 0 is left off the wire and reads back as the default 0.
@@ -443,7 +443,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
          ProtoWriter.WriteInt32(difficult, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SWipeoutRunningHeroRequest Read(C2SWipeoutRunningHeroRequest message, ProtoReader reader)
@@ -485,9 +485,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SWipeoutRunningHeroResponse message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SWipeoutRunningHeroResponse))
+      if (message.GetType() != typeof (C2SWipeoutRunningHeroResponse))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutRunningHeroResponse), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWipeoutRunningHeroResponse), message.GetType());
       }
       PlayerProfile profile = message.profile;
       if (profile != null)
@@ -518,7 +518,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.EndSubItem(token, writer);
          }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SWipeoutRunningHeroResponse Read(C2SWipeoutRunningHeroResponse message, ProtoReader reader)
@@ -612,14 +612,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SWorldBossInfoRequest message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SWorldBossInfoRequest))
+      if (message.GetType() != typeof (C2SWorldBossInfoRequest))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWorldBossInfoRequest), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWorldBossInfoRequest), message.GetType());
       }
 
       // This request has no known fields, so only extension data is written; an instance with no
       // extensions serializes to zero bytes.
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SWorldBossInfoRequest Read(C2SWorldBossInfoRequest message, ProtoReader reader)
@@ -647,9 +647,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SWorldBossInfoResponse message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SWorldBossInfoResponse))
+      if (message.GetType() != typeof (C2SWorldBossInfoResponse))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWorldBossInfoResponse), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SWorldBossInfoResponse), message.GetType());
       }
       WorldBossInfo info = message.info;
       if (info != null)
@@ -659,7 +659,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
          Write(info, writer);
          ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SWorldBossInfoResponse Read(C2SWorldBossInfoResponse message, ProtoReader reader)
@@ -709,9 +709,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SZoneVipPayRequest message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SZoneVipPayRequest))
+      if (message.GetType() != typeof (C2SZoneVipPayRequest))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SZoneVipPayRequest), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SZoneVipPayRequest), message.GetType());
       }
       string zoneName = message.zone_name;
       // Both null and the empty string are skipped, so an empty zone name is not sent and reads
@@ -724,7 +724,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteString(zoneName, writer);
          }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SZoneVipPayRequest Read(C2SZoneVipPayRequest message, ProtoReader reader)
@@ -770,9 +770,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2SZoneVipPayResponse message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2SZoneVipPayResponse))
+      if (message.GetType() != typeof (C2SZoneVipPayResponse))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SZoneVipPayResponse), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2SZoneVipPayResponse), message.GetType());
       }
       string zoneName = message.zone_name;
       if (zoneName != null)
@@ -795,7 +795,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.EndSubItem(token, writer);
          }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 
    private static C2SZoneVipPayResponse Read(C2SZoneVipPayResponse message, ProtoReader reader)
@@ -866,9 +866,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
    private static void Write(C2TEnterLineRequest message, ProtoWriter writer)
    {
-      if (((object) message).GetType() != typeof (C2TEnterLineRequest))
+      if (message.GetType() != typeof (C2TEnterLineRequest))
       {
-         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2TEnterLineRequest), ((object) message).GetType());
+         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2TEnterLineRequest), message.GetType());
       }
       long userId = message.user_id;
       // A user_id of 0 is omitted; it is written as a plain Int64 varint, so a negative id would
@@ -886,6 +886,6 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
          ProtoWriter.WriteUInt32(verifyCode, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
    }
 }

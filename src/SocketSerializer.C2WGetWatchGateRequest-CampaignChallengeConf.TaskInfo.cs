@@ -89,9 +89,9 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 		    // Only the exact type is accepted. A subclass could have members this method never
 		    // writes, so it throws rather than send a partial message.
-		    if (((object)obj).GetType() != typeof(protocol.C2WGetWatchGateResponse))
+		    if (obj.GetType() != typeof(protocol.C2WGetWatchGateResponse))
 		    {
-		        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WGetWatchGateResponse), ((object)obj).GetType());
+		        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WGetWatchGateResponse), obj.GetType());
 		    }
 		    int num = obj.gate_svr_id;
 		    SubItemToken token;
@@ -225,9 +225,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// sign-extended to 64 bits on the wire.
 	/// </summary>
 	private static void Write(protocol.C2WReportScoreRequest obj, ProtoWriter dest){
-	    if (((object)obj).GetType() != typeof(protocol.C2WReportScoreRequest))
+	    if (obj.GetType() != typeof(protocol.C2WReportScoreRequest))
 	    {
-	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WReportScoreRequest), ((object)obj).GetType());
+	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WReportScoreRequest), obj.GetType());
 	    }
 	    long num = obj.room_id;
 	    if (num != 0L)
@@ -302,9 +302,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2WReportScoreResponse obj, ProtoWriter dest)
 	{
-	    if (((object)obj).GetType() != typeof(protocol.C2WReportScoreResponse))
+	    if (obj.GetType() != typeof(protocol.C2WReportScoreResponse))
 	    {
-	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WReportScoreResponse), ((object)obj).GetType());
+	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WReportScoreResponse), obj.GetType());
 	    }
 	    ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -343,9 +343,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2WThumbsUpRequest obj, ProtoWriter dest)
 	{
-	    if (((object)obj).GetType() != typeof(protocol.C2WThumbsUpRequest))
+	    if (obj.GetType() != typeof(protocol.C2WThumbsUpRequest))
 	    {
-	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WThumbsUpRequest), ((object)obj).GetType());
+	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WThumbsUpRequest), obj.GetType());
 	    }
 	    long num = obj.room_id;
 	    if (num != 0L)
@@ -417,9 +417,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2WThumbsUpResponse obj, ProtoWriter dest)
 	{
-	    if (((object)obj).GetType() != typeof(protocol.C2WThumbsUpResponse))
+	    if (obj.GetType() != typeof(protocol.C2WThumbsUpResponse))
 	    {
-	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WThumbsUpResponse), ((object)obj).GetType());
+	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2WThumbsUpResponse), obj.GetType());
 	    }
 	    long num = obj.room_id;
 	    if (num != 0L)
@@ -494,9 +494,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CampaignChallengeConf obj, ProtoWriter dest)
 	{
-	    if (((object)obj).GetType() != typeof(protocol.CampaignChallengeConf))
+	    if (obj.GetType() != typeof(protocol.CampaignChallengeConf))
 	    {
-	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignChallengeConf), ((object)obj).GetType());
+	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignChallengeConf), obj.GetType());
 	    }
 	    int num = obj.id;
 	    if (num != 0)
@@ -700,9 +700,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CampaignChallengeConf.LevelInfo obj, ProtoWriter dest)
 	{
-	    if (((object)obj).GetType() != typeof(protocol.CampaignChallengeConf.LevelInfo))
+	    if (obj.GetType() != typeof(protocol.CampaignChallengeConf.LevelInfo))
 	    {
-	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignChallengeConf.LevelInfo), ((object)obj).GetType());
+	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignChallengeConf.LevelInfo), obj.GetType());
 	    }
 	    int num = obj.level;
 	    if (num != 0)
@@ -816,9 +816,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CampaignChallengeConf.TaskInfo obj, ProtoWriter dest)
 	{
-	    if (((object)obj).GetType() != typeof(protocol.CampaignChallengeConf.TaskInfo))
+	    if (obj.GetType() != typeof(protocol.CampaignChallengeConf.TaskInfo))
 	    {
-	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignChallengeConf.TaskInfo), ((object)obj).GetType());
+	        TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignChallengeConf.TaskInfo), obj.GetType());
 	    }
 	    int num = obj.task_id;
 	    if (num != 0)

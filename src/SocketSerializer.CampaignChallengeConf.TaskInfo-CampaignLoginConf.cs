@@ -148,8 +148,8 @@ public sealed partial class SocketSerializer : TypeModel
                     }
                     // Unknown field numbers are kept as extension data rather than dropped. The
                     // matching Write appends them again, so fields from a newer schema survive a
-                    // read/write round trip. The cast requires the type to implement IExtensible.
-                    input.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    // read/write round trip.
+                    input.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -168,7 +168,7 @@ public sealed partial class SocketSerializer : TypeModel
         // GetType on a null obj throws NullReferenceException, so callers must pass a non-null
         // object. The exact-type check rejects subclasses, because only the fields declared here
         // would be written.
-        System.Type type = ((object)obj).GetType();
+        System.Type type = obj.GetType();
         if (type != typeof(protocol.CampaignChallengeInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignChallengeInfo), type);
         // Zero ints are omitted, following protobuf's default-value rule, and a reader that sees
@@ -206,7 +206,7 @@ public sealed partial class SocketSerializer : TypeModel
                 // StartSubItem and EndSubItem must stay paired around the nested Write. The
                 // sub-message is length-prefixed, and the pair brackets the bytes that the prefix
                 // covers.
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, output);
+                SubItemToken token = ProtoWriter.StartSubItem(item, output);
                 Write(item, output);
                 ProtoWriter.EndSubItem(token, output);
             }
@@ -226,7 +226,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Extension data from an earlier read is written last, after all known fields, so unknown
         // fields go back to the peer unchanged.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, output);
+        ProtoWriter.AppendExtensionData(obj, output);
     }
 
     /// <summary>
@@ -347,7 +347,7 @@ public sealed partial class SocketSerializer : TypeModel
                         obj = new protocol.CampaignChallengeInfo();
                         ProtoReader.NoteObject(obj, input);
                     }
-                    input.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    input.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -366,7 +366,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.CampaignFundBuyDeluxeRequest obj, ProtoWriter output)
     {
-        System.Type type = ((object)obj).GetType();
+        System.Type type = obj.GetType();
         if (type != typeof(protocol.CampaignFundBuyDeluxeRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignFundBuyDeluxeRequest), type);
         int key = obj.campaign_id;
@@ -381,7 +381,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, output);
             ProtoWriter.WriteInt32(key, output);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, output);
+        ProtoWriter.AppendExtensionData(obj, output);
     }
 
     private static protocol.CampaignFundBuyDeluxeRequest Read(protocol.CampaignFundBuyDeluxeRequest obj, ProtoReader input)
@@ -420,7 +420,7 @@ public sealed partial class SocketSerializer : TypeModel
                         obj = new protocol.CampaignFundBuyDeluxeRequest();
                         ProtoReader.NoteObject(obj, input);
                     }
-                    input.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    input.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -435,7 +435,7 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.CampaignFundConf obj, ProtoWriter output)
     {
-        System.Type type = ((object)obj).GetType();
+        System.Type type = obj.GetType();
         if (type != typeof(protocol.CampaignFundConf))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignFundConf), type);
         int key = obj.id;
@@ -508,12 +508,12 @@ public sealed partial class SocketSerializer : TypeModel
             foreach (protocol.CampaignFundConf.ItemInfo item in enumerable)
             {
                 ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, output);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, output);
+                SubItemToken token = ProtoWriter.StartSubItem(item, output);
                 Write(item, output);
                 ProtoWriter.EndSubItem(token, output);
             }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, output);
+        ProtoWriter.AppendExtensionData(obj, output);
     }
 
     /// <summary>
@@ -671,7 +671,7 @@ public sealed partial class SocketSerializer : TypeModel
                         obj = new protocol.CampaignFundConf();
                         ProtoReader.NoteObject(obj, input);
                     }
-                    input.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    input.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -686,7 +686,7 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.CampaignFundConf.ItemInfo obj, ProtoWriter output)
     {
-        System.Type type = ((object)obj).GetType();
+        System.Type type = obj.GetType();
         if (type != typeof(protocol.CampaignFundConf.ItemInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignFundConf.ItemInfo), type);
         // An index of 0 is not written, so a reader treats a missing index as 0.
@@ -714,7 +714,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, output);
             ProtoWriter.WriteString(key2, output);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, output);
+        ProtoWriter.AppendExtensionData(obj, output);
     }
 
     private static protocol.CampaignFundConf.ItemInfo Read(protocol.CampaignFundConf.ItemInfo obj, ProtoReader input)
@@ -778,7 +778,7 @@ public sealed partial class SocketSerializer : TypeModel
                         obj = new protocol.CampaignFundConf.ItemInfo();
                         ProtoReader.NoteObject(obj, input);
                     }
-                    input.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    input.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -793,7 +793,7 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.CampaignFundInfo obj, ProtoWriter output)
     {
-        System.Type type = ((object)obj).GetType();
+        System.Type type = obj.GetType();
         if (type != typeof(protocol.CampaignFundInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignFundInfo), type);
         // All five fields are ints. An object with every field at 0 and no extension data
@@ -828,7 +828,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, output);
             ProtoWriter.WriteInt32(key, output);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, output);
+        ProtoWriter.AppendExtensionData(obj, output);
     }
 
     private static protocol.CampaignFundInfo Read(protocol.CampaignFundInfo obj, ProtoReader input)
@@ -900,7 +900,7 @@ public sealed partial class SocketSerializer : TypeModel
                         obj = new protocol.CampaignFundInfo();
                         ProtoReader.NoteObject(obj, input);
                     }
-                    input.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    input.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -919,7 +919,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.CampaignLoginConf obj, ProtoWriter output)
     {
-        System.Type type = ((object)obj).GetType();
+        System.Type type = obj.GetType();
         if (type != typeof(protocol.CampaignLoginConf))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignLoginConf), type);
         string key = obj.picture;
@@ -948,11 +948,11 @@ public sealed partial class SocketSerializer : TypeModel
             foreach (protocol.CampaignLoginConf.LoginInfo item in enumerable)
             {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, output);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, output);
+                SubItemToken token = ProtoWriter.StartSubItem(item, output);
                 Write(item, output);
                 ProtoWriter.EndSubItem(token, output);
             }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, output);
+        ProtoWriter.AppendExtensionData(obj, output);
     }
 }

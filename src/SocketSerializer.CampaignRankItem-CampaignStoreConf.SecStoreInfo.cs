@@ -90,7 +90,7 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(global::protocol.CampaignRankTopInfo obj, ProtoBuf.ProtoWriter sink) {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know, so it throws instead.
-        if (((object)obj).GetType() != typeof(global::protocol.CampaignRankTopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignRankTopInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.CampaignRankTopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignRankTopInfo), obj.GetType());
         int num0 = obj.unit_id;
         // Example: unit_id 300 is written as the header byte 0x08 (field 1 << 3, varint wire type
         // 0) plus the two varint bytes 0xAC 0x02. A negative int32 takes ten varint bytes.
@@ -153,7 +153,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteBoolean(flag6, sink);
         }
         // Unknown fields kept from an earlier read are written last, after all known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, sink);
     }
     /// <summary>
     /// Reads a CampaignRankTopInfo under the same rules as the CampaignRankItem reader: lazy
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : TypeModel {
     /// </summary>
     private static void Write(global::protocol.CampaignStoreConf obj, ProtoBuf.ProtoWriter sink) {
         // Only the exact type is accepted, as with the other writers.
-        if (((object)obj).GetType() != typeof(global::protocol.CampaignStoreConf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.CampaignStoreConf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf), obj.GetType());
         int num0 = obj.store_id;
         if ((num0 != default(int)))
         {
@@ -278,7 +278,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token4, sink);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, sink);
     }
     /// <summary>
     /// Reads a CampaignStoreConf under the same rules: lazy creation, last scalar value wins,
@@ -344,7 +344,7 @@ public sealed partial class SocketSerializer : TypeModel {
     /// </summary>
     private static void Write(global::protocol.CampaignStoreConf.ItemInfo obj, ProtoBuf.ProtoWriter sink) {
         // Only the exact type is accepted, as with the other writers.
-        if (((object)obj).GetType() != typeof(global::protocol.CampaignStoreConf.ItemInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.ItemInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.CampaignStoreConf.ItemInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.ItemInfo), obj.GetType());
         int num0 = obj.item_id;
         // Default values are never written, so a reader cannot tell a zero limit, price or level
         // from one that was not sent.
@@ -438,7 +438,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteString(str14, sink);
         }
         // Unknown fields kept from an earlier read are written after field 15.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, sink);
     }
     /// <summary>
     /// Reads an ItemInfo. A field absent from the wire, including one written as 0 or an empty
@@ -571,7 +571,7 @@ public sealed partial class SocketSerializer : TypeModel {
     /// </summary>
     private static void Write(global::protocol.CampaignStoreConf.SecStoreInfo obj, ProtoBuf.ProtoWriter sink) {
         // Only the exact type is accepted, as with the other writers.
-        if (((object)obj).GetType() != typeof(global::protocol.CampaignStoreConf.SecStoreInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.SecStoreInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.CampaignStoreConf.SecStoreInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.SecStoreInfo), obj.GetType());
         int num0 = obj.sec_store_id;
         if ((num0 != default(int)))
         {
@@ -664,6 +664,6 @@ public sealed partial class SocketSerializer : TypeModel {
             }
         }
         // Unknown fields kept from an earlier read come after the offers.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, sink);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, sink);
     }
 }

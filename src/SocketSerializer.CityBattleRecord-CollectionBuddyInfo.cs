@@ -12,9 +12,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws here rather than being
         // written with this type's field layout.
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CityBattleRecord))
+        if (instance.GetType() != typeof(protocol.CityBattleRecord))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityBattleRecord), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityBattleRecord), instance.GetType());
         }
         int cityId = instance.city_id;
         // Zero is the default and is left off the wire. A reader that never sees field 1 keeps
@@ -39,14 +39,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 // and EndSubItem fills it in once the body size is known, so the two calls must
                 // stay paired around the nested Write.
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)record, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(record, writer);
                 SocketSerializer.Write(record, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields kept from an earlier read are written after all known fields. A round
         // trip preserves them, but they may end up in a different position.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -72,18 +72,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         instance = new protocol.CityBattleRecord();
                         // NoteObject registers the new object with the reader right after
                         // construction, before any field is filled.
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     // Unrecognised fields are stored on the object rather than skipped, so Write
                     // can emit them again.
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                 }
                 else
                 {
                     if (instance == null)
                     {
                         instance = new protocol.CityBattleRecord();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     List<protocol.BattleRecord> records = instance.records;
                     if (records == null)
@@ -113,7 +113,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     instance = new protocol.CityBattleRecord();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 // A repeated field 1 overwrites the earlier value, so the last occurrence wins.
                 number = reader.ReadInt32();
@@ -124,7 +124,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             instance = new protocol.CityBattleRecord();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -134,9 +134,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.CityHeroInfo instance, ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CityHeroInfo))
+        if (instance.GetType() != typeof(protocol.CityHeroInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityHeroInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityHeroInfo), instance.GetType());
         }
         int cityId = instance.city_id;
         if (cityId != 0)
@@ -179,7 +179,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(hero, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static protocol.CityHeroInfo Read(protocol.CityHeroInfo instance, ProtoReader reader)
@@ -201,16 +201,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                 if (instance == null)
                                 {
                                     instance = new protocol.CityHeroInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 }
-                                reader.AppendExtensionData((IExtensible)instance);
+                                reader.AppendExtensionData(instance);
                             }
                             else
                             {
                                 if (instance == null)
                                 {
                                     instance = new protocol.CityHeroInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 }
                                 List<int> heroes = instance.heroes;
                                 if (heroes == null)
@@ -250,7 +250,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                             if (instance == null)
                             {
                                 instance = new protocol.CityHeroInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             // The last occurrence of fight_score wins if the field appears more
                             // than once.
@@ -263,7 +263,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             instance = new protocol.CityHeroInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         number = reader.ReadInt32();
                         instance.rank = number;
@@ -274,7 +274,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         instance = new protocol.CityHeroInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     long resetTimestamp = reader.ReadInt64();
                     instance.reset_timestamp = resetTimestamp;
@@ -285,7 +285,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     instance = new protocol.CityHeroInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 number = reader.ReadInt32();
                 instance.city_id = number;
@@ -294,16 +294,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             instance = new protocol.CityHeroInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
 
     private static void Write(protocol.CityInfo instance, ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CityInfo))
+        if (instance.GetType() != typeof(protocol.CityInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityInfo), instance.GetType());
         }
         int cityId = instance.city_id;
         if (cityId != 0)
@@ -315,7 +315,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (owner != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)owner, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(owner, writer);
             // The owner body is written by its own overload, which applies the same exact-type
             // check.
             SocketSerializer.Write(owner, writer);
@@ -341,7 +341,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteBoolean(marked, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static protocol.CityInfo Read(protocol.CityInfo instance, ProtoReader reader)
@@ -363,16 +363,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                 if (instance == null)
                                 {
                                     instance = new protocol.CityInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 }
-                                reader.AppendExtensionData((IExtensible)instance);
+                                reader.AppendExtensionData(instance);
                             }
                             else
                             {
                                 if (instance == null)
                                 {
                                     instance = new protocol.CityInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 }
                                 // Any non-zero varint reads as true.
                                 bool marked = reader.ReadBoolean();
@@ -384,7 +384,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                             if (instance == null)
                             {
                                 instance = new protocol.CityInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             number = reader.ReadInt32();
                             instance.week_battle_times = number;
@@ -395,7 +395,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             instance = new protocol.CityInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         number = reader.ReadInt32();
                         instance.today_battle_times = number;
@@ -406,7 +406,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         instance = new protocol.CityInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     // The owner sub-message is merged into the existing owner if there is one.
                     // Owner fields absent from this chunk keep their current values.
@@ -428,7 +428,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     instance = new protocol.CityInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 number = reader.ReadInt32();
                 instance.city_id = number;
@@ -437,7 +437,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             instance = new protocol.CityInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -448,16 +448,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.CityOwner instance, ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CityOwner))
+        if (instance.GetType() != typeof(protocol.CityOwner))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityOwner), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityOwner), instance.GetType());
         }
         protocol.PlayerProfile profile = instance.profile;
         SubItemToken token;
         if (profile != null)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            token = ProtoWriter.StartSubItem((object)profile, writer);
+            token = ProtoWriter.StartSubItem(profile, writer);
             SocketSerializer.Write(profile, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -497,7 +497,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 protocol.BuddyShowInfo buddy = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                token = ProtoWriter.StartSubItem((object)buddy, writer);
+                token = ProtoWriter.StartSubItem(buddy, writer);
                 SocketSerializer.Write(buddy, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -508,7 +508,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(fightScore, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static protocol.CityOwner Read(protocol.CityOwner instance, ProtoReader reader)
@@ -534,16 +534,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                         if (instance == null)
                                         {
                                             instance = new protocol.CityOwner();
-                                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                         }
-                                        reader.AppendExtensionData((IExtensible)instance);
+                                        reader.AppendExtensionData(instance);
                                     }
                                     else
                                     {
                                         if (instance == null)
                                         {
                                             instance = new protocol.CityOwner();
-                                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                         }
                                         number = reader.ReadInt32();
                                         instance.fight_score = number;
@@ -554,7 +554,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     if (instance == null)
                                     {
                                         instance = new protocol.CityOwner();
-                                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                     }
                                     // Buddies are appended to the local list, one per consecutive
                                     // field-6 entry.
@@ -580,7 +580,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                 if (instance == null)
                                 {
                                     instance = new protocol.CityOwner();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 }
                                 string ownerName = reader.ReadString();
                                 // A null from ReadString leaves the existing owner_name unchanged.
@@ -595,7 +595,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                             if (instance == null)
                             {
                                 instance = new protocol.CityOwner();
-                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             bool isRobot = reader.ReadBoolean();
                             instance.is_robot = isRobot;
@@ -606,7 +606,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             instance = new protocol.CityOwner();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         number = reader.ReadInt32();
                         instance.guild_icon_index = number;
@@ -617,7 +617,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         instance = new protocol.CityOwner();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     string guildName = reader.ReadString();
                     // A null from ReadString leaves the existing guild_name unchanged.
@@ -632,7 +632,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     instance = new protocol.CityOwner();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 // The profile is merged into the existing one, if present, in the same way as
                 // owner in CityInfo.
@@ -650,7 +650,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             instance = new protocol.CityOwner();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -660,9 +660,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.CityRewardInfo instance, ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CityRewardInfo))
+        if (instance.GetType() != typeof(protocol.CityRewardInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityRewardInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityRewardInfo), instance.GetType());
         }
         int cityId = instance.city_id;
         if (cityId != 0)
@@ -680,12 +680,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 // nested type.
                 protocol.CityRewardInfo.RewardInfo reward = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)reward, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
                 SocketSerializer.Write(reward, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static protocol.CityRewardInfo Read(protocol.CityRewardInfo instance, ProtoReader reader)
@@ -701,16 +701,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         instance = new protocol.CityRewardInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                 }
                 else
                 {
                     if (instance == null)
                     {
                         instance = new protocol.CityRewardInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     List<protocol.CityRewardInfo.RewardInfo> rewards = instance.reward;
                     if (rewards == null)
@@ -736,7 +736,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     instance = new protocol.CityRewardInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 number = reader.ReadInt32();
                 instance.city_id = number;
@@ -745,7 +745,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             instance = new protocol.CityRewardInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -756,9 +756,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.CityRewardInfo.RewardInfo instance, ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CityRewardInfo.RewardInfo))
+        if (instance.GetType() != typeof(protocol.CityRewardInfo.RewardInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityRewardInfo.RewardInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CityRewardInfo.RewardInfo), instance.GetType());
         }
         int rank = instance.rank;
         if (rank != 0)
@@ -779,7 +779,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(guildReward, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static protocol.CityRewardInfo.RewardInfo Read(protocol.CityRewardInfo.RewardInfo instance, ProtoReader reader)
@@ -797,16 +797,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             instance = new protocol.CityRewardInfo.RewardInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                     }
                     else
                     {
                         if (instance == null)
                         {
                             instance = new protocol.CityRewardInfo.RewardInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // The same local is reused for both string fields. Each branch assigns
                         // only when the read returns non-null.
@@ -822,7 +822,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         instance = new protocol.CityRewardInfo.RewardInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     text = reader.ReadString();
                     if (text != null)
@@ -836,7 +836,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     instance = new protocol.CityRewardInfo.RewardInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 int rank = reader.ReadInt32();
                 instance.rank = rank;
@@ -845,16 +845,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             instance = new protocol.CityRewardInfo.RewardInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
 
     private static void Write(protocol.CollectionBuddy instance, ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CollectionBuddy))
+        if (instance.GetType() != typeof(protocol.CollectionBuddy))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionBuddy), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionBuddy), instance.GetType());
         }
         int id = instance.id;
         if (id != 0)
@@ -870,7 +870,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(activation, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -889,16 +889,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         instance = new protocol.CollectionBuddy();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                 }
                 else
                 {
                     if (instance == null)
                     {
                         instance = new protocol.CollectionBuddy();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     number = reader.ReadInt32();
                     instance.activation = number;
@@ -909,7 +909,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     instance = new protocol.CollectionBuddy();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 number = reader.ReadInt32();
                 instance.id = number;
@@ -918,7 +918,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             instance = new protocol.CollectionBuddy();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -930,9 +930,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.CollectionBuddyInfo instance, ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(protocol.CollectionBuddyInfo))
+        if (instance.GetType() != typeof(protocol.CollectionBuddyInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionBuddyInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionBuddyInfo), instance.GetType());
         }
         List<protocol.CollectionBuddy> buddies = instance.buddies;
         // One token variable serves both lists, since each Start/End pair finishes before the next
@@ -947,7 +947,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 // Each buddy is a separate length-prefixed field-1 entry with header (1 << 3) | 2
                 // = 0x0A.
-                token = ProtoWriter.StartSubItem((object)buddy, writer);
+                token = ProtoWriter.StartSubItem(buddy, writer);
                 SocketSerializer.Write(buddy, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -968,7 +968,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                 // Fragments use field 3 with header (3 << 3) | 2 = 0x1A, each with its own length
                 // prefix.
-                token = ProtoWriter.StartSubItem((object)fragment, writer);
+                token = ProtoWriter.StartSubItem(fragment, writer);
                 SocketSerializer.Write(fragment, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -980,6 +980,6 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(claimPoint, writer);
         }
         // Extension data goes last here too, after claim_point.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 }

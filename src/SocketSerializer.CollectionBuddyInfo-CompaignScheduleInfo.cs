@@ -26,7 +26,7 @@ public sealed partial class SocketSerializer : TypeModel
 					protocol.CollectionBuddyInfo val = new protocol.CollectionBuddyInfo();
 					// NoteObject registers the new object with the reader before any of its fields
 					// are filled. Every creation site in this class follows the same order.
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				List<protocol.CollectionBuddy> val2 = instance.buddies;
@@ -58,7 +58,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionBuddyInfo val4 = new protocol.CollectionBuddyInfo();
-					ProtoReader.NoteObject((object)val4, source);
+					ProtoReader.NoteObject(val4, source);
 					instance = val4;
 				}
 				instance.level = source.ReadInt32();
@@ -68,7 +68,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionBuddyInfo val5 = new protocol.CollectionBuddyInfo();
-					ProtoReader.NoteObject((object)val5, source);
+					ProtoReader.NoteObject(val5, source);
 					instance = val5;
 				}
 				List<protocol.CollectionFragment> val6 = instance.fragments;
@@ -92,7 +92,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionBuddyInfo val8 = new protocol.CollectionBuddyInfo();
-					ProtoReader.NoteObject((object)val8, source);
+					ProtoReader.NoteObject(val8, source);
 					instance = val8;
 				}
 				instance.claim_point = source.ReadInt32();
@@ -102,19 +102,19 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionBuddyInfo val9 = new protocol.CollectionBuddyInfo();
-					ProtoReader.NoteObject((object)val9, source);
+					ProtoReader.NoteObject(val9, source);
 					instance = val9;
 				}
 				// An unknown field number is stored on the instance rather than dropped, so a
 				// later Write can emit it again.
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		// Empty input (zero fields) reaches this point with instance still null.
 		if (instance == null)
 		{
 			protocol.CollectionBuddyInfo val10 = new protocol.CollectionBuddyInfo();
-			ProtoReader.NoteObject((object)val10, source);
+			ProtoReader.NoteObject(val10, source);
 			instance = val10;
 		}
 		return instance;
@@ -128,9 +128,9 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A derived type is rejected through
 		// ThrowUnexpectedSubtype before anything is written.
-		if (((object)reader).GetType() != typeof(protocol.CollectionFragment))
+		if (reader.GetType() != typeof(protocol.CollectionFragment))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionFragment), ((object)reader).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionFragment), reader.GetType());
 		}
 		int num = reader.quality;
 		if (num != 0)
@@ -150,7 +150,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// Extension data goes after the known fields, so unknown fields collected on read are
 		// written back.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)reader, dest);
+		ProtoWriter.AppendExtensionData(reader, dest);
 	}
 
 	/// <summary>
@@ -167,7 +167,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionFragment val = new protocol.CollectionFragment();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				instance.quality = source.ReadInt32();
@@ -177,7 +177,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionFragment val2 = new protocol.CollectionFragment();
-					ProtoReader.NoteObject((object)val2, source);
+					ProtoReader.NoteObject(val2, source);
 					instance = val2;
 				}
 				instance.num = source.ReadInt32();
@@ -187,16 +187,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionFragment val3 = new protocol.CollectionFragment();
-					ProtoReader.NoteObject((object)val3, source);
+					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.CollectionFragment val4 = new protocol.CollectionFragment();
-			ProtoReader.NoteObject((object)val4, source);
+			ProtoReader.NoteObject(val4, source);
 			instance = val4;
 		}
 		return instance;
@@ -208,9 +208,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CollectionRelic reader, ProtoWriter dest)
 	{
-		if (((object)reader).GetType() != typeof(protocol.CollectionRelic))
+		if (reader.GetType() != typeof(protocol.CollectionRelic))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelic), ((object)reader).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelic), reader.GetType());
 		}
 		int num = reader.id;
 		if (num != 0)
@@ -224,7 +224,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)reader, dest);
+		ProtoWriter.AppendExtensionData(reader, dest);
 	}
 
 	/// <summary>
@@ -241,7 +241,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelic val = new protocol.CollectionRelic();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				int num2 = source.ReadInt32();
@@ -252,7 +252,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelic val3 = new protocol.CollectionRelic();
-					ProtoReader.NoteObject((object)val3, source);
+					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
 				long num2 = source.ReadInt64();
@@ -263,16 +263,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelic val4 = new protocol.CollectionRelic();
-					ProtoReader.NoteObject((object)val4, source);
+					ProtoReader.NoteObject(val4, source);
 					instance = val4;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.CollectionRelic val5 = new protocol.CollectionRelic();
-			ProtoReader.NoteObject((object)val5, source);
+			ProtoReader.NoteObject(val5, source);
 			instance = val5;
 		}
 		return instance;
@@ -284,9 +284,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CollectionRelicInfo reader, ProtoWriter dest)
 	{
-		if (((object)reader).GetType() != typeof(protocol.CollectionRelicInfo))
+		if (reader.GetType() != typeof(protocol.CollectionRelicInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelicInfo), ((object)reader).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelicInfo), reader.GetType());
 		}
 		List<protocol.CollectionRelic> relics = reader.relics;
 		// A null list writes nothing, and an empty list also writes nothing, so the two are
@@ -301,7 +301,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				// The length is known only after the nested Write finishes, so each StartSubItem
 				// must be paired with exactly one EndSubItem around a single item.
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -324,7 +324,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)reader, dest);
+		ProtoWriter.AppendExtensionData(reader, dest);
 	}
 
 	/// <summary>
@@ -341,7 +341,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelicInfo val = new protocol.CollectionRelicInfo();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				List<protocol.CollectionRelic> val2 = instance.relics;
@@ -365,7 +365,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelicInfo val4 = new protocol.CollectionRelicInfo();
-					ProtoReader.NoteObject((object)val4, source);
+					ProtoReader.NoteObject(val4, source);
 					instance = val4;
 				}
 				instance.level = source.ReadInt32();
@@ -375,7 +375,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelicInfo val5 = new protocol.CollectionRelicInfo();
-					ProtoReader.NoteObject((object)val5, source);
+					ProtoReader.NoteObject(val5, source);
 					instance = val5;
 				}
 				instance.point = source.ReadInt32();
@@ -385,7 +385,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelicInfo val6 = new protocol.CollectionRelicInfo();
-					ProtoReader.NoteObject((object)val6, source);
+					ProtoReader.NoteObject(val6, source);
 					instance = val6;
 				}
 				instance.reward_level = source.ReadInt32();
@@ -395,16 +395,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionRelicInfo val7 = new protocol.CollectionRelicInfo();
-					ProtoReader.NoteObject((object)val7, source);
+					ProtoReader.NoteObject(val7, source);
 					instance = val7;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.CollectionRelicInfo val8 = new protocol.CollectionRelicInfo();
-			ProtoReader.NoteObject((object)val8, source);
+			ProtoReader.NoteObject(val8, source);
 			instance = val8;
 		}
 		return instance;
@@ -415,9 +415,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CollectionTies target, ProtoWriter dest)
 	{
-		if (((object)target).GetType() != typeof(protocol.CollectionTies))
+		if (target.GetType() != typeof(protocol.CollectionTies))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionTies), ((object)target).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionTies), target.GetType());
 		}
 		int num = target.id;
 		if (num != 0)
@@ -431,7 +431,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)target, dest);
+		ProtoWriter.AppendExtensionData(target, dest);
 	}
 
 	/// <summary>
@@ -447,7 +447,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionTies val = new protocol.CollectionTies();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				instance.id = source.ReadInt32();
@@ -457,7 +457,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionTies val2 = new protocol.CollectionTies();
-					ProtoReader.NoteObject((object)val2, source);
+					ProtoReader.NoteObject(val2, source);
 					instance = val2;
 				}
 				instance.activation = source.ReadInt32();
@@ -467,16 +467,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionTies val3 = new protocol.CollectionTies();
-					ProtoReader.NoteObject((object)val3, source);
+					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.CollectionTies val4 = new protocol.CollectionTies();
-			ProtoReader.NoteObject((object)val4, source);
+			ProtoReader.NoteObject(val4, source);
 			instance = val4;
 		}
 		return instance;
@@ -487,9 +487,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CollectionTiesInfo target, ProtoWriter dest)
 	{
-		if (((object)target).GetType() != typeof(protocol.CollectionTiesInfo))
+		if (target.GetType() != typeof(protocol.CollectionTiesInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionTiesInfo), ((object)target).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionTiesInfo), target.GetType());
 		}
 		List<protocol.CollectionTies> ties = target.ties;
 		if (ties != null)
@@ -498,12 +498,12 @@ public sealed partial class SocketSerializer : TypeModel
 			foreach (protocol.CollectionTies item in val)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)target, dest);
+		ProtoWriter.AppendExtensionData(target, dest);
 	}
 
 	/// <summary>
@@ -520,7 +520,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionTiesInfo val = new protocol.CollectionTiesInfo();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				List<protocol.CollectionTies> val2 = instance.ties;
@@ -544,16 +544,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CollectionTiesInfo val4 = new protocol.CollectionTiesInfo();
-					ProtoReader.NoteObject((object)val4, source);
+					ProtoReader.NoteObject(val4, source);
 					instance = val4;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.CollectionTiesInfo val5 = new protocol.CollectionTiesInfo();
-			ProtoReader.NoteObject((object)val5, source);
+			ProtoReader.NoteObject(val5, source);
 			instance = val5;
 		}
 		return instance;
@@ -565,9 +565,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.ComboInfoLog reader, ProtoWriter dest)
 	{
-		if (((object)reader).GetType() != typeof(protocol.ComboInfoLog))
+		if (reader.GetType() != typeof(protocol.ComboInfoLog))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboInfoLog), ((object)reader).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboInfoLog), reader.GetType());
 		}
 		int num = reader.max_combo;
 		if (num != 0)
@@ -590,7 +590,7 @@ public sealed partial class SocketSerializer : TypeModel
 				// The header for a length-delimited field 3 is (3 << 3) | 2 = 0x1A, and it is
 				// written once per skill entry.
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -608,7 +608,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)reader, dest);
+		ProtoWriter.AppendExtensionData(reader, dest);
 	}
 
 	/// <summary>
@@ -625,7 +625,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboInfoLog val = new protocol.ComboInfoLog();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				instance.max_combo = source.ReadInt32();
@@ -635,7 +635,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboInfoLog val2 = new protocol.ComboInfoLog();
-					ProtoReader.NoteObject((object)val2, source);
+					ProtoReader.NoteObject(val2, source);
 					instance = val2;
 				}
 				instance.change_hero_times = source.ReadInt32();
@@ -645,7 +645,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboInfoLog val3 = new protocol.ComboInfoLog();
-					ProtoReader.NoteObject((object)val3, source);
+					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
 				List<protocol.ComboSkillInfoLog> val4 = instance.combo_skill_info;
@@ -669,7 +669,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboInfoLog val6 = new protocol.ComboInfoLog();
-					ProtoReader.NoteObject((object)val6, source);
+					ProtoReader.NoteObject(val6, source);
 					instance = val6;
 				}
 				instance.player_id = source.ReadInt64();
@@ -679,7 +679,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboInfoLog val7 = new protocol.ComboInfoLog();
-					ProtoReader.NoteObject((object)val7, source);
+					ProtoReader.NoteObject(val7, source);
 					instance = val7;
 				}
 				instance.avg_combo = source.ReadInt32();
@@ -689,16 +689,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboInfoLog val8 = new protocol.ComboInfoLog();
-					ProtoReader.NoteObject((object)val8, source);
+					ProtoReader.NoteObject(val8, source);
 					instance = val8;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.ComboInfoLog val9 = new protocol.ComboInfoLog();
-			ProtoReader.NoteObject((object)val9, source);
+			ProtoReader.NoteObject(val9, source);
 			instance = val9;
 		}
 		return instance;
@@ -710,9 +710,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.ComboSkillInfoLog reader, ProtoWriter dest)
 	{
-		if (((object)reader).GetType() != typeof(protocol.ComboSkillInfoLog))
+		if (reader.GetType() != typeof(protocol.ComboSkillInfoLog))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboSkillInfoLog), ((object)reader).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboSkillInfoLog), reader.GetType());
 		}
 		int num = reader.hero_id;
 		if (num != 0)
@@ -732,7 +732,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)reader, dest);
+		ProtoWriter.AppendExtensionData(reader, dest);
 	}
 
 	/// <summary>
@@ -748,7 +748,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboSkillInfoLog val = new protocol.ComboSkillInfoLog();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				instance.hero_id = source.ReadInt32();
@@ -758,7 +758,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboSkillInfoLog val2 = new protocol.ComboSkillInfoLog();
-					ProtoReader.NoteObject((object)val2, source);
+					ProtoReader.NoteObject(val2, source);
 					instance = val2;
 				}
 				instance.skill_id = source.ReadInt32();
@@ -768,7 +768,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboSkillInfoLog val3 = new protocol.ComboSkillInfoLog();
-					ProtoReader.NoteObject((object)val3, source);
+					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
 				instance.times = source.ReadInt32();
@@ -778,16 +778,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.ComboSkillInfoLog val4 = new protocol.ComboSkillInfoLog();
-					ProtoReader.NoteObject((object)val4, source);
+					ProtoReader.NoteObject(val4, source);
 					instance = val4;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.ComboSkillInfoLog val5 = new protocol.ComboSkillInfoLog();
-			ProtoReader.NoteObject((object)val5, source);
+			ProtoReader.NoteObject(val5, source);
 			instance = val5;
 		}
 		return instance;
@@ -799,9 +799,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.CompaignScheduleInfo reader, ProtoWriter dest)
 	{
-		if (((object)reader).GetType() != typeof(protocol.CompaignScheduleInfo))
+		if (reader.GetType() != typeof(protocol.CompaignScheduleInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CompaignScheduleInfo), ((object)reader).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CompaignScheduleInfo), reader.GetType());
 		}
 		int num = reader.id;
 		if (num != 0)
@@ -853,12 +853,12 @@ public sealed partial class SocketSerializer : TypeModel
 				// The header for a length-delimited field 7 is (7 << 3) | 2 = 0x3A, and it is
 				// written once per unit.
 				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)reader, dest);
+		ProtoWriter.AppendExtensionData(reader, dest);
 	}
 
 	/// <summary>
@@ -875,7 +875,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val, source);
+					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				instance.id = source.ReadInt32();
@@ -885,7 +885,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val2 = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val2, source);
+					ProtoReader.NoteObject(val2, source);
 					instance = val2;
 				}
 				instance.type = source.ReadInt32();
@@ -895,7 +895,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val3 = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val3, source);
+					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
 				string text = source.ReadString();
@@ -910,7 +910,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val4 = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val4, source);
+					ProtoReader.NoteObject(val4, source);
 					instance = val4;
 				}
 				instance.start_time = source.ReadInt64();
@@ -920,7 +920,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val5 = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val5, source);
+					ProtoReader.NoteObject(val5, source);
 					instance = val5;
 				}
 				instance.end_time = source.ReadInt64();
@@ -930,7 +930,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val6 = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val6, source);
+					ProtoReader.NoteObject(val6, source);
 					instance = val6;
 				}
 				string text = source.ReadString();
@@ -945,7 +945,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val7 = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val7, source);
+					ProtoReader.NoteObject(val7, source);
 					instance = val7;
 				}
 				List<protocol.CompaignScheduleInfo.UnitInfo> val8 = instance.unit_list;
@@ -971,16 +971,16 @@ public sealed partial class SocketSerializer : TypeModel
 				if (instance == null)
 				{
 					protocol.CompaignScheduleInfo val10 = new protocol.CompaignScheduleInfo();
-					ProtoReader.NoteObject((object)val10, source);
+					ProtoReader.NoteObject(val10, source);
 					instance = val10;
 				}
-				source.AppendExtensionData((IExtensible)(object)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		if (instance == null)
 		{
 			protocol.CompaignScheduleInfo val11 = new protocol.CompaignScheduleInfo();
-			ProtoReader.NoteObject((object)val11, source);
+			ProtoReader.NoteObject(val11, source);
 			instance = val11;
 		}
 		return instance;

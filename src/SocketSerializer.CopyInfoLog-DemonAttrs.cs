@@ -37,7 +37,7 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                       if (field != 9)
                       {
-                        if ((object) obj == null)
+                        if (obj == null)
                         {
                           CopyInfoLog created = new CopyInfoLog();
                           // The new object is registered with the reader as soon as it exists,
@@ -51,7 +51,7 @@ public sealed partial class SocketSerializer : TypeModel
                       }
                       else
                       {
-                        if ((object) obj == null)
+                        if (obj == null)
                         {
                           CopyInfoLog created = new CopyInfoLog();
                           ProtoReader.NoteObject(created, reader);
@@ -81,7 +81,7 @@ public sealed partial class SocketSerializer : TypeModel
                     }
                     else
                     {
-                      if ((object) obj == null)
+                      if (obj == null)
                       {
                         CopyInfoLog created = new CopyInfoLog();
                         ProtoReader.NoteObject(created, reader);
@@ -103,7 +103,7 @@ public sealed partial class SocketSerializer : TypeModel
                   }
                   else
                   {
-                    if ((object) obj == null)
+                    if (obj == null)
                     {
                       CopyInfoLog created = new CopyInfoLog();
                       ProtoReader.NoteObject(created, reader);
@@ -117,13 +117,13 @@ public sealed partial class SocketSerializer : TypeModel
                     PVPInfoLog readInfo = Read(pvpInfo, reader);
                     ProtoReader.EndSubItem(subItemToken2, reader);
                     PVPInfoLog pvpResult = readInfo;
-                    if ((object) pvpResult != null)
+                    if (pvpResult != null)
                       obj.pvp_info = pvpResult;
                   }
                 }
                 else
                 {
-                  if ((object) obj == null)
+                  if (obj == null)
                   {
                     CopyInfoLog created = new CopyInfoLog();
                     ProtoReader.NoteObject(created, reader);
@@ -145,7 +145,7 @@ public sealed partial class SocketSerializer : TypeModel
               }
               else
               {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                   CopyInfoLog created = new CopyInfoLog();
                   ProtoReader.NoteObject(created, reader);
@@ -167,7 +167,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 CopyInfoLog created = new CopyInfoLog();
                 ProtoReader.NoteObject(created, reader);
@@ -179,7 +179,7 @@ public sealed partial class SocketSerializer : TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               CopyInfoLog created = new CopyInfoLog();
               ProtoReader.NoteObject(created, reader);
@@ -191,7 +191,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             CopyInfoLog created = new CopyInfoLog();
             ProtoReader.NoteObject(created, reader);
@@ -203,7 +203,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           CopyInfoLog created = new CopyInfoLog();
           ProtoReader.NoteObject(created, reader);
@@ -215,7 +215,7 @@ public sealed partial class SocketSerializer : TypeModel
     }
     // This is reached when the message carries no fields at all. An empty message still yields a
     // new CopyInfoLog, never null.
-    if ((object) obj == null)
+    if (obj == null)
     {
       CopyInfoLog created = new CopyInfoLog();
       ProtoReader.NoteObject(created, reader);
@@ -265,7 +265,7 @@ public sealed partial class SocketSerializer : TypeModel
       {
         if (field != 2)
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             CopyPlayerInfoLog created = new CopyPlayerInfoLog();
             ProtoReader.NoteObject(created, reader);
@@ -276,7 +276,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             CopyPlayerInfoLog created = new CopyPlayerInfoLog();
             ProtoReader.NoteObject(created, reader);
@@ -288,7 +288,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           CopyPlayerInfoLog created = new CopyPlayerInfoLog();
           ProtoReader.NoteObject(created, reader);
@@ -298,7 +298,7 @@ public sealed partial class SocketSerializer : TypeModel
         obj.player_id = value;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       CopyPlayerInfoLog created = new CopyPlayerInfoLog();
       ProtoReader.NoteObject(created, reader);
@@ -338,7 +338,7 @@ public sealed partial class SocketSerializer : TypeModel
       {
         if (field != 2)
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             CopyTypeMatrix created = new CopyTypeMatrix();
             ProtoReader.NoteObject(created, reader);
@@ -348,7 +348,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             CopyTypeMatrix created = new CopyTypeMatrix();
             ProtoReader.NoteObject(created, reader);
@@ -360,7 +360,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           CopyTypeMatrix created = new CopyTypeMatrix();
           ProtoReader.NoteObject(created, reader);
@@ -370,7 +370,7 @@ public sealed partial class SocketSerializer : TypeModel
         obj.copy_type = value;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       CopyTypeMatrix created = new CopyTypeMatrix();
       ProtoReader.NoteObject(created, reader);
@@ -430,7 +430,7 @@ public sealed partial class SocketSerializer : TypeModel
           {
             if (field != 4)
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 DailyCostReward created = new DailyCostReward();
                 ProtoReader.NoteObject(created, reader);
@@ -440,7 +440,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 DailyCostReward created = new DailyCostReward();
                 ProtoReader.NoteObject(created, reader);
@@ -452,7 +452,7 @@ public sealed partial class SocketSerializer : TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               DailyCostReward created = new DailyCostReward();
               ProtoReader.NoteObject(created, reader);
@@ -464,7 +464,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             DailyCostReward created = new DailyCostReward();
             ProtoReader.NoteObject(created, reader);
@@ -479,7 +479,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           DailyCostReward created = new DailyCostReward();
           ProtoReader.NoteObject(created, reader);
@@ -489,7 +489,7 @@ public sealed partial class SocketSerializer : TypeModel
         obj.reward_id = value;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       DailyCostReward created = new DailyCostReward();
       ProtoReader.NoteObject(created, reader);
@@ -540,7 +540,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
           if (field != 3)
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               DaysInfo created = new DaysInfo();
               ProtoReader.NoteObject(created, reader);
@@ -550,7 +550,7 @@ public sealed partial class SocketSerializer : TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               DaysInfo created = new DaysInfo();
               ProtoReader.NoteObject(created, reader);
@@ -562,7 +562,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             DaysInfo created = new DaysInfo();
             ProtoReader.NoteObject(created, reader);
@@ -574,7 +574,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           DaysInfo created = new DaysInfo();
           ProtoReader.NoteObject(created, reader);
@@ -584,7 +584,7 @@ public sealed partial class SocketSerializer : TypeModel
         obj.rewards_times = value;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       DaysInfo created = new DaysInfo();
       ProtoReader.NoteObject(created, reader);
@@ -683,7 +683,7 @@ public sealed partial class SocketSerializer : TypeModel
               {
                 if (field != 12)
                 {
-                  if ((object) obj == null)
+                  if (obj == null)
                   {
                     Demon created = new Demon();
                     ProtoReader.NoteObject(created, reader);
@@ -693,7 +693,7 @@ public sealed partial class SocketSerializer : TypeModel
                 }
                 else
                 {
-                  if ((object) obj == null)
+                  if (obj == null)
                   {
                     Demon created = new Demon();
                     ProtoReader.NoteObject(created, reader);
@@ -715,7 +715,7 @@ public sealed partial class SocketSerializer : TypeModel
               }
               else
               {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                   Demon created = new Demon();
                   ProtoReader.NoteObject(created, reader);
@@ -737,7 +737,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 Demon created = new Demon();
                 ProtoReader.NoteObject(created, reader);
@@ -759,7 +759,7 @@ public sealed partial class SocketSerializer : TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               Demon created = new Demon();
               ProtoReader.NoteObject(created, reader);
@@ -771,7 +771,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             Demon created = new Demon();
             ProtoReader.NoteObject(created, reader);
@@ -783,7 +783,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           Demon created = new Demon();
           ProtoReader.NoteObject(created, reader);
@@ -793,7 +793,7 @@ public sealed partial class SocketSerializer : TypeModel
         obj.star = value;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       Demon created = new Demon();
       ProtoReader.NoteObject(created, reader);
@@ -850,7 +850,7 @@ public sealed partial class SocketSerializer : TypeModel
           {
             if (field != 4)
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 DemonAttr created = new DemonAttr();
                 ProtoReader.NoteObject(created, reader);
@@ -860,7 +860,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 DemonAttr created = new DemonAttr();
                 ProtoReader.NoteObject(created, reader);
@@ -872,7 +872,7 @@ public sealed partial class SocketSerializer : TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               DemonAttr created = new DemonAttr();
               ProtoReader.NoteObject(created, reader);
@@ -884,7 +884,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             DemonAttr created = new DemonAttr();
             ProtoReader.NoteObject(created, reader);
@@ -896,7 +896,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           DemonAttr created = new DemonAttr();
           ProtoReader.NoteObject(created, reader);
@@ -906,7 +906,7 @@ public sealed partial class SocketSerializer : TypeModel
         obj.id = value;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       DemonAttr created = new DemonAttr();
       ProtoReader.NoteObject(created, reader);
@@ -947,7 +947,7 @@ public sealed partial class SocketSerializer : TypeModel
     {
       if (field != 1)
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           DemonAttrs created = new DemonAttrs();
           ProtoReader.NoteObject(created, reader);
@@ -957,7 +957,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           DemonAttrs created = new DemonAttrs();
           ProtoReader.NoteObject(created, reader);
@@ -977,7 +977,7 @@ public sealed partial class SocketSerializer : TypeModel
         } while (reader.TryReadFieldHeader(fieldNumber));
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       DemonAttrs created = new DemonAttrs();
       ProtoReader.NoteObject(created, reader);

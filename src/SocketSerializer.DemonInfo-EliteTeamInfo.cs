@@ -21,9 +21,9 @@ public sealed partial class SocketSerializer : TypeModel
     {
         // Only the exact DemonInfo type is accepted. A derived instance throws, because this
         // method knows only these fields and would otherwise drop the extra state without notice.
-        if (((object)instance).GetType() != typeof(DemonInfo))
+        if (instance.GetType() != typeof(DemonInfo))
         {
-            ThrowUnexpectedSubtype(typeof(DemonInfo), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(DemonInfo), instance.GetType());
         }
         int id = instance.id;
         // Zero is the default and is not sent. When field 1 is absent the reader leaves id at 0,
@@ -325,9 +325,9 @@ public sealed partial class SocketSerializer : TypeModel
     {
         // Only the exact AttrData type may be written; a subtype throws instead of losing its
         // extra fields.
-        if (((object)instance).GetType() != typeof(DemonInfo.AttrData))
+        if (instance.GetType() != typeof(DemonInfo.AttrData))
         {
-            ThrowUnexpectedSubtype(typeof(DemonInfo.AttrData), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(DemonInfo.AttrData), instance.GetType());
         }
         int attrId = instance.attr_id;
         if (attrId != 0)
@@ -453,9 +453,9 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(DesignationInfo instance, ProtoWriter writer) 
     {
         // A subtype of DesignationInfo throws, because only these five fields would be written.
-        if (((object)instance).GetType() != typeof(DesignationInfo))
+        if (instance.GetType() != typeof(DesignationInfo))
         {
-            ThrowUnexpectedSubtype(typeof(DesignationInfo), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(DesignationInfo), instance.GetType());
         }
         int id = instance.id;
         if (id != 0)
@@ -605,9 +605,9 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(DirectBuyTableItem instance, ProtoWriter writer)
     {
         // Exact-type check; a derived item throws rather than being sent with only these fields.
-        if (((object)instance).GetType() != typeof(DirectBuyTableItem))
+        if (instance.GetType() != typeof(DirectBuyTableItem))
         {
-            ThrowUnexpectedSubtype(typeof(DirectBuyTableItem), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(DirectBuyTableItem), instance.GetType());
         }
         int directBuyId = instance.direct_buy_id;
         if (directBuyId != 0)
@@ -827,9 +827,9 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(DropItem instance, ProtoWriter writer)
     {
         // Exact-type check; subtypes throw.
-        if (((object)instance).GetType() != typeof(DropItem))
+        if (instance.GetType() != typeof(DropItem))
         {
-            ThrowUnexpectedSubtype(typeof(DropItem), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(DropItem), instance.GetType());
         }
         int pid = instance.pid;
         if (pid != 0)
@@ -994,9 +994,9 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(EliteTeamCopyInfo instance, ProtoWriter writer)
     {
         // A derived instance throws rather than being sent with only these fields.
-        if (((object)instance).GetType() != typeof(EliteTeamCopyInfo))
+        if (instance.GetType() != typeof(EliteTeamCopyInfo))
         {
-            ThrowUnexpectedSubtype(typeof(EliteTeamCopyInfo), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(EliteTeamCopyInfo), instance.GetType());
         }
         int copyId = instance.copy_id;
         if (copyId != 0)
@@ -1164,9 +1164,9 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(EliteTeamInfo instance, ProtoWriter writer)
     {
         // Exact-type check; a subtype of EliteTeamInfo throws.
-        if (((object)instance).GetType() != typeof(EliteTeamInfo))
+        if (instance.GetType() != typeof(EliteTeamInfo))
         {
-            ThrowUnexpectedSubtype(typeof(EliteTeamInfo), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(EliteTeamInfo), instance.GetType());
         }
         int groupId = instance.group_id;
         if (groupId != 0)

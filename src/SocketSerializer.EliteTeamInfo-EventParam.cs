@@ -11,7 +11,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.EnableMatrixRequest message, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would lose its extra members, so it is
         // rejected rather than written as the base type.
-        if ((object)message.GetType() != typeof(EnableMatrixRequest)) ThrowUnexpectedSubtype(typeof(EnableMatrixRequest), message.GetType());
+        if (message.GetType() != typeof(EnableMatrixRequest)) ThrowUnexpectedSubtype(typeof(EnableMatrixRequest), message.GetType());
         int matrix_id = message.matrix_id;
         if (matrix_id != 0) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -59,7 +59,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return message;
     }
     private static void Write(EnableMatrixResponse message, ProtoWriter writer) {
-        if ((object)message.GetType() != typeof(EnableMatrixResponse)) ThrowUnexpectedSubtype(typeof(EnableMatrixResponse), message.GetType());
+        if (message.GetType() != typeof(EnableMatrixResponse)) ThrowUnexpectedSubtype(typeof(EnableMatrixResponse), message.GetType());
         PlayerProfile profile = message.profile;
         if (profile != null) {
             // WireType.String marks a length-delimited field; nested messages use it as well as
@@ -107,7 +107,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return message;
     }
     private static void Write(EntityInfo message, ProtoWriter writer) {
-        if ((object)message.GetType() != typeof(EntityInfo)) ThrowUnexpectedSubtype(typeof(EntityInfo), message.GetType());
+        if (message.GetType() != typeof(EntityInfo)) ThrowUnexpectedSubtype(typeof(EntityInfo), message.GetType());
         int pid = message.pid;
         if (pid != 0) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -222,7 +222,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return message;
     }
     private static void Write(EntityListInfo message, ProtoWriter writer) {
-        if ((object)message.GetType() != typeof(EntityListInfo)) ThrowUnexpectedSubtype(typeof(EntityListInfo), message.GetType());
+        if (message.GetType() != typeof(EntityListInfo)) ThrowUnexpectedSubtype(typeof(EntityListInfo), message.GetType());
         int stageid = message.stageid;
         if (stageid != 0) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -290,7 +290,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return message;
     }
     private static void Write(EquipInfo message, ProtoWriter writer) {
-        if ((object)message.GetType() != typeof(EquipInfo)) ThrowUnexpectedSubtype(typeof(EquipInfo), message.GetType());
+        if (message.GetType() != typeof(EquipInfo)) ThrowUnexpectedSubtype(typeof(EquipInfo), message.GetType());
         long equip_guid = message.equip_guid;
         if (equip_guid != 0L) {
             // equip_guid is zigzag-encoded, which keeps small negative values short. For example,
@@ -437,7 +437,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return message;
     }
     private static void Write(Error message, ProtoWriter writer) {
-        if ((object)message.GetType() != typeof(Error)) ThrowUnexpectedSubtype(typeof(Error), message.GetType());
+        if (message.GetType() != typeof(Error)) ThrowUnexpectedSubtype(typeof(Error), message.GetType());
         int code = message.code;
         if (code != 0) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -524,7 +524,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return default(ErrorCode);
     }
     private static void Write(EventInfo message, ProtoWriter writer) {
-        if ((object)message.GetType() != typeof(EventInfo)) ThrowUnexpectedSubtype(typeof(EventInfo), message.GetType());
+        if (message.GetType() != typeof(EventInfo)) ThrowUnexpectedSubtype(typeof(EventInfo), message.GetType());
         int type = message.type;
         if (type != 0) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -597,7 +597,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return message;
     }
     private static void Write(EventParam message, ProtoWriter writer) {
-        if ((object)message.GetType() != typeof(EventParam)) ThrowUnexpectedSubtype(typeof(EventParam), message.GetType());
+        if (message.GetType() != typeof(EventParam)) ThrowUnexpectedSubtype(typeof(EventParam), message.GetType());
         string value = message.value;
         // As with Error.info, an empty value and a null value are both omitted and read back the
         // same way.

@@ -209,7 +209,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // This is an exact type check. A derived type would lose its extra members without notice,
         // so it is refused with an exception instead.
-        if ((object)instance.GetType() != (object)typeof(protocol.FiveTrialInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FiveTrialInfo), instance.GetType());
+        if (instance.GetType() != typeof(protocol.FiveTrialInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FiveTrialInfo), instance.GetType());
         int num6 = instance.battle_times;
         // Zero is not written, so a default value costs no bytes. On read the field is then left
         // untouched, which means zero travels as absence.
@@ -354,7 +354,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(protocol.FiveTrialItem instance, global::ProtoBuf.ProtoWriter dest)
     {
         // Same exact type check: only FiveTrialItem itself is accepted, never a subclass.
-        if ((object)instance.GetType() != (object)typeof(protocol.FiveTrialItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FiveTrialItem), instance.GetType());
+        if (instance.GetType() != typeof(protocol.FiveTrialItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FiveTrialItem), instance.GetType());
         int num6 = instance.trial_id;
         if (num6 != 0)
         {
@@ -482,7 +482,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.ForgeSlotInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(protocol.ForgeSlotInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ForgeSlotInfo), instance.GetType());
+        if (instance.GetType() != typeof(protocol.ForgeSlotInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ForgeSlotInfo), instance.GetType());
         int num6 = instance.pos;
         if (num6 != 0)
         {
@@ -599,7 +599,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.FrameInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(protocol.FrameInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FrameInfo), instance.GetType());
+        if (instance.GetType() != typeof(protocol.FrameInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FrameInfo), instance.GetType());
         int num6 = instance.begin_frame_num;
         if (num6 != 0)
         {
@@ -623,7 +623,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         bool val9 = instance.frame_data_compress;
         // Only true is written, and false is sent as absence. A reader that never sees field 4
         // keeps whatever the instance already held.
-        if (val9 == true)
+        if (val9)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val9, dest);
@@ -715,7 +715,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.FrameInfoLegacy instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(protocol.FrameInfoLegacy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FrameInfoLegacy), instance.GetType());
+        if (instance.GetType() != typeof(protocol.FrameInfoLegacy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FrameInfoLegacy), instance.GetType());
         int num6 = instance.frame_num;
         if (num6 != 0)
         {
