@@ -24,8 +24,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.index = tmp2;
+				value.index = source.ReadInt32();
 			}
 			break;
 			case 2:
@@ -35,8 +34,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.item_id = tmp2;
+				value.item_id = source.ReadInt32();
 			}
 			break;
 			case 3:
@@ -46,8 +44,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.count = tmp2;
+				value.count = source.ReadInt32();
 			}
 			break;
 			case 4:
@@ -57,8 +54,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.prob = tmp2;
+				value.prob = source.ReadInt32();
 			}
 			break;
 			case 5:
@@ -68,8 +64,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.big_drop = tmp2;
+				value.big_drop = source.ReadInt32();
 			}
 			break;
 			default:
@@ -114,12 +109,9 @@ public sealed partial class SocketSerializer : TypeModel {
 			var list = obj.item_infos;
 			if(list != null)
 			{
-				// The cast requires item_infos to be a List<ItemInfo>. Any other collection type
-				// throws InvalidCastException here.
-				global::System.Collections.Generic.List<protocol.CampaignTurnConf.ItemInfo> listValue = (global::System.Collections.Generic.List<protocol.CampaignTurnConf.ItemInfo>)list;
 				// Each element gets its own field-2 header, so an empty list and a null list both
 				// write nothing.
-				foreach (var item in listValue) {
+				foreach (var item in list) {
 					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 					// StartSubItem and EndSubItem wrap the nested write in a length prefix and
 					// must stay paired around it.
@@ -146,8 +138,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.draw_count = tmp2;
+				value.draw_count = source.ReadInt32();
 			}
 			break;
 			case 2:
@@ -165,15 +156,14 @@ public sealed partial class SocketSerializer : TypeModel {
 				{
 					do
 					{
-						List<global::protocol.CampaignTurnConf.ItemInfo> tmp3 = list;
-						ProtoBuf.SubItemToken tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each entry is read starting from null, so every element is a new
 						// ItemInfo.
-						global::protocol.CampaignTurnConf.ItemInfo tmp5 = Read((global::protocol.CampaignTurnConf.ItemInfo)null, source);
+						global::protocol.CampaignTurnConf.ItemInfo item = Read((global::protocol.CampaignTurnConf.ItemInfo)null, source);
 						// EndSubItem returns the reader to the enclosing message after the nested
 						// item's bytes.
-						ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
-						tmp3.Add(tmp5);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					} while(source.TryReadFieldHeader(fieldNum));
 				}
 			}
@@ -206,8 +196,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			var list = obj.draw_items;
 			if(list != null)
 			{
-				global::System.Collections.Generic.List<protocol.CampaignTurnDrawItemInfo.DrawItem> listValue = (global::System.Collections.Generic.List<protocol.CampaignTurnDrawItemInfo.DrawItem>)list;
-				foreach (var item in listValue) {
+				foreach (var item in list) {
 					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
@@ -238,11 +227,10 @@ public sealed partial class SocketSerializer : TypeModel {
 				{
 					do
 					{
-						List<global::protocol.CampaignTurnDrawItemInfo.DrawItem> tmp3 = list;
-						ProtoBuf.SubItemToken tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
-						global::protocol.CampaignTurnDrawItemInfo.DrawItem tmp5 = Read((global::protocol.CampaignTurnDrawItemInfo.DrawItem)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
-						tmp3.Add(tmp5);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						global::protocol.CampaignTurnDrawItemInfo.DrawItem item = Read((global::protocol.CampaignTurnDrawItemInfo.DrawItem)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					} while(source.TryReadFieldHeader(fieldNum));
 				}
 			}
@@ -308,8 +296,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.index = tmp2;
+				value.index = source.ReadInt32();
 			}
 			break;
 			case 2:
@@ -319,8 +306,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.item_id = tmp2;
+				value.item_id = source.ReadInt32();
 			}
 			break;
 			case 3:
@@ -330,8 +316,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.item_count = tmp2;
+				value.item_count = source.ReadInt32();
 			}
 			break;
 			default:
@@ -375,8 +360,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			var list = obj.awarded_count;
 			if(list != null)
 			{
-				global::System.Collections.Generic.List<System.Int32> listValue = (global::System.Collections.Generic.List<System.Int32>)list;
-				foreach (var item in listValue) {
+				foreach (var item in list) {
 					ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item, dest);
 				}
@@ -398,8 +382,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.draw_total_count = tmp2;
+				value.draw_total_count = source.ReadInt32();
 			}
 			break;
 			case 2:
@@ -409,8 +392,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.draw_big_count = tmp2;
+				value.draw_big_count = source.ReadInt32();
 			}
 			break;
 			case 3:
@@ -436,14 +418,14 @@ public sealed partial class SocketSerializer : TypeModel {
 					// This break leaves the switch, so the packed path below is skipped.
 					break;
 				}
-				ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoReader.StartSubItem(source);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// HasSubValue stays true while bytes remain inside the packed block. An empty
 				// block adds nothing.
 				while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 				{
 					list.Add(source.ReadInt32());
 				}
-				ProtoBuf.ProtoReader.EndSubItem(tmp3, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
 			}
 			break;
 			default:
@@ -504,8 +486,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.template_id = tmp2;
+				value.template_id = source.ReadInt32();
 			}
 			break;
 			case 2:
@@ -515,8 +496,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.cur_star = tmp2;
+				value.cur_star = source.ReadInt32();
 			}
 			break;
 			case 3:
@@ -526,8 +506,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.status = tmp2;
+				value.status = source.ReadInt32();
 			}
 			break;
 			default:
@@ -564,8 +543,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			var list = obj.task_confs;
 			if(list != null)
 			{
-				global::System.Collections.Generic.List<protocol.CardDrawActivityConf.TaskInfo> listValue = (global::System.Collections.Generic.List<protocol.CardDrawActivityConf.TaskInfo>)list;
-				foreach (var item in listValue) {
+				foreach (var item in list) {
 					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
@@ -604,8 +582,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.activity_id = tmp2;
+				value.activity_id = source.ReadInt32();
 			}
 			break;
 			case 2:
@@ -621,11 +598,10 @@ public sealed partial class SocketSerializer : TypeModel {
 				{
 					do
 					{
-						List<global::protocol.CardDrawActivityConf.TaskInfo> tmp3 = list;
-						ProtoBuf.SubItemToken tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
-						global::protocol.CardDrawActivityConf.TaskInfo tmp5 = Read((global::protocol.CardDrawActivityConf.TaskInfo)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
-						tmp3.Add(tmp5);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						global::protocol.CardDrawActivityConf.TaskInfo item = Read((global::protocol.CardDrawActivityConf.TaskInfo)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					} while(source.TryReadFieldHeader(fieldNum));
 				}
 			}
@@ -637,8 +613,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				long tmp2 = (long) source.ReadInt64();
-				value.end_time = tmp2;
+				value.end_time = source.ReadInt64();
 			}
 			break;
 			case 4:
@@ -648,10 +623,10 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				string tmp2 = (string) source.ReadString();
+				string text = source.ReadString();
 				// A null string from the reader leaves the existing value in place instead of
 				// overwriting it.
-				if(tmp2 != null) value.top_info = tmp2;
+				if(text != null) value.top_info = text;
 			}
 			break;
 			default:
@@ -727,8 +702,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.id = tmp2;
+				value.id = source.ReadInt32();
 			}
 			break;
 			case 2:
@@ -738,8 +712,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				int tmp2 = (int) source.ReadInt32();
-				value.type = tmp2;
+				value.type = source.ReadInt32();
 			}
 			break;
 			case 3:
@@ -749,8 +722,8 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				string tmp2 = (string) source.ReadString();
-				if(tmp2 != null) value.condition = tmp2;
+				string text = source.ReadString();
+				if(text != null) value.condition = text;
 			}
 			break;
 			case 4:
@@ -760,8 +733,8 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				string tmp2 = (string) source.ReadString();
-				if(tmp2 != null) value.title = tmp2;
+				string text = source.ReadString();
+				if(text != null) value.title = text;
 			}
 			break;
 			case 5:
@@ -771,8 +744,8 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				string tmp2 = (string) source.ReadString();
-				if(tmp2 != null) value.desc = tmp2;
+				string text = source.ReadString();
+				if(text != null) value.desc = text;
 			}
 			break;
 			case 6:
@@ -782,8 +755,8 @@ public sealed partial class SocketSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject (tmp, source);
 					value = tmp;
 				}
-				string tmp2 = (string) source.ReadString();
-				if(tmp2 != null) value.reward = tmp2;
+				string text = source.ReadString();
+				if(text != null) value.reward = text;
 			}
 			break;
 			default:
@@ -833,9 +806,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			var list = obj.wish_list;
 			if(list != null)
 			{
-				// wish_list must be a List<WishItem>, or the cast throws.
-				global::System.Collections.Generic.List<protocol.CardDrawInfo.WishItem> listValue = (global::System.Collections.Generic.List<protocol.CardDrawInfo.WishItem>)list;
-				foreach (var item in listValue) {
+				foreach (var item in list) {
 					ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
@@ -853,8 +824,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			var list = obj.tasks;
 			if(list != null)
 			{
-				global::System.Collections.Generic.List<protocol.MissionInfo> listValue = (global::System.Collections.Generic.List<protocol.MissionInfo>)list;
-				foreach (var item in listValue) {
+				foreach (var item in list) {
 					ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					// Each MissionInfo is written by its own Write overload, inside the length
