@@ -23,94 +23,86 @@ public sealed partial class SocketSerializer : TypeModel
                 // with NoteObject right away so the reader tracks it as the object for this
                 // message. Every case repeats this step because any field may come first.
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 sec_store_idLOC_440 = reader.ReadInt32();
-                instance.sec_store_id = sec_store_idLOC_440;
+                instance.sec_store_id = reader.ReadInt32();
                 break;
             }
             case 2:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                string sec_store_nameLOC_396 = reader.ReadString();
+                string sec_store_name = reader.ReadString();
                 // A null from ReadString leaves the member's current value in place instead of
                 // overwriting it with null.
-                if (sec_store_nameLOC_396 != null) instance.sec_store_name = sec_store_nameLOC_396;
+                if (sec_store_name != null) instance.sec_store_name = sec_store_name;
                 break;
             }
             case 3:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 mountLOC_395 = reader.ReadInt32();
-                instance.mount = mountLOC_395;
+                instance.mount = reader.ReadInt32();
                 break;
             }
             case 4:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 sort_idLOC_434 = reader.ReadInt32();
-                instance.sort_id = sort_idLOC_434;
+                instance.sort_id = reader.ReadInt32();
                 break;
             }
             case 5:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 is_showLOC_491 = reader.ReadInt32();
-                instance.is_show = is_showLOC_491;
+                instance.is_show = reader.ReadInt32();
                 break;
             }
             case 6:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 system_idLOC_406 = reader.ReadInt32();
-                instance.system_id = system_idLOC_406;
+                instance.system_id = reader.ReadInt32();
                 break;
             }
             case 7:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                string refresh_timeLOC_411 = reader.ReadString();
-                if (refresh_timeLOC_411 != null) instance.refresh_time = refresh_timeLOC_411;
+                string refresh_time = reader.ReadString();
+                if (refresh_time != null) instance.refresh_time = refresh_time;
                 break;
             }
             case 8:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                string vip_refresh_timeLOC_458 = reader.ReadString();
-                if (vip_refresh_timeLOC_458 != null) instance.vip_refresh_time = vip_refresh_timeLOC_458;
+                string vip_refresh_time = reader.ReadString();
+                if (vip_refresh_time != null) instance.vip_refresh_time = vip_refresh_time;
                 break;
             }
             case 9:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                string moneyLOC_492 = reader.ReadString();
-                if (moneyLOC_492 != null) instance.money = moneyLOC_492;
+                string money = reader.ReadString();
+                if (money != null) instance.money = money;
                 break;
             }
             case 10:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                string refresh_costLOC_474 = reader.ReadString();
-                if (refresh_costLOC_474 != null) instance.refresh_cost = refresh_costLOC_474;
+                string refresh_cost = reader.ReadString();
+                if (refresh_cost != null) instance.refresh_cost = refresh_cost;
                 break;
             }
             case 11:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 refresh_maxLOC_464 = reader.ReadInt32();
-                instance.refresh_max = refresh_maxLOC_464;
+                instance.refresh_max = reader.ReadInt32();
                 break;
             }
             case 12:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 is_show_btnLOC_433 = reader.ReadInt32();
-                instance.is_show_btn = is_show_btnLOC_433;
+                instance.is_show_btn = reader.ReadInt32();
                 break;
             }
             case 13:
             {
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 is_show_refresh_timeLOC_443 = reader.ReadInt32();
-                instance.is_show_refresh_time = is_show_refresh_timeLOC_443;
+                instance.is_show_refresh_time = reader.ReadInt32();
                 break;
             }
             case 14:
@@ -118,16 +110,15 @@ public sealed partial class SocketSerializer : TypeModel
                 if (instance == null) { instance = new protocol.CampaignStoreConf.SecStoreInfo(); ProtoReader.NoteObject(instance, reader); }
                 // When the instance already holds a list, new entries are appended to it rather
                 // than replacing it. Merging into a filled object keeps its earlier entries.
-                System.Collections.Generic.List<protocol.CampaignStoreConf.ItemInfo> item_infosLOC_424 = instance.item_infos;
-                if (item_infosLOC_424 == null) item_infosLOC_424 = new System.Collections.Generic.List<protocol.CampaignStoreConf.ItemInfo>();
+                System.Collections.Generic.List<protocol.CampaignStoreConf.ItemInfo> list = instance.item_infos;
+                if (list == null) list = new System.Collections.Generic.List<protocol.CampaignStoreConf.ItemInfo>();
                 // The field number is captured so that the do/while below keeps reading entries
                 // only while the very next header repeats it. Any other header breaks out to the
                 // outer switch. Entries separated by other fields come back through this case
                 // later and are added then.
-                int item_infosLOC_424FieldNumber = reader.FieldNumber;
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.CampaignStoreConf.ItemInfo> item_infosLOC_424_2 = item_infosLOC_424;
                     // StartSubItem reads the length prefix and limits the nested Read to that many
                     // bytes. EndSubItem then checks that the nested read stopped exactly at that
                     // boundary before this loop goes on.
@@ -136,8 +127,8 @@ public sealed partial class SocketSerializer : TypeModel
                     // instance.
                     protocol.CampaignStoreConf.ItemInfo item_info = Read((protocol.CampaignStoreConf.ItemInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    item_infosLOC_424_2.Add(item_info);
-                } while (reader.TryReadFieldHeader(item_infosLOC_424FieldNumber));
+                    list.Add(item_info);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default:
@@ -161,33 +152,32 @@ public sealed partial class SocketSerializer : TypeModel
     /// Writes a CampaignTaskConf as a repeated field 1 of TaskInfo sub-messages. It has no scalar
     /// fields of its own.
     /// </summary>
-    private static void Write(protocol.CampaignTaskConf request, ProtoWriter writer)
+    private static void Write(protocol.CampaignTaskConf instance, ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass could carry members this method cannot
         // write, so it throws through ThrowUnexpectedSubtype instead of writing only the base
         // members.
-        if (request.GetType() != typeof(protocol.CampaignTaskConf))
+        if (instance.GetType() != typeof(protocol.CampaignTaskConf))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTaskConf), request.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTaskConf), instance.GetType());
         }
-        List<protocol.CampaignTaskConf.TaskInfo> task_infosList = request.task_infos;
+        List<protocol.CampaignTaskConf.TaskInfo> task_infosList = instance.task_infos;
         if (task_infosList != null)
         {
             foreach (protocol.CampaignTaskConf.TaskInfo task_info in task_infosList)
             {
-                protocol.CampaignTaskConf.TaskInfo task_infosLOC_428 = task_info;
                 // Each entry gets its own header with wire type 2 (length-delimited), key (1 << 3)
                 // | 2 = 0x0A. A null list and an empty list both write nothing, so the reader
                 // cannot tell them apart.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken writeHint = ProtoWriter.StartSubItem(task_infosLOC_428, writer);
-                Write(task_infosLOC_428, writer);
-                ProtoWriter.EndSubItem(writeHint, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(task_info, writer);
+                Write(task_info, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Extension data is written after all known fields, so values captured from unknown field
         // numbers go back out unchanged.
-        ProtoWriter.AppendExtensionData(request, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads a CampaignTaskConf. The only known field is 1, the task list. Every other number is
@@ -203,17 +193,16 @@ public sealed partial class SocketSerializer : TypeModel
             case 1:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Collections.Generic.List<protocol.CampaignTaskConf.TaskInfo> task_infosLOC_496 = instance.task_infos;
-                if (task_infosLOC_496 == null) task_infosLOC_496 = new System.Collections.Generic.List<protocol.CampaignTaskConf.TaskInfo>();
-                int task_infosLOC_496FieldNumber = reader.FieldNumber;
+                System.Collections.Generic.List<protocol.CampaignTaskConf.TaskInfo> list = instance.task_infos;
+                if (list == null) list = new System.Collections.Generic.List<protocol.CampaignTaskConf.TaskInfo>();
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.CampaignTaskConf.TaskInfo> task_infosLOC_496_2 = task_infosLOC_496;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     protocol.CampaignTaskConf.TaskInfo task_info = Read((protocol.CampaignTaskConf.TaskInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    task_infosLOC_496_2.Add(task_info);
-                } while (reader.TryReadFieldHeader(task_infosLOC_496FieldNumber));
+                    list.Add(task_info);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default:
@@ -231,13 +220,13 @@ public sealed partial class SocketSerializer : TypeModel
     /// Writes a TaskInfo: fields 1 and 2 as varints and fields 3 to 7 as strings, always in
     /// ascending field order. Default values are omitted.
     /// </summary>
-    private static void Write(protocol.CampaignTaskConf.TaskInfo request, ProtoWriter writer)
+    private static void Write(protocol.CampaignTaskConf.TaskInfo instance, ProtoWriter writer)
     {
-        if (request.GetType() != typeof(protocol.CampaignTaskConf.TaskInfo))
+        if (instance.GetType() != typeof(protocol.CampaignTaskConf.TaskInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTaskConf.TaskInfo), request.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTaskConf.TaskInfo), instance.GetType());
         }
-        System.Int32 iid = request.id;
+        System.Int32 iid = instance.id;
         // Zero is the proto3 default and is left out. The reader then keeps the member's value
         // from construction, so 0 and absent look the same on the wire. For example, id = 5 writes
         // the bytes 0x08 0x05, while a negative value takes 10 bytes because Int32 varints are
@@ -247,13 +236,13 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iid, writer);
         }
-        System.Int32 typeLOC_423 = request.type;
-        if (typeLOC_423 != 0)
+        System.Int32 type = instance.type;
+        if (type != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(typeLOC_423, writer);
+            ProtoWriter.WriteInt32(type, writer);
         }
-        string condition = request.condition;
+        string condition = instance.condition;
         // Null and empty strings are both skipped. After a round trip, an empty string comes back
         // as the member's value from construction, which may not be "".
         if (condition != null && condition != "")
@@ -261,31 +250,31 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteString(condition, writer);
         }
-        string titleLOC_445 = request.title;
-        if (titleLOC_445 != null && titleLOC_445 != "")
+        string title = instance.title;
+        if (title != null && title != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(titleLOC_445, writer);
+            ProtoWriter.WriteString(title, writer);
         }
-        string desc = request.desc;
+        string desc = instance.desc;
         if (desc != null && desc != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             ProtoWriter.WriteString(desc, writer);
         }
-        string rewardLOC_454 = request.reward;
-        if (rewardLOC_454 != null && rewardLOC_454 != "")
+        string reward = instance.reward;
+        if (reward != null && reward != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(rewardLOC_454, writer);
+            ProtoWriter.WriteString(reward, writer);
         }
-        string jump = request.jump;
+        string jump = instance.jump;
         if (jump != null && jump != "")
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
             ProtoWriter.WriteString(jump, writer);
         }
-        ProtoWriter.AppendExtensionData(request, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads a TaskInfo. The field numbers must match Write above: 1 and 2 as Int32, 3 to 7 as
@@ -301,50 +290,48 @@ public sealed partial class SocketSerializer : TypeModel
             case 1:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf.TaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 idLOC_476 = reader.ReadInt32();
-                instance.id = idLOC_476;
+                instance.id = reader.ReadInt32();
                 break;
             }
             case 2:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf.TaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 typeLOC_474 = reader.ReadInt32();
-                instance.type = typeLOC_474;
+                instance.type = reader.ReadInt32();
                 break;
             }
             case 3:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf.TaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                string conditionLOC_504 = reader.ReadString();
-                if (conditionLOC_504 != null) instance.condition = conditionLOC_504;
+                string condition = reader.ReadString();
+                if (condition != null) instance.condition = condition;
                 break;
             }
             case 4:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf.TaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                string titleLOC_497 = reader.ReadString();
-                if (titleLOC_497 != null) instance.title = titleLOC_497;
+                string title = reader.ReadString();
+                if (title != null) instance.title = title;
                 break;
             }
             case 5:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf.TaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                string descLOC_477 = reader.ReadString();
-                if (descLOC_477 != null) instance.desc = descLOC_477;
+                string desc = reader.ReadString();
+                if (desc != null) instance.desc = desc;
                 break;
             }
             case 6:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf.TaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                string rewardLOC_451 = reader.ReadString();
-                if (rewardLOC_451 != null) instance.reward = rewardLOC_451;
+                string reward = reader.ReadString();
+                if (reward != null) instance.reward = reward;
                 break;
             }
             case 7:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskConf.TaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                string jumpLOC_457 = reader.ReadString();
-                if (jumpLOC_457 != null) instance.jump = jumpLOC_457;
+                string jump = reader.ReadString();
+                if (jump != null) instance.jump = jump;
                 break;
             }
             default:
@@ -362,25 +349,24 @@ public sealed partial class SocketSerializer : TypeModel
     /// Writes a CampaignTaskInfo as a repeated field 1 of MissionInfo sub-messages. Each entry is
     /// framed the same way as the task list.
     /// </summary>
-    private static void Write(protocol.CampaignTaskInfo request, ProtoWriter writer)
+    private static void Write(protocol.CampaignTaskInfo instance, ProtoWriter writer)
     {
-        if (request.GetType() != typeof(protocol.CampaignTaskInfo))
+        if (instance.GetType() != typeof(protocol.CampaignTaskInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTaskInfo), request.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTaskInfo), instance.GetType());
         }
-        List<protocol.MissionInfo> missionsList = request.missions;
+        List<protocol.MissionInfo> missionsList = instance.missions;
         if (missionsList != null)
         {
             foreach (protocol.MissionInfo mission in missionsList)
             {
-                protocol.MissionInfo missionsLOC_427 = mission;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken writeHint = ProtoWriter.StartSubItem(missionsLOC_427, writer);
-                Write(missionsLOC_427, writer);
-                ProtoWriter.EndSubItem(writeHint, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(mission, writer);
+                Write(mission, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(request, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads a CampaignTaskInfo. Missions are read as length-delimited sub-items under field 1.
@@ -395,17 +381,16 @@ public sealed partial class SocketSerializer : TypeModel
             case 1:
             {
                 if (instance == null) { instance = new protocol.CampaignTaskInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Collections.Generic.List<protocol.MissionInfo> missionsLOC_496 = instance.missions;
-                if (missionsLOC_496 == null) missionsLOC_496 = new System.Collections.Generic.List<protocol.MissionInfo>();
-                int missionsLOC_496FieldNumber = reader.FieldNumber;
+                System.Collections.Generic.List<protocol.MissionInfo> list = instance.missions;
+                if (list == null) list = new System.Collections.Generic.List<protocol.MissionInfo>();
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.MissionInfo> missionsLOC_496_2 = missionsLOC_496;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     protocol.MissionInfo mission = Read((protocol.MissionInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    missionsLOC_496_2.Add(mission);
-                } while (reader.TryReadFieldHeader(missionsLOC_496FieldNumber));
+                    list.Add(mission);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default:
@@ -423,88 +408,86 @@ public sealed partial class SocketSerializer : TypeModel
     /// Writes a CampaignTurnConf. Fields 1 to 8 are scalars, with 0 and empty strings skipped.
     /// Fields 9 and 10 are repeated sub-messages, and extension data comes last.
     /// </summary>
-    private static void Write(protocol.CampaignTurnConf request, ProtoWriter writer)
+    private static void Write(protocol.CampaignTurnConf instance, ProtoWriter writer)
     {
-        if (request.GetType() != typeof(protocol.CampaignTurnConf))
+        if (instance.GetType() != typeof(protocol.CampaignTurnConf))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTurnConf), request.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTurnConf), instance.GetType());
         }
-        System.Int32 id = request.id;
+        System.Int32 id = instance.id;
         if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
-        string nameLOC_430 = request.name;
-        if (nameLOC_430 != null && nameLOC_430 != "")
+        string name = instance.name;
+        if (name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(nameLOC_430, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        System.Int32 big_drop_countLOC_434 = request.big_drop_count;
-        if (big_drop_countLOC_434 != 0)
+        System.Int32 big_drop_count = instance.big_drop_count;
+        if (big_drop_count != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(big_drop_countLOC_434, writer);
+            ProtoWriter.WriteInt32(big_drop_count, writer);
         }
-        System.Int32 draw_itemLOC_482 = request.draw_item;
-        if (draw_itemLOC_482 != 0)
+        System.Int32 draw_item = instance.draw_item;
+        if (draw_item != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(draw_itemLOC_482, writer);
+            ProtoWriter.WriteInt32(draw_item, writer);
         }
-        System.Int32 draw_costLOC_481 = request.draw_cost;
-        if (draw_costLOC_481 != 0)
+        System.Int32 draw_cost = instance.draw_cost;
+        if (draw_cost != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(draw_costLOC_481, writer);
+            ProtoWriter.WriteInt32(draw_cost, writer);
         }
-        System.Int32 store_idLOC_484 = request.store_id;
-        if (store_idLOC_484 != 0)
+        System.Int32 store_id = instance.store_id;
+        if (store_id != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(store_idLOC_484, writer);
+            ProtoWriter.WriteInt32(store_id, writer);
         }
-        System.Int32 store_itemLOC_522 = request.store_item;
-        if (store_itemLOC_522 != 0)
+        System.Int32 store_item = instance.store_item;
+        if (store_item != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(store_itemLOC_522, writer);
+            ProtoWriter.WriteInt32(store_item, writer);
         }
-        System.Int32 resource_position_idLOC_512 = request.resource_position_id;
-        if (resource_position_idLOC_512 != 0)
+        System.Int32 resource_position_id = instance.resource_position_id;
+        if (resource_position_id != 0)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(resource_position_idLOC_512, writer);
+            ProtoWriter.WriteInt32(resource_position_id, writer);
         }
-        List<protocol.CampaignTurnConf.PoolInfo> pool_infosList = request.pool_infos;
+        List<protocol.CampaignTurnConf.PoolInfo> pool_infosList = instance.pool_infos;
         if (pool_infosList != null)
         {
             foreach (protocol.CampaignTurnConf.PoolInfo pool_info in pool_infosList)
             {
-                protocol.CampaignTurnConf.PoolInfo pool_infosLOC_479 = pool_info;
                 // Pool entries use the key (9 << 3) | 2 = 0x4A, and the count prizes below use (10
                 // << 3) | 2 = 0x52. Each list keeps its element order, and both lists are written
                 // before the extension data.
                 ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-                SubItemToken writeHint = ProtoWriter.StartSubItem(pool_infosLOC_479, writer);
-                Write(pool_infosLOC_479, writer);
-                ProtoWriter.EndSubItem(writeHint, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(pool_info, writer);
+                Write(pool_info, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        List<protocol.CampaignTurnConf.CountPrizeInfo> count_prize_infoList = request.count_prize_info;
+        List<protocol.CampaignTurnConf.CountPrizeInfo> count_prize_infoList = instance.count_prize_info;
         if (count_prize_infoList != null)
         {
             foreach (protocol.CampaignTurnConf.CountPrizeInfo count_prize in count_prize_infoList)
             {
-                protocol.CampaignTurnConf.CountPrizeInfo count_prize_infoLOC_480 = count_prize;
                 ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-                SubItemToken writeHint = ProtoWriter.StartSubItem(count_prize_infoLOC_480, writer);
-                Write(count_prize_infoLOC_480, writer);
-                ProtoWriter.EndSubItem(writeHint, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(count_prize, writer);
+                Write(count_prize, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(request, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads a CampaignTurnConf. Its field numbers must stay in step with the Write above, because
@@ -520,89 +503,80 @@ public sealed partial class SocketSerializer : TypeModel
             case 1:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 idLOC_495 = reader.ReadInt32();
-                instance.id = idLOC_495;
+                instance.id = reader.ReadInt32();
                 break;
             }
             case 2:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                string nameLOC_492 = reader.ReadString();
-                if (nameLOC_492 != null) instance.name = nameLOC_492;
+                string name = reader.ReadString();
+                if (name != null) instance.name = name;
                 break;
             }
             case 3:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 big_drop_countLOC_493 = reader.ReadInt32();
-                instance.big_drop_count = big_drop_countLOC_493;
+                instance.big_drop_count = reader.ReadInt32();
                 break;
             }
             case 4:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 draw_itemLOC_451 = reader.ReadInt32();
-                instance.draw_item = draw_itemLOC_451;
+                instance.draw_item = reader.ReadInt32();
                 break;
             }
             case 5:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 draw_costLOC_465 = reader.ReadInt32();
-                instance.draw_cost = draw_costLOC_465;
+                instance.draw_cost = reader.ReadInt32();
                 break;
             }
             case 6:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 store_idLOC_420 = reader.ReadInt32();
-                instance.store_id = store_idLOC_420;
+                instance.store_id = reader.ReadInt32();
                 break;
             }
             case 7:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 store_itemLOC_446 = reader.ReadInt32();
-                instance.store_item = store_itemLOC_446;
+                instance.store_item = reader.ReadInt32();
                 break;
             }
             case 8:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 resource_position_idLOC_440 = reader.ReadInt32();
-                instance.resource_position_id = resource_position_idLOC_440;
+                instance.resource_position_id = reader.ReadInt32();
                 break;
             }
             case 9:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Collections.Generic.List<protocol.CampaignTurnConf.PoolInfo> pool_infosLOC_454 = instance.pool_infos;
-                if (pool_infosLOC_454 == null) pool_infosLOC_454 = new System.Collections.Generic.List<protocol.CampaignTurnConf.PoolInfo>();
-                int pool_infosLOC_454FieldNumber = reader.FieldNumber;
+                System.Collections.Generic.List<protocol.CampaignTurnConf.PoolInfo> list = instance.pool_infos;
+                if (list == null) list = new System.Collections.Generic.List<protocol.CampaignTurnConf.PoolInfo>();
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.CampaignTurnConf.PoolInfo> pool_infosLOC_454_2 = pool_infosLOC_454;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     protocol.CampaignTurnConf.PoolInfo pool_info = Read((protocol.CampaignTurnConf.PoolInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    pool_infosLOC_454_2.Add(pool_info);
-                } while (reader.TryReadFieldHeader(pool_infosLOC_454FieldNumber));
+                    list.Add(pool_info);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             case 10:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf(); ProtoReader.NoteObject(instance, reader); }
-                System.Collections.Generic.List<protocol.CampaignTurnConf.CountPrizeInfo> count_prize_infoLOC_419 = instance.count_prize_info;
-                if (count_prize_infoLOC_419 == null) count_prize_infoLOC_419 = new System.Collections.Generic.List<protocol.CampaignTurnConf.CountPrizeInfo>();
-                int count_prize_infoLOC_419FieldNumber = reader.FieldNumber;
+                System.Collections.Generic.List<protocol.CampaignTurnConf.CountPrizeInfo> list = instance.count_prize_info;
+                if (list == null) list = new System.Collections.Generic.List<protocol.CampaignTurnConf.CountPrizeInfo>();
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.CampaignTurnConf.CountPrizeInfo> count_prize_infoLOC_419_2 = count_prize_infoLOC_419;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     protocol.CampaignTurnConf.CountPrizeInfo count_prize = Read((protocol.CampaignTurnConf.CountPrizeInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    count_prize_infoLOC_419_2.Add(count_prize);
-                } while (reader.TryReadFieldHeader(count_prize_infoLOC_419FieldNumber));
+                    list.Add(count_prize);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default:
@@ -620,25 +594,25 @@ public sealed partial class SocketSerializer : TypeModel
     /// Writes a CountPrizeInfo: draw_count as field 1 (varint) and prize as field 2 (string). A
     /// zero draw_count is not written.
     /// </summary>
-    private static void Write(protocol.CampaignTurnConf.CountPrizeInfo request, ProtoWriter writer)
+    private static void Write(protocol.CampaignTurnConf.CountPrizeInfo instance, ProtoWriter writer)
     {
-        if (request.GetType() != typeof(protocol.CampaignTurnConf.CountPrizeInfo))
+        if (instance.GetType() != typeof(protocol.CampaignTurnConf.CountPrizeInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTurnConf.CountPrizeInfo), request.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTurnConf.CountPrizeInfo), instance.GetType());
         }
-        System.Int32 draw_count = request.draw_count;
+        System.Int32 draw_count = instance.draw_count;
         if (draw_count != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(draw_count, writer);
         }
-        string prize = request.prize;
+        string prize = instance.prize;
         if (prize != null && prize != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(prize, writer);
         }
-        ProtoWriter.AppendExtensionData(request, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads a CountPrizeInfo. If the message is empty, it still returns a new instance with the
@@ -654,15 +628,14 @@ public sealed partial class SocketSerializer : TypeModel
             case 1:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf.CountPrizeInfo(); ProtoReader.NoteObject(instance, reader); }
-                System.Int32 draw_countLOC_496 = reader.ReadInt32();
-                instance.draw_count = draw_countLOC_496;
+                instance.draw_count = reader.ReadInt32();
                 break;
             }
             case 2:
             {
                 if (instance == null) { instance = new protocol.CampaignTurnConf.CountPrizeInfo(); ProtoReader.NoteObject(instance, reader); }
-                string prizeLOC_528 = reader.ReadString();
-                if (prizeLOC_528 != null) instance.prize = prizeLOC_528;
+                string prize = reader.ReadString();
+                if (prize != null) instance.prize = prize;
                 break;
             }
             default:
@@ -680,42 +653,42 @@ public sealed partial class SocketSerializer : TypeModel
     /// Writes a turn ItemInfo: fields 1 to 5, all Int32 varints. Any member equal to 0 is omitted,
     /// so an item whose members are all zero encodes to no bytes besides its extension data.
     /// </summary>
-    private static void Write(protocol.CampaignTurnConf.ItemInfo request, ProtoWriter writer)
+    private static void Write(protocol.CampaignTurnConf.ItemInfo instance, ProtoWriter writer)
     {
-        if (request.GetType() != typeof(protocol.CampaignTurnConf.ItemInfo))
+        if (instance.GetType() != typeof(protocol.CampaignTurnConf.ItemInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTurnConf.ItemInfo), request.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CampaignTurnConf.ItemInfo), instance.GetType());
         }
-        System.Int32 index = request.index;
+        System.Int32 index = instance.index;
         if (index != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(index, writer);
         }
-        System.Int32 item_idLOC_451 = request.item_id;
-        if (item_idLOC_451 != 0)
+        System.Int32 item_id = instance.item_id;
+        if (item_id != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(item_idLOC_451, writer);
+            ProtoWriter.WriteInt32(item_id, writer);
         }
-        System.Int32 countLOC_460 = request.count;
-        if (countLOC_460 != 0)
+        System.Int32 count = instance.count;
+        if (count != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(countLOC_460, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
-        System.Int32 probLOC_448 = request.prob;
-        if (probLOC_448 != 0)
+        System.Int32 prob = instance.prob;
+        if (prob != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(probLOC_448, writer);
+            ProtoWriter.WriteInt32(prob, writer);
         }
-        System.Int32 big_dropLOC_416 = request.big_drop;
-        if (big_dropLOC_416 != 0)
+        System.Int32 big_drop = instance.big_drop;
+        if (big_drop != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(big_dropLOC_416, writer);
+            ProtoWriter.WriteInt32(big_drop, writer);
         }
-        ProtoWriter.AppendExtensionData(request, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 }
