@@ -124,15 +124,15 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Writes a CollectionFragment's fields in ascending field order. Zero is never written, so a
 	/// reader cannot tell an explicit 0 from an absent field; both read back as 0.
 	/// </summary>
-	private static void Write(protocol.CollectionFragment reader, ProtoWriter dest)
+	private static void Write(protocol.CollectionFragment instance, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A derived type is rejected through
 		// ThrowUnexpectedSubtype before anything is written.
-		if (reader.GetType() != typeof(protocol.CollectionFragment))
+		if (instance.GetType() != typeof(protocol.CollectionFragment))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionFragment), reader.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionFragment), instance.GetType());
 		}
-		int num = reader.quality;
+		int num = instance.quality;
 		if (num != 0)
 		{
 			// The header packs the field number and the wire type as (1 << 3) | 0 = 0x08. For
@@ -142,7 +142,7 @@ public sealed partial class SocketSerializer : TypeModel
 			// example, -1 is written as FF FF FF FF FF FF FF FF FF 01.
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = reader.num;
+		int num2 = instance.num;
 		if (num2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -150,7 +150,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// Extension data goes after the known fields, so unknown fields collected on read are
 		// written back.
-		ProtoWriter.AppendExtensionData(reader, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -206,25 +206,25 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Writes a CollectionRelic: id as an int32 varint and time as an int64 varint. Either one is
 	/// skipped when it is zero.
 	/// </summary>
-	private static void Write(protocol.CollectionRelic reader, ProtoWriter dest)
+	private static void Write(protocol.CollectionRelic instance, ProtoWriter dest)
 	{
-		if (reader.GetType() != typeof(protocol.CollectionRelic))
+		if (instance.GetType() != typeof(protocol.CollectionRelic))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelic), reader.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelic), instance.GetType());
 		}
-		int num = reader.id;
+		int num = instance.id;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		long num2 = reader.time;
+		long num2 = instance.time;
 		if (num2 != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 		}
-		ProtoWriter.AppendExtensionData(reader, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -282,13 +282,13 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Writes CollectionRelicInfo: the relic list first, then level, point and reward_level, each
 	/// skipped when it is zero.
 	/// </summary>
-	private static void Write(protocol.CollectionRelicInfo reader, ProtoWriter dest)
+	private static void Write(protocol.CollectionRelicInfo instance, ProtoWriter dest)
 	{
-		if (reader.GetType() != typeof(protocol.CollectionRelicInfo))
+		if (instance.GetType() != typeof(protocol.CollectionRelicInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelicInfo), reader.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CollectionRelicInfo), instance.GetType());
 		}
-		List<protocol.CollectionRelic> relics = reader.relics;
+		List<protocol.CollectionRelic> relics = instance.relics;
 		// A null list writes nothing, and an empty list also writes nothing, so the two are
 		// indistinguishable on the wire.
 		if (relics != null)
@@ -306,25 +306,25 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		int num = reader.level;
+		int num = instance.level;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = reader.point;
+		int num2 = instance.point;
 		if (num2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
-		int num3 = reader.reward_level;
+		int num3 = instance.reward_level;
 		if (num3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
-		ProtoWriter.AppendExtensionData(reader, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -563,25 +563,25 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Writes a ComboInfoLog. Fields 1, 2 and 5 are int32 varints, field 3 holds repeated
 	/// ComboSkillInfoLog entries, and field 4 is the 64-bit player_id.
 	/// </summary>
-	private static void Write(protocol.ComboInfoLog reader, ProtoWriter dest)
+	private static void Write(protocol.ComboInfoLog instance, ProtoWriter dest)
 	{
-		if (reader.GetType() != typeof(protocol.ComboInfoLog))
+		if (instance.GetType() != typeof(protocol.ComboInfoLog))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboInfoLog), reader.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboInfoLog), instance.GetType());
 		}
-		int num = reader.max_combo;
+		int num = instance.max_combo;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = reader.change_hero_times;
+		int num2 = instance.change_hero_times;
 		if (num2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
-		List<protocol.ComboSkillInfoLog> combo_skill_info = reader.combo_skill_info;
+		List<protocol.ComboSkillInfoLog> combo_skill_info = instance.combo_skill_info;
 		if (combo_skill_info != null)
 		{
 			List<protocol.ComboSkillInfoLog> val = combo_skill_info;
@@ -596,19 +596,19 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 		}
 		// player_id uses WriteInt64, so values above the int32 range keep all 64 bits.
-		long num3 = reader.player_id;
+		long num3 = instance.player_id;
 		if (num3 != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num3, dest);
 		}
-		int num4 = reader.avg_combo;
+		int num4 = instance.avg_combo;
 		if (num4 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
-		ProtoWriter.AppendExtensionData(reader, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -708,31 +708,31 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Writes a ComboSkillInfoLog: hero_id, skill_id and times as int32 varints, each skipped when
 	/// it is zero.
 	/// </summary>
-	private static void Write(protocol.ComboSkillInfoLog reader, ProtoWriter dest)
+	private static void Write(protocol.ComboSkillInfoLog instance, ProtoWriter dest)
 	{
-		if (reader.GetType() != typeof(protocol.ComboSkillInfoLog))
+		if (instance.GetType() != typeof(protocol.ComboSkillInfoLog))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboSkillInfoLog), reader.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ComboSkillInfoLog), instance.GetType());
 		}
-		int num = reader.hero_id;
+		int num = instance.hero_id;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = reader.skill_id;
+		int num2 = instance.skill_id;
 		if (num2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
-		int num3 = reader.times;
+		int num3 = instance.times;
 		if (num3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
-		ProtoWriter.AppendExtensionData(reader, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -797,25 +797,25 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Writes a CompaignScheduleInfo. Fields 1 and 2 are int32, fields 3 and 6 are strings, fields
 	/// 4 and 5 are int64, and field 7 holds repeated UnitInfo entries.
 	/// </summary>
-	private static void Write(protocol.CompaignScheduleInfo reader, ProtoWriter dest)
+	private static void Write(protocol.CompaignScheduleInfo instance, ProtoWriter dest)
 	{
-		if (reader.GetType() != typeof(protocol.CompaignScheduleInfo))
+		if (instance.GetType() != typeof(protocol.CompaignScheduleInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CompaignScheduleInfo), reader.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.CompaignScheduleInfo), instance.GetType());
 		}
-		int num = reader.id;
+		int num = instance.id;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = reader.type;
+		int num2 = instance.type;
 		if (num2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
-		string text = reader.name;
+		string text = instance.name;
 		// Both null and empty strings are skipped, so the reader sees either one as an absent
 		// field.
 		if (text != null && text != "")
@@ -826,25 +826,25 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// start_time and end_time use 64-bit varints, and a zero value is treated as unset and not
 		// written.
-		long num3 = reader.start_time;
+		long num3 = instance.start_time;
 		if (num3 != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num3, dest);
 		}
-		long num4 = reader.end_time;
+		long num4 = instance.end_time;
 		if (num4 != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num4, dest);
 		}
-		string text2 = reader.tips_info;
+		string text2 = instance.tips_info;
 		if (text2 != null && text2 != "")
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 			ProtoWriter.WriteString(text2, dest);
 		}
-		List<protocol.CompaignScheduleInfo.UnitInfo> unit_list = reader.unit_list;
+		List<protocol.CompaignScheduleInfo.UnitInfo> unit_list = instance.unit_list;
 		if (unit_list != null)
 		{
 			List<protocol.CompaignScheduleInfo.UnitInfo> val = unit_list;
@@ -858,7 +858,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData(reader, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
