@@ -77,7 +77,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             int num = instance.language_id;
             // Zero is the proto3 default and is omitted from the output. The reader then leaves
             // language_id at its default, so 0 round-trips without any bytes.
-            if (num != (int)0)
+            if (num != 0)
             {
                 // Field 1 as a varint gives the tag byte (1 << 3) | 0 = 0x08. A language_id of 5
                 // encodes as 0x08 0x05.
@@ -138,7 +138,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             if (instance.GetType() != typeof(protocol.C2SPlayerClientParamRequest))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerClientParamRequest), instance.GetType());
             int num = instance.frame_rate;
-            if (num != (int)0)
+            if (num != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -446,7 +446,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 long num = instance.scene_comp_id;
                 // A scene_comp_id of 0 is omitted, the same as any default scalar.
-                if (num != (long)0)
+                if (num != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(num, dest);
@@ -546,7 +546,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 // A response code of 0 is omitted, and a missing field 3 reads back as 0.
                 int num = instance.response;
-                if (num != (int)0)
+                if (num != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(num, dest);
