@@ -17,64 +17,64 @@ public sealed partial class SocketSerializer : TypeModel
 		if(value.GetType() != typeof(global::protocol.CardInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CardInfo), value.GetType());
 		
 		{
-			int val0 = value.gold_card_count;
+			int gold_card_count = value.gold_card_count;
 			// The header byte for field 1 as a varint is (1 << 3) | 0 = 0x08. Field numbers up to
 			// 15 fit in one header byte, so every field here costs one header byte. The value 300
 			// takes two bytes (0xAC 0x02). Any negative int32 takes ten bytes because it is
 			// sign-extended to 64 bits.
-			if(val0!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer); }
+			if(gold_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(gold_card_count, writer); }
 		}
 		{
-			int val1 = value.diamond_card_count;
-			if(val1!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer); }
+			int diamond_card_count = value.diamond_card_count;
+			if(diamond_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(diamond_card_count, writer); }
 		}
 		{
-			int val2 = value.today_gold_card_count;
-			if(val2!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer); }
+			int today_gold_card_count = value.today_gold_card_count;
+			if(today_gold_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(today_gold_card_count, writer); }
 		}
 		{
-			int val3 = value.today_diamond_card_count;
-			if(val3!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer); }
+			int today_diamond_card_count = value.today_diamond_card_count;
+			if(today_diamond_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(today_diamond_card_count, writer); }
 		}
 		{
-			int val4 = value.last_gold_card_time;
-			if(val4!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer); }
+			int last_gold_card_time = value.last_gold_card_time;
+			if(last_gold_card_time!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(last_gold_card_time, writer); }
 		}
 		{
-			int val5 = value.last_diamond_card_time;
-			if(val5!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer); }
+			int last_diamond_card_time = value.last_diamond_card_time;
+			if(last_diamond_card_time!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(last_diamond_card_time, writer); }
 		}
 		{
-			int val6 = value.diamond_card_reward;
-			if(val6!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer); }
+			int diamond_card_reward = value.diamond_card_reward;
+			if(diamond_card_reward!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(diamond_card_reward, writer); }
 		}
 		{
-			int val7 = value.fellow_card_count;
-			if(val7!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val7, writer); }
+			int fellow_card_count = value.fellow_card_count;
+			if(fellow_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(fellow_card_count, writer); }
 		}
 		{
-			int val8 = value.today_fellow_card_count;
-			if(val8!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val8, writer); }
+			int today_fellow_card_count = value.today_fellow_card_count;
+			if(today_fellow_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(today_fellow_card_count, writer); }
 		}
 		{
-			int val9 = value.last_fellow_card_time;
-			if(val9!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val9, writer); }
+			int last_fellow_card_time = value.last_fellow_card_time;
+			if(last_fellow_card_time!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(last_fellow_card_time, writer); }
 		}
 		{
-			int val10 = value.limit_card_count;
-			if(val10!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val10, writer); }
+			int limit_card_count = value.limit_card_count;
+			if(limit_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(limit_card_count, writer); }
 		}
 		{
-			int val11 = value.today_limit_card_count;
-			if(val11!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val11, writer); }
+			int today_limit_card_count = value.today_limit_card_count;
+			if(today_limit_card_count!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(today_limit_card_count, writer); }
 		}
 		{
-			int val12 = value.last_limit_card_time;
-			if(val12!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val12, writer); }
+			int last_limit_card_time = value.last_limit_card_time;
+			if(last_limit_card_time!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(last_limit_card_time, writer); }
 		}
 		{
-			int val13 = value.limit_card_reward;
-			if(val13!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val13, writer); }
+			int limit_card_reward = value.limit_card_reward;
+			if(limit_card_reward!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(limit_card_reward, writer); }
 		}
 		// Fields that the default branch of Read kept as extension data are emitted again here. A
 		// message from a peer with more fields keeps them when this side passes it on.
@@ -172,12 +172,12 @@ public sealed partial class SocketSerializer : TypeModel
 		if(value.GetType() != typeof(global::protocol.CardDrawInfo.WishItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CardDrawInfo.WishItem), value.GetType());
 		
 		{
-			int val0 = value.wish_id;
-			if(val0!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer); }
+			int wish_id = value.wish_id;
+			if(wish_id!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(wish_id, writer); }
 		}
 		{
-			int val1 = value.wish_percent;
-			if(val1!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer); }
+			int wish_percent = value.wish_percent;
+			if(wish_percent!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(wish_percent, writer); }
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -212,20 +212,20 @@ public sealed partial class SocketSerializer : TypeModel
 		if(value.GetType() != typeof(global::protocol.CardFlash)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CardFlash), value.GetType());
 		
 		{
-			int val0 = value.beg_time;
-			if(val0!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer); }
+			int beg_time = value.beg_time;
+			if(beg_time!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(beg_time, writer); }
 		}
 		{
-			int val1 = value.end_time;
-			if(val1!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer); }
+			int end_time = value.end_time;
+			if(end_time!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(end_time, writer); }
 		}
 		{
-			int val2 = value.buddy_id;
-			if(val2!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer); }
+			int buddy_id = value.buddy_id;
+			if(buddy_id!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(buddy_id, writer); }
 		}
 		{
-			int val3 = value.prob;
-			if(val3!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer); }
+			int prob = value.prob;
+			if(prob!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(prob, writer); }
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -342,17 +342,17 @@ public sealed partial class SocketSerializer : TypeModel
 		if(value.GetType() != typeof(global::protocol.CheckSum)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CheckSum), value.GetType());
 		
 		{
-			int val0 = value.frame_no;
-			if(val0!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer); }
+			int frame_no = value.frame_no;
+			if(frame_no!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(frame_no, writer); }
 		}
 		{
-			string val1 = value.checksum;
+			string checksum = value.checksum;
 			// Null and "" are both skipped. The reader then keeps the constructed value, so null
 			// and "" cannot be told apart after a round trip.
-			if(val1!=null && val1!="")
+			if(checksum!=null && checksum!="")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter.WriteString(val1, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(checksum, writer);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -397,89 +397,89 @@ public sealed partial class SocketSerializer : TypeModel
 		if(value.GetType() != typeof(global::protocol.Cht2CChatMessageNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Cht2CChatMessageNtf), value.GetType());
 		
 		{
-			int val0 = value.type;
-			if(val0!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer); }
+			int type = value.type;
+			if(type!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(type, writer); }
 		}
 		{
-			int val1 = value.sub_type;
-			if(val1!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer); }
+			int sub_type = value.sub_type;
+			if(sub_type!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(sub_type, writer); }
 		}
 		{
-			string val2 = value.channel;
-			if(val2!=null && val2!="")
+			string channel = value.channel;
+			if(channel!=null && channel!="")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter.WriteString(val2, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(channel, writer);
 			}
 		}
 		// A nested message uses the length-delimited wire type. StartSubItem and EndSubItem frame
 		// its bytes with their length, so the reader can find where it ends.
 		if(value.player_info != null)
 		{
-			global::protocol.PlayerShowInfoItem val3 = value.player_info;
+			global::protocol.PlayerShowInfoItem player_info = value.player_info;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
-			Write(val3, writer);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(player_info, writer);
+			Write(player_info, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		{
-			string val5 = value.chat_message;
-			if(val5!=null && val5!="")
+			string chat_message = value.chat_message;
+			if(chat_message!=null && chat_message!="")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter.WriteString(val5, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(chat_message, writer);
 			}
 		}
 		if(value.language_items!=null)
 		{
-			System.Collections.Generic.List<global::protocol.NoticeLanguageItem> valList = value.language_items;
+			System.Collections.Generic.List<global::protocol.NoticeLanguageItem> list = value.language_items;
 			// Each element gets its own field-6 header, not a packed block. An empty list writes
 			// nothing, exactly like a null list.
-			foreach(var val in valList)
+			foreach(var item in list)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);
-				Write(val, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			string val7 = value.voice_key;
-			if(val7!=null && val7!="")
+			string voice_key = value.voice_key;
+			if(voice_key!=null && voice_key!="")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter.WriteString(val7, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(voice_key, writer);
 			}
 		}
 		{
-			int val8 = value.template_id;
-			if(val8!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(val8, writer); }
+			int template_id = value.template_id;
+			if(template_id!=0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(template_id, writer); }
 		}
 		if(value.@params!=null)
 		{
-			System.Collections.Generic.List<string> valList = value.@params;
+			System.Collections.Generic.List<string> list = value.@params;
 			// Each string gets its own field-9 header. An empty list writes nothing.
-			foreach(var val in valList) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(val, writer); }
+			foreach(var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(item, writer); }
 		}
 		if(value.lobby_room_info != null)
 		{
-			global::protocol.LobbyRoomUnitInfo val10 = value.lobby_room_info;
+			global::protocol.LobbyRoomUnitInfo lobby_room_info = value.lobby_room_info;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val10, writer);
-			Write(val10, writer);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(lobby_room_info, writer);
+			Write(lobby_room_info, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		// Only true is written. False is the value a reader keeps when field 11 is absent.
 		if(value.top)
 		{
-			bool vala = value.top;
+			bool top = value.top;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(vala, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(top, writer);
 		}
 		{
-			long val12 = value.timestamp;
+			long timestamp = value.timestamp;
 			// A varint int64. A negative timestamp takes ten bytes, and 0 is left out.
-			if(val12!=0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt64(val12, writer); }
+			if(timestamp!=0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt64(timestamp, writer); }
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
