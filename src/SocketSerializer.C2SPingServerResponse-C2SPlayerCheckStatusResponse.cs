@@ -42,10 +42,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPingServerResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPingServerResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPingServerResponse), source.GetType());
-        long tmp2 = source.timestamp;
-        if (tmp2 != 0L) {
+        long timestamp = source.timestamp;
+        if (timestamp != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(timestamp, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -58,10 +58,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. A subclass would carry members this writer never emits,
         // so it throws instead of silently losing data.
         if (source.GetType() != typeof(protocol.C2SPingTestListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPingTestListRequest), source.GetType());
-        string tmp1 = source.package_name;
-        if (!string.IsNullOrEmpty(tmp1)) {
+        string package_name = source.package_name;
+        if (!string.IsNullOrEmpty(package_name)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+            ProtoBuf.ProtoWriter.WriteString(package_name, dest);
         }
         // Extension data captured on read is written after the known fields, so unknown fields
         // survive a round trip.
@@ -78,9 +78,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPingTestListRequest(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string tmp5 = source.ReadString();
+                    string package_name = source.ReadString();
                     // The null guard keeps the existing value when the reader yields no string.
-                    if (tmp5 != null) obj.package_name = tmp5;
+                    if (package_name != null) obj.package_name = package_name;
                     break;
                 }
                 default: {
@@ -100,20 +100,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPingTestListResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPingTestListResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPingTestListResponse), source.GetType());
-        string tmp7 = source.app_key;
-        if (!string.IsNullOrEmpty(tmp7)) {
+        string app_key = source.app_key;
+        if (!string.IsNullOrEmpty(app_key)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp7, dest);
+            ProtoBuf.ProtoWriter.WriteString(app_key, dest);
         }
-        string tmp8 = source.public_key;
-        if (!string.IsNullOrEmpty(tmp8)) {
+        string public_key = source.public_key;
+        if (!string.IsNullOrEmpty(public_key)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp8, dest);
+            ProtoBuf.ProtoWriter.WriteString(public_key, dest);
         }
-        string tmp9 = source.ip_list;
-        if (!string.IsNullOrEmpty(tmp9)) {
+        string ip_list = source.ip_list;
+        if (!string.IsNullOrEmpty(ip_list)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp9, dest);
+            ProtoBuf.ProtoWriter.WriteString(ip_list, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -128,20 +128,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPingTestListResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string tmp11 = source.ReadString();
-                    if (tmp11 != null) obj.app_key = tmp11;
+                    string app_key = source.ReadString();
+                    if (app_key != null) obj.app_key = app_key;
                     break;
                 }
                 case 2: {
                     if (obj == null) { obj = new protocol.C2SPingTestListResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string tmp13 = source.ReadString();
-                    if (tmp13 != null) obj.public_key = tmp13;
+                    string public_key = source.ReadString();
+                    if (public_key != null) obj.public_key = public_key;
                     break;
                 }
                 case 3: {
                     if (obj == null) { obj = new protocol.C2SPingTestListResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string tmp14 = source.ReadString();
-                    if (tmp14 != null) obj.ip_list = tmp14;
+                    string ip_list = source.ReadString();
+                    if (ip_list != null) obj.ip_list = ip_list;
                     break;
                 }
                 default: {
@@ -189,35 +189,35 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPKAllInfoResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPKAllInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPKAllInfoResponse), source.GetType());
-        protocol.PKInfo tmp17 = source.pkinfo;
-        if (tmp17 != null) {
+        protocol.PKInfo pkinfo = source.pkinfo;
+        if (pkinfo != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token26 = ProtoBuf.ProtoWriter.StartSubItem(tmp17, dest);
-            Write(tmp17, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token26, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pkinfo, dest);
+            Write(pkinfo, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // A response of 0 is omitted. A reader therefore cannot tell an explicit 0 from an absent
         // field; both leave response at its default.
-        int tmp27 = source.response;
-        if (tmp27 != 0) {
+        int response = source.response;
+        if (response != 0) {
             // Plain Variant, not SignedVariant. A negative response is sign-extended to a ten-byte
             // varint, so the reader must use the same non-zigzag decoding.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp27, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(response, dest);
         }
-        protocol.FreeFight1V1Info tmp30 = source.free_fight_1v1_info;
-        if (tmp30 != null) {
+        protocol.FreeFight1V1Info free_fight_1v1_info = source.free_fight_1v1_info;
+        if (free_fight_1v1_info != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token34 = ProtoBuf.ProtoWriter.StartSubItem(tmp30, dest);
-            Write(tmp30, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token34, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(free_fight_1v1_info, dest);
+            Write(free_fight_1v1_info, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        protocol.FreeFight2V2Info tmp36 = source.free_fight_2v2_info;
-        if (tmp36 != null) {
+        protocol.FreeFight2V2Info free_fight_2v2_info = source.free_fight_2v2_info;
+        if (free_fight_2v2_info != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token42 = ProtoBuf.ProtoWriter.StartSubItem(tmp36, dest);
-            Write(tmp36, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token42, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(free_fight_2v2_info, dest);
+            Write(free_fight_2v2_info, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -232,11 +232,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPKAllInfoResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    protocol.PKInfo tmp44 = obj.pkinfo;
+                    protocol.PKInfo pkinfo = obj.pkinfo;
                     // StartSubItem limits the nested Read to the length prefix. EndSubItem then
                     // checks that the nested reader stopped exactly at that boundary.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PKInfo tmp45 = Read(tmp44, source);
+                    protocol.PKInfo tmp45 = Read(pkinfo, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The existing pkinfo is only replaced when the nested Read returns an
                     // instance.
@@ -253,19 +253,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 3: {
                     if (obj == null) { obj = new protocol.C2SPKAllInfoResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    protocol.FreeFight1V1Info tmp48 = obj.free_fight_1v1_info;
-                    ProtoBuf.SubItemToken token38 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.FreeFight1V1Info tmp49 = Read(tmp48, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token38, source);
+                    protocol.FreeFight1V1Info free_fight_1v1_info = obj.free_fight_1v1_info;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.FreeFight1V1Info tmp49 = Read(free_fight_1v1_info, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (tmp49 != null) obj.free_fight_1v1_info = tmp49;
                     break;
                 }
                 case 4: {
                     if (obj == null) { obj = new protocol.C2SPKAllInfoResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    protocol.FreeFight2V2Info tmp52 = obj.free_fight_2v2_info;
-                    ProtoBuf.SubItemToken token43 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.FreeFight2V2Info tmp53 = Read(tmp52, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token43, source);
+                    protocol.FreeFight2V2Info free_fight_2v2_info = obj.free_fight_2v2_info;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.FreeFight2V2Info tmp53 = Read(free_fight_2v2_info, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (tmp53 != null) obj.free_fight_2v2_info = tmp53;
                     break;
                 }
@@ -309,10 +309,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPlatformInfoResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPlatformInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlatformInfoResponse), source.GetType());
-        string tmp55 = source.platform_name;
-        if (!string.IsNullOrEmpty(tmp55)) {
+        string platform_name = source.platform_name;
+        if (!string.IsNullOrEmpty(platform_name)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp55, dest);
+            ProtoBuf.ProtoWriter.WriteString(platform_name, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -323,8 +323,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPlatformInfoResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string tmp57 = source.ReadString();
-                    if (tmp57 != null) obj.platform_name = tmp57;
+                    string platform_name = source.ReadString();
+                    if (platform_name != null) obj.platform_name = platform_name;
                     break;
                 }
                 default: {
@@ -366,10 +366,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPlatformUrlResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPlatformUrlResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlatformUrlResponse), source.GetType());
-        string tmp59 = source.url;
-        if (!string.IsNullOrEmpty(tmp59)) {
+        string url = source.url;
+        if (!string.IsNullOrEmpty(url)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp59, dest);
+            ProtoBuf.ProtoWriter.WriteString(url, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -380,8 +380,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPlatformUrlResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string tmp61 = source.ReadString();
-                    if (tmp61 != null) obj.url = tmp61;
+                    string url = source.ReadString();
+                    if (url != null) obj.url = url;
                     break;
                 }
                 default: {
@@ -424,12 +424,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPlayerBattleAddrResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPlayerBattleAddrResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerBattleAddrResponse), source.GetType());
-        protocol.BattleAddr tmp63 = source.response;
-        if (tmp63 != null) {
+        protocol.BattleAddr response = source.response;
+        if (response != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token70 = ProtoBuf.ProtoWriter.StartSubItem(tmp63, dest);
-            Write(tmp63, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token70, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(response, dest);
+            Write(response, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -444,9 +444,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPlayerBattleAddrResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    protocol.BattleAddr tmp65 = obj.response;
+                    protocol.BattleAddr response = obj.response;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.BattleAddr tmp66 = Read(tmp65, source);
+                    protocol.BattleAddr tmp66 = Read(response, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (tmp66 != null) obj.response = tmp66;
                     break;
@@ -468,17 +468,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPlayerChangeNameRequest source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPlayerChangeNameRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerChangeNameRequest), source.GetType());
-        string tmp72 = source.nick_name;
-        if (!string.IsNullOrEmpty(tmp72)) {
+        string nick_name = source.nick_name;
+        if (!string.IsNullOrEmpty(nick_name)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp72, dest);
+            ProtoBuf.ProtoWriter.WriteString(nick_name, dest);
         }
         // name_status uses plain Variant. Both sides must agree on this, because a zigzag reader
         // would decode 1 as -1.
-        int tmp74 = source.name_status;
-        if (tmp74 != 0) {
+        int name_status = source.name_status;
+        if (name_status != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp74, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(name_status, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -493,8 +493,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPlayerChangeNameRequest(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string tmp77 = source.ReadString();
-                    if (tmp77 != null) obj.nick_name = tmp77;
+                    string nick_name = source.ReadString();
+                    if (nick_name != null) obj.nick_name = nick_name;
                     break;
                 }
                 case 2: {
@@ -520,17 +520,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPlayerChangeNameResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPlayerChangeNameResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerChangeNameResponse), source.GetType());
-        protocol.PlayerProfile tmp79 = source.profile;
-        if (tmp79 != null) {
+        protocol.PlayerProfile profile = source.profile;
+        if (profile != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token85 = ProtoBuf.ProtoWriter.StartSubItem(tmp79, dest);
-            Write(tmp79, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token85, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+            Write(profile, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        int tmp86 = source.response;
-        if (tmp86 != 0) {
+        int response = source.response;
+        if (response != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp86, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(response, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
     }
@@ -545,9 +545,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPlayerChangeNameResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    protocol.PlayerProfile tmp88 = obj.profile;
+                    protocol.PlayerProfile profile = obj.profile;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PlayerProfile tmp89 = Read(tmp88, source);
+                    protocol.PlayerProfile tmp89 = Read(profile, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (tmp89 != null) obj.profile = tmp89;
                     break;
@@ -575,9 +575,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPlayerCheckStatusRequest source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPlayerCheckStatusRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerCheckStatusRequest), source.GetType());
-        System.Collections.Generic.List<long> tmp92 = source.user_id_list;
-        if (tmp92 != null) {
-            System.Collections.Generic.List<long> items = tmp92;
+        System.Collections.Generic.List<long> user_id_list = source.user_id_list;
+        if (user_id_list != null) {
+            System.Collections.Generic.List<long> items = user_id_list;
             int i = 0;
             // The count is taken once before the loop, so the list must not change while it is
             // being written.
@@ -601,14 +601,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (obj == null) { obj = new protocol.C2SPlayerCheckStatusRequest(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    System.Collections.Generic.List<long> tmp93 = obj.user_id_list;
-                    if (tmp93 == null) tmp93 = new System.Collections.Generic.List<long>();
+                    System.Collections.Generic.List<long> user_id_list = obj.user_id_list;
+                    if (user_id_list == null) user_id_list = new System.Collections.Generic.List<long>();
                     // A String wire type on field 1 means a packed block of varints. Any other
                     // wire type is a single unpacked value.
                     if (source.WireType != ProtoBuf.WireType.String) {
                         do {
                             source.Hint(ProtoBuf.WireType.SignedVariant);
-                            tmp93.Add(source.ReadInt64());
+                            user_id_list.Add(source.ReadInt64());
                         } while (source.TryReadFieldHeader(1));
                     } else {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -618,7 +618,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                             // Every packed element is zigzag-encoded, the same as the unpacked
                             // form.
                             source.Hint(ProtoBuf.WireType.SignedVariant);
-                            tmp93.Add(source.ReadInt64());
+                            user_id_list.Add(source.ReadInt64());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
@@ -641,9 +641,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SPlayerCheckStatusResponse source, ProtoBuf.ProtoWriter dest) {
         if (source.GetType() != typeof(protocol.C2SPlayerCheckStatusResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPlayerCheckStatusResponse), source.GetType());
-        System.Collections.Generic.List<int> tmp95 = source.status_list;
-        if (tmp95 != null) {
-            System.Collections.Generic.List<int> items = tmp95;
+        System.Collections.Generic.List<int> status_list = source.status_list;
+        if (status_list != null) {
+            System.Collections.Generic.List<int> items = status_list;
             int i = 0;
             for (int l = items.Count; i < l; i++) {
                 // Statuses use plain Variant, so a negative status costs ten bytes and must not be
