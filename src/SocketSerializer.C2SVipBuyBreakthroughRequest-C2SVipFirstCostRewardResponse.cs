@@ -54,29 +54,29 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::protocol.C2SVipBuyBreakthroughResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipBuyBreakthroughResponse), instance.GetType());
 		{
-			global::protocol.PlayerProfile __typed_val = instance.profile;
-			if(__typed_val != null)
+			global::protocol.PlayerProfile profile = instance.profile;
+			if(profile != null)
 			{
 				// The header must come before StartSubItem. Wire type String makes the profile a
 				// length-prefixed block; for field 1 the header byte is 0x0A.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				// Each StartSubItem must be closed by EndSubItem with the same token, in nesting
 				// order, so the length prefix covers exactly the bytes written between them.
-				global::ProtoBuf.SubItemToken __token_profile = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
 				Write(instance.profile, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__token_profile, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		{
-			int __val = instance.response;
+			int response = instance.response;
 			// Zero is not sent. A reader filling a fresh object ends up with 0 anyway, but a
 			// reader merging into an existing object keeps whatever response value it already
 			// held.
-			if (__val != default(int))
+			if (response != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				// Written as a plain varint, so a negative response takes ten bytes on the wire.
-				global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(response, dest);
 			}
 		}
 		// Written after the known fields, so unknown fields captured on read go back out with this
@@ -97,17 +97,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 				if (instance == null) { instance = new global::protocol.C2SVipBuyBreakthroughResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				// The current profile is passed in so that a second occurrence of field 1 merges
 				// into it rather than replacing it, as protobuf requires for message fields.
-				global::protocol.PlayerProfile __typed_val = instance.profile;
+				global::protocol.PlayerProfile profile = instance.profile;
 
 				// StartSubItem bounds the nested Read by the length prefix, so its loop stops at
 				// that boundary. EndSubItem then requires the block to have been read to its end.
-				global::ProtoBuf.SubItemToken __token_info = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::protocol.PlayerProfile __read_info = Read(__typed_val,source);
-				global::ProtoBuf.ProtoReader.EndSubItem(__token_info, source);
-				global::protocol.PlayerProfile __assign_val = __read_info;
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::protocol.PlayerProfile read = Read(profile,source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// A null result leaves any existing profile in place.
-				if (__assign_val != null)
-					instance.profile = __assign_val;
+				if (read != null)
+					instance.profile = read;
 				break;
 			}
 			case 2:
@@ -115,8 +114,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 				if (instance == null) { instance = new global::protocol.C2SVipBuyBreakthroughResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 
 					// If field 2 appears more than once, the last value wins.
-					int __readint_val = source.ReadInt32();
-					instance.response = __readint_val;
+					instance.response = source.ReadInt32();
 
 				break;
 			}
@@ -166,21 +164,21 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::protocol.C2SVipBuyFightSoulExpResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipBuyFightSoulExpResponse), instance.GetType());
 		{
-			global::protocol.PlayerProfile __typed_val = instance.profile;
-			if(__typed_val != null)
+			global::protocol.PlayerProfile profile = instance.profile;
+			if(profile != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken __token_profile = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
 				Write(instance.profile, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__token_profile, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		{
-			int __val = instance.response;
-			if (__val != default(int))
+			int response = instance.response;
+			if (response != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(response, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -198,22 +196,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 			{ 
 				if (instance == null) { instance = new global::protocol.C2SVipBuyFightSoulExpResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				// Passing the existing profile makes a repeated field 1 merge into it.
-				global::protocol.PlayerProfile __typed_val = instance.profile;
+				global::protocol.PlayerProfile profile = instance.profile;
 
-				global::ProtoBuf.SubItemToken __token_info = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::protocol.PlayerProfile __read_info = Read(__typed_val,source);
-				global::ProtoBuf.ProtoReader.EndSubItem(__token_info, source);
-				global::protocol.PlayerProfile __assign_val = __read_info;
-				if (__assign_val != null)
-					instance.profile = __assign_val;
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::protocol.PlayerProfile read = Read(profile,source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+					instance.profile = read;
 				break;
 			}
 			case 2:
 			{
 				if (instance == null) { instance = new global::protocol.C2SVipBuyFightSoulExpResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 
-					int __readint_val = source.ReadInt32();
-					instance.response = __readint_val;
+					instance.response = source.ReadInt32();
 
 				break;
 			}
@@ -263,40 +259,40 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::protocol.C2SVipBuyGoldResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipBuyGoldResponse), instance.GetType());
 		{
-			global::protocol.PlayerProfile __typed_val = instance.profile;
-			if(__typed_val != null)
+			global::protocol.PlayerProfile profile = instance.profile;
+			if(profile != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken __token_profile = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
 				Write(instance.profile, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__token_profile, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		{
-			int __val = instance.crit_mag;
+			int crit_mag = instance.crit_mag;
 			// A crit_mag of 0 is not sent, so a fresh reader sees the type's default.
-			if (__val != default(int))
+			if (crit_mag != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(crit_mag, dest);
 			}
 		}
 		{
-			int __val = instance.add_gold;
-			if (__val != default(int))
+			int add_gold = instance.add_gold;
+			if (add_gold != default(int))
 			{
 				// For example, add_gold = 300 is written as header byte 0x18 followed by the
 				// varint bytes 0xAC 0x02.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(add_gold, dest);
 			}
 		}
 		{
-			int __val = instance.response;
-			if (__val != default(int))
+			int response = instance.response;
+			if (response != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(response, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -314,22 +310,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 			{ 
 				if (instance == null) { instance = new global::protocol.C2SVipBuyGoldResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				// Passing the existing profile makes a repeated field 1 merge into it.
-				global::protocol.PlayerProfile __typed_val = instance.profile;
+				global::protocol.PlayerProfile profile = instance.profile;
 
-				global::ProtoBuf.SubItemToken __token_info = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::protocol.PlayerProfile __read_info = Read(__typed_val,source);
-				global::ProtoBuf.ProtoReader.EndSubItem(__token_info, source);
-				global::protocol.PlayerProfile __assign_val = __read_info;
-				if (__assign_val != null)
-					instance.profile = __assign_val;
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::protocol.PlayerProfile read = Read(profile,source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+					instance.profile = read;
 				break;
 			}
 			case 2:
 			{
 				if (instance == null) { instance = new global::protocol.C2SVipBuyGoldResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 
-					int __readint_val = source.ReadInt32();
-					instance.crit_mag = __readint_val;
+					instance.crit_mag = source.ReadInt32();
 
 				break;
 			}
@@ -337,8 +331,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 			{
 				if (instance == null) { instance = new global::protocol.C2SVipBuyGoldResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 
-					int __readint_val = source.ReadInt32();
-					instance.add_gold = __readint_val;
+					instance.add_gold = source.ReadInt32();
 
 				break;
 			}
@@ -346,8 +339,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 			{
 				if (instance == null) { instance = new global::protocol.C2SVipBuyGoldResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 
-					int __readint_val = source.ReadInt32();
-					instance.response = __readint_val;
+					instance.response = source.ReadInt32();
 
 				break;
 			}
@@ -397,21 +389,21 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::protocol.C2SVipBuyThewResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipBuyThewResponse), instance.GetType());
 		{
-			global::protocol.PlayerProfile __typed_val = instance.profile;
-			if(__typed_val != null)
+			global::protocol.PlayerProfile profile = instance.profile;
+			if(profile != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken __token_profile = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
 				Write(instance.profile, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__token_profile, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		{
-			int __val = instance.response;
-			if (__val != default(int))
+			int response = instance.response;
+			if (response != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(response, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -428,22 +420,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 			case 1:
 			{ 
 				if (instance == null) { instance = new global::protocol.C2SVipBuyThewResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-				global::protocol.PlayerProfile __typed_val = instance.profile;
+				global::protocol.PlayerProfile profile = instance.profile;
 
-				global::ProtoBuf.SubItemToken __token_info = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::protocol.PlayerProfile __read_info = Read(__typed_val,source);
-				global::ProtoBuf.ProtoReader.EndSubItem(__token_info, source);
-				global::protocol.PlayerProfile __assign_val = __read_info;
-				if (__assign_val != null)
-					instance.profile = __assign_val;
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::protocol.PlayerProfile read = Read(profile,source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+					instance.profile = read;
 				break;
 			}
 			case 2:
 			{
 				if (instance == null) { instance = new global::protocol.C2SVipBuyThewResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 
-					int __readint_val = source.ReadInt32();
-					instance.response = __readint_val;
+					instance.response = source.ReadInt32();
 
 				break;
 			}
@@ -493,21 +483,21 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::protocol.C2SVipBuyVigorResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipBuyVigorResponse), instance.GetType());
 		{
-			global::protocol.PlayerProfile __typed_val = instance.profile;
-			if(__typed_val != null)
+			global::protocol.PlayerProfile profile = instance.profile;
+			if(profile != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken __token_profile = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
 				Write(instance.profile, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__token_profile, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		{
-			int __val = instance.response;
-			if (__val != default(int))
+			int response = instance.response;
+			if (response != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(response, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -524,22 +514,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 			case 1:
 			{ 
 				if (instance == null) { instance = new global::protocol.C2SVipBuyVigorResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-				global::protocol.PlayerProfile __typed_val = instance.profile;
+				global::protocol.PlayerProfile profile = instance.profile;
 
-				global::ProtoBuf.SubItemToken __token_info = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::protocol.PlayerProfile __read_info = Read(__typed_val,source);
-				global::ProtoBuf.ProtoReader.EndSubItem(__token_info, source);
-				global::protocol.PlayerProfile __assign_val = __read_info;
-				if (__assign_val != null)
-					instance.profile = __assign_val;
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::protocol.PlayerProfile read = Read(profile,source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+					instance.profile = read;
 				break;
 			}
 			case 2:
 			{
 				if (instance == null) { instance = new global::protocol.C2SVipBuyVigorResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 
-					int __readint_val = source.ReadInt32();
-					instance.response = __readint_val;
+					instance.response = source.ReadInt32();
 
 				break;
 			}
@@ -590,18 +578,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::protocol.C2SVipCardInfoResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipCardInfoResponse), instance.GetType());
 		{
-			global::System.Collections.Generic.List<global::protocol.VipCardInfo> __typed_val = instance.card_list;
-			if(__typed_val != null)
+			global::System.Collections.Generic.List<global::protocol.VipCardInfo> card_list = instance.card_list;
+			if(card_list != null)
 			{
                 // The list must not change while it is being written, or MoveNext throws.
-                global::System.Collections.Generic.List<global::protocol.VipCardInfo>.Enumerator enumerator = __typed_val.GetEnumerator();
+                global::System.Collections.Generic.List<global::protocol.VipCardInfo>.Enumerator enumerator = card_list.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
                     global::protocol.VipCardInfo elem = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken __token_elem = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
                     Write(elem, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token_elem, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
 			}
 		}
@@ -619,23 +607,23 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 			case 1:
 			{ 
 				if (instance == null) { instance = new global::protocol.C2SVipCardInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    global::System.Collections.Generic.List<global::protocol.VipCardInfo> __typed_col = instance.card_list;
-                    if (__typed_col == null)
-                        __typed_col = new global::System.Collections.Generic.List<global::protocol.VipCardInfo>();
+                    global::System.Collections.Generic.List<global::protocol.VipCardInfo> list = instance.card_list;
+                    if (list == null)
+                        list = new global::System.Collections.Generic.List<global::protocol.VipCardInfo>();
                     // The field number is captured so that the loop takes consecutive entries of
                     // the same field. TryReadFieldHeader consumes the next header only when it
                     // matches; any other header is left for the outer loop.
-                    int __read_field = source.FieldNumber;
+                    int listFieldNumber = source.FieldNumber;
                     do
                     {
-						global::ProtoBuf.SubItemToken __token_elem = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each element is read into a new object, because null is passed in, so
 						// entries never merge with one another.
-						global::protocol.VipCardInfo __value = Read((global::protocol.VipCardInfo)null, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(__token_elem, source);
-						__typed_col.Add(__value);
+						global::protocol.VipCardInfo item = Read((global::protocol.VipCardInfo)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while(source.TryReadFieldHeader(__read_field));
+					while(source.TryReadFieldHeader(listFieldNumber));
 				break;
 			}
 			default:
@@ -685,49 +673,49 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::protocol.C2SVipFirstCostRewardResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SVipFirstCostRewardResponse), instance.GetType());
 		{
-            bool __val = instance.first_pay_reward_received;
+            bool first_pay_reward_received = instance.first_pay_reward_received;
 			// false is not sent. true is written as header byte 0x08 followed by the byte 0x01.
-			if (__val != default(bool))
+			if (first_pay_reward_received != default(bool))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(first_pay_reward_received, dest);
 			}
 		}
 		{
-			global::protocol.PlayerProfile __typed_val = instance.profile;
-			if(__typed_val != null)
+			global::protocol.PlayerProfile profile = instance.profile;
+			if(profile != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken __token_profile = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
 				Write(instance.profile, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__token_profile, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		{
-			global::protocol.ItemChangeInfo __typed_val = instance.itemchange;
-			if(__typed_val != null)
+			global::protocol.ItemChangeInfo itemchange = instance.itemchange;
+			if(itemchange != null)
 			{
 				// itemchange is a length-prefixed block under field 3, with header byte 0x1A.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken __token_itemchange = global::ProtoBuf.ProtoWriter.StartSubItem(instance.itemchange, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.itemchange, dest);
 				Write(instance.itemchange, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__token_itemchange, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		{
-			global::System.Collections.Generic.List<global::protocol.PrizeShowItem> __typed_val = instance.prize_show_item;
-			if(__typed_val != null)
+			global::System.Collections.Generic.List<global::protocol.PrizeShowItem> prize_show_item = instance.prize_show_item;
+			if(prize_show_item != null)
 			{
                 // Written like card_list: one header per element, here 0x22 for field 4. A null or
                 // empty list writes nothing.
-                global::System.Collections.Generic.List<global::protocol.PrizeShowItem>.Enumerator enumerator = __typed_val.GetEnumerator();
+                global::System.Collections.Generic.List<global::protocol.PrizeShowItem>.Enumerator enumerator = prize_show_item.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
                     global::protocol.PrizeShowItem elem = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken __token_elem = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
                     Write(elem, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token_elem, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
 			}
 		}
