@@ -210,19 +210,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // This is an exact type check. A derived type would lose its extra members without notice,
         // so it is refused with an exception instead.
         if (instance.GetType() != typeof(protocol.FiveTrialInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FiveTrialInfo), instance.GetType());
-        int num6 = instance.battle_times;
+        int battle_times = instance.battle_times;
         // Zero is not written, so a default value costs no bytes. On read the field is then left
         // untouched, which means zero travels as absence.
-        if (num6 != 0)
+        if (battle_times != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(battle_times, dest);
         }
-        int num7 = instance.day_id;
-        if (num7 != 0)
+        int day_id = instance.day_id;
+        if (day_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(day_id, dest);
         }
         List<protocol.FiveTrialItem> list8 = instance.trial_list;
         if (list8 != null)
@@ -243,11 +243,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        int num14 = instance.max_battle_times;
-        if (num14 != 0)
+        int max_battle_times = instance.max_battle_times;
+        if (max_battle_times != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(max_battle_times, dest);
         }
         // Extension data goes after the known fields, which keeps unknown fields from a previous
         // read in the output.
@@ -355,39 +355,39 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Same exact type check: only FiveTrialItem itself is accepted, never a subclass.
         if (instance.GetType() != typeof(protocol.FiveTrialItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FiveTrialItem), instance.GetType());
-        int num6 = instance.trial_id;
-        if (num6 != 0)
+        int trial_id = instance.trial_id;
+        if (trial_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(trial_id, dest);
         }
-        int num7 = instance.hp_per;
-        if (num7 != 0)
+        int hp_per = instance.hp_per;
+        if (hp_per != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(hp_per, dest);
         }
-        int num8 = instance.best_hp_per;
-        if (num8 != 0)
+        int best_hp_per = instance.best_hp_per;
+        if (best_hp_per != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(best_hp_per, dest);
         }
         // best_hp is written as a plain varint. A negative value takes ten bytes, while a
         // nonnegative one needs one byte per 7 bits; 300, for example, takes two.
-        long num9 = instance.best_hp;
-        if (num9 != 0L)
+        long best_hp = instance.best_hp;
+        if (best_hp != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num9, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(best_hp, dest);
         }
-        int num12 = instance.hp;
+        int hp = instance.hp;
         // hp is an int32 sent as a plain varint, so a negative hp is sign-extended and takes ten
         // bytes.
-        if (num12 != 0)
+        if (hp != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(hp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -483,32 +483,32 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(protocol.ForgeSlotInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(protocol.ForgeSlotInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ForgeSlotInfo), instance.GetType());
-        int num6 = instance.pos;
-        if (num6 != 0)
+        int pos = instance.pos;
+        if (pos != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(pos, dest);
         }
-        int num7 = instance.template_id;
-        if (num7 != 0)
+        int template_id = instance.template_id;
+        if (template_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(template_id, dest);
         }
-        long num8 = instance.draw_timestamp;
-        if (num8 != 0L)
+        long draw_timestamp = instance.draw_timestamp;
+        if (draw_timestamp != 0L)
         {
             // This must match the Hint in the ForgeSlotInfo reader. Zigzag maps 0, -1, 1, -2 to 0,
             // 1, 2, 3, so a small negative value costs one byte instead of the ten a plain varint
             // needs. Changing only one side breaks all nonzero values.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num8, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(draw_timestamp, dest);
         }
-        int num9 = instance.count;
-        if (num9 != 0)
+        int count = instance.count;
+        if (count != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -600,17 +600,17 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(protocol.FrameInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(protocol.FrameInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FrameInfo), instance.GetType());
-        int num6 = instance.begin_frame_num;
-        if (num6 != 0)
+        int begin_frame_num = instance.begin_frame_num;
+        if (begin_frame_num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(begin_frame_num, dest);
         }
-        int num7 = instance.end_frame_num;
-        if (num7 != 0)
+        int end_frame_num = instance.end_frame_num;
+        if (end_frame_num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(end_frame_num, dest);
         }
         byte[] val8 = instance.frame_data;
         // Only null is skipped here. An empty array is still written as a zero-length field,
@@ -620,13 +620,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(val8, dest);
         }
-        bool val9 = instance.frame_data_compress;
+        bool frame_data_compress = instance.frame_data_compress;
         // Only true is written, and false is sent as absence. A reader that never sees field 4
         // keeps whatever the instance already held.
-        if (val9)
+        if (frame_data_compress)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val9, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(frame_data_compress, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -716,11 +716,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(protocol.FrameInfoLegacy instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(protocol.FrameInfoLegacy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.FrameInfoLegacy), instance.GetType());
-        int num6 = instance.frame_num;
-        if (num6 != 0)
+        int frame_num = instance.frame_num;
+        if (frame_num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(frame_num, dest);
         }
         // An empty array is written as a zero-length field. Only null leaves field 2 out.
         byte[] val7 = instance.frame_data;
