@@ -31,8 +31,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.activity_id = val2;
+                        instance.activity_id = source.ReadInt32();
                     }
                     break;
                 case 2:
@@ -42,10 +41,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string val5 = source.ReadString();
+                        string name = source.ReadString();
                         // The string is assigned only when one was produced. Otherwise the
                         // existing value is kept.
-                        if (val5 != null) instance.name = val5;
+                        if (name != null) instance.name = name;
 
                     }
                     break;
@@ -56,8 +55,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.new_service = val2;
+                        instance.new_service = source.ReadInt32();
                     }
                     break;
                 case 4:
@@ -67,8 +65,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string val5 = source.ReadString();
-                        if (val5 != null) instance.start_time = val5;
+                        string start_time = source.ReadString();
+                        if (start_time != null) instance.start_time = start_time;
 
                     }
                     break;
@@ -79,8 +77,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.activity_day = val2;
+                        instance.activity_day = source.ReadInt32();
                     }
                     break;
                 case 6:
@@ -90,8 +87,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.show_time = val2;
+                        instance.show_time = source.ReadInt32();
                     }
                     break;
                 case 7:
@@ -101,8 +97,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.start_level = val2;
+                        instance.start_level = source.ReadInt32();
                     }
                     break;
                 case 8:
@@ -112,8 +107,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.end_level = val2;
+                        instance.end_level = source.ReadInt32();
                     }
                     break;
                 case 9:
@@ -123,8 +117,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.pay_day = val2;
+                        instance.pay_day = source.ReadInt32();
                     }
                     break;
                 case 10:
@@ -134,8 +127,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.pay_count = val2;
+                        instance.pay_count = source.ReadInt32();
                     }
                     break;
                 // There is no case for field 11. A field 11 on the wire falls to the default
@@ -147,8 +139,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string val5 = source.ReadString();
-                        if (val5 != null) instance.item = val5;
+                        string item = source.ReadString();
+                        if (item != null) instance.item = item;
 
                     }
                     break;
@@ -159,8 +151,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string val5 = source.ReadString();
-                        if (val5 != null) instance.bg_img = val5;
+                        string bg_img = source.ReadString();
+                        if (bg_img != null) instance.bg_img = bg_img;
 
                     }
                     break;
@@ -171,8 +163,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveDayPayDataActivity();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string val5 = source.ReadString();
-                        if (val5 != null) instance.bg_atlas = val5;
+                        string bg_atlas = source.ReadString();
+                        if (bg_atlas != null) instance.bg_atlas = bg_atlas;
 
                     }
                     break;
@@ -272,8 +264,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.battle_times = val2;
+                        instance.battle_times = source.ReadInt32();
                     }
                     break;
                 case 2:
@@ -283,8 +274,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.day_id = val2;
+                        instance.day_id = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -326,8 +316,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.max_battle_times = val2;
+                        instance.max_battle_times = source.ReadInt32();
                     }
                     break;
                 default:
@@ -406,8 +395,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialItem();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.trial_id = val2;
+                        instance.trial_id = source.ReadInt32();
                     }
                     break;
                 case 2:
@@ -417,8 +405,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialItem();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.hp_per = val2;
+                        instance.hp_per = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -428,8 +415,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialItem();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.best_hp_per = val2;
+                        instance.best_hp_per = source.ReadInt32();
                     }
                     break;
                 case 4:
@@ -441,8 +427,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                         }
                         // best_hp is read as 64 bits to match WriteInt64. Reading it with
                         // ReadInt32 would fail on values outside the int range.
-                        long val3 = source.ReadInt64();
-                        instance.best_hp = val3;
+                        instance.best_hp = source.ReadInt64();
                     }
                     break;
                 case 5:
@@ -452,8 +437,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialItem();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.hp = val2;
+                        instance.hp = source.ReadInt32();
                     }
                     break;
                 default:
@@ -530,8 +514,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.ForgeSlotInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.pos = val2;
+                        instance.pos = source.ReadInt32();
                     }
                     break;
                 case 2:
@@ -541,8 +524,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.ForgeSlotInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.template_id = val2;
+                        instance.template_id = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -557,8 +539,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                         // timestamp decodes wrong: zigzag writes 1 as 2 and -1 as 1, and a plain
                         // read would return those raw numbers.
                         source.Hint(ProtoBuf.WireType.SignedVariant);
-                        long val3 = source.ReadInt64();
-                        instance.draw_timestamp = val3;
+                        instance.draw_timestamp = source.ReadInt64();
                     }
                     break;
                 case 4:
@@ -568,8 +549,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.ForgeSlotInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.count = val2;
+                        instance.count = source.ReadInt32();
                     }
                     break;
                 default:
@@ -648,8 +628,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FrameInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.begin_frame_num = val2;
+                        instance.begin_frame_num = source.ReadInt32();
                     }
                     break;
                 case 2:
@@ -659,8 +638,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FrameInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.end_frame_num = val2;
+                        instance.end_frame_num = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -684,8 +662,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FrameInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        bool val4 = source.ReadBoolean();
-                        instance.frame_data_compress = val4;
+                        instance.frame_data_compress = source.ReadBoolean();
                     }
                     break;
                 default:
@@ -746,8 +723,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FrameInfoLegacy();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int val2 = source.ReadInt32();
-                        instance.frame_num = val2;
+                        instance.frame_num = source.ReadInt32();
                     }
                     break;
                 case 2:
