@@ -31,7 +31,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(tunion1, source);
                         instance = tunion1;
                     }
-                    _tasks = ((System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskInfo>)instance.tasks);
+                    _tasks = instance.tasks;
                     if (_tasks == null)
                         _tasks = new System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskInfo>();
                     // Consecutive entries of this repeated field are read in one pass.
@@ -84,18 +84,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         // encode, so it throws instead of writing a partial message.
         if (instance.GetType() != typeof(protocol.AdvanceRoutineActivitySubTabConfig))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.AdvanceRoutineActivitySubTabConfig), instance.GetType());
-        int tunion0 = (int)instance.sub_tab_id;
-        if (tunion0 != (int)0) {
+        int tunion0 = instance.sub_tab_id;
+        if (tunion0 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion0, dest);
         }
-        global::System.String tunion1 = (global::System.String)instance.sub_tab_name;
+        global::System.String tunion1 = instance.sub_tab_name;
         if (tunion1 != null && tunion1 != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tunion1, dest);
         }
-        int tunion2 = (int)instance.sub_tab_type;
-        if (tunion2 != (int)0) {
+        int tunion2 = instance.sub_tab_type;
+        if (tunion2 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion2, dest);
         }
@@ -111,7 +111,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmpResult0, dest);
             }
         }
-        global::System.String tunion6 = (global::System.String)instance.atlas;
+        global::System.String tunion6 = instance.atlas;
         if (tunion6 != null && tunion6 != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tunion6, dest);
@@ -168,7 +168,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                     }
                     // Task entries are appended after any already in the list; each one is read
                     // into a fresh object.
-                    _tasks = ((System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig>)instance.tasks);
+                    _tasks = instance.tasks;
                     if (_tasks == null)
                         _tasks = new System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig>();
                     int lastField0 = source.FieldNumber;
@@ -214,37 +214,37 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.AdvanceRoutineActivityTaskConfig instance, global::ProtoBuf.ProtoWriter dest) {
         if (instance.GetType() != typeof(protocol.AdvanceRoutineActivityTaskConfig))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.AdvanceRoutineActivityTaskConfig), instance.GetType());
-        int tunion0 = (int)instance.task_id;
-        if (tunion0 != (int)0) {
+        int tunion0 = instance.task_id;
+        if (tunion0 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion0, dest);
         }
-        int tunion1 = (int)instance.task_type;
-        if (tunion1 != (int)0) {
+        int tunion1 = instance.task_type;
+        if (tunion1 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion1, dest);
         }
-        global::System.String tunion2 = (global::System.String)instance.task_condition;
+        global::System.String tunion2 = instance.task_condition;
         if (tunion2 != null && tunion2 != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tunion2, dest);
         }
-        global::System.String tunion3 = (global::System.String)instance.task_desc;
+        global::System.String tunion3 = instance.task_desc;
         if (tunion3 != null && tunion3 != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tunion3, dest);
         }
-        int tunion4 = (int)instance.task_count;
-        if (tunion4 != (int)0) {
+        int tunion4 = instance.task_count;
+        if (tunion4 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion4, dest);
         }
-        global::System.String tunion5 = (global::System.String)instance.task_reward;
+        global::System.String tunion5 = instance.task_reward;
         if (tunion5 != null && tunion5 != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tunion5, dest);
         }
-        global::System.String tunion6 = (global::System.String)instance.atlas;
+        global::System.String tunion6 = instance.atlas;
         if (tunion6 != null && tunion6 != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tunion6, dest);
@@ -348,7 +348,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                     }
                     // Values are appended after any already present in jump_type, so reading into
                     // an existing instance extends the list rather than replacing it.
-                    System.Collections.Generic.List<System.Int32> tunion8 = (System.Collections.Generic.List<System.Int32>)instance.jump_type;
+                    System.Collections.Generic.List<System.Int32> tunion8 = instance.jump_type;
                     if (tunion8 == null)
                         tunion8 = new System.Collections.Generic.List<System.Int32>();
                     // Field 8 is accepted in both encodings. Packed is wire type String, a
@@ -400,23 +400,23 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.AdvanceRoutineActivityTaskInfo), instance.GetType());
         // Int32 fields are plain varints, so a negative value such as a choice of -1 takes ten
         // bytes on the wire. Small positive values take one byte.
-        int tunion0 = (int)instance.task_id;
-        if (tunion0 != (int)0) {
+        int tunion0 = instance.task_id;
+        if (tunion0 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion0, dest);
         }
-        int tunion1 = (int)instance.finish_count;
-        if (tunion1 != (int)0) {
+        int tunion1 = instance.finish_count;
+        if (tunion1 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion1, dest);
         }
-        int tunion2 = (int)instance.progress;
-        if (tunion2 != (int)0) {
+        int tunion2 = instance.progress;
+        if (tunion2 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion2, dest);
         }
-        int tunion3 = (int)instance.choice;
-        if (tunion3 != (int)0) {
+        int tunion3 = instance.choice;
+        if (tunion3 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion3, dest);
         }
@@ -492,16 +492,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.ApplyInfo instance, global::ProtoBuf.ProtoWriter dest) {
         if (instance.GetType() != typeof(protocol.ApplyInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ApplyInfo), instance.GetType());
-        long tunion0 = (long)instance.guild_id;
-        if (tunion0 != (long)0) {
+        long tunion0 = instance.guild_id;
+        if (tunion0 != 0L) {
             // The wire type here must match the Hint in the ApplyInfo Read. If only one side
             // changes, every guild_id decodes to a different number. For example, 1 written as a
             // plain varint is the raw value 1, and reading that as zigzag gives -1.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tunion0, dest);
         }
-        long tunion1 = (long)instance.apply_timestamp;
-        if (tunion1 != (long)0) {
+        long tunion1 = instance.apply_timestamp;
+        if (tunion1 != 0L) {
             // apply_timestamp is a plain varint, so it is not read with a Hint. Adding
             // SignedVariant here would require the same change in Read.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -563,18 +563,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.ArtifactFowardInfo instance, global::ProtoBuf.ProtoWriter dest) {
         if (instance.GetType() != typeof(protocol.ArtifactFowardInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ArtifactFowardInfo), instance.GetType());
-        int tunion0 = (int)instance.server_id;
-        if (tunion0 != (int)0) {
+        int tunion0 = instance.server_id;
+        if (tunion0 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion0, dest);
         }
-        long tunion1 = (long)instance.tgt_player_id;
-        if (tunion1 != (long)0) {
+        long tunion1 = instance.tgt_player_id;
+        if (tunion1 != 0L) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tunion1, dest);
         }
-        long tunion2 = (long)instance.player_id;
-        if (tunion2 != (long)0) {
+        long tunion2 = instance.player_id;
+        if (tunion2 != 0L) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tunion2, dest);
         }
@@ -636,7 +636,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(tunion3, source);
                         instance = tunion3;
                     }
-                    _artifacts = ((System.Collections.Generic.List<protocol.ArtifactInfo>)instance.artifacts);
+                    _artifacts = instance.artifacts;
                     if (_artifacts == null)
                         _artifacts = new System.Collections.Generic.List<protocol.ArtifactInfo>();
                     // Consecutive field-4 entries are read in one pass, and each entry goes into a
@@ -674,30 +674,30 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.ArtifactInfo instance, global::ProtoBuf.ProtoWriter dest) {
         if (instance.GetType() != typeof(protocol.ArtifactInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ArtifactInfo), instance.GetType());
-        int tunion0 = (int)instance.id;
-        if (tunion0 != (int)0) {
+        int tunion0 = instance.id;
+        if (tunion0 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion0, dest);
         }
-        int tunion1 = (int)instance.level;
-        if (tunion1 != (int)0) {
+        int tunion1 = instance.level;
+        if (tunion1 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion1, dest);
         }
-        int tunion2 = (int)instance.quality;
-        if (tunion2 != (int)0) {
+        int tunion2 = instance.quality;
+        if (tunion2 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion2, dest);
         }
-        int tunion3 = (int)instance.grade;
-        if (tunion3 != (int)0) {
+        int tunion3 = instance.grade;
+        if (tunion3 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion3, dest);
         }
         // grade_level is a long, while the other scalars in this message are ints. Reading it into
         // an int would lose values above Int32.MaxValue.
-        long tunion4 = (long)instance.grade_level;
-        if (tunion4 != (long)0) {
+        long tunion4 = instance.grade_level;
+        if (tunion4 != 0L) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tunion4, dest);
         }
@@ -735,8 +735,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // slim_times is written after both Slim lists because fields go out in field-number order.
         // Readers accept any order.
-        int tunion14 = (int)instance.slim_times;
-        if (tunion14 != (int)0) {
+        int tunion14 = instance.slim_times;
+        if (tunion14 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tunion14, dest);
         }

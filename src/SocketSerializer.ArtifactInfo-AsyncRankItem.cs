@@ -198,7 +198,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteInt32(pos, dest);
         }
         long num = instance.id;
-        if (num != (long)0) {
+        if (num != 0L) {
             // The 64-bit id uses zigzag (SignedVariant) encoding, which maps small negative values
             // to small codes. For example, -1 becomes 1 and takes one byte, whereas as a plain
             // varint it would take ten bytes. The reader must apply the same hint.
@@ -289,14 +289,14 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteInt32(buyTimes, dest);
         }
         long nextPkTime = instance.next_pk_time;
-        if (nextPkTime != (long)0) {
+        if (nextPkTime != 0L) {
             // Both time fields are 64-bit and zigzag-encoded, like the other long members in this
             // file except AsyncRankItem.userid.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(nextPkTime, dest);
         }
         long nextRefreshTime = instance.next_refresh_time;
-        if (nextRefreshTime != (long)0) {
+        if (nextRefreshTime != 0L) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(nextRefreshTime, dest);
         }
@@ -422,7 +422,7 @@ public sealed partial class SocketSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AsyncPlayer), instance.GetType());
         }
         long playerId = instance.player_id;
-        if (playerId != (long)0) {
+        if (playerId != 0L) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
         }
@@ -822,7 +822,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
         }
         long userid = instance.userid;
-        if (userid != (long)0) {
+        if (userid != 0L) {
             // userid is written as a plain varint, not zigzag. A negative id therefore costs ten
             // bytes on the wire, and the reader for this type must not apply the SignedVariant
             // hint, or the value will be misread.

@@ -112,7 +112,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted: no subtype fields are encoded, so a subclass would lose
         // its extra members on the wire and is rejected instead. instance must not be null, since
         // GetType is called on it first.
-        if ((object)instance.GetType() != (object)typeof(global::protocol.AsyncReport))
+        if (instance.GetType() != typeof(global::protocol.AsyncReport))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AsyncReport), instance.GetType());
         // Every field equal to its default (0, false, null or "") is left out of the output. A
         // reader cannot tell a zero from an absent field, and when it reads into an existing
@@ -121,35 +121,35 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // Field 1 uses SignedVariant (zigzag) so small negative values stay short: -1 goes out as
         // the single byte 1, and 5 goes out as 10. Read applies the same Hint, so both sides must
         // change together.
-        zzz = instance.player_id; if (zzz != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz, dest); }
+        zzz = instance.player_id; if (zzz != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz, dest); }
         int zzz0;
-        zzz0 = instance.level; if (zzz0 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
+        zzz0 = instance.level; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
         string zzz1;
         // A null name and an empty name are both omitted, so a reader sees the same thing for
         // either.
-        zzz1 = instance.name; if (zzz1 != default(string) && zzz1 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz1, dest); }
+        zzz1 = instance.name; if (zzz1 != null && zzz1 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz1, dest); }
         int zzz2;
-        zzz2 = instance.fight; if (zzz2 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz2, dest); }
+        zzz2 = instance.fight; if (zzz2 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz2, dest); }
         int zzz3;
-        zzz3 = instance.master_entity; if (zzz3 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
+        zzz3 = instance.master_entity; if (zzz3 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
         int zzz4;
-        zzz4 = instance.master_entity_star; if (zzz4 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
+        zzz4 = instance.master_entity_star; if (zzz4 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
         int zzz5;
-        zzz5 = instance.breakthrough; if (zzz5 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz5, dest); }
+        zzz5 = instance.breakthrough; if (zzz5 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz5, dest); }
         int zzz6;
-        zzz6 = instance.left_entity; if (zzz6 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz6, dest); }
+        zzz6 = instance.left_entity; if (zzz6 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz6, dest); }
         int zzz7;
-        zzz7 = instance.left_entity_star; if (zzz7 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz7, dest); }
+        zzz7 = instance.left_entity_star; if (zzz7 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz7, dest); }
         int zzz8;
-        zzz8 = instance.right_entity; if (zzz8 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz8, dest); }
+        zzz8 = instance.right_entity; if (zzz8 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz8, dest); }
         int zzz9;
-        zzz9 = instance.right_entity_star; if (zzz9 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz9, dest); }
+        zzz9 = instance.right_entity_star; if (zzz9 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz9, dest); }
         long zzz10;
         // battle_time is zigzag like player_id. The reader relies on its own Hint for field 12 to
         // get the same number back.
-        zzz10 = instance.battle_time; if (zzz10 != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz10, dest); }
+        zzz10 = instance.battle_time; if (zzz10 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz10, dest); }
         int zzz11;
-        zzz11 = instance.method; if (zzz11 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz11, dest); }
+        zzz11 = instance.method; if (zzz11 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz11, dest); }
         bool zzz12;
         // Only true is written. false is the default and is omitted, so a missing field 14 reads
         // as false.
@@ -157,9 +157,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         int zzz13;
         // change_rank is a plain int32 varint, so a negative change such as -3 is sign-extended to
         // ten bytes. Switching to zigzag needs the read side changed too.
-        zzz13 = instance.change_rank; if (zzz13 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz13, dest); }
+        zzz13 = instance.change_rank; if (zzz13 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz13, dest); }
         int zzz14;
-        zzz14 = instance.rouse; if (zzz14 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz14, dest); }
+        zzz14 = instance.rouse; if (zzz14 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz14, dest); }
         // Unknown fields collected by Read's AppendExtensionData are written back after all known
         // fields. A message passed through this model keeps fields it does not map.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -369,14 +369,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.AsyncScoreInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::protocol.AsyncScoreInfo))
+        if (instance.GetType() != typeof(global::protocol.AsyncScoreInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AsyncScoreInfo), instance.GetType());
         int zzz;
         // change_rank and defence_async_rank are plain int32 varints. A negative rank change costs
         // ten bytes, and an absent field reads as 0.
-        zzz = instance.change_rank; if (zzz != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
+        zzz = instance.change_rank; if (zzz != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
         int zzz0;
-        zzz0 = instance.defence_async_rank; if (zzz0 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
+        zzz0 = instance.defence_async_rank; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -429,14 +429,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.AttrItem instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::protocol.AttrItem))
+        if (instance.GetType() != typeof(global::protocol.AttrItem))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AttrItem), instance.GetType());
         int zzz;
-        zzz = instance.id; if (zzz != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
+        zzz = instance.id; if (zzz != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
         long zzz0;
         // This is a plain Variant, not zigzag, and stays in step with Read, which uses no Hint for
         // field 2. A negative value such as -1 is sign-extended and costs ten bytes.
-        zzz0 = instance.value; if (zzz0 != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz0, dest); }
+        zzz0 = instance.value; if (zzz0 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz0, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::protocol.AttrItem Read(global::protocol.AttrItem instance, global::ProtoBuf.ProtoReader source)
@@ -491,21 +491,21 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.AuditInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::protocol.AuditInfo))
+        if (instance.GetType() != typeof(global::protocol.AuditInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AuditInfo), instance.GetType());
         long zzz;
         // This is zigzag like AsyncReport.player_id, and pairs with the Hint in Read for field 1.
-        zzz = instance.player_id; if (zzz != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz, dest); }
+        zzz = instance.player_id; if (zzz != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz, dest); }
         string zzz0;
-        zzz0 = instance.nick_name; if (zzz0 != default(string) && zzz0 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz0, dest); }
+        zzz0 = instance.nick_name; if (zzz0 != null && zzz0 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz0, dest); }
         int zzz1;
-        zzz1 = instance.level; if (zzz1 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz1, dest); }
+        zzz1 = instance.level; if (zzz1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz1, dest); }
         int zzz2;
-        zzz2 = instance.fight_score; if (zzz2 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz2, dest); }
+        zzz2 = instance.fight_score; if (zzz2 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz2, dest); }
         int zzz3;
-        zzz3 = instance.cur_entity; if (zzz3 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
+        zzz3 = instance.cur_entity; if (zzz3 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
         int zzz4;
-        zzz4 = instance.head_icon; if (zzz4 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
+        zzz4 = instance.head_icon; if (zzz4 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
         global::protocol.MasterShowInfo zzz5;
         // show_info is nested as a length-prefixed sub-message (wire type String). StartSubItem
         // and EndSubItem bracket the nested Write so the length can be filled in. A null show_info
@@ -626,14 +626,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.Bag instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::protocol.Bag))
+        if (instance.GetType() != typeof(global::protocol.Bag))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Bag), instance.GetType());
         int zzz;
-        zzz = instance.id; if (zzz != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
+        zzz = instance.id; if (zzz != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
         int zzz0;
-        zzz0 = instance.count; if (zzz0 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
+        zzz0 = instance.count; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
         int zzz1;
-        zzz1 = instance.capacity; if (zzz1 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz1, dest); }
+        zzz1 = instance.capacity; if (zzz1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz1, dest); }
         global::protocol.Items zzz2;
         // items is a nested sub-message like show_info in AuditInfo. Null writes nothing, and the
         // token must be closed by EndSubItem after the nested Write.
@@ -718,7 +718,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.Bags instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::protocol.Bags))
+        if (instance.GetType() != typeof(global::protocol.Bags))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Bags), instance.GetType());
         List<global::protocol.Bag> zzz;
         zzz = instance.bags;
@@ -796,32 +796,32 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.BattleAddr instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::protocol.BattleAddr))
+        if (instance.GetType() != typeof(global::protocol.BattleAddr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BattleAddr), instance.GetType());
         string zzz;
         // Strings here (ip, key, sync_ip, sync_area) are skipped when null or empty, and numeric
         // fields when 0. A port or server_id of 0 is therefore never sent and reads back as unset.
-        zzz = instance.ip; if (zzz != default(string) && zzz != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz, dest); }
+        zzz = instance.ip; if (zzz != null && zzz != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz, dest); }
         int zzz0;
-        zzz0 = instance.port; if (zzz0 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
+        zzz0 = instance.port; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
         string zzz1;
-        zzz1 = instance.key; if (zzz1 != default(string) && zzz1 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz1, dest); }
+        zzz1 = instance.key; if (zzz1 != null && zzz1 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz1, dest); }
         string zzz2;
-        zzz2 = instance.sync_ip; if (zzz2 != default(string) && zzz2 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz2, dest); }
+        zzz2 = instance.sync_ip; if (zzz2 != null && zzz2 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz2, dest); }
         int zzz3;
-        zzz3 = instance.sync_port; if (zzz3 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
+        zzz3 = instance.sync_port; if (zzz3 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
         int zzz4;
-        zzz4 = instance.matchmaking_id; if (zzz4 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
+        zzz4 = instance.matchmaking_id; if (zzz4 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
         int zzz5;
-        zzz5 = instance.frame_rate; if (zzz5 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz5, dest); }
+        zzz5 = instance.frame_rate; if (zzz5 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz5, dest); }
         int zzz6;
-        zzz6 = instance.server_id; if (zzz6 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz6, dest); }
+        zzz6 = instance.server_id; if (zzz6 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz6, dest); }
         string zzz7;
-        zzz7 = instance.sync_area; if (zzz7 != default(string) && zzz7 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz7, dest); }
+        zzz7 = instance.sync_area; if (zzz7 != null && zzz7 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz7, dest); }
         long zzz8;
         // battle_room_id is zigzag-encoded. Whoever reads field 10 must hint SignedVariant, or 7
         // comes back as 14.
-        zzz8 = instance.battle_room_id; if (zzz8 != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz8, dest); }
+        zzz8 = instance.battle_room_id; if (zzz8 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz8, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

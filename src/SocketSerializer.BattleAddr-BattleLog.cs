@@ -41,10 +41,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                                     // before any of its fields are filled. Every branch
                                                     // repeats this so that whichever field comes first
                                                     // creates the object.
-                                                    if ((object)__instance == null)
+                                                    if (__instance == null)
                                                     {
                                                         protocol.BattleAddr instance = new protocol.BattleAddr();
-                                                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                         __instance = instance;
                                                     }
                                                     // Field 10 is read in zigzag form, so the sender
@@ -60,20 +60,20 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                                 // instance's extension data rather than dropped.
                                                 // This also moves the reader past the field, and
                                                 // Write appends it back after the known fields.
-                                                if ((object)__instance == null)
+                                                if (__instance == null)
                                                 {
                                                     protocol.BattleAddr instance = new protocol.BattleAddr();
-                                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                     __instance = instance;
                                                 }
-                                                reader.AppendExtensionData((ProtoBuf.IExtensible)__instance);
+                                                reader.AppendExtensionData(__instance);
                                             }
                                             else
                                             {
-                                                if ((object)__instance == null)
+                                                if (__instance == null)
                                                 {
                                                     protocol.BattleAddr instance = new protocol.BattleAddr();
-                                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                     __instance = instance;
                                                 }
                                                 // A null string leaves the current sync_area as it
@@ -87,10 +87,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                         }
                                         else
                                         {
-                                            if ((object)__instance == null)
+                                            if (__instance == null)
                                             {
                                                 protocol.BattleAddr instance = new protocol.BattleAddr();
-                                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                 __instance = instance;
                                             }
                                             intValue = reader.ReadInt32();
@@ -99,10 +99,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                     }
                                     else
                                     {
-                                        if ((object)__instance == null)
+                                        if (__instance == null)
                                         {
                                             protocol.BattleAddr instance = new protocol.BattleAddr();
-                                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                             __instance = instance;
                                         }
                                         intValue = reader.ReadInt32();
@@ -111,10 +111,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                    if ((object)__instance == null)
+                                    if (__instance == null)
                                     {
                                         protocol.BattleAddr instance = new protocol.BattleAddr();
-                                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                         __instance = instance;
                                     }
                                     intValue = reader.ReadInt32();
@@ -123,10 +123,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                                if ((object)__instance == null)
+                                if (__instance == null)
                                 {
                                     protocol.BattleAddr instance = new protocol.BattleAddr();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                     __instance = instance;
                                 }
                                 intValue = reader.ReadInt32();
@@ -135,10 +135,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            if ((object)__instance == null)
+                            if (__instance == null)
                             {
                                 protocol.BattleAddr instance = new protocol.BattleAddr();
-                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 __instance = instance;
                             }
                             text = reader.ReadString();
@@ -150,10 +150,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        if ((object)__instance == null)
+                        if (__instance == null)
                         {
                             protocol.BattleAddr instance = new protocol.BattleAddr();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             __instance = instance;
                         }
                         text = reader.ReadString();
@@ -165,10 +165,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    if ((object)__instance == null)
+                    if (__instance == null)
                     {
                         protocol.BattleAddr instance = new protocol.BattleAddr();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         __instance = instance;
                     }
                     intValue = reader.ReadInt32();
@@ -177,10 +177,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)__instance == null)
+                if (__instance == null)
                 {
                     protocol.BattleAddr instance = new protocol.BattleAddr();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
                 text = reader.ReadString();
@@ -192,10 +192,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         }
         // An empty message still yields a new instance, so passing null for __instance never
         // returns null.
-        if ((object)__instance == null)
+        if (__instance == null)
         {
             protocol.BattleAddr instance = new protocol.BattleAddr();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             __instance = instance;
         }
         return __instance;
@@ -209,7 +209,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws here because this writer knows only
         // the base fields and would silently drop the rest.
-        if ((object)__instance.GetType() != (object)typeof(protocol.BattleBuddyAttr))
+        if (__instance.GetType() != typeof(protocol.BattleBuddyAttr))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleBuddyAttr), __instance.GetType());
         }
@@ -269,7 +269,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept by Read are written after the known ones. Protobuf readers accept
         // fields in any order, so the moved position does not change how the message decodes.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
     }
     /// <summary>
     /// Reads a BattleBuddyAttr, merging into __instance when one is passed in. The long fields are
@@ -301,23 +301,23 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                         {
                                             if (field != 9)
                                             {
-                                                if ((object)__instance == null)
+                                                if (__instance == null)
                                                 {
                                                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                     __instance = instance;
                                                 }
                                                 // Unknown field numbers go to extension data, which
                                                 // both keeps them for re-writing and advances the
                                                 // reader past them.
-                                                reader.AppendExtensionData((ProtoBuf.IExtensible)__instance);
+                                                reader.AppendExtensionData(__instance);
                                             }
                                             else
                                             {
-                                                if ((object)__instance == null)
+                                                if (__instance == null)
                                                 {
                                                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                     __instance = instance;
                                                 }
                                                 // Field 9 is read without a hint, like the other
@@ -329,10 +329,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                         }
                                         else
                                         {
-                                            if ((object)__instance == null)
+                                            if (__instance == null)
                                             {
                                                 protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                 __instance = instance;
                                             }
                                             intValue = reader.ReadInt32();
@@ -341,10 +341,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                     }
                                     else
                                     {
-                                        if ((object)__instance == null)
+                                        if (__instance == null)
                                         {
                                             protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                             __instance = instance;
                                         }
                                         longValue = reader.ReadInt64();
@@ -353,10 +353,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                    if ((object)__instance == null)
+                                    if (__instance == null)
                                     {
                                         protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                         __instance = instance;
                                     }
                                     longValue = reader.ReadInt64();
@@ -365,10 +365,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                                if ((object)__instance == null)
+                                if (__instance == null)
                                 {
                                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                     __instance = instance;
                                 }
                                 longValue = reader.ReadInt64();
@@ -377,10 +377,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            if ((object)__instance == null)
+                            if (__instance == null)
                             {
                                 protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 __instance = instance;
                             }
                             longValue = reader.ReadInt64();
@@ -389,10 +389,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        if ((object)__instance == null)
+                        if (__instance == null)
                         {
                             protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             __instance = instance;
                         }
                         longValue = reader.ReadInt64();
@@ -401,10 +401,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    if ((object)__instance == null)
+                    if (__instance == null)
                     {
                         protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         __instance = instance;
                     }
                     longValue = reader.ReadInt64();
@@ -413,10 +413,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)__instance == null)
+                if (__instance == null)
                 {
                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
                 intValue = reader.ReadInt32();
@@ -424,10 +424,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if ((object)__instance == null)
+        if (__instance == null)
         {
             protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             __instance = instance;
         }
         return __instance;
@@ -441,7 +441,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, and a subclass throws here instead of losing its extra
         // fields.
-        if ((object)__instance.GetType() != (object)typeof(protocol.BattleBuddyItem))
+        if (__instance.GetType() != typeof(protocol.BattleBuddyItem))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleBuddyItem), __instance.GetType());
         }
@@ -464,7 +464,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(maxHp, writer);
         }
         // Unknown fields kept by Read are written last, after fields 1 to 3.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
     }
     /// <summary>
     /// Reads a BattleBuddyItem. Fields 1 to 3 are plain Variant int32s. A negative value the writer
@@ -482,22 +482,22 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 {
                     if (field != 3)
                     {
-                        if ((object)__instance == null)
+                        if (__instance == null)
                         {
                             protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             __instance = instance;
                         }
                         // Unknown field numbers are stored as extension data and written back by
                         // Write.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)__instance);
+                        reader.AppendExtensionData(__instance);
                     }
                     else
                     {
-                        if ((object)__instance == null)
+                        if (__instance == null)
                         {
                             protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             __instance = instance;
                         }
                         intValue = reader.ReadInt32();
@@ -506,10 +506,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    if ((object)__instance == null)
+                    if (__instance == null)
                     {
                         protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         __instance = instance;
                     }
                     intValue = reader.ReadInt32();
@@ -518,10 +518,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)__instance == null)
+                if (__instance == null)
                 {
                     protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
                 int templateId = reader.ReadInt32();
@@ -529,10 +529,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if ((object)__instance == null)
+        if (__instance == null)
         {
             protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             __instance = instance;
         }
         return __instance;
@@ -546,7 +546,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. The nested Write calls in BattleLog reach this check,
         // so a null list element fails here on GetType.
-        if ((object)__instance.GetType() != (object)typeof(protocol.BattleCommonLog))
+        if (__instance.GetType() != typeof(protocol.BattleCommonLog))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleCommonLog), __instance.GetType());
         }
@@ -562,7 +562,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(times, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
     }
     /// <summary>
     /// Reads a BattleCommonLog, merging into __instance when one is passed in. When it is reached
@@ -577,22 +577,22 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             {
                 if (field != 2)
                 {
-                    if ((object)__instance == null)
+                    if (__instance == null)
                     {
                         protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         __instance = instance;
                     }
                     // Unknown field numbers are stored as extension data and written back by
                     // Write.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)__instance);
+                    reader.AppendExtensionData(__instance);
                 }
                 else
                 {
-                    if ((object)__instance == null)
+                    if (__instance == null)
                     {
                         protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         __instance = instance;
                     }
                     int times = reader.ReadInt32();
@@ -601,10 +601,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)__instance == null)
+                if (__instance == null)
                 {
                     protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
                 string text = reader.ReadString();
@@ -616,10 +616,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if ((object)__instance == null)
+        if (__instance == null)
         {
             protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             __instance = instance;
         }
         return __instance;
@@ -631,7 +631,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.BattleEnv __instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)__instance.GetType() != (object)typeof(protocol.BattleEnv))
+        if (__instance.GetType() != typeof(protocol.BattleEnv))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleEnv), __instance.GetType());
         }
@@ -688,7 +688,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // Unknown fields kept by Read are written last, after the diamonds entries.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
     }
     /// <summary>
     /// Reads a BattleEnv, merging into __instance when one is passed in. Scalars follow a
@@ -714,20 +714,20 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                 {
                                     if (field != 7)
                                     {
-                                        if ((object)__instance == null)
+                                        if (__instance == null)
                                         {
                                             protocol.BattleEnv instance = new protocol.BattleEnv();
-                                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                             __instance = instance;
                                         }
-                                        reader.AppendExtensionData((ProtoBuf.IExtensible)__instance);
+                                        reader.AppendExtensionData(__instance);
                                     }
                                     else
                                     {
-                                        if ((object)__instance == null)
+                                        if (__instance == null)
                                         {
                                             protocol.BattleEnv instance = new protocol.BattleEnv();
-                                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                             __instance = instance;
                                         }
                                         // Field 7 is accepted in both repeated forms: packed, as
@@ -772,10 +772,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                    if ((object)__instance == null)
+                                    if (__instance == null)
                                     {
                                         protocol.BattleEnv instance = new protocol.BattleEnv();
-                                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                         __instance = instance;
                                     }
                                     intValue = reader.ReadInt32();
@@ -784,10 +784,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                                if ((object)__instance == null)
+                                if (__instance == null)
                                 {
                                     protocol.BattleEnv instance = new protocol.BattleEnv();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                     __instance = instance;
                                 }
                                 intValue = reader.ReadInt32();
@@ -796,10 +796,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            if ((object)__instance == null)
+                            if (__instance == null)
                             {
                                 protocol.BattleEnv instance = new protocol.BattleEnv();
-                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 __instance = instance;
                             }
                             intValue = reader.ReadInt32();
@@ -808,10 +808,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        if ((object)__instance == null)
+                        if (__instance == null)
                         {
                             protocol.BattleEnv instance = new protocol.BattleEnv();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             __instance = instance;
                         }
                         intValue = reader.ReadInt32();
@@ -820,10 +820,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    if ((object)__instance == null)
+                    if (__instance == null)
                     {
                         protocol.BattleEnv instance = new protocol.BattleEnv();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         __instance = instance;
                     }
                     intValue = reader.ReadInt32();
@@ -832,10 +832,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)__instance == null)
+                if (__instance == null)
                 {
                     protocol.BattleEnv instance = new protocol.BattleEnv();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
                 // The zigzag hint matches the SignedVariant header the writer puts on field 1. A
@@ -846,10 +846,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if ((object)__instance == null)
+        if (__instance == null)
         {
             protocol.BattleEnv instance = new protocol.BattleEnv();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             __instance = instance;
         }
         return __instance;
@@ -862,7 +862,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, and a subclass throws here instead of losing its extra
         // fields.
-        if ((object)__instance.GetType() != (object)typeof(protocol.BattleInfo))
+        if (__instance.GetType() != typeof(protocol.BattleInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleInfo), __instance.GetType());
         }
@@ -915,7 +915,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(copyLevel, writer);
         }
         // Unknown fields kept by Read are written after fields 1 to 8.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
     }
     /// <summary>
     /// Reads a BattleInfo, merging into __instance when one is passed in. Fields may arrive in any
@@ -943,22 +943,22 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                     {
                                         if (field != 8)
                                         {
-                                            if ((object)__instance == null)
+                                            if (__instance == null)
                                             {
                                                 protocol.BattleInfo instance = new protocol.BattleInfo();
-                                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                 __instance = instance;
                                             }
                                             // Unknown field numbers are stored as extension data
                                             // and written back by Write.
-                                            reader.AppendExtensionData((ProtoBuf.IExtensible)__instance);
+                                            reader.AppendExtensionData(__instance);
                                         }
                                         else
                                         {
-                                            if ((object)__instance == null)
+                                            if (__instance == null)
                                             {
                                                 protocol.BattleInfo instance = new protocol.BattleInfo();
-                                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                                 __instance = instance;
                                             }
                                             intValue = reader.ReadInt32();
@@ -967,10 +967,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                     }
                                     else
                                     {
-                                        if ((object)__instance == null)
+                                        if (__instance == null)
                                         {
                                             protocol.BattleInfo instance = new protocol.BattleInfo();
-                                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                             __instance = instance;
                                         }
                                         intValue = reader.ReadInt32();
@@ -979,10 +979,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                    if ((object)__instance == null)
+                                    if (__instance == null)
                                     {
                                         protocol.BattleInfo instance = new protocol.BattleInfo();
-                                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                         __instance = instance;
                                     }
                                     intValue = reader.ReadInt32();
@@ -991,10 +991,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                                if ((object)__instance == null)
+                                if (__instance == null)
                                 {
                                     protocol.BattleInfo instance = new protocol.BattleInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                     __instance = instance;
                                 }
                                 intValue = reader.ReadInt32();
@@ -1003,10 +1003,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            if ((object)__instance == null)
+                            if (__instance == null)
                             {
                                 protocol.BattleInfo instance = new protocol.BattleInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 __instance = instance;
                             }
                             intValue = reader.ReadInt32();
@@ -1015,10 +1015,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        if ((object)__instance == null)
+                        if (__instance == null)
                         {
                             protocol.BattleInfo instance = new protocol.BattleInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             __instance = instance;
                         }
                         string text = reader.ReadString();
@@ -1031,10 +1031,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    if ((object)__instance == null)
+                    if (__instance == null)
                     {
                         protocol.BattleInfo instance = new protocol.BattleInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         __instance = instance;
                     }
                     intValue = reader.ReadInt32();
@@ -1043,10 +1043,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)__instance == null)
+                if (__instance == null)
                 {
                     protocol.BattleInfo instance = new protocol.BattleInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
                 int groupId = reader.ReadInt32();
@@ -1054,10 +1054,10 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if ((object)__instance == null)
+        if (__instance == null)
         {
             protocol.BattleInfo instance = new protocol.BattleInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             __instance = instance;
         }
         return __instance;
@@ -1071,7 +1071,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, and a subclass throws here instead of losing its extra
         // fields.
-        if ((object)__instance.GetType() != (object)typeof(protocol.BattleLog))
+        if (__instance.GetType() != typeof(protocol.BattleLog))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleLog), __instance.GetType());
         }
@@ -1091,7 +1091,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 // StartSubItem reserves the length prefix and EndSubItem fills it in, so the
                 // nested Write must sit between them.
-                token = ProtoBuf.ProtoWriter.StartSubItem((object)skillLog, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(skillLog, writer);
                 Write(skillLog, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -1108,7 +1108,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem bracket one element each, so that every element gets
                 // its own length prefix under field 2.
-                token = ProtoBuf.ProtoWriter.StartSubItem((object)commonLog, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(commonLog, writer);
                 Write(commonLog, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -1125,7 +1125,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem bracket one element each, so that every element gets
                 // its own length prefix under field 3.
-                token = ProtoBuf.ProtoWriter.StartSubItem((object)buddyAttr, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(buddyAttr, writer);
                 Write(buddyAttr, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -1138,7 +1138,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             {
                 protocol.Moba3v3Log mobaLog = mobaLogEnumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                token = ProtoBuf.ProtoWriter.StartSubItem((object)mobaLog, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(mobaLog, writer);
                 Write(mobaLog, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -1166,7 +1166,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 // StartSubItem and EndSubItem bracket one element each, so that every element gets
                 // its own length prefix under field 6.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                token = ProtoBuf.ProtoWriter.StartSubItem((object)beHurtSkill, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(beHurtSkill, writer);
                 Write(beHurtSkill, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -1181,7 +1181,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 // StartSubItem and EndSubItem bracket one element each, so that every element gets
                 // its own length prefix under field 7.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-                token = ProtoBuf.ProtoWriter.StartSubItem((object)predictData, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(predictData, writer);
                 Write(predictData, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -1192,11 +1192,11 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         if (logInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)logInfo, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(logInfo, writer);
             Write(logInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields kept by Read are written last, after field 8.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
     }
 }

@@ -269,7 +269,7 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(protocol.BattlePassActivityConf obj, ProtoWriter writer) {
         // Only the exact type is allowed. A derived instance throws, because its extra members
         // have no field numbers here and would be lost silently.
-        if ((object)obj.GetType() != (object)typeof(protocol.BattlePassActivityConf))
+        if (obj.GetType() != typeof(protocol.BattlePassActivityConf))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattlePassActivityConf), obj.GetType());
         }

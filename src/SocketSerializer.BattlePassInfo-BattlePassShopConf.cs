@@ -182,7 +182,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         var finish_count = instance.finish_count;
         // Zero is the default and is never written, so a zero count and an absent field read back
         // the same. Negative Int32 values are sign-extended on the wire and take 10 bytes each.
-        if (finish_count != default(int))
+        if (finish_count != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(finish_count, writer);
@@ -237,7 +237,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         var buy_id = instance.buy_id;
         // A zero buy_id is left off the wire and reads back as zero on a new object.
-        if (buy_id != default(int))
+        if (buy_id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(buy_id, writer);
@@ -310,32 +310,32 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(global::protocol.BattlePassLevelBuyConf.Item), instance.GetType());
         }
         var level = instance.level;
-        if (level != default(int))
+        if (level != 0)
         {
             // For field 1 as a varint, the header byte is 0x08 (1<<3|0).
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
         }
         var discount_buy_count = instance.discount_buy_count;
-        if (discount_buy_count != default(int))
+        if (discount_buy_count != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(discount_buy_count, writer);
         }
         var consume_item_id = instance.consume_item_id;
-        if (consume_item_id != default(int))
+        if (consume_item_id != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(consume_item_id, writer);
         }
         var consume_item_count = instance.consume_item_count;
-        if (consume_item_count != default(int))
+        if (consume_item_count != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(consume_item_count, writer);
         }
         var consume_item_discount = instance.consume_item_discount;
-        if (consume_item_discount != default(int))
+        if (consume_item_discount != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(consume_item_discount, writer);
@@ -407,7 +407,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(global::protocol.BattlePassLevelRewardConf), instance.GetType());
         }
         var reward_id = instance.reward_id;
-        if (reward_id != default(int))
+        if (reward_id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(reward_id, writer);
@@ -476,7 +476,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(global::protocol.BattlePassLevelRewardConf.Item), instance.GetType());
         }
         var level = instance.level;
-        if (level != default(int))
+        if (level != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
@@ -498,13 +498,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         var is_highlight = instance.is_highlight;
         // The flag is an int, not a bool. Any non-zero value is written and read back as it is,
         // but zero is never written.
-        if (is_highlight != default(int))
+        if (is_highlight != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(is_highlight, writer);
         }
         var is_show = instance.is_show;
-        if (is_show != default(int))
+        if (is_show != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(is_show, writer);
@@ -567,7 +567,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(global::protocol.BattlePassShopConf), instance.GetType());
         }
         var shop_id = instance.shop_id;
-        if (shop_id != default(int))
+        if (shop_id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(shop_id, writer);

@@ -101,7 +101,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                         // Unrecognised fields are kept as raw bytes on the instance, header
                         // included, and Write sends them out again. The cast requires the type to
                         // implement IExtensible and throws InvalidCastException otherwise.
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                         }
             }
@@ -125,46 +125,46 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             // Only the exact runtime type is accepted, because only this type's fields are
             // written; a subclass throws here. A null obj fails with NullReferenceException on
             // GetType, so callers must pass a non-null object.
-            if((object)obj.GetType() != (object)typeof(protocol.BattleSeedData))
+            if(obj.GetType() != typeof(protocol.BattleSeedData))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleSeedData), obj.GetType());
             global::System.Int32 nvalue;
             global::ProtoBuf.SubItemToken token16;
             nvalue = obj.level_id;
             // Zero values are left off the wire. A reader that sees no field keeps whatever the
             // object already held, so an explicit 0 cannot be told apart from an absent field.
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 writes a negative value sign-extended to 64 bits, so -1 costs ten
                 // bytes while 300 costs two (AC 02). Small non-negative values are the cheap case.
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.diff;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.type;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.group_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.copy_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.first_stage_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.boss_cur_bedamage;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
@@ -187,7 +187,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
             }
             nvalue = obj.self_seat_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
@@ -195,69 +195,69 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             // Int64.MaxValue keep their meaning. The largest value takes ten varint bytes.
             global::System.UInt64 uvalue;
             uvalue = obj.room_id;
-            if(uvalue != default(global::System.UInt64)) {
+            if(uvalue != 0UL) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(uvalue, dest);
             }
             nvalue = obj.random_seed;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_hp;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_normal_attach;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_normal_defense;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_skill_attach;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 // From field 16 on, every tag needs two bytes: field 16 with the varint type gives
                 // 128, written as 80 01.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.peak_skill_defense;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.copy_scene_type;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.frame_num;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.is_reconnect;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.copy_elapse_time;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.last_scene_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.next_door_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
@@ -271,7 +271,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
             }
             nvalue = obj.mythic_level;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
@@ -294,22 +294,22 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
             }
             nvalue = obj.tower_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.matchmaking_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.challenge_type;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.running_hero_difficulty;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
@@ -326,24 +326,24 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
             // its own variable. Like the Int32 fields, it is skipped when zero.
             global::System.Int64 lvalue;
             lvalue = obj.running_hero_boss_hp;
-            if(lvalue != default(global::System.Int64)) {
+            if(lvalue != 0L) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(lvalue, dest);
             }
             nvalue = obj.heroes_war_city_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             nvalue = obj.heroes_war_suppress;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
             // Extension data kept from an earlier read is appended after all known fields. Unknown
             // fields therefore survive a read-then-write round trip, though they move to the end
             // of the message.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads a BattleSeedData field by field. Field numbers without a case go to extension data
@@ -757,7 +757,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(newinstanceAppendData, source);
                         instance = newinstanceAppendData;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                         }
             }
@@ -776,12 +776,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         /// skill_log element, then any kept extension data.
         /// </summary>
         private static void Write(protocol.BattleSkillLog obj, global::ProtoBuf.ProtoWriter dest) {
-            if((object)obj.GetType() != (object)typeof(protocol.BattleSkillLog))
+            if(obj.GetType() != typeof(protocol.BattleSkillLog))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleSkillLog), obj.GetType());
             global::System.Int32 nvalue;
             global::ProtoBuf.SubItemToken token48;
             nvalue = obj.buddy_id;
-            if(nvalue != default(global::System.Int32)) {
+            if(nvalue != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(nvalue, dest);
             }
@@ -797,7 +797,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                     global::ProtoBuf.ProtoWriter.EndSubItem(token48, dest);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads a BattleSkillLog. Each field 2 entry is read as a separate SkillLog sub-message
@@ -844,7 +844,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                         }
                         // Unknown fields on a skill log are kept as well, so a newer peer's
                         // additions survive being read and written again here.
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                         }
             }

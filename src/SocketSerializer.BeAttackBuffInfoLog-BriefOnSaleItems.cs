@@ -18,7 +18,7 @@ static void Write(BeAttackBuffInfoLog value, global::ProtoBuf.ProtoWriter dest)
 	// A field equal to its default (0) is not written at all. A reader filling a new object sees 0
 	// anyway. A reader merging into an existing object keeps that object's old value for the
 	// field.
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		// The field number and wire type form the wire contract and must match the case labels in
 		// Read. Renumbering breaks messages exchanged with other builds.
@@ -28,13 +28,13 @@ static void Write(BeAttackBuffInfoLog value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.damage_times;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue2 = value.damage;
-	if (writeValue2 != default(long))
+	if (writeValue2 != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		// damage is a 64-bit value and is written with WriteInt64. Narrowing it here and in Read
@@ -95,19 +95,19 @@ static void Write(BeAttackInfoLog value, global::ProtoBuf.ProtoWriter dest)
 	long writeValue2;
 	
 	writeValue2 = value.player_id;
-	if (writeValue2 != default(long))
+	if (writeValue2 != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue2, dest);
 	}
 	writeValue = value.template_id;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.type;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
@@ -195,19 +195,19 @@ static void Write(BeAttackSkillInfoLog value, global::ProtoBuf.ProtoWriter dest)
 	long writeValue2;
 	
 	writeValue = value.skill_id;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.use_times;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue2 = value.damage;
-	if (writeValue2 != default(long))
+	if (writeValue2 != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue2, dest);
@@ -255,13 +255,13 @@ static void Write(BeHurtSkillLog value, global::ProtoBuf.ProtoWriter dest)
 	int writeValue;
 	
 	writeValue = value.skill_id;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.times;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
@@ -306,19 +306,19 @@ static void Write(BindInviteRewardInfo value, global::ProtoBuf.ProtoWriter dest)
 	int writeValue;
 	
 	writeValue = value.achievement_id;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.draw_count;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.can_draw_count;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
@@ -369,7 +369,7 @@ static void Write(BlackInfo value, global::ProtoBuf.ProtoWriter dest)
 	long writeValue3;
 	
 	writeValue3 = value.user_id;
-	if (writeValue3 != default(long))
+	if (writeValue3 != 0L)
 	{
 		// user_id is the only field here written as SignedVariant (zigzag), so a negative id stays
 		// short: -1 encodes as 1 and 1 as 2, one byte each. The Hint in Read must use the same
@@ -386,25 +386,25 @@ static void Write(BlackInfo value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteString(writeValue2, dest);
 	}
 	writeValue = value.level;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.vip_level;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.fight_score;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue3 = value.last_logout_time;
-	if (writeValue3 != default(long))
+	if (writeValue3 != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		// Unlike user_id, the time fields use plain Variant. Switching one to SignedVariant also
@@ -412,43 +412,43 @@ static void Write(BlackInfo value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue3, dest);
 	}
 	writeValue = value.status;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.cur_entity;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.star;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.section;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue3 = value.black_time;
-	if (writeValue3 != default(long))
+	if (writeValue3 != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue3, dest);
 	}
 	writeValue = value.favour_point;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.charm_point;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
@@ -614,19 +614,19 @@ static void Write(BriefOnSaleItem value, global::ProtoBuf.ProtoWriter dest)
 	int writeValue;
 	
 	writeValue = value.template_id;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.count;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	writeValue = value.average_price;
-	if (writeValue != default(int))
+	if (writeValue != 0)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);

@@ -59,13 +59,13 @@ private static void Write(global::protocol.BuddyAllInfo instance, global::ProtoB
 {
 // Only the exact type is accepted. A subclass could hold data this writer never emits, so it
 // throws rather than write a partial message.
-if ((object)instance.GetType() != typeof(global::protocol.BuddyAllInfo))
+if (instance.GetType() != typeof(global::protocol.BuddyAllInfo))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyAllInfo), instance.GetType());
 global::System.Collections.Generic.List<global::protocol.BuddyAttribute> buddyattr = instance.buddyattr;
 global::ProtoBuf.SubItemToken token;
 if (buddyattr != null)
 {
-foreach (global::protocol.BuddyAttribute item in (global::System.Collections.Generic.IEnumerable<global::protocol.BuddyAttribute>)buddyattr)
+foreach (global::protocol.BuddyAttribute item in buddyattr)
 {
 // Each entry gets its own header (unpacked). A null list writes nothing, which reads back the same
 // as an empty list.
@@ -153,7 +153,7 @@ return instance;
 }
 private static void Write(global::protocol.BuddyAttribute instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != typeof(global::protocol.BuddyAttribute))
+if (instance.GetType() != typeof(global::protocol.BuddyAttribute))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyAttribute), instance.GetType());
 long num = instance.guid;
 // Zero is the default and is not written. Read leaves the field at zero when it is absent, so zero
@@ -167,7 +167,7 @@ global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 global::System.Collections.Generic.List<global::protocol.BuddyAttrItem> attrs = instance.attrs;
 if (attrs != null)
 {
-foreach (global::protocol.BuddyAttrItem item in (global::System.Collections.Generic.IEnumerable<global::protocol.BuddyAttrItem>)attrs)
+foreach (global::protocol.BuddyAttrItem item in attrs)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);	
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);	
@@ -232,7 +232,7 @@ return instance;
 }
 private static void Write(global::protocol.BuddyAttrItem instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != typeof(global::protocol.BuddyAttrItem))
+if (instance.GetType() != typeof(global::protocol.BuddyAttrItem))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyAttrItem), instance.GetType());
 int num = instance.id;
 if (num != 0)
@@ -292,7 +292,7 @@ return instance;
 }
 private static void Write(global::protocol.BuddyAttrTalent instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != typeof(global::protocol.BuddyAttrTalent))
+if (instance.GetType() != typeof(global::protocol.BuddyAttrTalent))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyAttrTalent), instance.GetType());
 long num = instance.guid;
 if (num != 0L)
@@ -391,7 +391,7 @@ return instance;
 }
 private static void Write(global::protocol.BuddyBattleInfo instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != typeof(global::protocol.BuddyBattleInfo))
+if (instance.GetType() != typeof(global::protocol.BuddyBattleInfo))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyBattleInfo), instance.GetType());
 // Field number 3 is neither written nor read here; if it arrives, Read keeps it as extension data.
 int num = instance.template_id;
@@ -549,7 +549,7 @@ return instance;
 }
 private static void Write(global::protocol.BuddyBattleProp instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != typeof(global::protocol.BuddyBattleProp))
+if (instance.GetType() != typeof(global::protocol.BuddyBattleProp))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyBattleProp), instance.GetType());
 // buddy_guid and buddy_template_id are longs sent as Fixed64. By contrast, template_id in
 // BuddyBattleInfo is an int sent as a varint; the two encodings are not interchangeable on the
@@ -569,7 +569,7 @@ global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 global::System.Collections.Generic.List<global::protocol.BattlePropItem> prop_list = instance.prop_list;
 if (prop_list != null)
 {
-foreach (global::protocol.BattlePropItem item in (global::System.Collections.Generic.IEnumerable<global::protocol.BattlePropItem>)prop_list)
+foreach (global::protocol.BattlePropItem item in prop_list)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);	
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);	
@@ -644,7 +644,7 @@ return instance;
 /// </summary>
 private static void Write(global::protocol.BuddyBuff instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != typeof(global::protocol.BuddyBuff))
+if (instance.GetType() != typeof(global::protocol.BuddyBuff))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyBuff), instance.GetType());
 int num = instance.buffid;
 if (num != 0)
@@ -717,7 +717,7 @@ return instance;
 /// </summary>
 private static void Write(global::protocol.BuddyCampBookInfo instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != typeof(global::protocol.BuddyCampBookInfo))
+if (instance.GetType() != typeof(global::protocol.BuddyCampBookInfo))
 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BuddyCampBookInfo), instance.GetType());
 int num = instance.camp_book_id;
 if (num != 0)

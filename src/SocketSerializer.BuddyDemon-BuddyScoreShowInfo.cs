@@ -16,14 +16,14 @@ if(val != 0L) {
 // small negative ids stay short. The reader must hint the same wire type.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-} else {}
+}
 }
 {
 ulong val = obj.demon_guid;
 if(val != 0UL) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
-} else {}
+}
 }
 // Unknown fields kept from an earlier read are written after the known ones. This lets a round
 // trip preserve data from a newer peer.
@@ -74,14 +74,14 @@ long val = obj.guid;
 if(val != 0L) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-} else {}
+}
 }
 {
 int val = obj.fight;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
@@ -122,7 +122,7 @@ int val = obj.buddy_id;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 long val = obj.hurt;
@@ -131,7 +131,7 @@ if(val != 0L) {
 // wire as 9.
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-} else {}
+}
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
@@ -172,7 +172,7 @@ int val = obj.buddy_fight;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 protocol.BuddyAttribute val = obj.buddy_attrs;
@@ -209,14 +209,14 @@ long val = obj.guid;
 if(val != 0L) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-} else {}
+}
 }
 {
 int val = obj.template_id;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 bool val = obj.is_new;
@@ -224,7 +224,7 @@ if(val) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 // False is the default and is not sent, so only true ever reaches the wire.
 ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
-} else {}
+}
 }
 {
 protocol.BuddyDemon val = obj.buddy_demon;
@@ -342,7 +342,7 @@ long val = obj.guid;
 if(val != 0L) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-} else {}
+}
 }
 {
 System.Collections.Generic.List<protocol.BuddyPropItem> val = obj.props;
@@ -411,7 +411,7 @@ int val = obj.id;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 long val = obj.value;
@@ -420,7 +420,7 @@ if(val != 0L) {
 // must also skip the SignedVariant hint to decode it correctly.
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-} else {}
+}
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
@@ -463,14 +463,14 @@ if(val != 0) {
 // wire.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 int val = obj.old_buddy_score;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 int val = obj.add_score;
@@ -478,7 +478,7 @@ int val = obj.add_score;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
@@ -524,7 +524,7 @@ int val = obj.template_id;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 int val = obj.score;
@@ -533,14 +533,14 @@ int val = obj.score;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 {
 int val = obj.pk_times;
 if(val != 0) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-} else {}
+}
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }

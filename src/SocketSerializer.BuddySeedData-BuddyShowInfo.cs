@@ -17,34 +17,34 @@ public sealed partial class SocketSerializer : TypeModel {
 		// Zero is never written, so a receiver cannot tell an explicit 0 from an absent field.
 		// Either way, buddy_guid keeps whatever the target instance already held.
 		if(tmpBuddySeedData0!=0){
-		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Int64 goes out as a plain varint, so a negative value always costs the full ten bytes.
 		ProtoWriter.WriteInt64(tmpBuddySeedData0, dest);
-		} else {}
+		}
 		int tmpBuddySeedData1 = @BuddySeedData.template_id;
 		if(tmpBuddySeedData1!=0){
-		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData1, dest);
-		} else {}
+		}
 		// Each element becomes its own field-4 record rather than one packed block. An empty list
 		// writes nothing and looks the same as null on the wire.
 		List<SkillSeed> tmpBuddySeedData2 = @BuddySeedData.skills;
 		if(tmpBuddySeedData2 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData2.GetEnumerator();
 		while(en.MoveNext()){
-		ProtoWriter.WriteFieldHeader(((int) 4), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 		// StartSubItem reserves the length prefix for the nested message and EndSubItem fills it
 		// in. The pair must wrap exactly one nested Write.
 		SubItemToken te4 = ProtoWriter.StartSubItem(en.Current, dest);
-		Write((SkillSeed)en.Current,dest);
+		Write(en.Current,dest);
 		ProtoWriter.EndSubItem(te4, dest);
 		}
 		}
 		List<BattlePropItem> tmpBuddySeedData3 = @BuddySeedData.props;
 		if(tmpBuddySeedData3 != null){ List<BattlePropItem>.Enumerator en = tmpBuddySeedData3.GetEnumerator();
 		while(en.MoveNext()){
-		ProtoWriter.WriteFieldHeader(((int) 5), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 		SubItemToken te5 = ProtoWriter.StartSubItem(en.Current, dest);
-		Write((BattlePropItem)en.Current,dest);
+		Write(en.Current,dest);
 		ProtoWriter.EndSubItem(te5, dest);
 		}
 		}
@@ -52,127 +52,127 @@ public sealed partial class SocketSerializer : TypeModel {
 		if(tmpBuddySeedData4!=0){
 		// Negative Int32 values are sign-extended to a ten-byte varint. For example, hp_percent =
 		// -1 costs 1 header byte plus 10 value bytes, while 100 costs 1 plus 1.
-		ProtoWriter.WriteFieldHeader(((int) 6), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData4, dest);
-		} else {}
+		}
 		long tmpBuddySeedData5 = @BuddySeedData.buddy_cur_life;
 		if(tmpBuddySeedData5!=0){
-		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpBuddySeedData5, dest);
-		} else {}
+		}
 		int tmpBuddySeedData6 = @BuddySeedData.buddy_cur_rage;
 		if(tmpBuddySeedData6!=0){
-		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData6, dest);
-		} else {}
+		}
 		int tmpBuddySeedData7 = @BuddySeedData.buddy_cur_energy;
 		if(tmpBuddySeedData7!=0){
-		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData7, dest);
-		} else {}
+		}
 		int tmpBuddySeedData8 = @BuddySeedData.swop_cd;
 		if(tmpBuddySeedData8!=0){
-		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData8, dest);
-		} else {}
+		}
 		int tmpBuddySeedData9 = @BuddySeedData.swop_round;
 		if(tmpBuddySeedData9!=0){
-		ProtoWriter.WriteFieldHeader(((int) 11), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData9, dest);
-		} else {}
+		}
 		// A null talent writes nothing. A non-null talent whose fields are all default still
 		// writes a header and a length.
 		BuddyAttrTalent tmpBuddySeedData10 = @BuddySeedData.buddy_talent; if(tmpBuddySeedData10 != null){
-		ProtoWriter.WriteFieldHeader(((int) 12), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
 		SubItemToken te12 = ProtoWriter.StartSubItem(tmpBuddySeedData10, dest);
-		Write((BuddyAttrTalent)tmpBuddySeedData10,dest);
+		Write(tmpBuddySeedData10,dest);
 		ProtoWriter.EndSubItem(te12, dest);
 		}
 		int tmpBuddySeedData11 = @BuddySeedData.fashion_id;
 		if(tmpBuddySeedData11!=0){
-		ProtoWriter.WriteFieldHeader(((int) 13), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData11, dest);
-		} else {}
+		}
 		int tmpBuddySeedData12 = @BuddySeedData.fight;
 		if(tmpBuddySeedData12!=0){
-		ProtoWriter.WriteFieldHeader(((int) 14), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData12, dest);
-		} else {}
+		}
 		bool tmpBuddySeedData13 = @BuddySeedData.is_autofight;
-		if(tmpBuddySeedData13!=false){
+		if(tmpBuddySeedData13){
 		// Field numbers from 16 up need a two-byte header. For field 20 the key is 20*8+0 = 160,
 		// which exceeds 127 and so spills into a second byte.
-		ProtoWriter.WriteFieldHeader(((int) 20), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(tmpBuddySeedData13, dest);
-		} else {}
+		}
 		bool tmpBuddySeedData14 = @BuddySeedData.is_lost;
-		if(tmpBuddySeedData14!=false){
-		ProtoWriter.WriteFieldHeader(((int) 21), WireType.Variant, dest);
+		if(tmpBuddySeedData14){
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(tmpBuddySeedData14, dest);
-		} else {}
+		}
 		List<SkillSeed> tmpBuddySeedData15 = @BuddySeedData.skill2;
 		if(tmpBuddySeedData15 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData15.GetEnumerator();
 		while(en.MoveNext()){
-		ProtoWriter.WriteFieldHeader(((int) 22), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
 		SubItemToken te22 = ProtoWriter.StartSubItem(en.Current, dest);
-		Write((SkillSeed)en.Current,dest);
+		Write(en.Current,dest);
 		ProtoWriter.EndSubItem(te22, dest);
 		}
 		}
 		int tmpBuddySeedData16 = @BuddySeedData.artifact_template_id;
 		if(tmpBuddySeedData16!=0){
-		ProtoWriter.WriteFieldHeader(((int) 30), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData16, dest);
-		} else {}
+		}
 		int tmpBuddySeedData17 = @BuddySeedData.artifact_level;
 		if(tmpBuddySeedData17!=0){
-		ProtoWriter.WriteFieldHeader(((int) 31), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData17, dest);
-		} else {}
+		}
 		int tmpBuddySeedData18 = @BuddySeedData.artifact_quality;
 		if(tmpBuddySeedData18!=0){
-		ProtoWriter.WriteFieldHeader(((int) 32), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData18, dest);
-		} else {}
+		}
 		int tmpBuddySeedData19 = @BuddySeedData.artifact_grade;
 		if(tmpBuddySeedData19!=0){
-		ProtoWriter.WriteFieldHeader(((int) 33), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData19, dest);
-		} else {}
+		}
 		int tmpBuddySeedData20 = @BuddySeedData.artifact_gongji_ratio;
 		if(tmpBuddySeedData20!=0){
-		ProtoWriter.WriteFieldHeader(((int) 34), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData20, dest);
-		} else {}
+		}
 		int tmpBuddySeedData21 = @BuddySeedData.god_weapon_grade;
 		if(tmpBuddySeedData21!=0){
-		ProtoWriter.WriteFieldHeader(((int) 35), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData21, dest);
-		} else {}
+		}
 		int tmpBuddySeedData22 = @BuddySeedData.buddy_cur_collectEnergy;
 		if(tmpBuddySeedData22!=0){
-		ProtoWriter.WriteFieldHeader(((int) 40), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData22, dest);
-		} else {}
+		}
 		int tmpBuddySeedData23 = @BuddySeedData.buddy_cur_collectEnergy_step;
 		if(tmpBuddySeedData23!=0){
-		ProtoWriter.WriteFieldHeader(((int) 41), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData23, dest);
-		} else {}
+		}
 		List<BuddyBuff> tmpBuddySeedData24 = @BuddySeedData.buffList;
 		if(tmpBuddySeedData24 != null){ List<BuddyBuff>.Enumerator en = tmpBuddySeedData24.GetEnumerator();
 		while(en.MoveNext()){
-		ProtoWriter.WriteFieldHeader(((int) 42), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(42, WireType.String, dest);
 		SubItemToken te42 = ProtoWriter.StartSubItem(en.Current, dest);
-		Write((BuddyBuff)en.Current,dest);
+		Write(en.Current,dest);
 		ProtoWriter.EndSubItem(te42, dest);
 		}
 		}
 		// Same rule as the talent: only null suppresses field 44.
 		SkillSeed tmpBuddySeedData25 = @BuddySeedData.passive_skill; if(tmpBuddySeedData25 != null){
-		ProtoWriter.WriteFieldHeader(((int) 44), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(44, WireType.String, dest);
 		SubItemToken te44 = ProtoWriter.StartSubItem(tmpBuddySeedData25, dest);
-		Write((SkillSeed)tmpBuddySeedData25,dest);
+		Write(tmpBuddySeedData25,dest);
 		ProtoWriter.EndSubItem(te44, dest);
 		}
 		// Unknown fields captured when this instance was read are written last, so fields with
@@ -279,7 +279,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			}
 			// Unlike list elements, the existing talent is passed in, so a repeated field 12
 			// merges into the same object instead of replacing it.
-			BuddyAttrTalent tmpnum13 = newBuddySeedData.buddy_talent; SubItemToken te12 = ProtoReader.StartSubItem(source); tmpnum13 = Read((BuddyAttrTalent)tmpnum13, source); ProtoReader.EndSubItem(te12, source);
+			BuddyAttrTalent tmpnum13 = newBuddySeedData.buddy_talent; SubItemToken te12 = ProtoReader.StartSubItem(source); tmpnum13 = Read(tmpnum13, source); ProtoReader.EndSubItem(te12, source);
 			// The field is assigned only when the nested read produced an object, so an existing
 			// talent is never cleared here.
 			if(tmpnum13!=null)newBuddySeedData.buddy_talent= tmpnum13;
@@ -389,7 +389,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			if(newBuddySeedData==null){
 			newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
 			}
-			SkillSeed tmpnum30 = newBuddySeedData.passive_skill; SubItemToken te31 = ProtoReader.StartSubItem(source); tmpnum30 = Read((SkillSeed)tmpnum30, source); ProtoReader.EndSubItem(te31, source);
+			SkillSeed tmpnum30 = newBuddySeedData.passive_skill; SubItemToken te31 = ProtoReader.StartSubItem(source); tmpnum30 = Read(tmpnum30, source); ProtoReader.EndSubItem(te31, source);
 			if(tmpnum30!=null)newBuddySeedData.passive_skill= tmpnum30;
 		} else{if(newBuddySeedData==null){
 		newBuddySeedData = new BuddySeedData(); ProtoReader.NoteObject(newBuddySeedData, source);
@@ -410,64 +410,64 @@ public sealed partial class SocketSerializer : TypeModel {
 		if(@BuddySelectData.GetType()!=typeof(BuddySelectData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySelectData),@BuddySelectData.GetType());
 		long tmpBuddySelectData32 = @BuddySelectData.player_id;
 		if(tmpBuddySelectData32!=0){
-		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpBuddySelectData32, dest);
-		} else {}
+		}
 		List<int> tmpBuddySelectData33 = @BuddySelectData.can_select_buddy_ids;
 		if(tmpBuddySelectData33 != null){ List<int>.Enumerator en = tmpBuddySelectData33.GetEnumerator();
 		while(en.MoveNext()){
 		// Ids are written unpacked, one header per id. Three ids cost three header bytes plus
 		// three varints.
-		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(en.Current, dest);
 		}
 		}
 		List<SelectBuddyInfo> tmpBuddySelectData34 = @BuddySelectData.cur_select_buddys;
 		if(tmpBuddySelectData34 != null){ List<SelectBuddyInfo>.Enumerator en = tmpBuddySelectData34.GetEnumerator();
 		while(en.MoveNext()){
-		ProtoWriter.WriteFieldHeader(((int) 3), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 		SubItemToken te35 = ProtoWriter.StartSubItem(en.Current, dest);
-		Write((SelectBuddyInfo)en.Current,dest);
+		Write(en.Current,dest);
 		ProtoWriter.EndSubItem(te35, dest);
 		}
 		}
 		int tmpBuddySelectData36 = @BuddySelectData.focus_pos;
 		if(tmpBuddySelectData36!=0){
-		ProtoWriter.WriteFieldHeader(((int) 4), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData36, dest);
-		} else {}
+		}
 		// if_confirm is an int on the wire, so any nonzero value is sent as it stands.
 		int tmpBuddySelectData37 = @BuddySelectData.if_confirm;
 		if(tmpBuddySelectData37!=0){
-		ProtoWriter.WriteFieldHeader(((int) 5), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData37, dest);
-		} else {}
+		}
 		PlayerProfile tmpBuddySelectData38 = @BuddySelectData.profile; if(tmpBuddySelectData38 != null){
-		ProtoWriter.WriteFieldHeader(((int) 6), WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 		SubItemToken te39 = ProtoWriter.StartSubItem(tmpBuddySelectData38, dest);
-		Write((PlayerProfile)tmpBuddySelectData38,dest);
+		Write(tmpBuddySelectData38,dest);
 		ProtoWriter.EndSubItem(te39, dest);
 		}
 		int tmpBuddySelectData39 = @BuddySelectData.camp;
 		if(tmpBuddySelectData39!=0){
-		ProtoWriter.WriteFieldHeader(((int) 7), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData39, dest);
-		} else {}
+		}
 		int tmpBuddySelectData40 = @BuddySelectData.pos_index;
 		if(tmpBuddySelectData40!=0){
-		ProtoWriter.WriteFieldHeader(((int) 8), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData40, dest);
-		} else {}
+		}
 		int tmpBuddySelectData41 = @BuddySelectData.server_id;
 		if(tmpBuddySelectData41!=0){
-		ProtoWriter.WriteFieldHeader(((int) 9), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData41, dest);
-		} else {}
+		}
 		int tmpBuddySelectData42 = @BuddySelectData.platform_id;
 		if(tmpBuddySelectData42!=0){
-		ProtoWriter.WriteFieldHeader(((int) 10), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData42, dest);
-		} else {}
+		}
 		ProtoWriter.AppendExtensionData(@BuddySelectData, dest);
 	}
 	/// <summary>
@@ -499,7 +499,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			} while(source.TryReadFieldHeader(tptnm));}
 			else {
 			SubItemToken te = ProtoReader.StartSubItem(source);
-			while(true) { if(ProtoReader.HasSubValue(WireType.Variant, source)==false)break;
+			while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 			tmpnum44.Add(source.ReadInt32());
 			}
 			ProtoReader.EndSubItem(te, source);
@@ -535,7 +535,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			if(newBuddySelectData==null){
 			newBuddySelectData = new BuddySelectData(); ProtoReader.NoteObject(newBuddySelectData, source);
 			}
-			PlayerProfile tmpnum49 = newBuddySelectData.profile; SubItemToken te49 = ProtoReader.StartSubItem(source);  tmpnum49 = Read((PlayerProfile)tmpnum49, source);  ProtoReader.EndSubItem(te49, source);
+			PlayerProfile tmpnum49 = newBuddySelectData.profile; SubItemToken te49 = ProtoReader.StartSubItem(source);  tmpnum49 = Read(tmpnum49, source);  ProtoReader.EndSubItem(te49, source);
 			if(tmpnum49!=null)newBuddySelectData.profile= tmpnum49;
 		} else if(num==7) {
 			if(newBuddySelectData==null){
@@ -579,14 +579,14 @@ public sealed partial class SocketSerializer : TypeModel {
 		if(@BuddyShowInfo.GetType()!=typeof(BuddyShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddyShowInfo),@BuddyShowInfo.GetType());
 		int tmpBuddyShowInfo54 = @BuddyShowInfo.template_id;
 		if(tmpBuddyShowInfo54!=0){
-		ProtoWriter.WriteFieldHeader(((int) 1), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddyShowInfo54, dest);
-		} else {}
+		}
 		int tmpBuddyShowInfo55 = @BuddyShowInfo.star;
 		if(tmpBuddyShowInfo55!=0){
-		ProtoWriter.WriteFieldHeader(((int) 2), WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddyShowInfo55, dest);
-		} else {}
+		}
 		ProtoWriter.AppendExtensionData(@BuddyShowInfo, dest);
 	}
 	/// <summary>

@@ -45,7 +45,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             var i = a.task_next_refresh_time;
             // Zero is never written, so a reader cannot tell zero from absent, and both leave the
             // default. Every scalar in this file follows this rule.
-            if (i != default(long))
+            if (i != 0L)
             {
                 // Zigzag keeps small negative values short. -1 takes one byte here, where a plain
                 // varint needs ten. The reader of field 3 hints the same wire type, so the two
@@ -56,7 +56,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var j = a.task_count;
-            if (j != default(int))
+            if (j != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(j, b);
@@ -64,7 +64,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var k = a.task_refresh_count;
-            if (k != default(int))
+            if (k != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(k, b);
@@ -180,7 +180,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof (protocol.BuddyTaskInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.BuddyTaskInfo), a.GetType());
         {
             var c = a.grid_id;
-            if (c != default(int))
+            if (c != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(c, b);
@@ -188,7 +188,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var d = a.task_id;
-            if (d != default(int))
+            if (d != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(d, b);
@@ -235,7 +235,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof (protocol.BuddyTaskOnInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.BuddyTaskOnInfo), a.GetType());
         {
             var c = a.task_index;
-            if (c != default(int))
+            if (c != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(c, b);
@@ -243,7 +243,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var d = a.task_id;
-            if (d != default(int))
+            if (d != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(d, b);
@@ -251,7 +251,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var e = a.task_start_time;
-            if (e != default(long))
+            if (e != 0L)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(e, b);
@@ -359,7 +359,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof (protocol.BuffItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.BuffItem), a.GetType());
         {
             var c = a.type;
-            if (c != default(int))
+            if (c != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(c, b);
@@ -489,7 +489,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof (protocol.BuyItem.Item)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.BuyItem.Item), a.GetType());
         {
             var c = a.template_id;
-            if (c != default(int))
+            if (c != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(c, b);
@@ -497,7 +497,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var d = a.count;
-            if (d != default(int))
+            if (d != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(d, b);
@@ -505,7 +505,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var e = a.max_count;
-            if (e != default(int))
+            if (e != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(e, b);
@@ -562,7 +562,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             var c = a.user_id;
             // Unsigned values are written as plain varints and need no hint on read. Zero is
             // skipped here too.
-            if (c != default(ulong))
+            if (c != 0UL)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteUInt64(c, b);
@@ -570,7 +570,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var d = a.verify_code;
-            if (d != default(uint))
+            if (d != 0U)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteUInt32(d, b);
@@ -648,7 +648,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var d = a.passport;
-            if (d != default(long))
+            if (d != 0L)
             {
                 // passport and passport_ex are plain varints, unlike the zigzag fields elsewhere,
                 // so any negative value costs ten bytes. The reader uses no hint, and the two
@@ -659,7 +659,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var e = a.passport_ex;
-            if (e != default(long))
+            if (e != 0L)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(e, b);

@@ -157,7 +157,7 @@ public sealed partial class SocketSerializer : TypeModel
 		// Null and "" are both skipped, so the reader cannot tell them apart. After a read the
 		// field keeps whatever default the class gives it.
 		string text = obj.room_key;
-		if (text != (string)null && !(text == ""))
+		if (text != null && !(text == ""))
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			ProtoWriter.WriteString(text, writer);
@@ -194,7 +194,7 @@ public sealed partial class SocketSerializer : TypeModel
 					}
 					// A null result leaves room_key untouched instead of overwriting it.
 					string text = reader.ReadString();
-					if (text != (string)null)
+					if (text != null)
 					{
 						obj.room_key = text;
 					}
@@ -850,7 +850,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// Null and "" are both skipped, so an empty scene_key is never sent.
 		string text = obj.scene_key;
-		if (text != (string)null && !(text == ""))
+		if (text != null && !(text == ""))
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			ProtoWriter.WriteString(text, writer);
@@ -887,7 +887,7 @@ public sealed partial class SocketSerializer : TypeModel
 					}
 					// A null read keeps any existing scene_key.
 					string text = reader.ReadString();
-					if (text != (string)null)
+					if (text != null)
 					{
 						obj.scene_key = text;
 					}

@@ -11,18 +11,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // This exact-type check guards against subclasses. A derived instance would otherwise be
         // written as this base message, and any fields the subclass adds would be silently
         // dropped. ThrowUnexpectedSubtype raises the error instead.
-        if((object)((global::protocol.C2GEnterDynamicBattleResponse)obj).GetType() != typeof(global::protocol.C2GEnterDynamicBattleResponse))
+        if(obj.GetType() != typeof(global::protocol.C2GEnterDynamicBattleResponse))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEnterDynamicBattleResponse), ((global::protocol.C2GEnterDynamicBattleResponse)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEnterDynamicBattleResponse), obj.GetType());
         }
     
         // A field equal to its default (zero here) is never written. Read leaves unsent fields at
         // their default, so a zero survives the round trip without taking any bytes. A field that
         // was never set and one explicitly set to zero look the same on the wire.
         int groupId = obj.group_id;
-        if(groupId != (int)0)
+        if(groupId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Variant encoding of Int32 sign-extends negative values. Any negative number
             // therefore costs ten bytes, while small positive ones cost one or two.
             global::ProtoBuf.ProtoWriter.WriteInt32(groupId, writer);
@@ -32,9 +32,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int copyId = obj.copy_id;
-        if(copyId != (int)0)
+        if(copyId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
         }
         else
@@ -42,9 +42,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int firstStageId = obj.first_stage_id;
-        if(firstStageId != (int)0)
+        if(firstStageId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(firstStageId, writer);
         }
         else
@@ -52,9 +52,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int title = obj.title;
-        if(title != (int)0)
+        if(title != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(title, writer);
         }
         else
@@ -75,7 +75,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     // Each player is written as its own length-delimited entry repeating field 5,
                     // not as one packed block. The reader's TryReadFieldHeader loop expects
                     // exactly this layout.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
                     // StartSubItem and EndSubItem must stay paired around the nested Write. The
                     // token lets EndSubItem go back and fill in the length prefix for everything
                     // written in between.
@@ -99,7 +99,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // header and a zero length.
         if(obj.my_battle_env != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.my_battle_env, writer);
             global::SocketSerializer.Write(obj.my_battle_env, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -109,9 +109,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int camp = obj.camp;
-        if(camp != (int)0)
+        if(camp != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(camp, writer);
         }
         else
@@ -119,9 +119,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int posIndex = obj.pos_index;
-        if(posIndex != (int)0)
+        if(posIndex != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(posIndex, writer);
         }
         else
@@ -129,9 +129,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int matchmakingId = obj.matchmaking_id;
-        if(matchmakingId != (int)0)
+        if(matchmakingId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(matchmakingId, writer);
         }
         else
@@ -139,11 +139,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         long timestamp = obj.timestamp_millisecond;
-        if(timestamp != (long)0)
+        if(timestamp != 0L)
         {
             // timestamp_millisecond uses plain Variant, not SignedVariant. Read for field 10 has
             // no Hint, so both sides agree on this encoding. Negative values would take ten bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(timestamp, writer);
         }
         else
@@ -151,9 +151,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int type = obj.type;
-        if(type != (int)0)
+        if(type != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
         else
@@ -161,9 +161,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int diff = obj.diff;
-        if(diff != (int)0)
+        if(diff != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(diff, writer);
         }
         else
@@ -171,13 +171,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         long sceneId = obj.scene_id;
-        if(sceneId != (long)0)
+        if(sceneId != 0L)
         {
             // scene_id is zigzag-encoded (SignedVariant). For example, -1 becomes 1 and 1 becomes
             // 2 on the wire. The reader for field 13 must call Hint with SignedVariant before
             // ReadInt64, or it decodes a different number. Changing the wire type on one side only
             // corrupts the value without raising any error.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)13, global::ProtoBuf.WireType.SignedVariant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.SignedVariant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(sceneId, writer);
         }
         else
@@ -185,11 +185,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         long userId = obj.user_id;
-        if(userId != (long)0)
+        if(userId != 0L)
         {
             // user_id follows the same zigzag rule as scene_id. The Hint on read for field 14 must
             // match it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)14, global::ProtoBuf.WireType.SignedVariant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.SignedVariant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
         }
         else
@@ -198,7 +198,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     
         if(obj.battle_seed != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)15, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.battle_seed, writer);
             global::SocketSerializer.Write(obj.battle_seed, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -208,9 +208,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int sceneState = obj.scene_state;
-        if(sceneState != (int)0)
+        if(sceneState != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)16, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(sceneState, writer);
         }
         else
@@ -219,7 +219,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     
         // Unknown fields collected by Read are written back after all known fields, so values this
         // code does not understand pass through unchanged.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -491,14 +491,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2GEnterHeroesWarBattleRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((global::protocol.C2GEnterHeroesWarBattleRequest)obj).GetType() != typeof(global::protocol.C2GEnterHeroesWarBattleRequest))
+        if(obj.GetType() != typeof(global::protocol.C2GEnterHeroesWarBattleRequest))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEnterHeroesWarBattleRequest), ((global::protocol.C2GEnterHeroesWarBattleRequest)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEnterHeroesWarBattleRequest), obj.GetType());
         }
         long userId = obj.user_id;
-        if(userId != (long)0)
+        if(userId != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.SignedVariant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
         }
         else
@@ -506,9 +506,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         long sceneId = obj.scene_id;
-        if(sceneId != (long)0)
+        if(sceneId != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.SignedVariant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(sceneId, writer);
         }
         else
@@ -519,14 +519,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // an empty key also reads back as null, or as whatever value the instance started with.
         if(obj.room_key != null && !(obj.room_key == ""))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(obj.room_key, writer);
         }
         else
         {
                     }
     
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::protocol.C2GEnterHeroesWarBattleRequest Read(global::protocol.C2GEnterHeroesWarBattleRequest obj, global::ProtoBuf.ProtoReader reader)
@@ -604,15 +604,15 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2GEnterHeroesWarBattleResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((global::protocol.C2GEnterHeroesWarBattleResponse)obj).GetType() != typeof(global::protocol.C2GEnterHeroesWarBattleResponse))
+        if(obj.GetType() != typeof(global::protocol.C2GEnterHeroesWarBattleResponse))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEnterHeroesWarBattleResponse), ((global::protocol.C2GEnterHeroesWarBattleResponse)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEnterHeroesWarBattleResponse), obj.GetType());
         }
     
         int copyId = obj.copy_id;
-        if(copyId != (int)0)
+        if(copyId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
         }
         else
@@ -630,7 +630,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::protocol.PlayerData item = enumerator.Current;
                     // Players again repeat one field per entry, here field 2, which matches the
                     // do/while loop in Read.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     global::SocketSerializer.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -646,10 +646,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         long sceneId = obj.scene_id;
-        if(sceneId != (long)0)
+        if(sceneId != 0L)
         {
             // Field 3 is zigzag-encoded. Read for case 3 applies the matching Hint.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.SignedVariant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(sceneId, writer);
         }
         else
@@ -658,7 +658,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     
         if(obj.battle_seed != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.battle_seed, writer);
             global::SocketSerializer.Write(obj.battle_seed, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -667,7 +667,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
                     }
     
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::protocol.C2GEnterHeroesWarBattleResponse Read(global::protocol.C2GEnterHeroesWarBattleResponse obj, global::ProtoBuf.ProtoReader reader)
@@ -771,15 +771,15 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2GEntityDeadRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((global::protocol.C2GEntityDeadRequest)obj).GetType() != typeof(global::protocol.C2GEntityDeadRequest))
+        if(obj.GetType() != typeof(global::protocol.C2GEntityDeadRequest))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEntityDeadRequest), ((global::protocol.C2GEntityDeadRequest)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEntityDeadRequest), obj.GetType());
         }
     
         int templateId = obj.template_id;
-        if(templateId != (int)0)
+        if(templateId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(templateId, writer);
         }
         else
@@ -787,9 +787,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int killBuddy = obj.kill_buddy;
-        if(killBuddy != (int)0)
+        if(killBuddy != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(killBuddy, writer);
         }
         else
@@ -797,9 +797,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int combo = obj.combo;
-        if(combo != (int)0)
+        if(combo != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(combo, writer);
         }
         else
@@ -807,9 +807,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int killItem = obj.killitem;
-        if(killItem != (int)0)
+        if(killItem != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(killItem, writer);
         }
         else
@@ -817,9 +817,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int killSkill = obj.killskill;
-        if(killSkill != (int)0)
+        if(killSkill != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(killSkill, writer);
         }
         else
@@ -827,9 +827,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int stageId = obj.stage_id;
-        if(stageId != (int)0)
+        if(stageId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
         }
         else
@@ -838,9 +838,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     
         // A pid of zero is indistinguishable from an absent pid on the wire.
         int pid = obj.pid;
-        if(pid != (int)0)
+        if(pid != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(pid, writer);
         }
         else
@@ -848,16 +848,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
     
         int deathByKilled = obj.death_by_killed;
-        if(deathByKilled != (int)0)
+        if(deathByKilled != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(deathByKilled, writer);
         }
         else
         {
                     }
     
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::protocol.C2GEntityDeadRequest Read(global::protocol.C2GEntityDeadRequest obj, global::ProtoBuf.ProtoReader reader)
@@ -986,15 +986,15 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2GEntityDeadResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((global::protocol.C2GEntityDeadResponse)obj).GetType() != typeof(global::protocol.C2GEntityDeadResponse))
+        if(obj.GetType() != typeof(global::protocol.C2GEntityDeadResponse))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEntityDeadResponse), ((global::protocol.C2GEntityDeadResponse)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2GEntityDeadResponse), obj.GetType());
         }
     
         // A null position omits field 1.
         if(obj.pos != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.pos, writer);
             global::SocketSerializer.Write(obj.pos, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -1013,7 +1013,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     global::protocol.DropItem item = enumerator.Current;
                     // Dropped items repeat field 2, one length-delimited entry each.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     global::SocketSerializer.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -1039,7 +1039,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::protocol.DropItem item = enumerator.Current;
                     // Dropped entities use field 3. Swapping this number with 2 would move every
                     // entry into the other list on the receiving side.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     global::SocketSerializer.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -1054,7 +1054,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
                     }
     
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
 }

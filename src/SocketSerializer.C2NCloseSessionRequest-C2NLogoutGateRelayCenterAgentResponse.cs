@@ -12,7 +12,7 @@ public sealed partial class SocketSerializer : TypeModel
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NCloseSessionRequest), obj.GetType()); }
 		// This message has no known fields, so its whole wire form is whatever unknown fields were
 		// kept when it was read. A fresh instance writes zero bytes.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	/// <summary>
@@ -29,7 +29,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	// This is reached when the message has no fields at all, which is the normal case for this
     	// message.
@@ -43,7 +43,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NCloseSessionResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NCloseSessionResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NCloseSessionResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NCloseSessionResponse Read(C2NCloseSessionResponse obj, ProtoBuf.ProtoReader source) {
@@ -54,7 +54,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NCloseSessionResponse tmp137 = new C2NCloseSessionResponse();
@@ -70,14 +70,14 @@ public sealed partial class SocketSerializer : TypeModel
 		// 300 is written as header byte 8 ((1 << 3) | 0 for varint) followed by 0xAC 0x02, three
 		// bytes in all. A negative id is written as a ten-byte varint.
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
 		// Unknown fields go out after the known ones, so a message relayed without changes keeps
 		// the fields this client does not model.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -109,7 +109,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	// An empty stream still yields a new, registered instance with default values, so callers
@@ -124,7 +124,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLoginGateBattleResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateBattleResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateBattleResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLoginGateBattleResponse Read(C2NLoginGateBattleResponse obj, ProtoBuf.ProtoReader source) {
@@ -135,7 +135,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLoginGateBattleResponse tmp137 = new C2NLoginGateBattleResponse();
@@ -149,12 +149,12 @@ public sealed partial class SocketSerializer : TypeModel
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateChatRequest), obj.GetType()); }
 		// This has the same encoding as the battle request: field 1 is varint and 0 is omitted.
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -180,7 +180,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	if (obj == null) {
@@ -193,7 +193,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLoginGateChatResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateChatResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateChatResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLoginGateChatResponse Read(C2NLoginGateChatResponse obj, ProtoBuf.ProtoReader source) {
@@ -204,7 +204,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLoginGateChatResponse tmp137 = new C2NLoginGateChatResponse();
@@ -217,12 +217,12 @@ public sealed partial class SocketSerializer : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateRelayCenterAgentRequest))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateRelayCenterAgentRequest), obj.GetType()); }
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -244,7 +244,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	if (obj == null) {
@@ -257,7 +257,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLoginGateRelayCenterAgentResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateRelayCenterAgentResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateRelayCenterAgentResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLoginGateRelayCenterAgentResponse Read(C2NLoginGateRelayCenterAgentResponse obj, ProtoBuf.ProtoReader source) {
@@ -268,7 +268,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLoginGateRelayCenterAgentResponse tmp137 = new C2NLoginGateRelayCenterAgentResponse();
@@ -305,14 +305,14 @@ public sealed partial class SocketSerializer : TypeModel
 		} else {
 		}
 		int tmp106 = obj.region_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			// region_id uses field 3 with header byte 24. A value of 0 is skipped, just as
 			// server_id is in the other requests.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -368,7 +368,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp589, source);
     				obj = tmp589;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	// An empty message gives channel, uid and region_id their default values. With the skip
@@ -383,7 +383,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLoginGateResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLoginGateResponse Read(C2NLoginGateResponse obj, ProtoBuf.ProtoReader source) {
@@ -394,7 +394,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLoginGateResponse tmp137 = new C2NLoginGateResponse();
@@ -411,12 +411,12 @@ public sealed partial class SocketSerializer : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateTownRequest))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateTownRequest), obj.GetType()); }
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -438,7 +438,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	if (obj == null) {
@@ -451,7 +451,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLoginGateTownResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateTownResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateTownResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLoginGateTownResponse Read(C2NLoginGateTownResponse obj, ProtoBuf.ProtoReader source) {
@@ -462,7 +462,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLoginGateTownResponse tmp137 = new C2NLoginGateTownResponse();
@@ -478,12 +478,12 @@ public sealed partial class SocketSerializer : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateWatchCenterRequest))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateWatchCenterRequest), obj.GetType()); }
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -505,7 +505,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	if (obj == null) {
@@ -518,7 +518,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLoginGateWatchCenterResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLoginGateWatchCenterResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLoginGateWatchCenterResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLoginGateWatchCenterResponse Read(C2NLoginGateWatchCenterResponse obj, ProtoBuf.ProtoReader source) {
@@ -529,7 +529,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLoginGateWatchCenterResponse tmp137 = new C2NLoginGateWatchCenterResponse();
@@ -546,12 +546,12 @@ public sealed partial class SocketSerializer : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLogoutGateBattleRequest))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLogoutGateBattleRequest), obj.GetType()); }
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -573,7 +573,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	if (obj == null) {
@@ -590,7 +590,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLogoutGateBattleResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLogoutGateBattleResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLogoutGateBattleResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLogoutGateBattleResponse Read(C2NLogoutGateBattleResponse obj, ProtoBuf.ProtoReader source) {
@@ -601,7 +601,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLogoutGateBattleResponse tmp137 = new C2NLogoutGateBattleResponse();
@@ -614,12 +614,12 @@ public sealed partial class SocketSerializer : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLogoutGateChatRequest))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLogoutGateChatRequest), obj.GetType()); }
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -641,7 +641,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	if (obj == null) {
@@ -654,7 +654,7 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLogoutGateChatResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLogoutGateChatResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLogoutGateChatResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 	private static C2NLogoutGateChatResponse Read(C2NLogoutGateChatResponse obj, ProtoBuf.ProtoReader source) {
@@ -665,7 +665,7 @@ public sealed partial class SocketSerializer : TypeModel
     			ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     			obj = tmp90;
     		}
-    		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    		source.AppendExtensionData(obj);
         }
     	if (obj == null) {
     		C2NLogoutGateChatResponse tmp137 = new C2NLogoutGateChatResponse();
@@ -681,12 +681,12 @@ public sealed partial class SocketSerializer : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLogoutGateRelayCenterAgentRequest))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLogoutGateRelayCenterAgentRequest), obj.GetType()); }
 		int tmp106 = obj.server_id;
-		if (tmp106 != default(int)) {
+		if (tmp106 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp106, dest);
 		} else {
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		
 	}
 
@@ -708,7 +708,7 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp348, source);
     				obj = tmp348;
     			}
-    			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    			source.AppendExtensionData(obj);
     		    continue;
         }
     	if (obj == null) {
@@ -725,6 +725,6 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(C2NLogoutGateRelayCenterAgentResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(C2NLogoutGateRelayCenterAgentResponse))) {  } // abstract or same
 		else { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(C2NLogoutGateRelayCenterAgentResponse), obj.GetType()); }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 } // end class

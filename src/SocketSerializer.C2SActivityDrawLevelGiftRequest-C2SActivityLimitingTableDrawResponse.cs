@@ -111,7 +111,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         // thing, leaving whatever the target already holds. For example, 7 goes out as 0x08 0x07,
         // and 0 produces no bytes.
         int tmp = obj.activity_id;
-        if(tmp != default(int)) {
+        if(tmp != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Int32 uses plain varint encoding, so a negative value takes 10 bytes on the wire.
             ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
@@ -413,7 +413,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         // A draw count of zero is omitted like any other default int. For example, times = 10 goes
         // out as 0x08 0x0A.
         int tmp = obj.times;
-        if(tmp != default(int)) {
+        if(tmp != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }

@@ -156,12 +156,12 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityLimitingTableInfoRequest instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityLimitingTableInfoRequest))
+		if (instance.GetType() != typeof(protocol.C2SActivityLimitingTableInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableInfoRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableInfoRequest), instance.GetType());
 		}
 		// There are no fields to write, so only preserved unknown fields are emitted.
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -194,9 +194,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityLimitingTableInfoResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityLimitingTableInfoResponse))
+		if (instance.GetType() != typeof(protocol.C2SActivityLimitingTableInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableInfoResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableInfoResponse), instance.GetType());
 		}
 		// A null info is skipped entirely. Otherwise it is written as a length-delimited
 		// sub-message, with StartSubItem and EndSubItem wrapping the nested body.
@@ -204,7 +204,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (info != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)info, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(info, writer);
 			Write(info, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -217,7 +217,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -287,9 +287,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityLimitingTableRankRequest instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityLimitingTableRankRequest))
+		if (instance.GetType() != typeof(protocol.C2SActivityLimitingTableRankRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRankRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRankRequest), instance.GetType());
 		}
 		int value = instance.page;
 		if (value != 0)
@@ -297,7 +297,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -346,9 +346,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityLimitingTableRankResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityLimitingTableRankResponse))
+		if (instance.GetType() != typeof(protocol.C2SActivityLimitingTableRankResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRankResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRankResponse), instance.GetType());
 		}
 		int value = instance.rank_me;
 		if (value != 0)
@@ -362,12 +362,12 @@ public sealed partial class SocketSerializer : TypeModel
 			foreach (protocol.LimitingTableRankItem current in list)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken val = ProtoWriter.StartSubItem((object)current, writer);
+				SubItemToken val = ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
 				ProtoWriter.EndSubItem(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -442,9 +442,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityLimitingTableRewardRequest instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityLimitingTableRewardRequest))
+		if (instance.GetType() != typeof(protocol.C2SActivityLimitingTableRewardRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRewardRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRewardRequest), instance.GetType());
 		}
 		int value = instance.score;
 		if (value != 0)
@@ -452,7 +452,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -500,9 +500,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityLimitingTableRewardResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityLimitingTableRewardResponse))
+		if (instance.GetType() != typeof(protocol.C2SActivityLimitingTableRewardResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRewardResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityLimitingTableRewardResponse), instance.GetType());
 		}
 		int value = instance.score;
 		if (value != 0)
@@ -514,7 +514,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (profile != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)profile, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
 			Write(profile, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -522,7 +522,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (itemchange != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem((object)itemchange, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(itemchange, writer);
 			Write(itemchange, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
@@ -532,12 +532,12 @@ public sealed partial class SocketSerializer : TypeModel
 			foreach (protocol.PrizeShowItem current in list)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken val = ProtoWriter.StartSubItem((object)current, writer);
+				SubItemToken val = ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
 				ProtoWriter.EndSubItem(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -656,11 +656,11 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityOpenListRequest instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityOpenListRequest))
+		if (instance.GetType() != typeof(protocol.C2SActivityOpenListRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityOpenListRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityOpenListRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -694,9 +694,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityOpenListResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityOpenListResponse))
+		if (instance.GetType() != typeof(protocol.C2SActivityOpenListResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityOpenListResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityOpenListResponse), instance.GetType());
 		}
 		System.Collections.Generic.List<protocol.ActivityOpenInfo> list = instance.open_list;
 		if (list != null)
@@ -704,12 +704,12 @@ public sealed partial class SocketSerializer : TypeModel
 			foreach (protocol.ActivityOpenInfo current in list)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken val = ProtoWriter.StartSubItem((object)current, writer);
+				SubItemToken val = ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
 				ProtoWriter.EndSubItem(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -768,11 +768,11 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityServiceInfoRequest instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityServiceInfoRequest))
+		if (instance.GetType() != typeof(protocol.C2SActivityServiceInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityServiceInfoRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityServiceInfoRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -805,19 +805,19 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivityServiceInfoResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivityServiceInfoResponse))
+		if (instance.GetType() != typeof(protocol.C2SActivityServiceInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityServiceInfoResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityServiceInfoResponse), instance.GetType());
 		}
 		protocol.ServiceActivity service_activity = instance.service_activity;
 		if (service_activity != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)service_activity, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(service_activity, writer);
 			Write(service_activity, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -870,11 +870,11 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivitysPreNoticeRequest instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivitysPreNoticeRequest))
+		if (instance.GetType() != typeof(protocol.C2SActivitysPreNoticeRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivitysPreNoticeRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivitysPreNoticeRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -908,9 +908,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SActivitysPreNoticeResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SActivitysPreNoticeResponse))
+		if (instance.GetType() != typeof(protocol.C2SActivitysPreNoticeResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivitysPreNoticeResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivitysPreNoticeResponse), instance.GetType());
 		}
 		int value = instance.activity_id;
 		if (value != 0)
@@ -948,6 +948,6 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteString(value4, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 }

@@ -20,7 +20,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						var  created = new protocol.C2SActivitysPreNoticeResponse();
 						// The new instance is registered with the reader before any field is set
 						// on it.
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					// If the same field appears more than once, the last value read wins.
@@ -30,7 +30,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
 					if (message == null) {
 						var  created = new protocol.C2SActivitysPreNoticeResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					value = reader.ReadInt32();
@@ -39,7 +39,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 3:
 					if (message == null) {
 						var  created = new protocol.C2SActivitysPreNoticeResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  text = reader.ReadString();
@@ -49,7 +49,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 4:
 					if (message == null) {
 						var  created = new protocol.C2SActivitysPreNoticeResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					text = reader.ReadString();
@@ -58,19 +58,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (message == null) {
 						var  created = new protocol.C2SActivitysPreNoticeResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					// Unknown field numbers are stored on the message as extension data, so a
 					// later Write emits them again unchanged.
-					reader.AppendExtensionData((IExtensible)message);
+					reader.AppendExtensionData(message);
 					break;
 			}
 		}
 		// Input with no fields still yields a fresh instance, never null.
 		if (message == null) {
 			var  created = new protocol.C2SActivitysPreNoticeResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -85,7 +85,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		if (message.GetType() != typeof(protocol.C2SActivityTurnTableConfigInfoRequest)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityTurnTableConfigInfoRequest), message.GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableConfigInfoRequest Read(protocol.C2SActivityTurnTableConfigInfoRequest message, ProtoReader reader) {
 		int num;
@@ -93,14 +93,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (message == null) {
 				var  created = new protocol.C2SActivityTurnTableConfigInfoRequest();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				message = created;
 			}
-			reader.AppendExtensionData((IExtensible)message);
+			reader.AppendExtensionData(message);
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableConfigInfoRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -120,7 +120,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				// StartSubItem and EndSubItem bracket the nested write so its length prefix can be
 				// filled in. Every StartSubItem must be matched by its EndSubItem, or the outer
 				// message is left unterminated.
-				var  token = ProtoWriter.StartSubItem((object)item, writer);
+				var  token = ProtoWriter.StartSubItem(item, writer);
 				Write(item,writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -130,7 +130,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			for (int i = 0; i < ranks.Count; i++) {
 				var  item = ranks[i];
 				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				var  token = ProtoWriter.StartSubItem((object)item, writer);
+				var  token = ProtoWriter.StartSubItem(item, writer);
 				Write(item,writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -140,14 +140,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			for (int i = 0; i < highRanks.Count; i++) {
 				var  item = highRanks[i];
 				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				var  token = ProtoWriter.StartSubItem((object)item, writer);
+				var  token = ProtoWriter.StartSubItem(item, writer);
 				Write(item,writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Extension data is written after the known fields, so unknown fields kept from an earlier
 		// Read survive a round trip.
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableConfigInfoResponse Read(protocol.C2SActivityTurnTableConfigInfoResponse message, ProtoReader reader) {
 		int num;
@@ -156,7 +156,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 1: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableConfigInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  scores = message.score_list;
@@ -180,7 +180,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 2: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableConfigInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  ranks = message.rank_list;
@@ -198,7 +198,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 3: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableConfigInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  highRanks = message.high_rank_list;
@@ -216,17 +216,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableConfigInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
-					reader.AppendExtensionData((IExtensible)message);
+					reader.AppendExtensionData(message);
 					break;
 				}
 			}
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableConfigInfoResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -249,7 +249,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableDrawRequest Read(protocol.C2SActivityTurnTableDrawRequest message, ProtoReader reader) {
 		int num;
@@ -259,7 +259,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawRequest();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					value = reader.ReadInt32();
@@ -268,7 +268,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawRequest();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					value = reader.ReadInt32();
@@ -277,16 +277,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawRequest();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
-					reader.AppendExtensionData((IExtensible)message);
+					reader.AppendExtensionData(message);
 					break;
 			}
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableDrawRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -300,14 +300,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		var  profile = message.profile;
 		if (profile != null) {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			var  token = ProtoWriter.StartSubItem((object)profile, writer);
+			var  token = ProtoWriter.StartSubItem(profile, writer);
 			Write(profile,writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		var  itemchange = message.itemchange;
 		if (itemchange != null) {
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			var  token = ProtoWriter.StartSubItem((object)itemchange, writer);
+			var  token = ProtoWriter.StartSubItem(itemchange, writer);
 			Write(itemchange,writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -316,7 +316,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			for (int i = 0; i < prizes.Count; i++) {
 				var  item = prizes[i];
 				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				var  token = ProtoWriter.StartSubItem((object)item, writer);
+				var  token = ProtoWriter.StartSubItem(item, writer);
 				Write(item,writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -327,7 +327,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemIndex, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableDrawResponse Read(protocol.C2SActivityTurnTableDrawResponse message, ProtoReader reader) {
 		int num;
@@ -336,7 +336,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 1: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					// Passing the current profile makes Read merge the incoming fields into that
@@ -353,7 +353,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 2: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  current = message.itemchange;
@@ -367,7 +367,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 3: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  prizes = message.prize_show_item;
@@ -385,7 +385,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 4: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					int value = reader.ReadInt32();
@@ -395,17 +395,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
-					reader.AppendExtensionData((IExtensible)message);
+					reader.AppendExtensionData(message);
 					break;
 				}
 			}
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableDrawResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -417,7 +417,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		if (message.GetType() != typeof(protocol.C2SActivityTurnTableInfoRequest)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SActivityTurnTableInfoRequest), message.GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableInfoRequest Read(protocol.C2SActivityTurnTableInfoRequest message, ProtoReader reader) {
 		int num;
@@ -425,14 +425,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (message == null) {
 				var  created = new protocol.C2SActivityTurnTableInfoRequest();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				message = created;
 			}
-			reader.AppendExtensionData((IExtensible)message);
+			reader.AppendExtensionData(message);
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableInfoRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -446,7 +446,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			for (int i = 0; i < infos.Count; i++) {
 				var  item = infos[i];
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				var  token = ProtoWriter.StartSubItem((object)item, writer);
+				var  token = ProtoWriter.StartSubItem(item, writer);
 				Write(item,writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -457,7 +457,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ifRuleViewed, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableInfoResponse Read(protocol.C2SActivityTurnTableInfoResponse message, ProtoReader reader) {
 		int num;
@@ -466,7 +466,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 1: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  infos = message.info;
@@ -484,7 +484,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 2: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					int value = reader.ReadInt32();
@@ -494,17 +494,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
-					reader.AppendExtensionData((IExtensible)message);
+					reader.AppendExtensionData(message);
 					break;
 				}
 			}
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableInfoResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -527,7 +527,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableMultiDrawRequest Read(protocol.C2SActivityTurnTableMultiDrawRequest message, ProtoReader reader) {
 		int num;
@@ -537,7 +537,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawRequest();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					value = reader.ReadInt32();
@@ -546,7 +546,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawRequest();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					value = reader.ReadInt32();
@@ -555,16 +555,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawRequest();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
-					reader.AppendExtensionData((IExtensible)message);
+					reader.AppendExtensionData(message);
 					break;
 			}
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableMultiDrawRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -580,14 +580,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		var  profile = message.profile;
 		if (profile != null) {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			var  token = ProtoWriter.StartSubItem((object)profile, writer);
+			var  token = ProtoWriter.StartSubItem(profile, writer);
 			Write(profile,writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		var  itemchange = message.itemchange;
 		if (itemchange != null) {
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			var  token = ProtoWriter.StartSubItem((object)itemchange, writer);
+			var  token = ProtoWriter.StartSubItem(itemchange, writer);
 			Write(itemchange,writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -596,7 +596,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			for (int i = 0; i < prizes.Count; i++) {
 				var  item = prizes[i];
 				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				var  token = ProtoWriter.StartSubItem((object)item, writer);
+				var  token = ProtoWriter.StartSubItem(item, writer);
 				Write(item,writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -606,7 +606,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemIndex, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 	private static protocol.C2SActivityTurnTableMultiDrawResponse Read(protocol.C2SActivityTurnTableMultiDrawResponse message, ProtoReader reader) {
 		int num;
@@ -615,7 +615,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 1: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  current = message.profile;
@@ -630,7 +630,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 2: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  current = message.itemchange;
@@ -644,7 +644,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 3: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					var  prizes = message.prize_show_item;
@@ -662,7 +662,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				case 4: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
 					int value = reader.ReadInt32();
@@ -672,17 +672,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: {
 					if (message == null) {
 						var  created = new protocol.C2SActivityTurnTableMultiDrawResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
-					reader.AppendExtensionData((IExtensible)message);
+					reader.AppendExtensionData(message);
 					break;
 				}
 			}
 		}
 		if (message == null) {
 			var  created = new protocol.C2SActivityTurnTableMultiDrawResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -697,6 +697,6 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(page, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 }

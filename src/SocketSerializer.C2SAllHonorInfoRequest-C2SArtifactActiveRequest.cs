@@ -68,7 +68,7 @@ public sealed partial class SocketSerializer : TypeModel
         int tmpfld_4 = instance.honor_point;
         // Zero is not written. On read an absent field leaves honor_point at whatever the instance
         // already held, so 0 and "not sent" look the same.
-        if (tmpfld_4 != default(int))
+        if (tmpfld_4 != 0)
         {
             // The header is (2 << 3) | 0 = 0x10, so a value of 7 goes out as 10 07. A negative
             // value is written as a 10-byte varint.
@@ -76,13 +76,13 @@ public sealed partial class SocketSerializer : TypeModel
         }
 
         int tmpfld_6 = instance.honor_level;
-        if (tmpfld_6 != default(int))
+        if (tmpfld_6 != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_6, dest);
         }
 
         int tmpfld_8 = instance.honor_rank;
-        if (tmpfld_8 != default(int))
+        if (tmpfld_8 != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_8, dest);
         }
@@ -157,7 +157,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAllHonorInfoResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_3 = (int)(source.ReadInt32());
+                        int num_3 = source.ReadInt32();
                         instance.honor_point = num_3;
                         continue;
                     }
@@ -168,7 +168,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAllHonorInfoResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_5 = (int)(source.ReadInt32());
+                        int num_5 = source.ReadInt32();
                         instance.honor_level = num_5;
                         continue;
                     }
@@ -179,7 +179,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAllHonorInfoResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_7 = (int)(source.ReadInt32());
+                        int num_7 = source.ReadInt32();
                         instance.honor_rank = num_7;
                         continue;
                     }
@@ -277,7 +277,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance.GetType() != typeof(protocol.C2SAnswerQuestionRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SAnswerQuestionRequest), instance.GetType());
         int tmpfld_1 = instance.state;
-        if (tmpfld_1 != default(int))
+        if (tmpfld_1 != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_1, dest);
         }
@@ -299,7 +299,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAnswerQuestionRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_1 = (int)(source.ReadInt32());
+                        int num_1 = source.ReadInt32();
                         instance.state = num_1;
                         continue;
                     }
@@ -327,13 +327,13 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance.GetType() != typeof(protocol.C2SAnswerQuestionResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SAnswerQuestionResponse), instance.GetType());
         int tmpfld_1 = instance.status;
-        if (tmpfld_1 != default(int))
+        if (tmpfld_1 != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_1, dest);
         }
 
         int tmpfld_3 = instance.result;
-        if (tmpfld_3 != default(int))
+        if (tmpfld_3 != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_3, dest);
         }
@@ -353,13 +353,13 @@ public sealed partial class SocketSerializer : TypeModel
         }
 
         int tmpfld_8 = instance.answer_time;
-        if (tmpfld_8 != default(int))
+        if (tmpfld_8 != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_8, dest);
         }
 
         int tmpfld_10 = instance.answer_num;
-        if (tmpfld_10 != default(int))
+        if (tmpfld_10 != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_10, dest);
         }
@@ -381,7 +381,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAnswerQuestionResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_1 = (int)(source.ReadInt32());
+                        int num_1 = source.ReadInt32();
                         instance.status = num_1;
                         continue;
                     }
@@ -392,7 +392,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAnswerQuestionResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_3 = (int)(source.ReadInt32());
+                        int num_3 = source.ReadInt32();
                         instance.result = num_3;
                         continue;
                     }
@@ -427,7 +427,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAnswerQuestionResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_8 = (int)(source.ReadInt32());
+                        int num_8 = source.ReadInt32();
                         instance.answer_time = num_8;
                         continue;
                     }
@@ -438,7 +438,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAnswerQuestionResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_10 = (int)(source.ReadInt32());
+                        int num_10 = source.ReadInt32();
                         instance.answer_num = num_10;
                         continue;
                     }
@@ -581,13 +581,13 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance.GetType() != typeof(protocol.C2SAnswerRewardResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SAnswerRewardResponse), instance.GetType());
         int tmpfld_1 = instance.status;
-        if (tmpfld_1 != default(int))
+        if (tmpfld_1 != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_1, dest);
         }
 
         int tmpfld_3 = instance.result;
-        if (tmpfld_3 != default(int))
+        if (tmpfld_3 != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_3, dest);
         }
@@ -645,7 +645,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAnswerRewardResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_1 = (int)(source.ReadInt32());
+                        int num_1 = source.ReadInt32();
                         instance.status = num_1;
                         continue;
                     }
@@ -656,7 +656,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SAnswerRewardResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_3 = (int)(source.ReadInt32());
+                        int num_3 = source.ReadInt32();
                         instance.result = num_3;
                         continue;
                     }
@@ -794,7 +794,7 @@ public sealed partial class SocketSerializer : TypeModel
         // false is not written, so a receiver cannot distinguish false from absent; both leave
         // result as it was.
         bool tmpfld_1 = instance.result;
-        if (tmpfld_1 != default(bool))
+        if (tmpfld_1)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteBoolean(tmpfld_1, dest);
         }
@@ -845,7 +845,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (instance.GetType() != typeof(protocol.C2SArtifactActiveRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactActiveRequest), instance.GetType());
         int tmpfld_1 = instance.id;
-        if (tmpfld_1 != default(int))
+        if (tmpfld_1 != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmpfld_1, dest);
         }
@@ -853,7 +853,7 @@ public sealed partial class SocketSerializer : TypeModel
         // matrix_pos uses field number 3 and no field 2 is defined. An incoming field 2 therefore
         // ends up in extension data.
         int tmpfld_3 = instance.matrix_pos;
-        if (tmpfld_3 != default(int))
+        if (tmpfld_3 != 0)
         {
             // The header is (3 << 3) | 0 = 0x18. The number must stay 3 to match the reader's case
             // 3 below.
@@ -877,7 +877,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SArtifactActiveRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_1 = (int)(source.ReadInt32());
+                        int num_1 = source.ReadInt32();
                         instance.id = num_1;
                         continue;
                     }
@@ -890,7 +890,7 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SArtifactActiveRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int num_3 = (int)(source.ReadInt32());
+                        int num_3 = source.ReadInt32();
                         instance.matrix_pos = num_3;
                         continue;
                     }

@@ -6,7 +6,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// The type must match exactly, because a subclass's extra members would be silently
 		// dropped by this fixed field layout, so a subtype throws instead of being written.
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactActiveResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactActiveResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactActiveResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactActiveResponse), obj.GetType());
 		{
 			protocol.ArtifactInfo tmp;
 			tmp = obj.artifact;
@@ -46,7 +46,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// Unknown fields captured on read are written after the known ones, so a message passed
 		// through this code keeps fields that this model does not know.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// With a non-null obj the incoming fields merge into it. With null, an instance is created on
@@ -72,7 +72,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 1:
 				{
@@ -155,7 +155,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SArtifactBuyRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactBuyRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactBuyRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactBuyRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactBuyRequest), obj.GetType());
 		{
 			int tmp;
 			tmp = obj.count;
@@ -168,7 +168,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactBuyRequest Read(C2SArtifactBuyRequest obj, ProtoBuf.ProtoReader reader)
 	{
@@ -184,7 +184,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 1:
 				{
@@ -210,7 +210,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SArtifactBuyResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactBuyResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactBuyResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactBuyResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactBuyResponse), obj.GetType());
 		{
 			protocol.PlayerProfile tmp;
 			tmp = obj.profile;
@@ -250,7 +250,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactBuyResponse Read(C2SArtifactBuyResponse obj, ProtoBuf.ProtoReader reader)
 	{
@@ -266,7 +266,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 2:
 				{
@@ -351,7 +351,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SArtifactCombieRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactCombieRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactCombieRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactCombieRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactCombieRequest), obj.GetType());
 		{
 			int tmp;
 			tmp = obj.id;
@@ -361,7 +361,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactCombieRequest Read(C2SArtifactCombieRequest obj, ProtoBuf.ProtoReader reader)
 	{
@@ -377,7 +377,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 1:
 				{
@@ -402,7 +402,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SArtifactCombieResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactCombieResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactCombieResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactCombieResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactCombieResponse), obj.GetType());
 		{
 			protocol.ArtifactInfo tmp;
 			tmp = obj.artifact;
@@ -449,7 +449,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactCombieResponse Read(C2SArtifactCombieResponse obj, ProtoBuf.ProtoReader reader)
 	{
@@ -465,7 +465,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 1:
 				{
@@ -566,7 +566,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SArtifactGradeUpRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactGradeUpRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactGradeUpRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactGradeUpRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactGradeUpRequest), obj.GetType());
 		{
 			int tmp;
 			tmp = obj.id;
@@ -586,7 +586,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactGradeUpRequest Read(C2SArtifactGradeUpRequest obj, ProtoBuf.ProtoReader reader)
 	{
@@ -602,7 +602,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 1:
 				{
@@ -638,7 +638,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SArtifactGradeUpResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactGradeUpResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactGradeUpResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactGradeUpResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactGradeUpResponse), obj.GetType());
 		{
 			protocol.ArtifactInfo tmp;
 			tmp = obj.artifact;
@@ -695,7 +695,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactGradeUpResponse Read(C2SArtifactGradeUpResponse obj, ProtoBuf.ProtoReader reader)
 	{
@@ -711,7 +711,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 1:
 				{
@@ -826,8 +826,8 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// This message has no known fields, so only the extension data is written. An empty
 		// instance produces zero bytes.
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactInfoRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactInfoRequest), ((object)obj).GetType());
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		if(obj.GetType() != typeof(protocol.C2SArtifactInfoRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactInfoRequest), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactInfoRequest Read(C2SArtifactInfoRequest obj, ProtoBuf.ProtoReader reader)
 	{
@@ -841,7 +841,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 				obj = __pb__tmp;
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if(obj == null)
 		{
@@ -853,7 +853,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SArtifactInfoResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)obj).GetType() != (object)typeof(protocol.C2SArtifactInfoResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactInfoResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.C2SArtifactInfoResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SArtifactInfoResponse), obj.GetType());
 		{
 			// A null list and an empty list both write nothing and are indistinguishable after a
 			// round trip.
@@ -869,7 +869,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static C2SArtifactInfoResponse Read(C2SArtifactInfoResponse obj, ProtoBuf.ProtoReader reader)
 	{
@@ -885,7 +885,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
 					obj = __pb__tmp;
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 				case 1:
 				{

@@ -249,7 +249,7 @@ public sealed partial class SocketSerializer : TypeModel {
         bool isLock = obj.is_lock;
         // False is the default and is skipped. is_lock true goes out as 18 01, and false writes
         // nothing.
-        if(isLock != false){
+        if(isLock){
             ProtoWriter.WriteFieldHeader(fieldNumber:3, wireType:WireType.Variant, writer:dest);
             ProtoWriter.WriteBoolean(value:isLock, writer:dest);
         }

@@ -9,7 +9,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type may be written. A subclass would carry members this method never
         // emits, so it is rejected here rather than silently truncated on the wire.
-        if (((object)value).GetType() != typeof(global::protocol.C2SArtifactSlimResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SArtifactSlimResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SArtifactSlimResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SArtifactSlimResponse), value.GetType());
         ProtoBuf.SubItemToken token;
         // A null reference field is omitted entirely. The reader then leaves the matching property
         // at whatever it already held, so null and absent mean the same thing on the wire.
@@ -20,7 +20,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             // StartSubItem reserves a length prefix that EndSubItem fills in once the nested bytes
             // are known. Each Start must be matched by exactly one End on the same token, or the
             // outer message's lengths go wrong.
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) artifact, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(artifact, writer);
             SocketSerializer.Write(artifact, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -28,7 +28,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) profile, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
             SocketSerializer.Write(profile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -36,7 +36,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (itemChange != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) itemChange, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(itemChange, writer);
             SocketSerializer.Write(itemChange, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -49,14 +49,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (global::protocol.PrizeShowItem item in prizeShowItems)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                token = ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 SocketSerializer.Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields captured by an earlier Read are written back after the known ones. A
         // message can then pass through this client without losing data added by a newer peer.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 // NoteObject registers the new instance with the reader before any nested content
                 // is read. Doing it later would break protobuf-net's reference tracking for
                 // objects that point back to it.
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SArtifactSlimResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SArtifactSlimResponse(), reader);
                 // The existing child is passed down so that nested fields merge into it instead of
                 // replacing it outright.
                 global::protocol.ArtifactInfo current = value.artifact;
@@ -89,7 +89,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 2)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SArtifactSlimResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SArtifactSlimResponse(), reader);
                 global::protocol.PlayerProfile current = value.profile;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.PlayerProfile result = SocketSerializer.Read(current, reader);
@@ -98,7 +98,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 3)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SArtifactSlimResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SArtifactSlimResponse(), reader);
                 global::protocol.ItemChangeInfo current = value.itemchange;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.ItemChangeInfo result = SocketSerializer.Read(current, reader);
@@ -107,7 +107,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 4)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SArtifactSlimResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SArtifactSlimResponse(), reader);
                 global::System.Collections.Generic.List<global::protocol.PrizeShowItem> list = value.prize_show_item;
                 if (list == null) list = new global::System.Collections.Generic.List<global::protocol.PrizeShowItem>();
                 // Remembers the field number so the loop below only continues while the next
@@ -130,18 +130,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // Unrecognised field numbers are stored as extension data instead of being
                 // skipped, so Write can re-emit them later.
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SArtifactSlimResponse()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SArtifactSlimResponse(), reader);
+                reader.AppendExtensionData(value);
             }
         }
         // An empty message, with no fields at all, still yields a non-null instance.
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SArtifactSlimResponse()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SArtifactSlimResponse(), reader);
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncBattleRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncBattleRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBattleRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SAsyncBattleRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBattleRequest), value.GetType());
         int copyId = value.copyid;
         // Zero is the proto default and is not written. A receiver cannot tell a 0 from an absent
         // field, and both decode to 0.
@@ -177,7 +177,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncBattleRequest Read(global::protocol.C2SAsyncBattleRequest value, ProtoBuf.ProtoReader reader)
@@ -187,7 +187,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleRequest()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleRequest(), reader);
                 // ReadInt32 over a plain varint. A negative copyid is sent as a ten-byte varint
                 // but still reads back correctly.
                 int copyId = reader.ReadInt32();
@@ -195,7 +195,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 2)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleRequest()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleRequest(), reader);
                 // Must match the SignedVariant used when writing field 2. Without this hint,
                 // ReadInt64 would treat the zigzag bytes as a plain varint, turning a written 1
                 // into 2.
@@ -205,29 +205,29 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 3)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleRequest()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleRequest(), reader);
                 int copyLevel = reader.ReadInt32();
                 value.copylevel = copyLevel;
             }
             else if (fieldNumber == 4)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleRequest()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleRequest(), reader);
                 int rank = reader.ReadInt32();
                 value.rank = rank;
             }
             else
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleRequest()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleRequest(), reader);
+                reader.AppendExtensionData(value);
             }
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleRequest()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleRequest(), reader);
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncBattleResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncBattleResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBattleResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SAsyncBattleResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBattleResponse), value.GetType());
         // One token variable is reused because the sub-items are written one after another and
         // never overlap.
         ProtoBuf.SubItemToken token;
@@ -235,7 +235,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) profile, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
             SocketSerializer.Write(profile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -243,7 +243,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (response != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) response, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(response, writer);
             SocketSerializer.Write(response, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -255,7 +255,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(roomKey, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncBattleResponse Read(global::protocol.C2SAsyncBattleResponse value, ProtoBuf.ProtoReader reader)
@@ -265,7 +265,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleResponse(), reader);
                 global::protocol.PlayerProfile current = value.profile;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.PlayerProfile result = SocketSerializer.Read(current, reader);
@@ -274,7 +274,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 2)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleResponse(), reader);
                 global::protocol.BattleInfo current = value.response;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.BattleInfo result = SocketSerializer.Read(current, reader);
@@ -283,18 +283,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 3)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleResponse(), reader);
                 string roomKey = reader.ReadString();
                 // Only a non-null string replaces the existing value.
                 if (roomKey != null) value.room_key = roomKey;
             }
             else
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleResponse()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleResponse(), reader);
+                reader.AppendExtensionData(value);
             }
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBattleResponse()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBattleResponse(), reader);
         return value;
     }
 
@@ -302,8 +302,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // This message has no known fields. Only extension data, if any was captured earlier, is
         // written, so a fresh instance serializes to zero bytes.
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncBuyTimesRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBuyTimesRequest), ((object)value).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        if (value.GetType() != typeof(global::protocol.C2SAsyncBuyTimesRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBuyTimesRequest), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncBuyTimesRequest Read(global::protocol.C2SAsyncBuyTimesRequest value, ProtoBuf.ProtoReader reader)
@@ -312,17 +312,17 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // With no known fields, every field that arrives is kept as extension data.
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBuyTimesRequest()), reader);
-            reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+            if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBuyTimesRequest(), reader);
+            reader.AppendExtensionData(value);
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBuyTimesRequest()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBuyTimesRequest(), reader);
         // Always returns an instance, even for zero input bytes.
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncBuyTimesResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncBuyTimesResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBuyTimesResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SAsyncBuyTimesResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncBuyTimesResponse), value.GetType());
         ProtoBuf.SubItemToken token;
         global::protocol.AsyncInfo asyncInfo = value.async_info;
         if (asyncInfo != null)
@@ -330,7 +330,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             // Sub-messages use the String wire type because they are length-delimited like strings
             // and bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) asyncInfo, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(asyncInfo, writer);
             SocketSerializer.Write(asyncInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -338,7 +338,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) profile, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
             SocketSerializer.Write(profile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -346,11 +346,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (response != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) response, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(response, writer);
             SocketSerializer.Write(response, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncBuyTimesResponse Read(global::protocol.C2SAsyncBuyTimesResponse value, ProtoBuf.ProtoReader reader)
@@ -360,7 +360,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBuyTimesResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBuyTimesResponse(), reader);
                 global::protocol.AsyncInfo current = value.async_info;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.AsyncInfo result = SocketSerializer.Read(current, reader);
@@ -369,7 +369,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 2)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBuyTimesResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBuyTimesResponse(), reader);
                 global::protocol.PlayerProfile current = value.profile;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.PlayerProfile result = SocketSerializer.Read(current, reader);
@@ -378,7 +378,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 3)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBuyTimesResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBuyTimesResponse(), reader);
                 global::protocol.ScoreInfo current = value.response;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.ScoreInfo result = SocketSerializer.Read(current, reader);
@@ -387,19 +387,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBuyTimesResponse()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBuyTimesResponse(), reader);
+                reader.AppendExtensionData(value);
             }
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncBuyTimesResponse()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncBuyTimesResponse(), reader);
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncInfoRequest value, ProtoBuf.ProtoWriter writer)
     {
         // Same rule as the other writers: the exact type only, no subtypes.
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncInfoRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncInfoRequest), ((object)value).GetType()); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        if (value.GetType() != typeof(global::protocol.C2SAsyncInfoRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncInfoRequest), value.GetType()); }
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncInfoRequest Read(global::protocol.C2SAsyncInfoRequest value, ProtoBuf.ProtoReader reader)
@@ -408,22 +408,22 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             // Every incoming field is unknown for this message and is preserved as extension data.
-            if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncInfoRequest()), reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+            if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncInfoRequest(), reader); }
+            reader.AppendExtensionData(value);
         }
-        if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncInfoRequest()), reader); }
+        if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncInfoRequest(), reader); }
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncInfoResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncInfoResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SAsyncInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncInfoResponse), value.GetType());
         ProtoBuf.SubItemToken token;
         global::protocol.AsyncInfo asyncInfo = value.async_info;
         if (asyncInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) asyncInfo, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(asyncInfo, writer);
             SocketSerializer.Write(asyncInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -433,11 +433,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (matrix != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object) matrix, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(matrix, writer);
             SocketSerializer.Write(matrix, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncInfoResponse Read(global::protocol.C2SAsyncInfoResponse value, ProtoBuf.ProtoReader reader)
@@ -447,7 +447,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncInfoResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncInfoResponse(), reader);
                 global::protocol.AsyncInfo current = value.async_info;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.AsyncInfo result = SocketSerializer.Read(current, reader);
@@ -456,7 +456,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else if (fieldNumber == 2)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncInfoResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncInfoResponse(), reader);
                 global::protocol.MatrixInfo current = value.matrix;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.MatrixInfo result = SocketSerializer.Read(current, reader);
@@ -465,17 +465,17 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncInfoResponse()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncInfoResponse(), reader);
+                reader.AppendExtensionData(value);
             }
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncInfoResponse()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncInfoResponse(), reader);
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncRankGetRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncRankGetRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncRankGetRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SAsyncRankGetRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncRankGetRequest), value.GetType());
         // A rank_id or page of 0 is not sent, so the receiver cannot distinguish page 0 from no
         // page given.
         int rankId = value.rank_id;
@@ -492,7 +492,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(page, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncRankGetRequest Read(global::protocol.C2SAsyncRankGetRequest value, ProtoBuf.ProtoReader reader)
@@ -502,40 +502,40 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncRankGetRequest()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncRankGetRequest(), reader);
                 int rankId = reader.ReadInt32();
                 value.rank_id = rankId;
             }
             else if (fieldNumber == 2)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncRankGetRequest()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncRankGetRequest(), reader);
                 // A later occurrence of field 2 overrides an earlier one.
                 int page = reader.ReadInt32();
                 value.page = page;
             }
             else
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncRankGetRequest()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncRankGetRequest(), reader);
+                reader.AppendExtensionData(value);
             }
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncRankGetRequest()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncRankGetRequest(), reader);
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncRankGetResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncRankGetResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncRankGetResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SAsyncRankGetResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncRankGetResponse), value.GetType());
         // The token is declared inside the block because this message has only one sub-item.
         global::protocol.AsyncRankInfo rankInfo = value.rank_info;
         if (rankInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) rankInfo, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rankInfo, writer);
             SocketSerializer.Write(rankInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncRankGetResponse Read(global::protocol.C2SAsyncRankGetResponse value, ProtoBuf.ProtoReader reader)
@@ -545,7 +545,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncRankGetResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncRankGetResponse(), reader);
                 global::protocol.AsyncRankInfo current = value.rank_info;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protocol.AsyncRankInfo result = SocketSerializer.Read(current, reader);
@@ -555,19 +555,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncRankGetResponse()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncRankGetResponse(), reader);
+                reader.AppendExtensionData(value);
             }
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncRankGetResponse()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncRankGetResponse(), reader);
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncReportRequest value, ProtoBuf.ProtoWriter writer)
     {
         // Empty request that carries only extension data.
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncReportRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncReportRequest), ((object)value).GetType()); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        if (value.GetType() != typeof(global::protocol.C2SAsyncReportRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncReportRequest), value.GetType()); }
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncReportRequest Read(global::protocol.C2SAsyncReportRequest value, ProtoBuf.ProtoReader reader)
@@ -576,16 +576,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             // All fields are treated as unknown and retained.
-            if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportRequest()), reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+            if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncReportRequest(), reader); }
+            reader.AppendExtensionData(value);
         }
-        if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportRequest()), reader); }
+        if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncReportRequest(), reader); }
         return value;
     }
 
     private static void Write(global::protocol.C2SAsyncReportResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(global::protocol.C2SAsyncReportResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncReportResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(global::protocol.C2SAsyncReportResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SAsyncReportResponse), value.GetType());
         global::System.Collections.Generic.List<global::protocol.AsyncReport> reports = value.async_report;
         if (reports != null)
         {
@@ -594,13 +594,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (global::protocol.AsyncReport report in reports)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) report, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(report, writer);
                 SocketSerializer.Write(report, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Extension data always goes last, after all known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SAsyncReportResponse Read(global::protocol.C2SAsyncReportResponse value, ProtoBuf.ProtoReader reader)
@@ -610,7 +610,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportResponse()), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncReportResponse(), reader);
                 global::System.Collections.Generic.List<global::protocol.AsyncReport> list = value.async_report;
                 int listField = reader.FieldNumber;
                 do
@@ -624,19 +624,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportResponse()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncReportResponse(), reader);
+                reader.AppendExtensionData(value);
             }
         }
-        if (value == null) ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SAsyncReportResponse()), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SAsyncReportResponse(), reader);
         return value;
     }
 
     private static void Write(global::protocol.C2SBattleGetScoreRequest value, ProtoBuf.ProtoWriter writer)
     {
         // Empty request that carries only extension data.
-        if (((object)value).GetType() != typeof(global::protocol.C2SBattleGetScoreRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SBattleGetScoreRequest), ((object)value).GetType()); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        if (value.GetType() != typeof(global::protocol.C2SBattleGetScoreRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SBattleGetScoreRequest), value.GetType()); }
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static global::protocol.C2SBattleGetScoreRequest Read(global::protocol.C2SBattleGetScoreRequest value, ProtoBuf.ProtoReader reader)
@@ -645,10 +645,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             // All fields are treated as unknown and retained.
-            if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SBattleGetScoreRequest()), reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+            if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SBattleGetScoreRequest(), reader); }
+            reader.AppendExtensionData(value);
         }
-        if (value == null) { ProtoBuf.ProtoReader.NoteObject((object) (value = new global::protocol.C2SBattleGetScoreRequest()), reader); }
+        if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new global::protocol.C2SBattleGetScoreRequest(), reader); }
         return value;
     }
 }

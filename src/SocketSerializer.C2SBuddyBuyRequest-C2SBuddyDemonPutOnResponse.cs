@@ -12,18 +12,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyBuyRequest typed = new protocol.C2SBuddyBuyRequest();
 						// NoteObject registers the new instance with the reader as soon as it
 						// exists, before any field is read into it.
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
 					}
-					int buddy_id = (int) source.ReadInt32();
+					int buddy_id = source.ReadInt32();
 					obj.buddy_id = buddy_id;
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyBuyRequest typed = new protocol.C2SBuddyBuyRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -35,7 +35,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		// An empty message still yields a non-null instance with default field values.
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyBuyRequest typed = new protocol.C2SBuddyBuyRequest();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -45,14 +45,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(protocol.C2SBuddyBuyResponse obj, ProtoWriter dest) {
 		// Only the exact type is accepted; a subclass would carry fields this method does not
 		// write, so it throws instead of silently losing data.
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyBuyResponse)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyBuyResponse)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyBuyResponse), obj.GetType());
 		}
 		protocol.BuddyInfo tmp;
 		tmp = obj.buddys;
 		// A null sub-message is left out entirely; the reader then keeps whatever the target
 		// object already held for that field.
-		if ((object)tmp != null)
+		if (tmp != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					1, WireType.String, dest);
@@ -65,7 +65,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		protocol.PlayerProfile tmp2;
 		tmp2 = obj.profile;
-		if ((object)tmp2 != null)
+		if (tmp2 != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					2, WireType.String, dest);
@@ -75,7 +75,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		protocol.ItemChangeInfo tmp3;
 		tmp3 = obj.itemchange;
-		if ((object)tmp3 != null)
+		if (tmp3 != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					3, WireType.String, dest);
@@ -91,7 +91,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyBuyResponse typed = new protocol.C2SBuddyBuyResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -104,10 +104,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					
 					// The field is only assigned when the nested read produced an object, so an
 					// existing value is never overwritten with null.
-					if((object)tmp != null) { obj.buddys = tmp; }
+					if(tmp != null) { obj.buddys = tmp; }
 					break;
 				case 2:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyBuyResponse typed = new protocol.C2SBuddyBuyResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -116,10 +116,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.PlayerProfile tmp2 = Read(obj.profile, source);
 					ProtoReader.EndSubItem(profileToken, source);
 					
-					if((object)tmp2 != null) { obj.profile = tmp2; }
+					if(tmp2 != null) { obj.profile = tmp2; }
 					break;
 				case 3:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyBuyResponse typed = new protocol.C2SBuddyBuyResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -128,10 +128,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.ItemChangeInfo tmp3 = Read(obj.itemchange, source);
 					ProtoReader.EndSubItem(itemchangeToken, source);
 					
-					if((object)tmp3 != null) { obj.itemchange = tmp3; }
+					if(tmp3 != null) { obj.itemchange = tmp3; }
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyBuyResponse typed = new protocol.C2SBuddyBuyResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -140,7 +140,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyBuyResponse typed = new protocol.C2SBuddyBuyResponse();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -152,7 +152,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// encodes to zero bytes.
 	/// </summary>
 	private static void Write(protocol.C2SBuddyBuySkillPointRequest obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyBuySkillPointRequest)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyBuySkillPointRequest)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyBuySkillPointRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -166,7 +166,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyBuySkillPointRequest typed = new protocol.C2SBuddyBuySkillPointRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -175,7 +175,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyBuySkillPointRequest typed = new protocol.C2SBuddyBuySkillPointRequest();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -183,12 +183,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyBuySkillPointResponse obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyBuySkillPointResponse)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyBuySkillPointResponse)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyBuySkillPointResponse), obj.GetType());
 		}
 		protocol.PlayerProfile tmp;
 		tmp = obj.profile;
-		if ((object)tmp != null)
+		if (tmp != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					1, WireType.String, dest);
@@ -210,7 +210,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyBuySkillPointResponse typed = new protocol.C2SBuddyBuySkillPointResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -219,19 +219,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.PlayerProfile tmp = Read(obj.profile, source);
 					ProtoReader.EndSubItem(profileToken, source);
 					
-					if((object)tmp != null) { obj.profile = tmp; }
+					if(tmp != null) { obj.profile = tmp; }
 					break;
 				case 2:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyBuySkillPointResponse typed = new protocol.C2SBuddyBuySkillPointResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
 					}
-					int response = (int) source.ReadInt32();
+					int response = source.ReadInt32();
 					obj.response = response;
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyBuySkillPointResponse typed = new protocol.C2SBuddyBuySkillPointResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -240,7 +240,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyBuySkillPointResponse typed = new protocol.C2SBuddyBuySkillPointResponse();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyClickLiLianRequest obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyClickLiLianRequest)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyClickLiLianRequest)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyClickLiLianRequest), obj.GetType());
 		}
 		long tmp = obj.buddy_guid;
@@ -272,25 +272,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyClickLiLianRequest typed = new protocol.C2SBuddyClickLiLianRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
 					}
-					long buddy_guid = (long) source.ReadInt64();
+					long buddy_guid = source.ReadInt64();
 					obj.buddy_guid = buddy_guid;
 					break;
 				case 2:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyClickLiLianRequest typed = new protocol.C2SBuddyClickLiLianRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
 					}
-					int id = (int) source.ReadInt32();
+					int id = source.ReadInt32();
 					obj.id = id;
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyClickLiLianRequest typed = new protocol.C2SBuddyClickLiLianRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -299,7 +299,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyClickLiLianRequest typed = new protocol.C2SBuddyClickLiLianRequest();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -307,12 +307,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyClickLiLianResponse obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyClickLiLianResponse)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyClickLiLianResponse)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyClickLiLianResponse), obj.GetType());
 		}
 		protocol.BuddyInfo tmp;
 		tmp = obj.buddy;
-		if ((object)tmp != null)
+		if (tmp != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					1, WireType.String, dest);
@@ -322,7 +322,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		protocol.PlayerProfile tmp2;
 		tmp2 = obj.profile;
-		if ((object)tmp2 != null)
+		if (tmp2 != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					2, WireType.String, dest);
@@ -337,7 +337,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyClickLiLianResponse typed = new protocol.C2SBuddyClickLiLianResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -346,10 +346,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.BuddyInfo tmp = Read(obj.buddy, source);
 					ProtoReader.EndSubItem(buddyToken, source);
 					
-					if((object)tmp != null) { obj.buddy = tmp; }
+					if(tmp != null) { obj.buddy = tmp; }
 					break;
 				case 2:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyClickLiLianResponse typed = new protocol.C2SBuddyClickLiLianResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -358,10 +358,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.PlayerProfile tmp2 = Read(obj.profile, source);
 					ProtoReader.EndSubItem(profileToken, source);
 					
-					if((object)tmp2 != null) { obj.profile = tmp2; }
+					if(tmp2 != null) { obj.profile = tmp2; }
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyClickLiLianResponse typed = new protocol.C2SBuddyClickLiLianResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -370,7 +370,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyClickLiLianResponse typed = new protocol.C2SBuddyClickLiLianResponse();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -378,12 +378,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyDecomposeWingRequest obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyDecomposeWingRequest)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyDecomposeWingRequest)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyDecomposeWingRequest), obj.GetType());
 		}
 		global::System.Collections.Generic.List<long> tmp;
 		tmp = obj.wing_list;
-		if ((object)tmp != null)
+		if (tmp != null)
 		{
 			for(int tmpItemIterator = 0, tmpItemCount = tmp.Count; tmpItemIterator < tmpItemCount; tmpItemIterator++) 
 			{
@@ -403,7 +403,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDecomposeWingRequest typed = new protocol.C2SBuddyDecomposeWingRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -418,14 +418,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					if(source.WireType != WireType.String) {
 						int fieldNumber_oneof_wing_list_tmp = source.FieldNumber;
 						do {  
-							oneof_wing_list_tmp.Add((long) source.ReadInt64());
+							oneof_wing_list_tmp.Add(source.ReadInt64());
 						} while (source.TryReadFieldHeader(fieldNumber_oneof_wing_list_tmp));
 					} else {
 						SubItemToken token_oneof_wing_list_tmp = ProtoReader.StartSubItem(source);
 						// Inside a packed block, reading stops at the block's length boundary
 						// rather than at a field header.
 						while (ProtoReader.HasSubValue(WireType.Variant, source)) {
-							oneof_wing_list_tmp.Add((long) source.ReadInt64());
+							oneof_wing_list_tmp.Add(source.ReadInt64());
 						}
 						ProtoReader.EndSubItem(token_oneof_wing_list_tmp, source);
 					}
@@ -433,7 +433,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					// obj, so those values are not kept on the returned object.
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyDecomposeWingRequest typed = new protocol.C2SBuddyDecomposeWingRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -442,7 +442,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyDecomposeWingRequest typed = new protocol.C2SBuddyDecomposeWingRequest();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -450,12 +450,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyDecomposeWingResponse obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyDecomposeWingResponse)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyDecomposeWingResponse)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyDecomposeWingResponse), obj.GetType());
 		}
 		protocol.ItemChangeInfo tmp;
 		tmp = obj.itemchange;
-		if ((object)tmp != null)
+		if (tmp != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					1, WireType.String, dest);
@@ -465,7 +465,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		protocol.PlayerProfile tmp2;
 		tmp2 = obj.profile;
-		if ((object)tmp2 != null)
+		if (tmp2 != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					2, WireType.String, dest);
@@ -480,7 +480,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDecomposeWingResponse typed = new protocol.C2SBuddyDecomposeWingResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -489,10 +489,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.ItemChangeInfo tmp = Read(obj.itemchange, source);
 					ProtoReader.EndSubItem(itemchangeToken, source);
 					
-					if((object)tmp != null) { obj.itemchange = tmp; }
+					if(tmp != null) { obj.itemchange = tmp; }
 					break;
 				case 2:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDecomposeWingResponse typed = new protocol.C2SBuddyDecomposeWingResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -501,10 +501,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.PlayerProfile tmp2 = Read(obj.profile, source);
 					ProtoReader.EndSubItem(profileToken, source);
 					
-					if((object)tmp2 != null) { obj.profile = tmp2; }
+					if(tmp2 != null) { obj.profile = tmp2; }
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyDecomposeWingResponse typed = new protocol.C2SBuddyDecomposeWingResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -513,7 +513,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyDecomposeWingResponse typed = new protocol.C2SBuddyDecomposeWingResponse();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -521,7 +521,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyDemonPutDownRequest obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyDemonPutDownRequest)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyDemonPutDownRequest)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyDemonPutDownRequest), obj.GetType());
 		}
 		ulong tmp = obj.demon_guid;
@@ -539,16 +539,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDemonPutDownRequest typed = new protocol.C2SBuddyDemonPutDownRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
 					}
-					ulong demon_guid = (ulong) source.ReadUInt64();
+					ulong demon_guid = source.ReadUInt64();
 					obj.demon_guid = demon_guid;
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyDemonPutDownRequest typed = new protocol.C2SBuddyDemonPutDownRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -557,7 +557,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyDemonPutDownRequest typed = new protocol.C2SBuddyDemonPutDownRequest();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -565,12 +565,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyDemonPutDownResponse obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyDemonPutDownResponse)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyDemonPutDownResponse)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyDemonPutDownResponse), obj.GetType());
 		}
 		protocol.BuddyDemon tmp;
 		tmp = obj.buddy_demon;
-		if ((object)tmp != null)
+		if (tmp != null)
 		{
 			// Field numbers here are 1 and 3 with no 2; Read must use the same numbers, so
 			// changing one on only one side would route that field to extension data.
@@ -582,7 +582,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		protocol.PlayerProfile tmp2;
 		tmp2 = obj.profile;
-		if ((object)tmp2 != null)
+		if (tmp2 != null)
 		{
 			ProtoWriter.WriteFieldHeader(
 					3, WireType.String, dest);
@@ -597,7 +597,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDemonPutDownResponse typed = new protocol.C2SBuddyDemonPutDownResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -606,12 +606,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.BuddyDemon tmp = Read(obj.buddy_demon, source);
 					ProtoReader.EndSubItem(buddyDemonToken, source);
 					
-					if((object)tmp != null) { obj.buddy_demon = tmp; }
+					if(tmp != null) { obj.buddy_demon = tmp; }
 					break;
 				// Field 3 matches the number Write uses for profile; any field 2 that arrives is
 				// kept as extension data.
 				case 3:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDemonPutDownResponse typed = new protocol.C2SBuddyDemonPutDownResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -620,10 +620,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					protocol.PlayerProfile tmp2 = Read(obj.profile, source);
 					ProtoReader.EndSubItem(profileToken, source);
 					
-					if((object)tmp2 != null) { obj.profile = tmp2; }
+					if(tmp2 != null) { obj.profile = tmp2; }
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyDemonPutDownResponse typed = new protocol.C2SBuddyDemonPutDownResponse();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -632,7 +632,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyDemonPutDownResponse typed = new protocol.C2SBuddyDemonPutDownResponse();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -640,7 +640,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyDemonPutOnRequest obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyDemonPutOnRequest)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyDemonPutOnRequest)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyDemonPutOnRequest), obj.GetType());
 		}
 		ulong tmp = obj.demon_guid;
@@ -660,25 +660,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDemonPutOnRequest typed = new protocol.C2SBuddyDemonPutOnRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
 					}
-					ulong demon_guid = (ulong) source.ReadUInt64();
+					ulong demon_guid = source.ReadUInt64();
 					obj.demon_guid = demon_guid;
 					break;
 				case 2:
-					if ((object)obj == null) {
+					if (obj == null) {
 						protocol.C2SBuddyDemonPutOnRequest typed = new protocol.C2SBuddyDemonPutOnRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
 					}
-					long buddy_guid = (long) source.ReadInt64();
+					long buddy_guid = source.ReadInt64();
 					obj.buddy_guid = buddy_guid;
 					break;
 				default:
-					if ((object)obj == null) {
+					if (obj == null) {
 					protocol.C2SBuddyDemonPutOnRequest typed = new protocol.C2SBuddyDemonPutOnRequest();
 						ProtoReader.NoteObject(typed, source);
 						obj = typed;
@@ -687,7 +687,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 			}
 		}
-		if ((object)obj == null) {
+		if (obj == null) {
 					protocol.C2SBuddyDemonPutOnRequest typed = new protocol.C2SBuddyDemonPutOnRequest();
 			ProtoReader.NoteObject(typed, source);
 			obj = typed;
@@ -695,12 +695,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.C2SBuddyDemonPutOnResponse obj, ProtoWriter dest) {
-		if((object)obj.GetType() != typeof(protocol.C2SBuddyDemonPutOnResponse)) {
+		if(obj.GetType() != typeof(protocol.C2SBuddyDemonPutOnResponse)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyDemonPutOnResponse), obj.GetType());
 		}
 		global::System.Collections.Generic.List<protocol.BuddyDemon> tmp;
 		tmp = obj.buddy_demon;
-		if ((object)tmp != null)
+		if (tmp != null)
 		{
 			// Count is taken once before the loop, so the list must not change size while it is
 			// being written.
@@ -719,7 +719,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		protocol.PlayerProfile tmp2;
 		tmp2 = obj.profile;
-		if ((object)tmp2 != null)
+		if (tmp2 != null)
 		{
 			// profile uses field 4 in this response, while other responses put it at 1, 2 or 3;
 			// each message keeps its own numbering, so a number cannot be reused across them

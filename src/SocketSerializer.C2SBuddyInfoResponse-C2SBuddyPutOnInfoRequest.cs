@@ -79,7 +79,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// A zero guid is omitted, so the reader leaves the field at its default. Zero and "not
 		// sent" cannot be told apart. The header for field 1 as a varint is (1 << 3) | 0 = 0x08.
-		if (instance.buddy_guid != default(long))
+		if (instance.buddy_guid != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(instance.buddy_guid, dest);
@@ -485,7 +485,7 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SBuddyOneKeySkillLevelUpRequest), instance.GetType());
 		}
-		if (instance.guid != default(long))
+		if (instance.guid != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(instance.guid, dest);
@@ -684,12 +684,12 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SBuddyPutDownWingRequest), instance.GetType());
 		}
-		if (instance.wing_id != default(long))
+		if (instance.wing_id != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(instance.wing_id, dest);
 		}
-		if (instance.buddy_id != default(long))
+		if (instance.buddy_id != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(instance.buddy_id, dest);

@@ -9,7 +9,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.C2SBuddyPutOnInfoResponse value, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would carry members this method never
         // writes, so it is rejected with an exception instead of being silently truncated.
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddyPutOnInfoResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyPutOnInfoResponse), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddyPutOnInfoResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyPutOnInfoResponse), value.GetType()); }
         System.Collections.Generic.List<protocol.BuddyDemon> list = value.buddy_demon;
         if (list != null) {
             System.Collections.Generic.List<protocol.BuddyDemon>.Enumerator enumerator = list.GetEnumerator();
@@ -40,7 +40,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnInfoResponse withBuddyDemon = new protocol.C2SBuddyPutOnInfoResponse();
                     // The new instance is registered with the reader before it is filled in. This
                     // keeps the reader's object tracking in the same order as the stream.
@@ -66,7 +66,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 // Field numbers this model does not know are stored on the object rather than
                 // dropped, so Write can emit them again.
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnInfoResponse withExtension = new protocol.C2SBuddyPutOnInfoResponse();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -77,7 +77,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty payload, or one with zero fields, still yields a registered default instance
         // rather than null.
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddyPutOnInfoResponse empty = new protocol.C2SBuddyPutOnInfoResponse();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -90,7 +90,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// negative id costs the full 10 varint bytes.
     /// </summary>
     private static void Write(protocol.C2SBuddyPutOnWingRequest value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddyPutOnWingRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyPutOnWingRequest), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddyPutOnWingRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyPutOnWingRequest), value.GetType()); }
         long wingId = value.wing_id;
         // The zero check mirrors the proto3 default. Because the reader leaves an absent field at
         // 0, leaving it out does not change the round trip.
@@ -112,7 +112,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnWingRequest withWingId = new protocol.C2SBuddyPutOnWingRequest();
                     ProtoBuf.ProtoReader.NoteObject(withWingId, reader);
                     value = withWingId;
@@ -121,7 +121,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 value.wing_id = reader.ReadInt64();
                 continue;
             case 2:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnWingRequest withBuddyId = new protocol.C2SBuddyPutOnWingRequest();
                     ProtoBuf.ProtoReader.NoteObject(withBuddyId, reader);
                     value = withBuddyId;
@@ -129,7 +129,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 value.buddy_id = reader.ReadInt64();
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnWingRequest withExtension = new protocol.C2SBuddyPutOnWingRequest();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -138,7 +138,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddyPutOnWingRequest empty = new protocol.C2SBuddyPutOnWingRequest();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -151,7 +151,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// ascending number order. Readers accept any order, but this keeps the output deterministic.
     /// </summary>
     private static void Write(protocol.C2SBuddyPutOnWingResponse value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddyPutOnWingResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyPutOnWingResponse), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddyPutOnWingResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyPutOnWingResponse), value.GetType()); }
         {
             System.Collections.Generic.List<protocol.WingInfo> list = value.info;
             if (list != null) {
@@ -201,7 +201,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnWingResponse withInfo = new protocol.C2SBuddyPutOnWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withInfo, reader);
                     value = withInfo;
@@ -222,7 +222,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnWingResponse withBuddyAttr = new protocol.C2SBuddyPutOnWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withBuddyAttr, reader);
                     value = withBuddyAttr;
@@ -241,7 +241,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 3:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnWingResponse withProfile = new protocol.C2SBuddyPutOnWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withProfile, reader);
                     value = withProfile;
@@ -260,7 +260,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyPutOnWingResponse withExtension = new protocol.C2SBuddyPutOnWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -269,7 +269,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddyPutOnWingResponse empty = new protocol.C2SBuddyPutOnWingResponse();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -282,7 +282,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// is still sign-extended to 10 varint bytes on the wire.
     /// </summary>
     private static void Write(protocol.C2SBuddyRecruitRequest value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddyRecruitRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyRecruitRequest), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddyRecruitRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyRecruitRequest), value.GetType()); }
         int buddyId = value.buddy_id;
         if (buddyId != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -296,7 +296,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyRecruitRequest withBuddyId = new protocol.C2SBuddyRecruitRequest();
                     ProtoBuf.ProtoReader.NoteObject(withBuddyId, reader);
                     value = withBuddyId;
@@ -305,7 +305,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 value.buddy_id = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyRecruitRequest withExtension = new protocol.C2SBuddyRecruitRequest();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -314,7 +314,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddyRecruitRequest empty = new protocol.C2SBuddyRecruitRequest();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -326,7 +326,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// Both members are optional embedded messages. Each one is written only when it is non-null.
     /// </summary>
     private static void Write(protocol.C2SBuddyRecruitResponse value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddyRecruitResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyRecruitResponse), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddyRecruitResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyRecruitResponse), value.GetType()); }
         {
             protocol.BuddyInfo buddys = value.buddys;
             if (buddys != null) {
@@ -353,7 +353,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyRecruitResponse withBuddys = new protocol.C2SBuddyRecruitResponse();
                     ProtoBuf.ProtoReader.NoteObject(withBuddys, reader);
                     value = withBuddys;
@@ -369,7 +369,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyRecruitResponse withProfile = new protocol.C2SBuddyRecruitResponse();
                     ProtoBuf.ProtoReader.NoteObject(withProfile, reader);
                     value = withProfile;
@@ -383,7 +383,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyRecruitResponse withExtension = new protocol.C2SBuddyRecruitResponse();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -392,7 +392,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddyRecruitResponse empty = new protocol.C2SBuddyRecruitResponse();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -405,7 +405,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// extension data.
     /// </summary>
     private static void Write(protocol.C2SBuddyResetWingRequest value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddyResetWingRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyResetWingRequest), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddyResetWingRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyResetWingRequest), value.GetType()); }
         long wingId = value.wing_id;
         if (wingId != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -419,7 +419,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyResetWingRequest withWingId = new protocol.C2SBuddyResetWingRequest();
                     ProtoBuf.ProtoReader.NoteObject(withWingId, reader);
                     value = withWingId;
@@ -427,7 +427,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 value.wing_id = reader.ReadInt64();
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyResetWingRequest withExtension = new protocol.C2SBuddyResetWingRequest();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -436,7 +436,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddyResetWingRequest empty = new protocol.C2SBuddyResetWingRequest();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -448,7 +448,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// Four optional embedded messages, numbered 1 to 4. Each is skipped when null.
     /// </summary>
     private static void Write(protocol.C2SBuddyResetWingResponse value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddyResetWingResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyResetWingResponse), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddyResetWingResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyResetWingResponse), value.GetType()); }
         {
             protocol.WingInfo wingInfo = value.wing_info;
             if (wingInfo != null) {
@@ -493,7 +493,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyResetWingResponse withWingInfo = new protocol.C2SBuddyResetWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withWingInfo, reader);
                     value = withWingInfo;
@@ -509,7 +509,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyResetWingResponse withProfile = new protocol.C2SBuddyResetWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withProfile, reader);
                     value = withProfile;
@@ -523,7 +523,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 3:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyResetWingResponse withItemChange = new protocol.C2SBuddyResetWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withItemChange, reader);
                     value = withItemChange;
@@ -537,7 +537,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 4:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyResetWingResponse withBuddyAttr = new protocol.C2SBuddyResetWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withBuddyAttr, reader);
                     value = withBuddyAttr;
@@ -551,7 +551,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddyResetWingResponse withExtension = new protocol.C2SBuddyResetWingResponse();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -560,7 +560,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddyResetWingResponse empty = new protocol.C2SBuddyResetWingResponse();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -573,7 +573,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// byte 0x10. A zero in either one is omitted.
     /// </summary>
     private static void Write(protocol.C2SBuddySkillLevelUpRequest value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddySkillLevelUpRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddySkillLevelUpRequest), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddySkillLevelUpRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddySkillLevelUpRequest), value.GetType()); }
         long guid = value.guid;
         if (guid != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -592,7 +592,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillLevelUpRequest withGuid = new protocol.C2SBuddySkillLevelUpRequest();
                     ProtoBuf.ProtoReader.NoteObject(withGuid, reader);
                     value = withGuid;
@@ -601,7 +601,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 value.guid = reader.ReadInt64();
                 continue;
             case 2:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillLevelUpRequest withSkillId = new protocol.C2SBuddySkillLevelUpRequest();
                     ProtoBuf.ProtoReader.NoteObject(withSkillId, reader);
                     value = withSkillId;
@@ -609,7 +609,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 value.skillid = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillLevelUpRequest withExtension = new protocol.C2SBuddySkillLevelUpRequest();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -618,7 +618,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddySkillLevelUpRequest empty = new protocol.C2SBuddySkillLevelUpRequest();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -630,7 +630,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// Same layout as C2SBuddyRecruitResponse: buddys is field 1 and profile is field 2.
     /// </summary>
     private static void Write(protocol.C2SBuddySkillLevelUpResponse value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddySkillLevelUpResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddySkillLevelUpResponse), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddySkillLevelUpResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddySkillLevelUpResponse), value.GetType()); }
         {
             protocol.BuddyInfo buddys = value.buddys;
             if (buddys != null) {
@@ -657,7 +657,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillLevelUpResponse withBuddys = new protocol.C2SBuddySkillLevelUpResponse();
                     ProtoBuf.ProtoReader.NoteObject(withBuddys, reader);
                     value = withBuddys;
@@ -671,7 +671,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillLevelUpResponse withProfile = new protocol.C2SBuddySkillLevelUpResponse();
                     ProtoBuf.ProtoReader.NoteObject(withProfile, reader);
                     value = withProfile;
@@ -685,7 +685,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillLevelUpResponse withExtension = new protocol.C2SBuddySkillLevelUpResponse();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -694,7 +694,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddySkillLevelUpResponse empty = new protocol.C2SBuddySkillLevelUpResponse();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;
@@ -707,7 +707,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// the packed form. A null or empty list writes nothing.
     /// </summary>
     private static void Write(protocol.C2SBuddySkillListRequest value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.C2SBuddySkillListRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddySkillListRequest), ((object)value).GetType()); }
+        if (value.GetType() != typeof(protocol.C2SBuddySkillListRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddySkillListRequest), value.GetType()); }
         System.Collections.Generic.List<long> list = value.buddy_guild_list;
         if (list != null) {
             System.Collections.Generic.List<long>.Enumerator enumerator = list.GetEnumerator();
@@ -725,7 +725,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillListRequest withList = new protocol.C2SBuddySkillListRequest();
                     ProtoBuf.ProtoReader.NoteObject(withList, reader);
                     value = withList;
@@ -757,7 +757,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if ((object)value == null) {
+                if (value == null) {
                     protocol.C2SBuddySkillListRequest withExtension = new protocol.C2SBuddySkillListRequest();
                     ProtoBuf.ProtoReader.NoteObject(withExtension, reader);
                     value = withExtension;
@@ -766,7 +766,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             protocol.C2SBuddySkillListRequest empty = new protocol.C2SBuddySkillListRequest();
             ProtoBuf.ProtoReader.NoteObject(empty, reader);
             value = empty;

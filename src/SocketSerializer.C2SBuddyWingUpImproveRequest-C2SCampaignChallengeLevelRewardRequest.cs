@@ -59,9 +59,9 @@ public sealed partial class SocketSerializer : TypeModel
     {
         // Only the exact declared type is accepted. A subclass would be written without its extra
         // members, so it throws instead.
-        if(((object)obj).GetType()!=typeof(protocol.C2SBuddyWingUpImproveResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyWingUpImproveResponse), ((object)obj).GetType());
-        protocol.WingInfo var_wing_info = ((protocol.C2SBuddyWingUpImproveResponse)obj).wing_info;
+        if(obj.GetType()!=typeof(protocol.C2SBuddyWingUpImproveResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuddyWingUpImproveResponse), obj.GetType());
+        protocol.WingInfo var_wing_info = obj.wing_info;
         SubItemToken sub;
         // A null sub-message writes nothing. On reading, the target then keeps whatever it already
         // held for that field.
@@ -77,7 +77,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(var_wing_info, dest);
             ProtoWriter.EndSubItem(sub, dest);
         }
-        protocol.ItemChangeInfo var_itemchange = ((protocol.C2SBuddyWingUpImproveResponse)obj).itemchange;
+        protocol.ItemChangeInfo var_itemchange = obj.itemchange;
         if(var_itemchange != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -85,7 +85,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(var_itemchange, dest);
             ProtoWriter.EndSubItem(sub, dest);
         }
-        protocol.PlayerProfile var_profile = ((protocol.C2SBuddyWingUpImproveResponse)obj).profile;
+        protocol.PlayerProfile var_profile = obj.profile;
         if(var_profile != null)
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
@@ -93,7 +93,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(var_profile, dest);
             ProtoWriter.EndSubItem(sub, dest);
         }
-        protocol.BuddyAttribute var_buddy_attr = ((protocol.C2SBuddyWingUpImproveResponse)obj).buddy_attr;
+        protocol.BuddyAttribute var_buddy_attr = obj.buddy_attr;
         if(var_buddy_attr != null)
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
@@ -192,8 +192,8 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SBuyItemInfoRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SBuyItemInfoRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemInfoRequest), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(protocol.C2SBuyItemInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemInfoRequest), obj.GetType());
         // This request has no fields of its own, so only preserved unknown fields are written.
         // With none preserved, the body is empty.
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -225,9 +225,9 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SBuyItemInfoResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SBuyItemInfoResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemInfoResponse), ((object)obj).GetType());
-        protocol.BuyItem var_buy_item_info = ((protocol.C2SBuyItemInfoResponse)obj).buy_item_info;
+        if(obj.GetType()!=typeof(protocol.C2SBuyItemInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemInfoResponse), obj.GetType());
+        protocol.BuyItem var_buy_item_info = obj.buy_item_info;
         if(var_buy_item_info != null)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -277,18 +277,18 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SBuyItemRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SBuyItemRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemRequest), ((object)obj).GetType());
-        int val_template_id = ((protocol.C2SBuyItemRequest)obj).template_id;
+        if(obj.GetType()!=typeof(protocol.C2SBuyItemRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemRequest), obj.GetType());
+        int val_template_id = obj.template_id;
         // Zero is the default and is not written. A reader then leaves template_id as it was, so
         // merging a zero into an instance that already has a value does not reset it.
-        if(val_template_id != default(int))
+        if(val_template_id != 0)
         {   
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_template_id, dest);
         }
-        int val_count = ((protocol.C2SBuyItemRequest)obj).count;
-        if(val_count != default(int))
+        int val_count = obj.count;
+        if(val_count != 0)
         {   
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Field 2 as a varint: a count of 5 encodes as header 0x10, which is (2 << 3) | 0,
@@ -346,9 +346,9 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SBuyItemResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SBuyItemResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemResponse), ((object)obj).GetType());
-        protocol.BuyItem val_buy_item_info = ((protocol.C2SBuyItemResponse)obj).buy_item_info;
+        if(obj.GetType()!=typeof(protocol.C2SBuyItemResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyItemResponse), obj.GetType());
+        protocol.BuyItem val_buy_item_info = obj.buy_item_info;
         SubItemToken sub;
         if(val_buy_item_info != null)
         {
@@ -357,7 +357,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(val_buy_item_info, dest);
             ProtoWriter.EndSubItem(sub, dest);
         }
-        System.Collections.Generic.List<protocol.PrizeShowItem> val_prize_show_items = ((protocol.C2SBuyItemResponse)obj).prize_show_items;
+        System.Collections.Generic.List<protocol.PrizeShowItem> val_prize_show_items = obj.prize_show_items;
         // A null list writes nothing, and so does an empty one, so the two cannot be told apart on
         // the wire.
         if(val_prize_show_items != null)
@@ -375,7 +375,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.EndSubItem(sub, dest);
             }
         }
-        System.Collections.Generic.List<protocol.ConvertItem> val_prize_convert_item = ((protocol.C2SBuyItemResponse)obj).prize_convert_item;
+        System.Collections.Generic.List<protocol.ConvertItem> val_prize_convert_item = obj.prize_convert_item;
         if(val_prize_convert_item != null)
         {
             System.Collections.Generic.List<protocol.ConvertItem> list = val_prize_convert_item;
@@ -479,11 +479,11 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SBuyMonthCardRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SBuyMonthCardRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyMonthCardRequest), ((object)obj).GetType());
-        int val_direct_buy_id = ((protocol.C2SBuyMonthCardRequest)obj).direct_buy_id;
+        if(obj.GetType()!=typeof(protocol.C2SBuyMonthCardRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyMonthCardRequest), obj.GetType());
+        int val_direct_buy_id = obj.direct_buy_id;
         // A direct_buy_id of 0 is left out. It reads back as 0 only on a freshly created request.
-        if(val_direct_buy_id != default(int))
+        if(val_direct_buy_id != 0)
         {   
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_direct_buy_id, dest);
@@ -526,9 +526,9 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SBuyMonthCardResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SBuyMonthCardResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyMonthCardResponse), ((object)obj).GetType());
-        protocol.PlayerProfile var_profile = ((protocol.C2SBuyMonthCardResponse)obj).profile;
+        if(obj.GetType()!=typeof(protocol.C2SBuyMonthCardResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SBuyMonthCardResponse), obj.GetType());
+        protocol.PlayerProfile var_profile = obj.profile;
         SubItemToken sub;
         if(var_profile != null)
         {
@@ -539,7 +539,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // prize_show_item is a single sub-message, not a list, even though card_list beside it is
         // repeated.
-        protocol.PrizeShowItemsInfo var_prize_show_item = ((protocol.C2SBuyMonthCardResponse)obj).prize_show_item;
+        protocol.PrizeShowItemsInfo var_prize_show_item = obj.prize_show_item;
         if(var_prize_show_item != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -547,7 +547,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(var_prize_show_item, dest);
             ProtoWriter.EndSubItem(sub, dest);
         }
-        System.Collections.Generic.List<protocol.MonthCardInfo> val_card_list = ((protocol.C2SBuyMonthCardResponse)obj).card_list;
+        System.Collections.Generic.List<protocol.MonthCardInfo> val_card_list = obj.card_list;
         if(val_card_list != null)
         {
             System.Collections.Generic.List<protocol.MonthCardInfo> list = val_card_list;
@@ -637,18 +637,18 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SCampaignChallengeInfoRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SCampaignChallengeInfoRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeInfoRequest), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(protocol.C2SCampaignChallengeInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeInfoRequest), obj.GetType());
         // campaign_id and unit_id are independent optional varints. Either one may be zero, and it
         // is then omitted.
-        int val_campaign_id = ((protocol.C2SCampaignChallengeInfoRequest)obj).campaign_id;
-        if(val_campaign_id != default(int))
+        int val_campaign_id = obj.campaign_id;
+        if(val_campaign_id != 0)
         {   
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_campaign_id, dest);
         }
-        int val_unit_id = ((protocol.C2SCampaignChallengeInfoRequest)obj).unit_id;
-        if(val_unit_id != default(int))
+        int val_unit_id = obj.unit_id;
+        if(val_unit_id != 0)
         {   
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_unit_id, dest);
@@ -700,10 +700,10 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SCampaignChallengeInfoResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SCampaignChallengeInfoResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeInfoResponse), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(protocol.C2SCampaignChallengeInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeInfoResponse), obj.GetType());
         // conf and info are independent. Either may be null, and then only the other is written.
-        protocol.CampaignChallengeConf var_conf = ((protocol.C2SCampaignChallengeInfoResponse)obj).conf;
+        protocol.CampaignChallengeConf var_conf = obj.conf;
         SubItemToken sub;
         if(var_conf != null)
         {
@@ -712,7 +712,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(var_conf, dest);
             ProtoWriter.EndSubItem(sub, dest);
         }
-        protocol.CampaignChallengeInfo var_info = ((protocol.C2SCampaignChallengeInfoResponse)obj).info;
+        protocol.CampaignChallengeInfo var_info = obj.info;
         if(var_info != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -775,18 +775,18 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(protocol.C2SCampaignChallengeLevelRewardRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType()!=typeof(protocol.C2SCampaignChallengeLevelRewardRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeLevelRewardRequest), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(protocol.C2SCampaignChallengeLevelRewardRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeLevelRewardRequest), obj.GetType());
         // Same field numbers and encoding as the challenge info request: campaign_id is field 1
         // and unit_id is field 2.
-        int val_campaign_id = ((protocol.C2SCampaignChallengeLevelRewardRequest)obj).campaign_id;
-        if(val_campaign_id != default(int))
+        int val_campaign_id = obj.campaign_id;
+        if(val_campaign_id != 0)
         {   
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_campaign_id, dest);
         }
-        int val_unit_id = ((protocol.C2SCampaignChallengeLevelRewardRequest)obj).unit_id;
-        if(val_unit_id != default(int))
+        int val_unit_id = obj.unit_id;
+        if(val_unit_id != 0)
         {   
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_unit_id, dest);
