@@ -99,8 +99,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                         instance = newinstanceAppendData;
                         }
                         // Unrecognised fields are kept as raw bytes on the instance, header
-                        // included, and Write sends them out again. The cast requires the type to
-                        // implement IExtensible and throws InvalidCastException otherwise.
+                        // included, and Write sends them out again.
                         source.AppendExtensionData(instance);
                         break;
                         }
