@@ -9,11 +9,11 @@ public sealed partial class SocketSerializer : TypeModel {
 	/// false, and any null list or sub-message, is omitted, so a default instance writes only its
 	/// preserved unknown fields.
 	/// </summary>
-	private static void Write (BuddySeedData @BuddySeedData, ProtoWriter dest) {
+	private static void Write (BuddySeedData obj, ProtoWriter dest) {
 		// Only the exact type is accepted. This writer knows just the declared fields, so a
 		// derived instance would lose its own members; an exception is thrown instead.
-		if(@BuddySeedData.GetType()!=typeof(BuddySeedData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySeedData),@BuddySeedData.GetType());
-		long tmpBuddySeedData0 = @BuddySeedData.buddy_guid;
+		if(obj.GetType()!=typeof(BuddySeedData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySeedData),obj.GetType());
+		long tmpBuddySeedData0 = obj.buddy_guid;
 		// Zero is never written, so a receiver cannot tell an explicit 0 from an absent field.
 		// Either way, buddy_guid keeps whatever the target instance already held.
 		if(tmpBuddySeedData0!=0){
@@ -21,14 +21,14 @@ public sealed partial class SocketSerializer : TypeModel {
 		// Int64 goes out as a plain varint, so a negative value always costs the full ten bytes.
 		ProtoWriter.WriteInt64(tmpBuddySeedData0, dest);
 		}
-		int tmpBuddySeedData1 = @BuddySeedData.template_id;
+		int tmpBuddySeedData1 = obj.template_id;
 		if(tmpBuddySeedData1!=0){
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData1, dest);
 		}
 		// Each element becomes its own field-4 record rather than one packed block. An empty list
 		// writes nothing and looks the same as null on the wire.
-		List<SkillSeed> tmpBuddySeedData2 = @BuddySeedData.skills;
+		List<SkillSeed> tmpBuddySeedData2 = obj.skills;
 		if(tmpBuddySeedData2 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData2.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -39,7 +39,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.EndSubItem(te4, dest);
 		}
 		}
-		List<BattlePropItem> tmpBuddySeedData3 = @BuddySeedData.props;
+		List<BattlePropItem> tmpBuddySeedData3 = obj.props;
 		if(tmpBuddySeedData3 != null){ List<BattlePropItem>.Enumerator en = tmpBuddySeedData3.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
@@ -48,69 +48,69 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.EndSubItem(te5, dest);
 		}
 		}
-		int tmpBuddySeedData4 = @BuddySeedData.hp_percent;
+		int tmpBuddySeedData4 = obj.hp_percent;
 		if(tmpBuddySeedData4!=0){
 		// Negative Int32 values are sign-extended to a ten-byte varint. For example, hp_percent =
 		// -1 costs 1 header byte plus 10 value bytes, while 100 costs 1 plus 1.
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData4, dest);
 		}
-		long tmpBuddySeedData5 = @BuddySeedData.buddy_cur_life;
+		long tmpBuddySeedData5 = obj.buddy_cur_life;
 		if(tmpBuddySeedData5!=0){
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpBuddySeedData5, dest);
 		}
-		int tmpBuddySeedData6 = @BuddySeedData.buddy_cur_rage;
+		int tmpBuddySeedData6 = obj.buddy_cur_rage;
 		if(tmpBuddySeedData6!=0){
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData6, dest);
 		}
-		int tmpBuddySeedData7 = @BuddySeedData.buddy_cur_energy;
+		int tmpBuddySeedData7 = obj.buddy_cur_energy;
 		if(tmpBuddySeedData7!=0){
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData7, dest);
 		}
-		int tmpBuddySeedData8 = @BuddySeedData.swop_cd;
+		int tmpBuddySeedData8 = obj.swop_cd;
 		if(tmpBuddySeedData8!=0){
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData8, dest);
 		}
-		int tmpBuddySeedData9 = @BuddySeedData.swop_round;
+		int tmpBuddySeedData9 = obj.swop_round;
 		if(tmpBuddySeedData9!=0){
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData9, dest);
 		}
 		// A null talent writes nothing. A non-null talent whose fields are all default still
 		// writes a header and a length.
-		BuddyAttrTalent tmpBuddySeedData10 = @BuddySeedData.buddy_talent; if(tmpBuddySeedData10 != null){
+		BuddyAttrTalent tmpBuddySeedData10 = obj.buddy_talent; if(tmpBuddySeedData10 != null){
 		ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
 		SubItemToken te12 = ProtoWriter.StartSubItem(tmpBuddySeedData10, dest);
 		Write(tmpBuddySeedData10,dest);
 		ProtoWriter.EndSubItem(te12, dest);
 		}
-		int tmpBuddySeedData11 = @BuddySeedData.fashion_id;
+		int tmpBuddySeedData11 = obj.fashion_id;
 		if(tmpBuddySeedData11!=0){
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData11, dest);
 		}
-		int tmpBuddySeedData12 = @BuddySeedData.fight;
+		int tmpBuddySeedData12 = obj.fight;
 		if(tmpBuddySeedData12!=0){
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData12, dest);
 		}
-		bool tmpBuddySeedData13 = @BuddySeedData.is_autofight;
+		bool tmpBuddySeedData13 = obj.is_autofight;
 		if(tmpBuddySeedData13){
 		// Field numbers from 16 up need a two-byte header. For field 20 the key is 20*8+0 = 160,
 		// which exceeds 127 and so spills into a second byte.
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(tmpBuddySeedData13, dest);
 		}
-		bool tmpBuddySeedData14 = @BuddySeedData.is_lost;
+		bool tmpBuddySeedData14 = obj.is_lost;
 		if(tmpBuddySeedData14){
 		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(tmpBuddySeedData14, dest);
 		}
-		List<SkillSeed> tmpBuddySeedData15 = @BuddySeedData.skill2;
+		List<SkillSeed> tmpBuddySeedData15 = obj.skill2;
 		if(tmpBuddySeedData15 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData15.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
@@ -119,47 +119,47 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.EndSubItem(te22, dest);
 		}
 		}
-		int tmpBuddySeedData16 = @BuddySeedData.artifact_template_id;
+		int tmpBuddySeedData16 = obj.artifact_template_id;
 		if(tmpBuddySeedData16!=0){
 		ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData16, dest);
 		}
-		int tmpBuddySeedData17 = @BuddySeedData.artifact_level;
+		int tmpBuddySeedData17 = obj.artifact_level;
 		if(tmpBuddySeedData17!=0){
 		ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData17, dest);
 		}
-		int tmpBuddySeedData18 = @BuddySeedData.artifact_quality;
+		int tmpBuddySeedData18 = obj.artifact_quality;
 		if(tmpBuddySeedData18!=0){
 		ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData18, dest);
 		}
-		int tmpBuddySeedData19 = @BuddySeedData.artifact_grade;
+		int tmpBuddySeedData19 = obj.artifact_grade;
 		if(tmpBuddySeedData19!=0){
 		ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData19, dest);
 		}
-		int tmpBuddySeedData20 = @BuddySeedData.artifact_gongji_ratio;
+		int tmpBuddySeedData20 = obj.artifact_gongji_ratio;
 		if(tmpBuddySeedData20!=0){
 		ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData20, dest);
 		}
-		int tmpBuddySeedData21 = @BuddySeedData.god_weapon_grade;
+		int tmpBuddySeedData21 = obj.god_weapon_grade;
 		if(tmpBuddySeedData21!=0){
 		ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData21, dest);
 		}
-		int tmpBuddySeedData22 = @BuddySeedData.buddy_cur_collectEnergy;
+		int tmpBuddySeedData22 = obj.buddy_cur_collectEnergy;
 		if(tmpBuddySeedData22!=0){
 		ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData22, dest);
 		}
-		int tmpBuddySeedData23 = @BuddySeedData.buddy_cur_collectEnergy_step;
+		int tmpBuddySeedData23 = obj.buddy_cur_collectEnergy_step;
 		if(tmpBuddySeedData23!=0){
 		ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData23, dest);
 		}
-		List<BuddyBuff> tmpBuddySeedData24 = @BuddySeedData.buffList;
+		List<BuddyBuff> tmpBuddySeedData24 = obj.buffList;
 		if(tmpBuddySeedData24 != null){ List<BuddyBuff>.Enumerator en = tmpBuddySeedData24.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(42, WireType.String, dest);
@@ -169,7 +169,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		}
 		// Same rule as the talent: only null suppresses field 44.
-		SkillSeed tmpBuddySeedData25 = @BuddySeedData.passive_skill; if(tmpBuddySeedData25 != null){
+		SkillSeed tmpBuddySeedData25 = obj.passive_skill; if(tmpBuddySeedData25 != null){
 		ProtoWriter.WriteFieldHeader(44, WireType.String, dest);
 		SubItemToken te44 = ProtoWriter.StartSubItem(tmpBuddySeedData25, dest);
 		Write(tmpBuddySeedData25,dest);
@@ -177,7 +177,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		// Unknown fields captured when this instance was read are written last, so fields with
 		// numbers this class lacks survive a read-modify-write round trip.
-		ProtoWriter.AppendExtensionData(@BuddySeedData, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Reads fields until the end of the enclosing message or sub-item. When newBuddySeedData is
@@ -406,14 +406,14 @@ public sealed partial class SocketSerializer : TypeModel {
 	/// Writes BuddySelectData by the same rules: defaults are omitted, fields go in ascending
 	/// order, and unknown fields come last.
 	/// </summary>
-	private static void Write (BuddySelectData @BuddySelectData, ProtoWriter dest) {
-		if(@BuddySelectData.GetType()!=typeof(BuddySelectData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySelectData),@BuddySelectData.GetType());
-		long tmpBuddySelectData32 = @BuddySelectData.player_id;
+	private static void Write (BuddySelectData obj, ProtoWriter dest) {
+		if(obj.GetType()!=typeof(BuddySelectData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddySelectData),obj.GetType());
+		long tmpBuddySelectData32 = obj.player_id;
 		if(tmpBuddySelectData32!=0){
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpBuddySelectData32, dest);
 		}
-		List<int> tmpBuddySelectData33 = @BuddySelectData.can_select_buddy_ids;
+		List<int> tmpBuddySelectData33 = obj.can_select_buddy_ids;
 		if(tmpBuddySelectData33 != null){ List<int>.Enumerator en = tmpBuddySelectData33.GetEnumerator();
 		while(en.MoveNext()){
 		// Ids are written unpacked, one header per id. Three ids cost three header bytes plus
@@ -422,7 +422,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.WriteInt32(en.Current, dest);
 		}
 		}
-		List<SelectBuddyInfo> tmpBuddySelectData34 = @BuddySelectData.cur_select_buddys;
+		List<SelectBuddyInfo> tmpBuddySelectData34 = obj.cur_select_buddys;
 		if(tmpBuddySelectData34 != null){ List<SelectBuddyInfo>.Enumerator en = tmpBuddySelectData34.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -431,44 +431,44 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.EndSubItem(te35, dest);
 		}
 		}
-		int tmpBuddySelectData36 = @BuddySelectData.focus_pos;
+		int tmpBuddySelectData36 = obj.focus_pos;
 		if(tmpBuddySelectData36!=0){
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData36, dest);
 		}
 		// if_confirm is an int on the wire, so any nonzero value is sent as it stands.
-		int tmpBuddySelectData37 = @BuddySelectData.if_confirm;
+		int tmpBuddySelectData37 = obj.if_confirm;
 		if(tmpBuddySelectData37!=0){
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData37, dest);
 		}
-		PlayerProfile tmpBuddySelectData38 = @BuddySelectData.profile; if(tmpBuddySelectData38 != null){
+		PlayerProfile tmpBuddySelectData38 = obj.profile; if(tmpBuddySelectData38 != null){
 		ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 		SubItemToken te39 = ProtoWriter.StartSubItem(tmpBuddySelectData38, dest);
 		Write(tmpBuddySelectData38,dest);
 		ProtoWriter.EndSubItem(te39, dest);
 		}
-		int tmpBuddySelectData39 = @BuddySelectData.camp;
+		int tmpBuddySelectData39 = obj.camp;
 		if(tmpBuddySelectData39!=0){
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData39, dest);
 		}
-		int tmpBuddySelectData40 = @BuddySelectData.pos_index;
+		int tmpBuddySelectData40 = obj.pos_index;
 		if(tmpBuddySelectData40!=0){
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData40, dest);
 		}
-		int tmpBuddySelectData41 = @BuddySelectData.server_id;
+		int tmpBuddySelectData41 = obj.server_id;
 		if(tmpBuddySelectData41!=0){
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData41, dest);
 		}
-		int tmpBuddySelectData42 = @BuddySelectData.platform_id;
+		int tmpBuddySelectData42 = obj.platform_id;
 		if(tmpBuddySelectData42!=0){
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySelectData42, dest);
 		}
-		ProtoWriter.AppendExtensionData(@BuddySelectData, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Merges into newBuddySelectData when one is given. Otherwise it creates an instance on the
@@ -575,19 +575,19 @@ public sealed partial class SocketSerializer : TypeModel {
 	/// BuddyShowInfo carries only template_id and star. An instance with both at zero and no
 	/// extension data serializes to zero bytes.
 	/// </summary>
-	private static void Write (BuddyShowInfo @BuddyShowInfo, ProtoWriter dest) {
-		if(@BuddyShowInfo.GetType()!=typeof(BuddyShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddyShowInfo),@BuddyShowInfo.GetType());
-		int tmpBuddyShowInfo54 = @BuddyShowInfo.template_id;
+	private static void Write (BuddyShowInfo obj, ProtoWriter dest) {
+		if(obj.GetType()!=typeof(BuddyShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(BuddyShowInfo),obj.GetType());
+		int tmpBuddyShowInfo54 = obj.template_id;
 		if(tmpBuddyShowInfo54!=0){
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddyShowInfo54, dest);
 		}
-		int tmpBuddyShowInfo55 = @BuddyShowInfo.star;
+		int tmpBuddyShowInfo55 = obj.star;
 		if(tmpBuddyShowInfo55!=0){
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddyShowInfo55, dest);
 		}
-		ProtoWriter.AppendExtensionData(@BuddyShowInfo, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Zero bytes still read back as a new default instance through the fallback at the end, so an
