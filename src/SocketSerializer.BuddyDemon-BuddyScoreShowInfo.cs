@@ -180,28 +180,28 @@ if (val != null) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 // A sub-message is length-prefixed. StartSubItem and EndSubItem must pair exactly, or every later
 // field is misframed.
-ProtoBuf.SubItemToken __t = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
 // A null child is skipped entirely, so on read the receiver keeps whatever child it already had.
 Write(val, writer);
-ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 {
 protocol.SkillDetailInfo val = obj.buddy_skills;
 if (val != null) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-ProtoBuf.SubItemToken __t = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
 Write(val, writer);
-ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 {
 protocol.BuddyProp val = obj.buddy_props;
 if (val != null) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-ProtoBuf.SubItemToken __t = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
 Write(val, writer);
-ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 {
@@ -230,18 +230,18 @@ ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
 protocol.BuddyDemon val = obj.buddy_demon;
 if (val != null) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-ProtoBuf.SubItemToken __t = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
 Write(val, writer);
-ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 {
 protocol.Breakthrough val = obj.breakthrough;
 if (val != null) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-ProtoBuf.SubItemToken __t = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
 Write(val, writer);
-ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -262,9 +262,9 @@ case 2: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 // The existing child is passed in so incoming fields merge into it rather than replacing it.
 var val = obj.buddy_attrs;
-var __t = ProtoBuf.ProtoReader.StartSubItem(reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 var __val = Read(val, reader);
-ProtoBuf.ProtoReader.EndSubItem(__t, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 // Read always returns an instance when given one, so this guard only matters when val was null.
 if(__val != null) obj.buddy_attrs = __val;
 break;
@@ -272,18 +272,18 @@ break;
 case 3: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.buddy_skills;
-var __t = ProtoBuf.ProtoReader.StartSubItem(reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 var __val = Read(val, reader);
-ProtoBuf.ProtoReader.EndSubItem(__t, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 if(__val != null) obj.buddy_skills = __val;
 break;
 }
 case 4: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.buddy_props;
-var __t = ProtoBuf.ProtoReader.StartSubItem(reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 var __val = Read(val, reader);
-ProtoBuf.ProtoReader.EndSubItem(__t, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 if(__val != null) obj.buddy_props = __val;
 break;
 }
@@ -309,18 +309,18 @@ break;
 case 8: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.buddy_demon;
-var __t = ProtoBuf.ProtoReader.StartSubItem(reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 var __val = Read(val, reader);
-ProtoBuf.ProtoReader.EndSubItem(__t, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 if(__val != null) obj.buddy_demon = __val;
 break;
 }
 case 9: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.breakthrough;
-var __t = ProtoBuf.ProtoReader.StartSubItem(reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 var __val = Read(val, reader);
-ProtoBuf.ProtoReader.EndSubItem(__t, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 if(__val != null) obj.breakthrough = __val;
 break;
 }
@@ -353,9 +353,9 @@ using (System.Collections.Generic.List<protocol.BuddyPropItem>.Enumerator en = v
 while (en.MoveNext()) {
 var tmp = en.Current;
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-ProtoBuf.SubItemToken __t = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
 Write(tmp, writer);
-ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 }
@@ -385,10 +385,10 @@ int num2 = reader.FieldNumber;
 do
 {
 System.Collections.Generic.List<protocol.BuddyPropItem> colvalue = list;
-var __t = ProtoBuf.ProtoReader.StartSubItem(reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 // Each element is read into a fresh instance, so elements are never merged with one another.
 var colitem = Read(default(protocol.BuddyPropItem), reader);
-ProtoBuf.ProtoReader.EndSubItem(__t, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 colvalue.Add(colitem);
 } while (reader.TryReadFieldHeader(num2));
 break;
