@@ -267,7 +267,7 @@ public sealed partial class SocketSerializer : TypeModel
         // This must come after every known field. It re-emits, unchanged, the unknown fields
         // captured during Read. That lets a record pass through this process without losing data
         // that a newer peer added.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads fields until ReadFieldHeader returns 0, which means the end of the message. If obj is
@@ -857,7 +857,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoReader.NoteObject(s_1, reader);
             obj = s_1;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+        reader.AppendExtensionData(obj);
         break;
         }}
         }
@@ -883,7 +883,7 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         ProtoWriter.WriteString(text, writer);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// open_time is the only known tag. Every other tag goes to the extension data. An empty input
@@ -917,7 +917,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoReader.NoteObject(s_1, reader);
             obj = s_1;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+        reader.AppendExtensionData(obj);
         break;
         }}
         }
@@ -945,6 +945,6 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         ProtoWriter.WriteString(text, writer);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -11,7 +11,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
 {
     // Only the exact type is accepted. An instance of a derived class throws here rather than
     // being written without its extra members.
-    if ((object)obj.GetType() != (object)typeof(G2CBuddySelectAllConfirmNtf))
+    if (obj.GetType() != typeof(G2CBuddySelectAllConfirmNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(G2CBuddySelectAllConfirmNtf), obj.GetType());
     }
@@ -20,7 +20,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
         // A zero value is not written; decoding an absent field 1 gives zero on a freshly created
         // object. A negative int32 sent as plain Variant is sign-extended to 10 bytes, while a
         // value such as 300 takes 2.
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -29,7 +29,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.copy_id;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -38,7 +38,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.first_stage_id;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -47,7 +47,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.title;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -93,7 +93,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.camp;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -102,7 +102,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.pos_index;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -111,7 +111,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.matchmaking_id;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -122,7 +122,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
         // timestamp_millisecond uses plain Variant, not SignedVariant. A non-negative value takes
         // at most as many bytes as it needs, but any negative value is sign-extended to 10 bytes.
         var x = obj.timestamp_millisecond;
-        if (x != (long)(0))
+        if (x != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(x, writer);
@@ -131,7 +131,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.type;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -140,7 +140,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.diff;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -149,7 +149,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.scene_id;
-        if (x != (long)(0))
+        if (x != 0L)
         {
             // scene_id uses SignedVariant (zigzag), unlike the plain Variant fields around it. For
             // example, -1 is sent as 1, 1 as 2 and -2 as 3, which keeps small negative values
@@ -162,7 +162,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.user_id;
-        if (x != (long)(0))
+        if (x != 0L)
         {
             // user_id is zigzag-encoded like scene_id. The matching Hint in Read has to stay in
             // step with this wire type.
@@ -188,7 +188,7 @@ private static void Write(G2CBuddySelectAllConfirmNtf obj, ProtoBuf.ProtoWriter 
     }
     {
         var x = obj.scene_state;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -549,13 +549,13 @@ private static G2CBuddySelectAllConfirmNtf Read(G2CBuddySelectAllConfirmNtf obj,
 /// </summary>
 private static void Write(G2CBuddySelectConfirmNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(G2CBuddySelectConfirmNtf))
+    if (obj.GetType() != typeof(G2CBuddySelectConfirmNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(G2CBuddySelectConfirmNtf), obj.GetType());
     }
     {
         var x = obj.player_id;
-        if (x != (long)(0))
+        if (x != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(x, writer);
@@ -566,7 +566,7 @@ private static void Write(G2CBuddySelectConfirmNtf obj, ProtoBuf.ProtoWriter wri
         // A zero if_confirm is omitted. The receiver then sees the same 0 it would see if the
         // field had never been set.
         var x = obj.if_confirm;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -642,13 +642,13 @@ private static G2CBuddySelectConfirmNtf Read(G2CBuddySelectConfirmNtf obj, Proto
 /// </summary>
 private static void Write(G2CBuddySelectConfirmResponse obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(G2CBuddySelectConfirmResponse))
+    if (obj.GetType() != typeof(G2CBuddySelectConfirmResponse))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(G2CBuddySelectConfirmResponse), obj.GetType());
     }
     {
         var x = obj.if_confirm;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -708,13 +708,13 @@ private static G2CBuddySelectConfirmResponse Read(G2CBuddySelectConfirmResponse 
 /// </summary>
 private static void Write(G2CBuddySelectFocusPosNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(G2CBuddySelectFocusPosNtf))
+    if (obj.GetType() != typeof(G2CBuddySelectFocusPosNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(G2CBuddySelectFocusPosNtf), obj.GetType());
     }
     {
         var x = obj.player_id;
-        if (x != (long)(0))
+        if (x != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(x, writer);
@@ -725,7 +725,7 @@ private static void Write(G2CBuddySelectFocusPosNtf obj, ProtoBuf.ProtoWriter wr
         // A focus_pos of 0 is not sent, so a receiver decoding into a fresh object reads 0 for
         // both "sent as 0" and "not sent".
         var x = obj.focus_pos;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -797,13 +797,13 @@ private static G2CBuddySelectFocusPosNtf Read(G2CBuddySelectFocusPosNtf obj, Pro
 /// </summary>
 private static void Write(G2CBuddySelectFocusPosResponse obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(G2CBuddySelectFocusPosResponse))
+    if (obj.GetType() != typeof(G2CBuddySelectFocusPosResponse))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(G2CBuddySelectFocusPosResponse), obj.GetType());
     }
     {
         var x = obj.focus_pos;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -860,7 +860,7 @@ private static G2CBuddySelectFocusPosResponse Read(G2CBuddySelectFocusPosRespons
 /// </summary>
 private static void Write(G2CBuddySelectingNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(G2CBuddySelectingNtf))
+    if (obj.GetType() != typeof(G2CBuddySelectingNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(G2CBuddySelectingNtf), obj.GetType());
     }
@@ -887,7 +887,7 @@ private static void Write(G2CBuddySelectingNtf obj, ProtoBuf.ProtoWriter writer)
     }
     {
         var x = obj.cur_select_second;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -914,7 +914,7 @@ private static void Write(G2CBuddySelectingNtf obj, ProtoBuf.ProtoWriter writer)
     {
         // end_timestamp is a plain Variant int64, so its reader uses no zigzag hint.
         var x = obj.end_timestamp;
-        if (x != (long)(0))
+        if (x != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(x, writer);
@@ -923,7 +923,7 @@ private static void Write(G2CBuddySelectingNtf obj, ProtoBuf.ProtoWriter writer)
     }
     {
         var x = obj.matchmaking_id;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -1090,13 +1090,13 @@ private static G2CBuddySelectingNtf Read(G2CBuddySelectingNtf obj, ProtoBuf.Prot
 /// </summary>
 private static void Write(global::protocol.G2CBuddySelectNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CBuddySelectNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectNtf), obj.GetType());
     }
     {
         var x = obj.player_id;
-        if (x != (long)(0))
+        if (x != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(x, writer);
@@ -1105,7 +1105,7 @@ private static void Write(global::protocol.G2CBuddySelectNtf obj, ProtoBuf.Proto
     }
     {
         var x = obj.template_id;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -1114,7 +1114,7 @@ private static void Write(global::protocol.G2CBuddySelectNtf obj, ProtoBuf.Proto
     }
     {
         var x = obj.star;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -1123,7 +1123,7 @@ private static void Write(global::protocol.G2CBuddySelectNtf obj, ProtoBuf.Proto
     }
     {
         var x = obj.fashion_id;
-        if (x != (int)(0))
+        if (x != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -1229,7 +1229,7 @@ private static global::protocol.G2CBuddySelectNtf Read(global::protocol.G2CBuddy
 /// </summary>
 private static void Write(global::protocol.G2CBuddySelectRandomNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectRandomNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CBuddySelectRandomNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectRandomNtf), obj.GetType());
     }
@@ -1261,7 +1261,7 @@ private static global::protocol.G2CBuddySelectRandomNtf Read(global::protocol.G2
 }
 private static void Write(global::protocol.G2CBuddySelectRandomResponse obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectRandomResponse))
+    if (obj.GetType() != typeof(global::protocol.G2CBuddySelectRandomResponse))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectRandomResponse), obj.GetType());
     }
@@ -1290,7 +1290,7 @@ private static global::protocol.G2CBuddySelectRandomResponse Read(global::protoc
 }
 private static void Write(global::protocol.G2CBuddySelectResponse obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectResponse))
+    if (obj.GetType() != typeof(global::protocol.G2CBuddySelectResponse))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectResponse), obj.GetType());
     }
@@ -1319,7 +1319,7 @@ private static global::protocol.G2CBuddySelectResponse Read(global::protocol.G2C
 }
 private static void Write(global::protocol.G2CBuddySelectWaitFinalyNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CBuddySelectWaitFinalyNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CBuddySelectWaitFinalyNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CBuddySelectWaitFinalyNtf), obj.GetType());
     }
@@ -1348,7 +1348,7 @@ private static global::protocol.G2CBuddySelectWaitFinalyNtf Read(global::protoco
 }
 private static void Write(global::protocol.G2CEnterBattleNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CEnterBattleNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CEnterBattleNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CEnterBattleNtf), obj.GetType());
     }
@@ -1377,7 +1377,7 @@ private static global::protocol.G2CEnterBattleNtf Read(global::protocol.G2CEnter
 }
 private static void Write(global::protocol.G2CFrameUnSyncNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CFrameUnSyncNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CFrameUnSyncNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CFrameUnSyncNtf), obj.GetType());
     }
@@ -1406,7 +1406,7 @@ private static global::protocol.G2CFrameUnSyncNtf Read(global::protocol.G2CFrame
 }
 private static void Write(global::protocol.G2CGetScoreNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CGetScoreNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CGetScoreNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CGetScoreNtf), obj.GetType());
     }
@@ -1435,7 +1435,7 @@ private static global::protocol.G2CGetScoreNtf Read(global::protocol.G2CGetScore
 }
 private static void Write(global::protocol.G2CGiveUpNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CGiveUpNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CGiveUpNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CGiveUpNtf), obj.GetType());
     }
@@ -1464,7 +1464,7 @@ private static global::protocol.G2CGiveUpNtf Read(global::protocol.G2CGiveUpNtf 
 }
 private static void Write(global::protocol.G2CGuildPkResult2ObserverNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CGuildPkResult2ObserverNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CGuildPkResult2ObserverNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CGuildPkResult2ObserverNtf), obj.GetType());
     }
@@ -1493,7 +1493,7 @@ private static global::protocol.G2CGuildPkResult2ObserverNtf Read(global::protoc
 }
 private static void Write(global::protocol.G2CKickOutPlayerNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CKickOutPlayerNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CKickOutPlayerNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CKickOutPlayerNtf), obj.GetType());
     }
@@ -1522,7 +1522,7 @@ private static global::protocol.G2CKickOutPlayerNtf Read(global::protocol.G2CKic
 }
 private static void Write(global::protocol.G2CLeaveBattleNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CLeaveBattleNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CLeaveBattleNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CLeaveBattleNtf), obj.GetType());
     }
@@ -1551,7 +1551,7 @@ private static global::protocol.G2CLeaveBattleNtf Read(global::protocol.G2CLeave
 }
 private static void Write(global::protocol.G2CLoadingEndNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CLoadingEndNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CLoadingEndNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CLoadingEndNtf), obj.GetType());
     }
@@ -1580,7 +1580,7 @@ private static global::protocol.G2CLoadingEndNtf Read(global::protocol.G2CLoadin
 }
 private static void Write(global::protocol.G2CLoadingProgressNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CLoadingProgressNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CLoadingProgressNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CLoadingProgressNtf), obj.GetType());
     }
@@ -1609,7 +1609,7 @@ private static global::protocol.G2CLoadingProgressNtf Read(global::protocol.G2CL
 }
 private static void Write(global::protocol.G2CMapSelectFocusPosNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectFocusPosNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CMapSelectFocusPosNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectFocusPosNtf), obj.GetType());
     }
@@ -1638,7 +1638,7 @@ private static global::protocol.G2CMapSelectFocusPosNtf Read(global::protocol.G2
 }
 private static void Write(global::protocol.G2CMapSelectingNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectingNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CMapSelectingNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectingNtf), obj.GetType());
     }
@@ -1667,7 +1667,7 @@ private static global::protocol.G2CMapSelectingNtf Read(global::protocol.G2CMapS
 }
 private static void Write(global::protocol.G2CMapSelectNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CMapSelectNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectNtf), obj.GetType());
     }
@@ -1696,7 +1696,7 @@ private static global::protocol.G2CMapSelectNtf Read(global::protocol.G2CMapSele
 }
 private static void Write(global::protocol.G2CMapSelectWaitFinalyNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CMapSelectWaitFinalyNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CMapSelectWaitFinalyNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CMapSelectWaitFinalyNtf), obj.GetType());
     }
@@ -1725,7 +1725,7 @@ private static global::protocol.G2CMapSelectWaitFinalyNtf Read(global::protocol.
 }
 private static void Write(global::protocol.G2CPickDropNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPickDropNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CPickDropNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPickDropNtf), obj.GetType());
     }
@@ -1754,7 +1754,7 @@ private static global::protocol.G2CPickDropNtf Read(global::protocol.G2CPickDrop
 }
 private static void Write(global::protocol.G2CPingNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPingNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CPingNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPingNtf), obj.GetType());
     }
@@ -1783,7 +1783,7 @@ private static global::protocol.G2CPingNtf Read(global::protocol.G2CPingNtf obj,
 }
 private static void Write(global::protocol.G2CPKReadyNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPKReadyNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CPKReadyNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPKReadyNtf), obj.GetType());
     }
@@ -1812,7 +1812,7 @@ private static global::protocol.G2CPKReadyNtf Read(global::protocol.G2CPKReadyNt
 }
 private static void Write(global::protocol.G2CPlayerOffLineNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPlayerOffLineNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CPlayerOffLineNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPlayerOffLineNtf), obj.GetType());
     }
@@ -1841,7 +1841,7 @@ private static global::protocol.G2CPlayerOffLineNtf Read(global::protocol.G2CPla
 }
 private static void Write(global::protocol.G2CPlayerOnLineNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPlayerOnLineNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CPlayerOnLineNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPlayerOnLineNtf), obj.GetType());
     }
@@ -1870,7 +1870,7 @@ private static global::protocol.G2CPlayerOnLineNtf Read(global::protocol.G2CPlay
 }
 private static void Write(global::protocol.G2CPongNtf obj, ProtoBuf.ProtoWriter writer)
 {
-    if ((object)obj.GetType() != (object)typeof(global::protocol.G2CPongNtf))
+    if (obj.GetType() != typeof(global::protocol.G2CPongNtf))
     {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.G2CPongNtf), obj.GetType());
     }

@@ -130,7 +130,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Writes back any unknown fields kept by Read, so data from a newer schema survives a read
         // and a write.
-        ProtoWriter.AppendExtensionData((IExtensible)item, writer);
+        ProtoWriter.AppendExtensionData(item, writer);
     }
 
     /// <summary>
@@ -234,7 +234,7 @@ public sealed partial class SocketSerializer : TypeModel
                 // Unknown field numbers are kept as extension data instead of being dropped, so
                 // Write can send them on.
                 default:
-                    reader.AppendExtensionData((IExtensible)item);
+                    reader.AppendExtensionData(item);
                     break;
             }
         }
@@ -264,7 +264,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.WriteInt64(gate, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, writer);
+        ProtoWriter.AppendExtensionData(item, writer);
     }
 
     private static global::protocol.GateItemList Read(global::protocol.GateItemList item, ProtoReader reader)
@@ -311,7 +311,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-                reader.AppendExtensionData((IExtensible)item);
+                reader.AppendExtensionData(item);
             }
         }
         if (item == null)
@@ -344,7 +344,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, writer);
+        ProtoWriter.AppendExtensionData(item, writer);
     }
 
     private static global::protocol.GateItemProp Read(global::protocol.GateItemProp item, ProtoReader reader)
@@ -366,7 +366,7 @@ public sealed partial class SocketSerializer : TypeModel
                     item.value = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)item);
+                    reader.AppendExtensionData(item);
                     break;
             }
         }
@@ -409,7 +409,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(index, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, writer);
+        ProtoWriter.AppendExtensionData(item, writer);
     }
 
     private static global::protocol.GateItemSuit Read(global::protocol.GateItemSuit item, ProtoReader reader)
@@ -464,7 +464,7 @@ public sealed partial class SocketSerializer : TypeModel
                     item.index = reader.ReadUInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)item);
+                    reader.AppendExtensionData(item);
                     break;
             }
         }
@@ -501,7 +501,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(suitIndex, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, writer);
+        ProtoWriter.AppendExtensionData(item, writer);
     }
 
     private static global::protocol.GateItemSuits Read(global::protocol.GateItemSuits item, ProtoReader reader)
@@ -537,7 +537,7 @@ public sealed partial class SocketSerializer : TypeModel
                     item.suit_index = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)item);
+                    reader.AppendExtensionData(item);
                     break;
             }
         }
@@ -632,7 +632,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(charmPoint, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, writer);
+        ProtoWriter.AppendExtensionData(item, writer);
     }
 
     private static global::protocol.GiftInfo Read(global::protocol.GiftInfo item, ProtoReader reader)
@@ -694,7 +694,7 @@ public sealed partial class SocketSerializer : TypeModel
                 // Unknown fields go into extension data, so a newer sender's fields survive a read
                 // and a write.
                 default:
-                    reader.AppendExtensionData((IExtensible)item);
+                    reader.AppendExtensionData(item);
                     break;
             }
         }

@@ -76,7 +76,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         // Unknown fields kept from an earlier read are written after the known fields. This lets a
         // message pass through unchanged even with fields this build does not know.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     /// <summary>
@@ -229,7 +229,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteString(obj.name, dest);
         }
         // Unknown fields are appended after the known fields, as in the other writers.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     /// <summary>
@@ -391,7 +391,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(obj.pre_show_time, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     /// <summary>
@@ -563,7 +563,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 global::ProtoBuf.ProtoWriter.WriteInt32(subValue, dest);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     /// <summary>
@@ -678,6 +678,6 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.max_buy_count, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -21,13 +21,13 @@ public sealed partial class SocketSerializer : TypeModel {
                     // The object is created lazily on the first field and registered with
                     // NoteObject, so the reader's reference tracking knows about it. Every branch
                     // repeats this because any field may come first.
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int pos = reader.ReadInt32();
                     obj.pos = pos;
                     continue;
                 }
             case 2: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Field 2 is written with the SignedVariant (zigzag) wire type, so the reader
                     // must be switched to it before ReadInt64. Without the hint the zigzag bytes
                     // are taken as a plain varint: -1 (sent as 1) would come back as 1, and 1
@@ -38,43 +38,43 @@ public sealed partial class SocketSerializer : TypeModel {
                     continue;
                 }
             case 3: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var name = reader.ReadString();
-                    if ((object)name != null) obj.name = name;
+                    if (name != null) obj.name = name;
                     continue;
                 }
             case 4: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int fightScore = reader.ReadInt32();
                     obj.fight_score = fightScore;
                     continue;
                 }
             case 5: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int breakthrough = reader.ReadInt32();
                     obj.breakthrough = breakthrough;
                     continue;
                 }
             case 6: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int curEntity = reader.ReadInt32();
                     obj.cur_entity = curEntity;
                     continue;
                 }
             case 7: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int star = reader.ReadInt32();
                     obj.star = star;
                     continue;
                 }
             case 8: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int rouse = reader.ReadInt32();
                     obj.rouse = rouse;
                     continue;
                 }
             default: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Unknown field numbers are kept as extension data instead of being dropped,
                     // so fields from a peer that knows more of them survive a read followed by a
                     // write. Write re-emits them at the end.
@@ -85,13 +85,13 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         // An empty message still yields a new instance with all values at their defaults. When
         // this method is called with null, it therefore never returns null.
-        if ((object)obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::protocol.GuildMemberPosInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     private static void Write(global::protocol.GuildMemberPosInfo obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is written. A subclass could carry members this method knows nothing
         // about, so it is rejected instead of being cut down to the base fields.
-        if (((object)obj).GetType() != typeof(global::protocol.GuildMemberPosInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildMemberPosInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.GuildMemberPosInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildMemberPosInfo), obj.GetType());
         int pos = obj.pos;
         // A field equal to its default is not written at all. A reader starting from a new object
         // ends up with 0 anyway, but a reader merging into an existing object keeps the old value,
@@ -110,7 +110,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         var name = obj.name;
         // Null and empty strings are both left out, so a reader cannot tell them apart.
-        if ((object)name != null && name != "") {
+        if (name != null && name != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(name, writer);
         }
@@ -192,129 +192,129 @@ public sealed partial class SocketSerializer : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     long guildId = reader.ReadInt64();
                     obj.guild_id = guildId;
                     continue;
                 }
             case 2: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var nickName = reader.ReadString();
-                    if ((object)nickName != null) obj.nick_name = nickName;
+                    if (nickName != null) obj.nick_name = nickName;
                     continue;
                 }
             case 3: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int level = reader.ReadInt32();
                     obj.level = level;
                     continue;
                 }
             case 4: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int exp = reader.ReadInt32();
                     obj.exp = exp;
                     continue;
                 }
             case 5: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int iconIndex = reader.ReadInt32();
                     obj.icon_index = iconIndex;
                     continue;
                 }
             case 6: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int fightScore = reader.ReadInt32();
                     obj.fight_score = fightScore;
                     continue;
                 }
             case 7: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var leaderName = reader.ReadString();
-                    if ((object)leaderName != null) obj.leader_name = leaderName;
+                    if (leaderName != null) obj.leader_name = leaderName;
                     continue;
                 }
             case 8: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var announcement = reader.ReadString();
-                    if ((object)announcement != null) obj.announcement = announcement;
+                    if (announcement != null) obj.announcement = announcement;
                     continue;
                 }
             case 9: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int memberCount = reader.ReadInt32();
                     obj.member_count = memberCount;
                     continue;
                 }
             case 10: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int rejectApply = reader.ReadInt32();
                     obj.reject_apply = rejectApply;
                     continue;
                 }
             case 11: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int rankNum = reader.ReadInt32();
                     obj.rank_num = rankNum;
                     continue;
                 }
             case 12: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int gold = reader.ReadInt32();
                     obj.gold = gold;
                     continue;
                 }
             case 13: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int maxCopy = reader.ReadInt32();
                     obj.max_copy = maxCopy;
                     continue;
                 }
             case 14: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int pkScore = reader.ReadInt32();
                     obj.pk_score = pkScore;
                     continue;
                 }
             case 15: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     long enterBanTime = reader.ReadInt64();
                     obj.enter_ban_time = enterBanTime;
                     continue;
                 }
             case 16: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int guildSortId = reader.ReadInt32();
                     obj.guild_sort_id = guildSortId;
                     continue;
                 }
             case 17: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var qq = reader.ReadString();
-                    if ((object)qq != null) obj.qq = qq;
+                    if (qq != null) obj.qq = qq;
                     continue;
                 }
             case 18: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int checkType = reader.ReadInt32();
                     obj.check_type = checkType;
                     continue;
                 }
             case 19: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int checkParam = reader.ReadInt32();
                     obj.check_param = checkParam;
                     continue;
                 }
             case 20: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int activation = reader.ReadInt32();
                     obj.activation = activation;
                     continue;
                 }
             case 21: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var leaders = obj.leaders;
-                    if ((object)leaders == null) leaders = new List<global::protocol.MemberInfo>();
+                    if (leaders == null) leaders = new List<global::protocol.MemberInfo>();
                     int fieldNumber = reader.FieldNumber;
                     // Repeated messages come as consecutive field-21 entries, each with its own
                     // length prefix. TryReadFieldHeader consumes the next header only when it
@@ -332,29 +332,29 @@ public sealed partial class SocketSerializer : TypeModel {
                     continue;
                 }
             case 22: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int weekActive = reader.ReadInt32();
                     obj.week_active = weekActive;
                     continue;
                 }
             case 23: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int donatePlayerCount = reader.ReadInt32();
                     obj.donate_player_count = donatePlayerCount;
                     continue;
                 }
             default: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     continue;
                 }
             }
         }
-        if ((object)obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::protocol.GuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     private static void Write(global::protocol.GuildInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::protocol.GuildInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.GuildInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildInfo), obj.GetType());
         long guildId = obj.guild_id;
         if (guildId != default(long)) {
             // guild_id goes out as a plain Varint, unlike player_id. Read takes it with ReadInt64
@@ -363,7 +363,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteInt64(guildId, writer);
         }
         var nickName = obj.nick_name;
-        if ((object)nickName != null && nickName != "") {
+        if (nickName != null && nickName != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(nickName, writer);
         }
@@ -388,12 +388,12 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteInt32(fightScore, writer);
         }
         var leaderName = obj.leader_name;
-        if ((object)leaderName != null && leaderName != "") {
+        if (leaderName != null && leaderName != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(leaderName, writer);
         }
         var announcement = obj.announcement;
-        if ((object)announcement != null && announcement != "") {
+        if (announcement != null && announcement != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(announcement, writer);
         }
@@ -440,7 +440,7 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteInt32(guildSortId, writer);
         }
         var qq = obj.qq;
-        if ((object)qq != null && qq != "") {
+        if (qq != null && qq != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(qq, writer);
         }
@@ -462,7 +462,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // Field 21 is written between fields 20 and 22, keeping the output in ascending field
         // order.
         var leaders = obj.leaders;
-        if ((object)leaders != null) {
+        if (leaders != null) {
             var count = leaders.Count;
             for (int i = 0; i < count; i++) {
                 var leader = leaders[i];
@@ -498,7 +498,7 @@ public sealed partial class SocketSerializer : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Passing the existing main_info means a repeated field 1 merges into the
                     // object already read. Later values overwrite earlier ones field by field
                     // instead of replacing the whole GuildInfo, which is the protobuf rule for
@@ -511,13 +511,13 @@ public sealed partial class SocketSerializer : TypeModel {
                     // fields found here are laid over the existing one.
                     var readInfo = global::SocketSerializer.Read(mainInfo, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if ((object)readInfo != null) obj.main_info = readInfo;
+                    if (readInfo != null) obj.main_info = readInfo;
                     continue;
                 }
             case 2: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var memberList = obj.member_list;
-                    if ((object)memberList == null) memberList = new List<global::protocol.MemberInfo>();
+                    if (memberList == null) memberList = new List<global::protocol.MemberInfo>();
                     int fieldNumber = reader.FieldNumber;
                     do {
                         var list = memberList;
@@ -529,26 +529,26 @@ public sealed partial class SocketSerializer : TypeModel {
                     continue;
                 }
             default: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     continue;
                 }
             }
         }
-        if ((object)obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::protocol.GuildDetailInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     private static void Write(global::protocol.GuildDetailInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::protocol.GuildDetailInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildDetailInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.GuildDetailInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildDetailInfo), obj.GetType());
         var mainInfo = obj.main_info;
-        if ((object)mainInfo != null) {
+        if (mainInfo != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mainInfo, writer);
             global::SocketSerializer.Write(mainInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         var memberList = obj.member_list;
-        if ((object)memberList != null) {
+        if (memberList != null) {
             var count = memberList.Count;
             for (int i = 0; i < count; i++) {
                 var member = memberList[i];
@@ -571,15 +571,15 @@ public sealed partial class SocketSerializer : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int id = reader.ReadInt32();
                     obj.id = id;
                     continue;
                 }
             case 2: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var copyList = obj.copy_list;
-                    if ((object)copyList == null) copyList = new List<global::protocol.GuildCopyInfo>();
+                    if (copyList == null) copyList = new List<global::protocol.GuildCopyInfo>();
                     int fieldNumber = reader.FieldNumber;
                     do {
                         var list = copyList;
@@ -593,24 +593,24 @@ public sealed partial class SocketSerializer : TypeModel {
                     continue;
                 }
             default: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     continue;
                 }
             }
         }
-        if ((object)obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::protocol.GuildGroupInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     private static void Write(global::protocol.GuildGroupInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::protocol.GuildGroupInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildGroupInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.GuildGroupInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.GuildGroupInfo), obj.GetType());
         int id = obj.id;
         if (id != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         var copyList = obj.copy_list;
-        if ((object)copyList != null) {
+        if (copyList != null) {
             var count = copyList.Count;
             for (int i = 0; i < count; i++) {
                 var copy = copyList[i];
@@ -631,27 +631,27 @@ public sealed partial class SocketSerializer : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
             case 1: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int battleTimes = reader.ReadInt32();
                     obj.battle_times = battleTimes;
                     continue;
                 }
             case 2: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     long lastRecoverTime = reader.ReadInt64();
                     obj.last_times_recover_time = lastRecoverTime;
                     continue;
                 }
             case 3: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int buyTimes = reader.ReadInt32();
                     obj.buy_times = buyTimes;
                     continue;
                 }
             case 4: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var forbiddenCopy = obj.forbidden_copy;
-                    if ((object)forbiddenCopy == null) forbiddenCopy = new List<int>();
+                    if (forbiddenCopy == null) forbiddenCopy = new List<int>();
                     // The repeated ints may arrive unpacked, with one Varint header per value, or
                     // packed, as one length-delimited block of varints. Both forms are accepted
                     // and may even be mixed across occurrences; every value is appended to the
@@ -679,13 +679,13 @@ public sealed partial class SocketSerializer : TypeModel {
                     continue;
                 }
             default: {
-                    if ((object)obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     continue;
                 }
             }
         }
-        if ((object)obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::protocol.GuildCopyTimesInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 }

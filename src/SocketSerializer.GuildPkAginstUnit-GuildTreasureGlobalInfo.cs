@@ -11,9 +11,9 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// The check is on the exact runtime type, so a subclass is rejected. This writer knows
 		// only this type's fields and would silently drop any extra ones.
-		if (((object)obj).GetType() != typeof(global::protocol.GuildPkAginstUnit))
+		if (obj.GetType() != typeof(global::protocol.GuildPkAginstUnit))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildPkAginstUnit), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildPkAginstUnit), obj.GetType());
 		}
 		long value = obj.first_guild;
 		// A zero value is never written, so a reader leaves the field at its default of 0. A
@@ -85,9 +85,9 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(global::protocol.GuildPkPlayerAginstUnit obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.GuildPkPlayerAginstUnit))
+		if (obj.GetType() != typeof(global::protocol.GuildPkPlayerAginstUnit))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildPkPlayerAginstUnit), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildPkPlayerAginstUnit), obj.GetType());
 		}
 		long value = obj.first_player;
 		if (value != 0L)
@@ -146,9 +146,9 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(global::protocol.GuildPkWinUnit obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.GuildPkWinUnit))
+		if (obj.GetType() != typeof(global::protocol.GuildPkWinUnit))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildPkWinUnit), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildPkWinUnit), obj.GetType());
 		}
 		long value = obj.guild_id;
 		if (value != 0L)
@@ -207,9 +207,9 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.GuildSkillInfo obj, ProtoBuf.ProtoWriter writer)
 	{
 		// Same exact-type check, with zero-valued id and level omitted.
-		if (((object)obj).GetType() != typeof(global::protocol.GuildSkillInfo))
+		if (obj.GetType() != typeof(global::protocol.GuildSkillInfo))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildSkillInfo), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildSkillInfo), obj.GetType());
 		}
 		int value = obj.id;
 		if (value != 0)
@@ -265,9 +265,9 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(global::protocol.GuildTeamInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.GuildTeamInfo))
+		if (obj.GetType() != typeof(global::protocol.GuildTeamInfo))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTeamInfo), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTeamInfo), obj.GetType());
 		}
 		global::System.Collections.Generic.List<global::protocol.GuildGroupInfo> group_list = obj.group_list;
 		if (group_list != null)
@@ -369,9 +369,9 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(global::protocol.GuildTeamScoreInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.GuildTeamScoreInfo))
+		if (obj.GetType() != typeof(global::protocol.GuildTeamScoreInfo))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTeamScoreInfo), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTeamScoreInfo), obj.GetType());
 		}
 		// boss_lose_hp is an int64 written as a plain Variant, so it is not zigzag encoded, unlike
 		// Player.player_id.
@@ -480,9 +480,9 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(global::protocol.GuildTeamScoreInfo.Player obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.GuildTeamScoreInfo.Player))
+		if (obj.GetType() != typeof(global::protocol.GuildTeamScoreInfo.Player))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTeamScoreInfo.Player), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTeamScoreInfo.Player), obj.GetType());
 		}
 		long value = obj.player_id;
 		if (value != 0L)
@@ -633,9 +633,9 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(global::protocol.GuildTreasureDivede obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.GuildTreasureDivede))
+		if (obj.GetType() != typeof(global::protocol.GuildTreasureDivede))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTreasureDivede), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTreasureDivede), obj.GetType());
 		}
 		long value = obj.player_id;
 		if (value != 0L)
@@ -698,9 +698,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.GuildTreasureGlobalInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.GuildTreasureGlobalInfo))
+		if (obj.GetType() != typeof(global::protocol.GuildTreasureGlobalInfo))
 		{
-			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTreasureGlobalInfo), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(global::protocol.GuildTreasureGlobalInfo), obj.GetType());
 		}
 		int value = obj.treasure_count;
 		if (value != 0)

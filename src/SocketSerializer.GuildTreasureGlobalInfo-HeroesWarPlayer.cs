@@ -483,7 +483,7 @@ private static void Write(protocol.GuildTreasurePlayerInfo instance, ProtoWriter
 {
 // Only the exact type is accepted. A derived instance throws here instead of being written as this
 // type.
-if(((object)instance).GetType() != typeof(protocol.GuildTreasurePlayerInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GuildTreasurePlayerInfo), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.GuildTreasurePlayerInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GuildTreasurePlayerInfo), instance.GetType());
 bool token_protocol_GuildTreasurePlayerInfo_is_treasure_reward = instance.is_treasure_reward;
 // False is the default and is left out. A fresh instance read back holds false anyway, so false
 // and absent read the same. True is written as the bytes 0x08 0x01 (tag (1 << 3) | 0, then 1).
@@ -496,7 +496,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
 }
 private static void Write(protocol.GuildTrialInfo instance, ProtoWriter dest)
 {
-if(((object)instance).GetType() != typeof(protocol.GuildTrialInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GuildTrialInfo), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.GuildTrialInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GuildTrialInfo), instance.GetType());
 int token_protocol_GuildTrialInfo_battle_times = instance.battle_times;
 // Zero is skipped. Other values go out as varints: 300 takes two bytes, while a negative int32 is
 // sign-extended and always takes ten.
@@ -535,7 +535,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
 }
 private static void Write(protocol.GuildTrialItem instance, ProtoWriter dest)
 {
-if(((object)instance).GetType() != typeof(protocol.GuildTrialItem)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GuildTrialItem), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.GuildTrialItem)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GuildTrialItem), instance.GetType());
 int token_protocol_GuildTrialItem_trial_id = instance.trial_id;
 if(token_protocol_GuildTrialItem_trial_id != default(int))
 {
@@ -558,7 +558,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
 }
 private static void Write(protocol.HeadFrame instance, ProtoWriter dest)
 {
-if(((object)instance).GetType() != typeof(protocol.HeadFrame)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeadFrame), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.HeadFrame)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeadFrame), instance.GetType());
 int token_protocol_HeadFrame_active_time = instance.active_time;
 if(token_protocol_HeadFrame_active_time != default(int))
 {
@@ -569,14 +569,14 @@ ProtoWriter.AppendExtensionData(instance, dest);
 }
 private static void Write(protocol.Heartbeat instance, ProtoWriter dest)
 {
-if(((object)instance).GetType() != typeof(protocol.Heartbeat)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Heartbeat), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.Heartbeat)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Heartbeat), instance.GetType());
 // With no known fields, only preserved extension data goes out. An instance without any produces
 // zero bytes.
 ProtoWriter.AppendExtensionData(instance, dest);
 }
 private static void Write(protocol.HeroDeadInfoLog instance, ProtoWriter dest)
 {
-if(((object)instance).GetType() != typeof(protocol.HeroDeadInfoLog)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeroDeadInfoLog), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.HeroDeadInfoLog)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeroDeadInfoLog), instance.GetType());
 long token_protocol_HeroDeadInfoLog_player_id = instance.player_id;
 // player_id is written as a 64-bit varint, and zero is skipped like the 32-bit fields.
 if(token_protocol_HeroDeadInfoLog_player_id != default(long))
@@ -618,7 +618,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
 }
 private static void Write(protocol.HeroesWarInfo instance, ProtoWriter dest)
 {
-if(((object)instance).GetType() != typeof(protocol.HeroesWarInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeroesWarInfo), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.HeroesWarInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeroesWarInfo), instance.GetType());
 int token_protocol_HeroesWarInfo_battle_times = instance.battle_times;
 if(token_protocol_HeroesWarInfo_battle_times != default(int))
 {
@@ -672,7 +672,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
 }
 private static void Write(protocol.HeroesWarPlayer instance, ProtoWriter dest)
 {
-if(((object)instance).GetType() != typeof(protocol.HeroesWarPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeroesWarPlayer), ((object)instance).GetType());
+if(instance.GetType() != typeof(protocol.HeroesWarPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.HeroesWarPlayer), instance.GetType());
 long token_protocol_HeroesWarPlayer_player_id = instance.player_id;
 if(token_protocol_HeroesWarPlayer_player_id != default(long))
 {

@@ -13,7 +13,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Only the exact type is written. A derived instance would lose its extra members on the
 		// wire and read back as the base type, so it is rejected.
-		if (((object) obj).GetType() != typeof(global::protocol.HeroesWarScoreInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroesWarScoreInfo), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.HeroesWarScoreInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroesWarScoreInfo), obj.GetType());
 		{ int val = obj.rank;
 		// Zero is the wire default, so a rank of 0 costs no bytes. A Read that merges into an
 		// existing object therefore keeps that object's old rank instead of resetting it to 0.
@@ -70,7 +70,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.HeroFarmCity obj, ProtoWriter writer)
 	{
-		if (((object) obj).GetType() != typeof(global::protocol.HeroFarmCity)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroFarmCity), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.HeroFarmCity)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroFarmCity), obj.GetType());
 		{ int val = obj.city_id;
 		if (val != 0)
 		{
@@ -218,7 +218,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.HeroInfoLog obj, ProtoWriter writer)
 	{
-		if (((object) obj).GetType() != typeof(global::protocol.HeroInfoLog)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroInfoLog), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.HeroInfoLog)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroInfoLog), obj.GetType());
 		{ int val = obj.hero_id;
 		if (val != 0)
 		{
@@ -431,7 +431,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Exact type only, as for the other messages. Fields 1–3 are all int32 and omitted when
 		// zero.
-		if (((object) obj).GetType() != typeof(global::protocol.HistoryScoreInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HistoryScoreInfo), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.HistoryScoreInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HistoryScoreInfo), obj.GetType());
 		{ int val = obj.copy_id;
 		if (val != 0)
 		{
@@ -481,7 +481,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// The two timestamps (fields 4 and 5) are 64-bit varints, and the rest are int32. Every
 		// field is omitted at its zero default.
-		if (((object) obj).GetType() != typeof(global::protocol.HonorInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HonorInfo), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.HonorInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HonorInfo), obj.GetType());
 		{ int val = obj.honor_id;
 		if (val != 0)
 		{
@@ -563,7 +563,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// HonorItem reuses field number 1 for honor_id like HonorInfo. The two are still separate
 		// message types and are read by separate methods.
-		if (((object) obj).GetType() != typeof(global::protocol.HonorItem)) ThrowUnexpectedSubtype(typeof(global::protocol.HonorItem), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.HonorItem)) ThrowUnexpectedSubtype(typeof(global::protocol.HonorItem), obj.GetType());
 		{ int val = obj.honor_id;
 		if (val != 0)
 		{
@@ -601,7 +601,7 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.HotMiscValue obj, ProtoWriter writer)
 	{
-		if (((object) obj).GetType() != typeof(global::protocol.HotMiscValue)) ThrowUnexpectedSubtype(typeof(global::protocol.HotMiscValue), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.HotMiscValue)) ThrowUnexpectedSubtype(typeof(global::protocol.HotMiscValue), obj.GetType());
 		{ int val = obj.misc_id;
 		if (val != 0)
 		{
@@ -664,7 +664,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Exact-type check as above. id and value are both int32 varints and are skipped when
 		// zero.
-		if (((object) obj).GetType() != typeof(global::protocol.InspireAttrInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.InspireAttrInfo), ((object) obj).GetType());
+		if (obj.GetType() != typeof(global::protocol.InspireAttrInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.InspireAttrInfo), obj.GetType());
 		{ int val = obj.id;
 		if (val != 0)
 		{

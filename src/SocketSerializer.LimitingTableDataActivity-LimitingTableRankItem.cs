@@ -22,7 +22,7 @@ public sealed partial class SocketSerializer : TypeModel {
       string s = value.name;
       // Null and empty strings are both skipped. Either one comes back as the object's initial
       // value, not necessarily as what was sent.
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
@@ -32,27 +32,27 @@ public sealed partial class SocketSerializer : TypeModel {
         ProtoWriter.WriteInt32(num, dest);
       }
       s = value.preview_time;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
       s = value.start_time;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
       s = value.end_time;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
       s = value.show_time;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
       s = value.pic;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
@@ -67,7 +67,7 @@ public sealed partial class SocketSerializer : TypeModel {
         ProtoWriter.WriteInt32(num, dest);
       }
       s = value.special_item;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
@@ -77,7 +77,7 @@ public sealed partial class SocketSerializer : TypeModel {
         ProtoWriter.WriteInt32(num, dest);
       }
       s = value.item;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
@@ -361,7 +361,7 @@ public sealed partial class SocketSerializer : TypeModel {
         ProtoWriter.WriteInt32(num, dest);
       }
       string s = value.reward;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
@@ -434,12 +434,12 @@ public sealed partial class SocketSerializer : TypeModel {
         ProtoWriter.WriteInt32(num, dest);
       }
       string s = value.reward;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
       s = value.desc;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
@@ -533,7 +533,7 @@ public sealed partial class SocketSerializer : TypeModel {
         ProtoWriter.WriteInt32(num, dest);
       }
       string s = value.reward;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }
@@ -713,7 +713,7 @@ public sealed partial class SocketSerializer : TypeModel {
         ProtoWriter.WriteInt64(lng, dest);
       }
       string s = value.nickname;
-      if(s != null && s != (string)"") { // specified and not default
+      if(s != null && s != "") { // specified and not default
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
         ProtoWriter.WriteString(s, dest);
       }

@@ -312,7 +312,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
                 value = @object;
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
         }
         // Reached for an empty message or an empty sub-message, and also when a non-null value was
         // passed in and simply gets filled.
@@ -357,7 +357,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Fields kept as extension data on read are appended after the known ones, so unrecognised
         // fields survive a read followed by a write.
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -413,7 +413,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoReader.NoteObject(@object = new protocol.LoopLoginConfig(), source);
                 value = @object;
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
         }
         if (value == null)
         {
@@ -430,8 +430,8 @@ public sealed partial class SocketSerializer : TypeModel
     /// prize follows as a length-prefixed field-3 sub-message.
     /// </summary>
     private static void Write(protocol.LotteryInfo value, ProtoWriter dest) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.LotteryInfo)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotteryInfo), ((object)value).GetType());
+        if (value.GetType() != typeof(protocol.LotteryInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotteryInfo), value.GetType());
         }
         int lotteryType = value.lottery_type;
         if (lotteryType != 0) {
@@ -452,13 +452,13 @@ public sealed partial class SocketSerializer : TypeModel
                 // StartSubItem reserves the length prefix and EndSubItem fills it in once the
                 // nested item is written. The two calls must pair up around Write, or the lengths
                 // in the outer message no longer match its bytes.
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Extension data is written last, after every known field.
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -472,7 +472,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 1) {
                 if (value == null) {
                     protocol.LotteryInfo created = new protocol.LotteryInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 number = source.ReadInt32();
@@ -482,7 +482,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 2) {
                 if (value == null) {
                     protocol.LotteryInfo created = new protocol.LotteryInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 number = source.ReadInt32();
@@ -492,7 +492,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 3) {
                 if (value == null) {
                     protocol.LotteryInfo created = new protocol.LotteryInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 List<protocol.LotteryItem> lotteryItems = value.lottery_item;
@@ -514,14 +514,14 @@ public sealed partial class SocketSerializer : TypeModel
             }
             if (value == null) {
                 protocol.LotteryInfo created = new protocol.LotteryInfo();
-                ProtoReader.NoteObject((object)created, source);
+                ProtoReader.NoteObject(created, source);
                 value = created;
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             protocol.LotteryInfo created = new protocol.LotteryInfo();
-            ProtoReader.NoteObject((object)created, source);
+            ProtoReader.NoteObject(created, source);
             value = created;
         }
         return value;
@@ -532,8 +532,8 @@ public sealed partial class SocketSerializer : TypeModel
     /// unset is written as an empty sub-message of length 0.
     /// </summary>
     private static void Write(protocol.LotteryItem value, ProtoWriter dest) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.LotteryItem)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotteryItem), ((object)value).GetType());
+        if (value.GetType() != typeof(protocol.LotteryItem)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotteryItem), value.GetType());
         }
         int type = value.type;
         if (type != 0) {
@@ -545,7 +545,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(text, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -558,7 +558,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 1) {
                 if (value == null) {
                     protocol.LotteryItem created = new protocol.LotteryItem();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 int type = source.ReadInt32();
@@ -568,7 +568,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 2) {
                 if (value == null) {
                     protocol.LotteryItem created = new protocol.LotteryItem();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 string text = source.ReadString();
@@ -579,14 +579,14 @@ public sealed partial class SocketSerializer : TypeModel
             }
             if (value == null) {
                 protocol.LotteryItem created = new protocol.LotteryItem();
-                ProtoReader.NoteObject((object)created, source);
+                ProtoReader.NoteObject(created, source);
                 value = created;
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             protocol.LotteryItem created = new protocol.LotteryItem();
-            ProtoReader.NoteObject((object)created, source);
+            ProtoReader.NoteObject(created, source);
             value = created;
         }
         return value;
@@ -597,20 +597,20 @@ public sealed partial class SocketSerializer : TypeModel
     /// Nothing else is written apart from extension data.
     /// </summary>
     private static void Write(protocol.LotterySelectInfo value, ProtoWriter dest) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.LotterySelectInfo)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotterySelectInfo), ((object)value).GetType());
+        if (value.GetType() != typeof(protocol.LotterySelectInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotterySelectInfo), value.GetType());
         }
         List<protocol.LotterySelectInfo.Item> selectInfo = value.select_info;
         if (selectInfo != null) {
             List<protocol.LotterySelectInfo.Item> items = selectInfo;
             foreach (protocol.LotterySelectInfo.Item item in items) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -623,7 +623,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 1) {
                 if (value == null) {
                     protocol.LotterySelectInfo created = new protocol.LotterySelectInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 List<protocol.LotterySelectInfo.Item> selectInfo = value.select_info;
@@ -642,14 +642,14 @@ public sealed partial class SocketSerializer : TypeModel
             }
             if (value == null) {
                 protocol.LotterySelectInfo created = new protocol.LotterySelectInfo();
-                ProtoReader.NoteObject((object)created, source);
+                ProtoReader.NoteObject(created, source);
                 value = created;
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             protocol.LotterySelectInfo created = new protocol.LotterySelectInfo();
-            ProtoReader.NoteObject((object)created, source);
+            ProtoReader.NoteObject(created, source);
             value = created;
         }
         return value;
@@ -660,8 +660,8 @@ public sealed partial class SocketSerializer : TypeModel
     /// with no index field at all and is read back as the Item's default.
     /// </summary>
     private static void Write(protocol.LotterySelectInfo.Item value, ProtoWriter dest) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.LotterySelectInfo.Item)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotterySelectInfo.Item), ((object)value).GetType());
+        if (value.GetType() != typeof(protocol.LotterySelectInfo.Item)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LotterySelectInfo.Item), value.GetType());
         }
         int index = value.index;
         if (index != 0) {
@@ -673,7 +673,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(count, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -687,7 +687,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 1) {
                 if (value == null) {
                     protocol.LotterySelectInfo.Item created = new protocol.LotterySelectInfo.Item();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 number = source.ReadInt32();
@@ -697,7 +697,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 2) {
                 if (value == null) {
                     protocol.LotterySelectInfo.Item created = new protocol.LotterySelectInfo.Item();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 number = source.ReadInt32();
@@ -706,14 +706,14 @@ public sealed partial class SocketSerializer : TypeModel
             }
             if (value == null) {
                 protocol.LotterySelectInfo.Item created = new protocol.LotterySelectInfo.Item();
-                ProtoReader.NoteObject((object)created, source);
+                ProtoReader.NoteObject(created, source);
                 value = created;
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             protocol.LotterySelectInfo.Item created = new protocol.LotterySelectInfo.Item();
-            ProtoReader.NoteObject((object)created, source);
+            ProtoReader.NoteObject(created, source);
             value = created;
         }
         return value;
@@ -725,8 +725,8 @@ public sealed partial class SocketSerializer : TypeModel
     /// are skipped when 0.
     /// </summary>
     private static void Write(protocol.LuckPackInfo value, ProtoWriter dest) {
-        if ((object)((object)value).GetType() != (object)typeof(protocol.LuckPackInfo)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LuckPackInfo), ((object)value).GetType());
+        if (value.GetType() != typeof(protocol.LuckPackInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LuckPackInfo), value.GetType());
         }
         int luckId = value.luck_id;
         if (luckId != 0) {
@@ -782,7 +782,7 @@ public sealed partial class SocketSerializer : TypeModel
                 // Each pack item is its own length-prefixed field-10 entry, so the reader gets
                 // them back in list order.
                 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -792,7 +792,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
             ProtoWriter.WriteString(text6, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -807,7 +807,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 1) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 number = source.ReadInt32();
@@ -817,7 +817,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 2) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 number = source.ReadInt32();
@@ -827,7 +827,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 3) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 string text = source.ReadString();
@@ -839,7 +839,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 4) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 string text2 = source.ReadString();
@@ -851,7 +851,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 5) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 string text3 = source.ReadString();
@@ -863,7 +863,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 6) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 string text4 = source.ReadString();
@@ -875,7 +875,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 7) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 number = source.ReadInt32();
@@ -885,7 +885,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 8) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 // Read without a signed hint, matching the plain varint the writer emits for field
@@ -897,7 +897,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 9) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 string text5 = source.ReadString();
@@ -909,7 +909,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 10) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 List<protocol.LuckPackInfo.Item> packItems = value.items;
@@ -931,7 +931,7 @@ public sealed partial class SocketSerializer : TypeModel
             if (field == 11) {
                 if (value == null) {
                     protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     value = created;
                 }
                 string text6 = source.ReadString();
@@ -942,14 +942,14 @@ public sealed partial class SocketSerializer : TypeModel
             }
             if (value == null) {
                 protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-                ProtoReader.NoteObject((object)created, source);
+                ProtoReader.NoteObject(created, source);
                 value = created;
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             protocol.LuckPackInfo created = new protocol.LuckPackInfo();
-            ProtoReader.NoteObject((object)created, source);
+            ProtoReader.NoteObject(created, source);
             value = created;
         }
         return value;

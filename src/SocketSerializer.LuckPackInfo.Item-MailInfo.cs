@@ -15,8 +15,8 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(LuckPackInfo.Item message, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass's extra members would be silently dropped,
         // so the library's subtype error is raised instead of writing a partial message.
-        if (((object) ((object) message).GetType()) != typeof(LuckPackInfo.Item)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LuckPackInfo.Item), ((object) message).GetType());
+        if (message.GetType() != typeof(LuckPackInfo.Item)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LuckPackInfo.Item), message.GetType());
         }
         // Zero is never sent. Read assigns only the fields it finds, so a missing field leaves
         // whatever value the target object already holds. Int32 values go out as plain varints, so
@@ -56,7 +56,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         // Extension data goes last so that fields this client does not know, captured during Read,
         // reach the next receiver unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -145,7 +145,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
         }
         // Empty input still returns a new default instance, so callers never receive null.
         if (message == null) {
@@ -162,8 +162,8 @@ public sealed partial class SocketSerializer : TypeModel {
     /// server's numbering.
     /// </summary>
     private static void Write(LuckTableDataActivity message, ProtoWriter writer) {
-        if (((object) ((object) message).GetType()) != typeof(LuckTableDataActivity)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableDataActivity), ((object) message).GetType());
+        if (message.GetType() != typeof(LuckTableDataActivity)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableDataActivity), message.GetType());
         }
         int activityId = message.activity_id;
         if (activityId != 0) {
@@ -260,7 +260,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(endLevel, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -470,7 +470,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
         }
         if (message == null) {
             LuckTableDataActivity created = new LuckTableDataActivity();
@@ -485,8 +485,8 @@ public sealed partial class SocketSerializer : TypeModel {
     /// is a string. Each message has its own numbering, so the two must not be swapped.
     /// </summary>
     private static void Write(LuckTableDataEgg message, ProtoWriter writer) {
-        if (((object) ((object) message).GetType()) != typeof(LuckTableDataEgg)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableDataEgg), ((object) message).GetType());
+        if (message.GetType() != typeof(LuckTableDataEgg)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableDataEgg), message.GetType());
         }
         int id = message.id;
         if (id != 0) {
@@ -513,7 +513,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(jackpot, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -580,7 +580,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
         }
         if (message == null) {
             LuckTableDataEgg created = new LuckTableDataEgg();
@@ -595,8 +595,8 @@ public sealed partial class SocketSerializer : TypeModel {
     /// written.
     /// </summary>
     private static void Write(LuckTableOptional message, ProtoWriter writer) {
-        if (((object) ((object) message).GetType()) != typeof(LuckTableOptional)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableOptional), ((object) message).GetType());
+        if (message.GetType() != typeof(LuckTableOptional)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableOptional), message.GetType());
         }
         int id = message.id;
         if (id != 0) {
@@ -608,7 +608,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(itemId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -643,7 +643,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
         }
         if (message == null) {
             LuckTableOptional created = new LuckTableOptional();
@@ -658,8 +658,8 @@ public sealed partial class SocketSerializer : TypeModel {
     /// existing value.
     /// </summary>
     private static void Write(LuckTableReward message, ProtoWriter writer) {
-        if (((object) ((object) message).GetType()) != typeof(LuckTableReward)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableReward), ((object) message).GetType());
+        if (message.GetType() != typeof(LuckTableReward)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LuckTableReward), message.GetType());
         }
         int id = message.id;
         if (id != 0) {
@@ -671,7 +671,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(count, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -707,7 +707,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
         }
         if (message == null) {
             LuckTableReward created = new LuckTableReward();
@@ -722,8 +722,8 @@ public sealed partial class SocketSerializer : TypeModel {
     /// written as nested sub-messages.
     /// </summary>
     private static void Write(MailInfo message, ProtoWriter writer) {
-        if (((object) ((object) message).GetType()) != typeof(MailInfo)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(MailInfo), ((object) message).GetType());
+        if (message.GetType() != typeof(MailInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(MailInfo), message.GetType());
         }
         // SignedVariant zigzag-encodes the value: 0 becomes 0, -1 becomes 1, 1 becomes 2 and -2
         // becomes 3. Small negative ids therefore stay short. The reader must use the same wire
@@ -799,6 +799,6 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         // Unknown fields are appended after the prize list and flags, once the known fields are
         // done.
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 }

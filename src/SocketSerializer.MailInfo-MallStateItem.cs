@@ -187,9 +187,9 @@ using ProtoBuf.Meta;
         private static void Write(global::protocol.MallBuyGiftItem instance, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass instance throws here rather than being
             // written as its base type, because no subtype fields are encoded.
-            if(((object)instance).GetType() != typeof(global::protocol.MallBuyGiftItem))
+            if(instance.GetType() != typeof(global::protocol.MallBuyGiftItem))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallBuyGiftItem), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallBuyGiftItem), instance.GetType());
             }
             
             // Zero values are skipped. On read, a missing field leaves the default of 0, so 0 and
@@ -262,9 +262,9 @@ using ProtoBuf.Meta;
         /// it, so a field 2 from a peer ends up in the extension data.
         /// </summary>
         private static void Write(global::protocol.MallBuyInfoItem instance, ProtoBuf.ProtoWriter dest) {
-            if(((object)instance).GetType() != typeof(global::protocol.MallBuyInfoItem))
+            if(instance.GetType() != typeof(global::protocol.MallBuyInfoItem))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallBuyInfoItem), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallBuyInfoItem), instance.GetType());
             }
             
             if(!(instance.mall_id == (int)0))
@@ -356,9 +356,9 @@ using ProtoBuf.Meta;
         /// byte.
         /// </summary>
         private static void Write(global::protocol.MallConfigInfo instance, ProtoBuf.ProtoWriter dest) {
-            if(((object)instance).GetType() != typeof(global::protocol.MallConfigInfo))
+            if(instance.GetType() != typeof(global::protocol.MallConfigInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallConfigInfo), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallConfigInfo), instance.GetType());
             }
             
             if(!(instance.mall_id == (int)0))
@@ -688,9 +688,9 @@ using ProtoBuf.Meta;
         /// sub-message.
         /// </summary>
         private static void Write(global::protocol.MallGiftItem instance, ProtoBuf.ProtoWriter dest) {
-            if(((object)instance).GetType() != typeof(global::protocol.MallGiftItem))
+            if(instance.GetType() != typeof(global::protocol.MallGiftItem))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallGiftItem), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallGiftItem), instance.GetType());
             }
             if(!(instance.times == (int)0))
             {
@@ -800,9 +800,9 @@ using ProtoBuf.Meta;
         /// varint per value. For example, [3, 7] becomes the bytes 10 03 10 07.
         /// </summary>
         private static void Write(global::protocol.MallResetConditionItem instance, ProtoBuf.ProtoWriter dest) {
-            if(((object)instance).GetType() != typeof(global::protocol.MallResetConditionItem))
+            if(instance.GetType() != typeof(global::protocol.MallResetConditionItem))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallResetConditionItem), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallResetConditionItem), instance.GetType());
             }
             if(!(instance.reset_type == (int)0))
             {
@@ -900,9 +900,9 @@ using ProtoBuf.Meta;
         /// is_on 0 produces only extension data, or an empty message if there is none.
         /// </summary>
         private static void Write(global::protocol.MallStateItem instance, ProtoBuf.ProtoWriter dest) {
-            if(((object)instance).GetType() != typeof(global::protocol.MallStateItem))
+            if(instance.GetType() != typeof(global::protocol.MallStateItem))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallStateItem), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MallStateItem), instance.GetType());
             }
             if(!(instance.mall_id == (int)0))
             {

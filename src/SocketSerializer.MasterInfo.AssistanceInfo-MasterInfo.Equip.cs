@@ -82,7 +82,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 // The unknown field is stored on the object rather than skipped.
                 // AppendExtensionData in the matching Write re-emits it, so it survives a
                 // read-then-write round trip.
-                source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
 
             // Input with no fields at all still yields a fresh instance, for example an empty
@@ -148,7 +148,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
             }
             // Captured unknown fields go after the known ones. The reader does not depend on field
             // order, so this placement is free.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp15, source);
                     value = tmp15;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
 
             if (value == null) {
@@ -317,7 +317,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 Write(value.prop_info, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -419,7 +419,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp13, source);
                     value = tmp13;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
 
             if (value == null) {
@@ -452,7 +452,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                     value = tmp7;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
 
             if (value == null) {
@@ -537,7 +537,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 Write(value.buddy, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         private static protocol.MasterInfo.CollectionBuddy Read(protocol.MasterInfo.CollectionBuddy value, ProtoBuf.ProtoReader source)
@@ -589,7 +589,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                     value = tmp7;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
 
             if (value == null) {
@@ -625,7 +625,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -688,7 +688,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                     value = tmp7;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
 
             if (value == null) {
@@ -721,7 +721,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 Write(value.prop_info, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -774,7 +774,7 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                     value = tmp7;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
 
             if (value == null) {

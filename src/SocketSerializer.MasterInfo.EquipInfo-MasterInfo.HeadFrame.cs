@@ -13,10 +13,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   {
     // Only the exact type is handled. A subclass instance throws here instead of having its extra
     // members silently dropped.
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.EquipInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.EquipInfo), obj.GetType());
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.EquipInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.EquipInfo), obj.GetType());
     // A null list writes nothing, the same as an empty one, so the reader cannot tell them apart.
     // Every element must be non-null, because the element Write calls GetType on it.
-    if(obj.equip_list != (object) null)
+    if(obj.equip_list != null)
       for(int i = 0; i < obj.equip_list.Count; i++)
       {
         // Each element goes out as its own length-delimited record under field 1 (header byte
@@ -48,14 +48,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
 #pragma warning restore 612, 618
     // A null sub-message is omitted. A non-null one with no set fields is still written, as a
     // header plus a zero length.
-    if(obj.equip_prop_info != (object) null)
+    if(obj.equip_prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.equip_prop_info), writer); 
       Write(((global::protocol.MasterInfo.PropInfo)obj.equip_prop_info), writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
     }
-    if(obj.intensify_master_prop_info != (object) null)
+    if(obj.intensify_master_prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken writer_2 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.intensify_master_prop_info), writer); 
@@ -64,7 +64,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     // Unknown fields captured during Read are replayed here, after the known ones. This lets data
     // from a newer schema survive a read-write round trip.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// obj may be null on entry. It is created only when the first field arrives, and the check after
@@ -123,7 +123,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
           global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_0 != (object) null) obj.equip_prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.equip_prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
           break;
         case 5:
           if(obj == null) { obj = new global::protocol.MasterInfo.EquipInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -131,7 +131,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
           global::protocol.MasterInfo.PropInfo readertemp_1 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_1, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_2, reader);
-          if(readertemp_1 != (object) null) obj.intensify_master_prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_1;
+          if(readertemp_1 != null) obj.intensify_master_prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_1;
           break;
         // Unknown field numbers are stored on the object instead of being skipped. This is what
         // lets Write emit them again.
@@ -150,7 +150,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(protocol.MasterInfo.FightSoul obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.FightSoul)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.FightSoul), obj.GetType());
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.FightSoul)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.FightSoul), obj.GetType());
 #pragma warning disable 612, 618
     if(obj.template_id != (int) default(int))
     {
@@ -186,7 +186,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32(obj.score_level, writer);
     }
 #pragma warning restore 612, 618
-    if(obj.prop_info != (object) null)
+    if(obj.prop_info != null)
     {
       // Field 10 gives header byte 0x52 (10 << 3 | wire type 2). Nothing in this type uses 6 to 9,
       // so anything the peer sends under those numbers ends up in the extension data.
@@ -195,7 +195,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads FightSoul with the same lazy-creation and merge rules as EquipInfo.
@@ -254,7 +254,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           // one value.
           global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_0, reader);
-          if(readertemp_0 != (object) null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.FightSoul(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -270,8 +270,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(protocol.MasterInfo.FightSoulInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.FightSoulInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.FightSoulInfo), obj.GetType());
-    if(obj.fight_soul_list != (object) null)
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.FightSoulInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.FightSoulInfo), obj.GetType());
+    if(obj.fight_soul_list != null)
       for(int i = 0; i < obj.fight_soul_list.Count; i++)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -286,14 +286,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32(obj.fight, writer);
     }
 #pragma warning restore 612, 618
-    if(obj.prop_info != (object) null)
+    if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer); 
       Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads FightSoulInfo. List elements are appended in wire order, and a repeated field 3 merges
@@ -332,7 +332,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
           global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_0 != (object) null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.FightSoulInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -347,21 +347,21 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(protocol.MasterInfo.GuildInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.GuildInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.GuildInfo), obj.GetType());
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.GuildInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.GuildInfo), obj.GetType());
     // Null and "" are both skipped. An empty name therefore reads back as the property's existing
     // value, not necessarily "".
-    if((object) obj.name != default(string) && obj.name != "")
+    if(obj.name != null && obj.name != "")
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       // The string is written as length-prefixed UTF-8 bytes.
       ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
     }
-    if((object) obj.icon != default(string) && obj.icon != "")
+    if(obj.icon != null && obj.icon != "")
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(obj.icon, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads GuildInfo. A later occurrence of a string field overwrites an earlier one instead of
@@ -399,7 +399,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(protocol.MasterInfo.Halidom obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.Halidom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.Halidom), obj.GetType());
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.Halidom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.Halidom), obj.GetType());
 #pragma warning disable 612, 618
     if(obj.template_id != (int) default(int))
     {
@@ -414,14 +414,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32(obj.star, writer);
     }
 #pragma warning restore 612, 618
-    if(obj.prop_info != (object) null)
+    if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer); 
       Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads Halidom. Numbers 3 to 9 fall to the default case and are kept as extension data.
@@ -454,7 +454,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
           global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_0, reader);
-          if(readertemp_0 != (object) null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.Halidom(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -469,10 +469,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(protocol.MasterInfo.HalidomInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.HalidomInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.HalidomInfo), obj.GetType());
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.HalidomInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.HalidomInfo), obj.GetType());
     // A null list and an empty list produce identical bytes. Elements must be non-null for the
     // same reason as in EquipInfo.
-    if(obj.halidom_list != (object) null)
+    if(obj.halidom_list != null)
       for(int i = 0; i < obj.halidom_list.Count; i++)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -480,14 +480,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         Write(((global::protocol.MasterInfo.Halidom)obj.halidom_list[i]), writer);
         ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
       }
-    if(obj.prop_info != (object) null)
+    if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer); 
       Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads HalidomInfo. Each element is a separate Halidom instance, and field 2 merges into any
@@ -516,7 +516,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
           global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_0 != (object) null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.HalidomInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -532,17 +532,17 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(protocol.MasterInfo.HalidomStoneInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.HalidomStoneInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.HalidomStoneInfo), obj.GetType());
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.HalidomStoneInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.HalidomStoneInfo), obj.GetType());
     // Writing this field recurses through HalidomInfo, Halidom and PropInfo. Each level opens and
     // closes its own sub-item token inside this one.
-    if(obj.halidom_info != (object) null)
+    if(obj.halidom_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.HalidomInfo)obj.halidom_info), writer); 
       Write(((global::protocol.MasterInfo.HalidomInfo)obj.halidom_info), writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
     }
-    if(obj.stone_info != (object) null)
+    if(obj.stone_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.StoneInfo)obj.stone_info), writer); 
@@ -556,7 +556,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32(obj.fight, writer);
     }
 #pragma warning restore 612, 618
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads HalidomStoneInfo. Nested fields merge into existing values, and fight is overwritten by
@@ -576,7 +576,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           // this loop and not by HalidomInfo.
           global::protocol.MasterInfo.HalidomInfo readertemp_0 = (global::protocol.MasterInfo.HalidomInfo)Read((global::protocol.MasterInfo.HalidomInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_0, reader);
-          if(readertemp_0 != (object) null) obj.halidom_info = (global::protocol.MasterInfo.HalidomInfo)readertemp_0;
+          if(readertemp_0 != null) obj.halidom_info = (global::protocol.MasterInfo.HalidomInfo)readertemp_0;
           break;
         case 2:
           if(obj == null) { obj = new global::protocol.MasterInfo.HalidomStoneInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -584,7 +584,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
           global::protocol.MasterInfo.StoneInfo readertemp_1 = (global::protocol.MasterInfo.StoneInfo)Read((global::protocol.MasterInfo.StoneInfo) readerobj_1, (global::ProtoBuf.ProtoReader) reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_1 != (object) null) obj.stone_info = (global::protocol.MasterInfo.StoneInfo)readertemp_1;
+          if(readertemp_1 != null) obj.stone_info = (global::protocol.MasterInfo.StoneInfo)readertemp_1;
           break;
         case 3:
           if(obj == null) { obj = new global::protocol.MasterInfo.HalidomStoneInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -607,9 +607,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(protocol.MasterInfo.HeadFrame obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( (object)obj.GetType() != (object)typeof(global::protocol.MasterInfo.HeadFrame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.HeadFrame), obj.GetType());
+    if(obj.GetType() != typeof(global::protocol.MasterInfo.HeadFrame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.HeadFrame), obj.GetType());
     // A null list writes nothing. Only the list's contents reach the wire, not its capacity.
-    if(obj.head_frame_list != (object) null)
+    if(obj.head_frame_list != null)
       for(int i = 0; i < obj.head_frame_list.Count; i++)
       {
         // The values are unpacked, with one header per value. Unlike the scalar fields, zeros
@@ -620,6 +620,6 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       }
     // Unknown fields kept from an earlier read follow the list, so they land after all field 1
     // records.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

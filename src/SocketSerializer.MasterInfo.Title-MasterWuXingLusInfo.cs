@@ -64,7 +64,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass instance throws rather than being written
 		// with this type's fields alone.
-		if(((object) instance).GetType() != typeof(global::protocol.MasterInfo.VipCard)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.VipCard), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterInfo.VipCard)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.VipCard), instance.GetType());
 		int num0 = instance.type;
 		if(num0 != default(int)) // implicit zero default
 		{
@@ -116,7 +116,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.MasterInfo.VipCardInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object) instance).GetType() != typeof(global::protocol.MasterInfo.VipCardInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.VipCardInfo), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterInfo.VipCardInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.VipCardInfo), instance.GetType());
 		var card_list = instance.card_list;
 		if(card_list != null)
 		{
@@ -166,7 +166,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.MasterInfo.WuXingLu instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object) instance).GetType() != typeof(global::protocol.MasterInfo.WuXingLu)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.WuXingLu), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterInfo.WuXingLu)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.WuXingLu), instance.GetType());
 		int num0 = instance.template_id;
 		if(num0 != default(int)) // implicit zero default
 		{
@@ -241,7 +241,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.MasterInfo.WuXingLuInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object) instance).GetType() != typeof(global::protocol.MasterInfo.WuXingLuInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.WuXingLuInfo), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterInfo.WuXingLuInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.WuXingLuInfo), instance.GetType());
 		var wuxinglu_list = instance.wuxinglu_list;
 		if(wuxinglu_list != null)
 		{
@@ -345,7 +345,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.MasterShowInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object) instance).GetType() != typeof(global::protocol.MasterShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterShowInfo), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterShowInfo), instance.GetType());
 		int num0 = instance.image;
 		if(num0 != default(int)) // implicit zero default
 		{
@@ -411,7 +411,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.MasterStoneInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object) instance).GetType() != typeof(global::protocol.MasterStoneInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterStoneInfo), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterStoneInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterStoneInfo), instance.GetType());
 		int num0 = instance.pos;
 		if(num0 != default(int)) // implicit zero default
 		{
@@ -481,7 +481,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.MasterWuXingLuInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object) instance).GetType() != typeof(global::protocol.MasterWuXingLuInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterWuXingLuInfo), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterWuXingLuInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterWuXingLuInfo), instance.GetType());
 		int num0 = instance.template_id;
 		if(num0 != default(int)) // implicit zero default
 		{
@@ -536,7 +536,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::protocol.MasterWuXingLusInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object) instance).GetType() != typeof(global::protocol.MasterWuXingLusInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterWuXingLusInfo), ((object) instance).GetType());
+		if(instance.GetType() != typeof(global::protocol.MasterWuXingLusInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterWuXingLusInfo), instance.GetType());
 		var wu_xing_lu_list = instance.wu_xing_lu_list;
 		if(wu_xing_lu_list != null)
 		{

@@ -13,8 +13,8 @@
             // This writer knows only the members of this exact type. A derived instance would
             // silently lose its extra members, so any subtype is rejected with an exception before
             // anything is written.
-            if(((object)instance).GetType()!= typeof(protocol.MatchmakingMemberInfo))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MatchmakingMemberInfo), ((object)instance).GetType());
+            if(instance.GetType()!= typeof(protocol.MatchmakingMemberInfo))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MatchmakingMemberInfo), instance.GetType());
             // A single int local is reused for every int32 member. Each member is read into it
             // right before its own zero check, so the reuse carries no state from one field to the
             // next.

@@ -28,13 +28,13 @@ public sealed partial class SocketSerializer : TypeModel {
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); matrix = Read(matrix, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // A null result leaves any existing matrix in place instead of clearing
                         // it.
-                        if ((object)matrix != null) value.matrix = matrix;
+                        if (matrix != null) value.matrix = matrix;
                         continue;
                     case 2:
                         if (value == null) { value = new protocol.MatrixFightInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         protocol.PlayerProfile profile = value.profile;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); profile = Read(profile, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if ((object)profile != null) value.profile = profile;
+                        if (profile != null) value.profile = profile;
                         continue;
                     case 3:
                         if (value == null) { value = new protocol.MatrixFightInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -96,7 +96,7 @@ public sealed partial class SocketSerializer : TypeModel {
                         if (value == null) { value = new protocol.MatrixFightInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         protocol.UpgradeExpertInfo upgrade_expert_info = value.upgrade_expert_info;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); upgrade_expert_info = Read(upgrade_expert_info, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if ((object)upgrade_expert_info != null) value.upgrade_expert_info = upgrade_expert_info;
+                        if (upgrade_expert_info != null) value.upgrade_expert_info = upgrade_expert_info;
                         continue;
                     case 11:
                         if (value == null) { value = new protocol.MatrixFightInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -179,7 +179,7 @@ public sealed partial class SocketSerializer : TypeModel {
                         if (value == null) { value = new protocol.MatrixFightInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         protocol.OtherPlayerHonorInfo honor_info = value.honor_info;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); honor_info = Read(honor_info, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if ((object)honor_info != null) value.honor_info = honor_info;
+                        if (honor_info != null) value.honor_info = honor_info;
                         continue;
                     case 23:
                         if (value == null) { value = new protocol.MatrixFightInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -197,7 +197,7 @@ public sealed partial class SocketSerializer : TypeModel {
                         if (value == null) { value = new protocol.MatrixFightInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         protocol.GateItemSuits gate_item_suits = value.gate_item_suits;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); gate_item_suits = Read(gate_item_suits, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if ((object)gate_item_suits != null) value.gate_item_suits = gate_item_suits;
+                        if (gate_item_suits != null) value.gate_item_suits = gate_item_suits;
                         continue;
                     // The numbers jump from 25 to 30. Fields 26 to 29 arrive at the default branch
                     // and are kept as extension data.
@@ -328,19 +328,19 @@ public sealed partial class SocketSerializer : TypeModel {
                         // The existing matrix_main is handed to the nested Read, so a second
                         // field-1 entry merges fields into it instead of creating a new object.
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); matrix_main = Read(matrix_main, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if ((object)matrix_main != null) value.matrix_main = matrix_main;
+                        if (matrix_main != null) value.matrix_main = matrix_main;
                         continue;
                     case 2:
                         if (value == null) { value = new protocol.MatrixInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         protocol.MatrixPosInfo matrix_left = value.matrix_left;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); matrix_left = Read(matrix_left, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if ((object)matrix_left != null) value.matrix_left = matrix_left;
+                        if (matrix_left != null) value.matrix_left = matrix_left;
                         continue;
                     case 3:
                         if (value == null) { value = new protocol.MatrixInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         protocol.MatrixPosInfo matrix_right = value.matrix_right;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source); matrix_right = Read(matrix_right, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if ((object)matrix_right != null) value.matrix_right = matrix_right;
+                        if (matrix_right != null) value.matrix_right = matrix_right;
                         continue;
                     case 4:
                         if (value == null) { value = new protocol.MatrixInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }

@@ -8,7 +8,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, so a subclass instance throws here instead of being
         // written with only the base fields.
-        if (((object)obj).GetType() != typeof(protocol.MonthCardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MonthCardInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.MonthCardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MonthCardInfo), obj.GetType());
 
         // Every scalar that equals its default (0, false) is left off the wire, and the reader
         // then keeps whatever the object already holds. So a zero sent on purpose looks the same
@@ -428,7 +428,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.MysticCanyonInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.MysticCanyonInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MysticCanyonInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.MysticCanyonInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MysticCanyonInfo), obj.GetType());
 
         int battle_times = obj.battle_times;
         if (battle_times != default(int))
@@ -526,7 +526,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.MysticCanyonItem obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.MysticCanyonItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MysticCanyonItem), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.MysticCanyonItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MysticCanyonItem), obj.GetType());
 
         int copy_id = obj.copy_id;
         if (copy_id != default(int))
@@ -607,7 +607,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.MythicInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.MythicInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MythicInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.MythicInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MythicInfo), obj.GetType());
 
         // Ints are written unpacked, one header per element. A list [5, 7] becomes two field-1
         // entries.
