@@ -169,15 +169,15 @@ public sealed partial class SocketSerializer : TypeModel
     /// Writes fields 1 to 3 in number order, skipping a zero id or status and a null list, then any
     /// retained unknown fields.
     /// </summary>
-    private static void Write(global::protocol.NewAdvanceRoutineActivityInfo ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.NewAdvanceRoutineActivityInfo inst, global::ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted and a subclass throws here, because this layout has no
         // fields for members a subclass would add.
-        if (ci.GetType() != typeof(global::protocol.NewAdvanceRoutineActivityInfo))
+        if (inst.GetType() != typeof(global::protocol.NewAdvanceRoutineActivityInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NewAdvanceRoutineActivityInfo), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NewAdvanceRoutineActivityInfo), inst.GetType());
         }
-        int num = ci.advance_routine_activity_id;
+        int num = inst.advance_routine_activity_id;
         // Zero is never written. A reader that sees no field 1 leaves the member at whatever the
         // constructor set, so the value only round-trips as zero if that is the constructor's
         // value.
@@ -190,7 +190,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // A null list and an empty list both write nothing, so after a round trip the reader
         // cannot tell them apart.
-        List<global::protocol.MissionInfo> list = ci.tasks;
+        List<global::protocol.MissionInfo> list = inst.tasks;
         if (list == null)
         {
         }
@@ -211,7 +211,7 @@ public sealed partial class SocketSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
             }
         }
-        int num2 = ci.status;
+        int num2 = inst.status;
         if (num2 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
@@ -219,7 +219,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Extension data kept by the reader is written after the known fields. Protobuf readers
         // accept fields in any order, so this placement does not affect them.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
 
     
@@ -309,50 +309,50 @@ public sealed partial class SocketSerializer : TypeModel
     /// <summary>
     /// Six scalar fields, each written only when it is not 0 or false, in field-number order.
     /// </summary>
-    private static void Write(global::protocol.NightmareTeamCopyInfo ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.NightmareTeamCopyInfo inst, global::ProtoBuf.ProtoWriter writer)
     {
-        if (ci.GetType() != typeof(global::protocol.NightmareTeamCopyInfo))
+        if (inst.GetType() != typeof(global::protocol.NightmareTeamCopyInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamCopyInfo), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamCopyInfo), inst.GetType());
         }
-        int num = ci.copy_id;
+        int num = inst.copy_id;
         if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        int num2 = ci.battle_times;
+        int num2 = inst.battle_times;
         if (num2 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
-        int num3 = ci.star;
+        int num3 = inst.star;
         if (num3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
-        int num4 = ci.wipeout_times;
+        int num4 = inst.wipeout_times;
         if (num4 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
-        int num5 = ci.reset_times;
+        int num5 = inst.reset_times;
         if (num5 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
         }
         // A false flag is omitted like a zero integer, so false and absent read back the same.
-        bool flag = ci.three_star_reward_received;
+        bool flag = inst.three_star_reward_received;
         if (flag)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
 
     
@@ -473,25 +473,25 @@ public sealed partial class SocketSerializer : TypeModel
     /// Team record: scalar fields 1 and 2, then one length-delimited entry per
     /// NightmareTeamCopyInfo, kept in list order.
     /// </summary>
-    private static void Write(global::protocol.NightmareTeamInfo ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.NightmareTeamInfo inst, global::ProtoBuf.ProtoWriter writer)
     {
-        if (ci.GetType() != typeof(global::protocol.NightmareTeamInfo))
+        if (inst.GetType() != typeof(global::protocol.NightmareTeamInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamInfo), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamInfo), inst.GetType());
         }
-        int num = ci.group_id;
+        int num = inst.group_id;
         if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        int num2 = ci.open_count;
+        int num2 = inst.open_count;
         if (num2 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
-        List<global::protocol.NightmareTeamCopyInfo> list = ci.copy_info;
+        List<global::protocol.NightmareTeamCopyInfo> list = inst.copy_info;
         if (list == null)
         {
         }
@@ -508,7 +508,7 @@ public sealed partial class SocketSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
 
     
@@ -598,19 +598,19 @@ public sealed partial class SocketSerializer : TypeModel
     /// <summary>
     /// One localized notice text. The integer goes in field 1 and the text in field 2.
     /// </summary>
-    private static void Write(global::protocol.NoticeLanguageItem ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.NoticeLanguageItem inst, global::ProtoBuf.ProtoWriter writer)
     {
-        if (ci.GetType() != typeof(global::protocol.NoticeLanguageItem))
+        if (inst.GetType() != typeof(global::protocol.NoticeLanguageItem))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NoticeLanguageItem), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NoticeLanguageItem), inst.GetType());
         }
-        int num = ci.language_id;
+        int num = inst.language_id;
         if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        string text = ci.content;
+        string text = inst.content;
         // Null and empty strings are both skipped, so an empty content is sent the same way as a
         // missing one.
         if (text != null && !(text == ""))
@@ -618,7 +618,7 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
 
     
@@ -682,19 +682,19 @@ public sealed partial class SocketSerializer : TypeModel
     /// <summary>
     /// Npc writes its id, its condition string and its nested MenuInfo list in field 3.
     /// </summary>
-    private static void Write(global::protocol.Npc ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.Npc inst, global::ProtoBuf.ProtoWriter writer)
     {
-        if (ci.GetType() != typeof(global::protocol.Npc))
+        if (inst.GetType() != typeof(global::protocol.Npc))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc), inst.GetType());
         }
-        int num = ci.id;
+        int num = inst.id;
         if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        string text = ci.condition;
+        string text = inst.condition;
         // Null and empty conditions are both omitted, as with every string field in this
         // serializer.
         if (text != null && !(text == ""))
@@ -702,7 +702,7 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        List<global::protocol.Npc.MenuInfo> list = ci.menu_list;
+        List<global::protocol.Npc.MenuInfo> list = inst.menu_list;
         if (list == null)
         {
         }
@@ -718,7 +718,7 @@ public sealed partial class SocketSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
 
     
@@ -812,31 +812,31 @@ public sealed partial class SocketSerializer : TypeModel
     /// A menu entry uses the same field numbers 1 and 2 as Npc itself, plus open_times in field 3.
     /// The numbers are scoped to this nested message, so they do not clash.
     /// </summary>
-    private static void Write(global::protocol.Npc.MenuInfo ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.Npc.MenuInfo inst, global::ProtoBuf.ProtoWriter writer)
     {
-        if (ci.GetType() != typeof(global::protocol.Npc.MenuInfo))
+        if (inst.GetType() != typeof(global::protocol.Npc.MenuInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc.MenuInfo), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc.MenuInfo), inst.GetType());
         }
-        int num = ci.id;
+        int num = inst.id;
         if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        string text = ci.condition;
+        string text = inst.condition;
         if (text != null && !(text == ""))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        int num2 = ci.open_times;
+        int num2 = inst.open_times;
         if (num2 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
 
     
@@ -915,31 +915,31 @@ public sealed partial class SocketSerializer : TypeModel
     /// Activity opening time. The actId integer goes in field 1, openTime travels as a plain string
     /// in field 2 and is not parsed here, and closed goes in field 3 only when true.
     /// </summary>
-    private static void Write(global::protocol.OneActOpenTimeItem ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.OneActOpenTimeItem inst, global::ProtoBuf.ProtoWriter writer)
     {
-        if (ci.GetType() != typeof(global::protocol.OneActOpenTimeItem))
+        if (inst.GetType() != typeof(global::protocol.OneActOpenTimeItem))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.OneActOpenTimeItem), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.OneActOpenTimeItem), inst.GetType());
         }
-        int actId = ci.actId;
+        int actId = inst.actId;
         if (actId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(actId, writer);
         }
-        string text = ci.openTime;
+        string text = inst.openTime;
         if (text != null && !(text == ""))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        bool closed = ci.closed;
+        bool closed = inst.closed;
         if (closed)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(closed, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
 
     
@@ -1020,13 +1020,13 @@ public sealed partial class SocketSerializer : TypeModel
     /// Batch raid entry: copy_id in field 1, the buddy list in field 2, then hour in field 3,
     /// keeping number order.
     /// </summary>
-    private static void Write(global::protocol.OneKeyInvadeBuddyInfo ci, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::protocol.OneKeyInvadeBuddyInfo inst, global::ProtoBuf.ProtoWriter writer)
     {
-        if (ci.GetType() != typeof(global::protocol.OneKeyInvadeBuddyInfo))
+        if (inst.GetType() != typeof(global::protocol.OneKeyInvadeBuddyInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.OneKeyInvadeBuddyInfo), ci.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.OneKeyInvadeBuddyInfo), inst.GetType());
         }
-        int num = ci.copy_id;
+        int num = inst.copy_id;
         if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -1034,7 +1034,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Each buddy entry is written by the InvadeBuddyInfo overload as its own length-delimited
         // field 2.
-        List<global::protocol.InvadeBuddyInfo> list = ci.buddy_info;
+        List<global::protocol.InvadeBuddyInfo> list = inst.buddy_info;
         if (list == null)
         {
         }
@@ -1050,14 +1050,14 @@ public sealed partial class SocketSerializer : TypeModel
             }
         }
         // An hour of zero is omitted, so it cannot be told apart from an hour that was never set.
-        int num2 = ci.hour;
+        int num2 = inst.hour;
         if (num2 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         // Fields the reader kept but this model does not know are written last.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(ci, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
     
 }

@@ -7,11 +7,11 @@ using System.Collections.Generic;
 public sealed partial class SocketSerializer : TypeModel
 {
 	/// <summary>
-	/// Reads a PKInfo by merging into h when one is given, or into an instance created on the first
+	/// Reads a PKInfo by merging into obj when one is given, or into an instance created on the first
 	/// field. Field numbers 11, 12, 16-19, 21, 23 and anything above 32 have no case and end up as
 	/// extension data.
 	/// </summary>
-	private static protocol.PKInfo Read(protocol.PKInfo h, ProtoReader reader)
+	private static protocol.PKInfo Read(protocol.PKInfo obj, ProtoReader reader)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
@@ -21,25 +21,25 @@ public sealed partial class SocketSerializer : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (h == null)
+				if (obj == null)
 				{
 					// Every case builds and registers the instance in the same way, so the object
 					// exists whichever field arrives first. NoteObject is called before any field
 					// is set on it.
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.today_pk_times = reader.ReadInt32();
+				obj.today_pk_times = reader.ReadInt32();
 				break;
 			case 2:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				List<protocol.WinStreak> winInfo = h.win_info;
+				List<protocol.WinStreak> winInfo = obj.win_info;
 				if (winInfo == null)
 				{
 					winInfo = new List<protocol.WinStreak>();
@@ -59,13 +59,13 @@ public sealed partial class SocketSerializer : TypeModel
 				while (reader.TryReadFieldHeader(num));
 				break;
 			case 3:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				List<int> sectionRewards = h.section_rewards;
+				List<int> sectionRewards = obj.section_rewards;
 				if (sectionRewards == null)
 				{
 					sectionRewards = new List<int>();
@@ -96,25 +96,25 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				break;
 			case 4:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.season_end_left_time = reader.ReadInt32();
+				obj.season_end_left_time = reader.ReadInt32();
 				break;
 			case 5:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
 				{
 					// The existing kof_info is passed in so that several occurrences of field 5
 					// merge into one object instead of each replacing the last.
-					protocol.KofInfo kofInfo = h.kof_info;
+					protocol.KofInfo kofInfo = obj.kof_info;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 					protocol.KofInfo kofInfo2 = SocketSerializer.Read(kofInfo, reader);
 					ProtoReader.EndSubItem(subItemToken, reader);
@@ -123,90 +123,90 @@ public sealed partial class SocketSerializer : TypeModel
 					// otherwise.
 					if (kofInfo3 != null)
 					{
-						h.kof_info = kofInfo3;
+						obj.kof_info = kofInfo3;
 					}
 				}
 				break;
 			case 6:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.season_pk_times = reader.ReadInt32();
+				obj.season_pk_times = reader.ReadInt32();
 				break;
 			case 7:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.season_pk_win_times = reader.ReadInt32();
+				obj.season_pk_win_times = reader.ReadInt32();
 				break;
 			case 8:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.new_season = reader.ReadInt32();
+				obj.new_season = reader.ReadInt32();
 				break;
 			case 9:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.pre_season_section = reader.ReadInt32();
+				obj.pre_season_section = reader.ReadInt32();
 				break;
 			case 10:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.section = reader.ReadInt32();
+				obj.section = reader.ReadInt32();
 				break;
 			case 13:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.king_times = reader.ReadInt32();
+				obj.king_times = reader.ReadInt32();
 				break;
 			case 14:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.perfect_win_times = reader.ReadInt32();
+				obj.perfect_win_times = reader.ReadInt32();
 				break;
 			case 15:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.max_win_streak = reader.ReadInt32();
+				obj.max_win_streak = reader.ReadInt32();
 				break;
 			case 20:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				List<protocol.BuddyScoreShowInfo> buddyInfo = h.buddy_info;
+				List<protocol.BuddyScoreShowInfo> buddyInfo = obj.buddy_info;
 				if (buddyInfo == null)
 				{
 					buddyInfo = new List<protocol.BuddyScoreShowInfo>();
@@ -222,49 +222,49 @@ public sealed partial class SocketSerializer : TypeModel
 				while (reader.TryReadFieldHeader(num));
 				break;
 			case 22:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.season_tag_show = reader.ReadInt32();
+				obj.season_tag_show = reader.ReadInt32();
 				break;
 			case 24:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.currStar = reader.ReadInt32();
+				obj.currStar = reader.ReadInt32();
 				break;
 			case 25:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.currBravery = reader.ReadInt32();
+				obj.currBravery = reader.ReadInt32();
 				break;
 			case 26:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.braveryIncreate = reader.ReadInt32();
+				obj.braveryIncreate = reader.ReadInt32();
 				break;
 			case 27:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				List<protocol.ScoreComposeInfo> braveryScoreInfo = h.braveryScoreInfo;
+				List<protocol.ScoreComposeInfo> braveryScoreInfo = obj.braveryScoreInfo;
 				if (braveryScoreInfo == null)
 				{
 					braveryScoreInfo = new List<protocol.ScoreComposeInfo>();
@@ -280,83 +280,83 @@ public sealed partial class SocketSerializer : TypeModel
 				while (reader.TryReadFieldHeader(num));
 				break;
 			case 28:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.sectionInRecord = reader.ReadInt32();
+				obj.sectionInRecord = reader.ReadInt32();
 				break;
 			case 29:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.starInRecord = reader.ReadInt32();
+				obj.starInRecord = reader.ReadInt32();
 				break;
 			case 30:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.starStatus = reader.ReadInt32();
+				obj.starStatus = reader.ReadInt32();
 				break;
 			case 31:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.starChange = reader.ReadInt32();
+				obj.starChange = reader.ReadInt32();
 				break;
 			case 32:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				h.clicked = reader.ReadBoolean();
+				obj.clicked = reader.ReadBoolean();
 				break;
 			default:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKInfo pKInfo = new protocol.PKInfo();
 					ProtoReader.NoteObject(pKInfo, reader);
-					h = pKInfo;
+					obj = pKInfo;
 				}
-				// Fields with no case are stored on h as extension data rather than dropped. A
+				// Fields with no case are stored on obj as extension data rather than dropped. A
 				// later write that calls ProtoWriter.AppendExtensionData can then emit them again.
-				reader.AppendExtensionData(h);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
 		// A message with no fields still yields a new default instance, so this method never
 		// returns null.
-		if (h == null)
+		if (obj == null)
 		{
 			protocol.PKInfo pKInfo = new protocol.PKInfo();
 			ProtoReader.NoteObject(pKInfo, reader);
-			h = pKInfo;
+			obj = pKInfo;
 		}
-		return h;
+		return obj;
 	}
 
-	private static void Write(protocol.PKScoreInfo h, ProtoWriter writer)
+	private static void Write(protocol.PKScoreInfo obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass could carry fields this writer knows nothing
 		// about, so it throws instead of writing a partial message.
-		if (h.GetType() != typeof(protocol.PKScoreInfo))
+		if (obj.GetType() != typeof(protocol.PKScoreInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PKScoreInfo), h.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PKScoreInfo), obj.GetType());
 		}
-		List<protocol.PKScoreInfo.BuddyInfo> buddy_info = h.buddy_info;
+		List<protocol.PKScoreInfo.BuddyInfo> buddy_info = obj.buddy_info;
 		if (buddy_info != null)
 		{
 			// Each element gets its own field-1 header, so the list is never packed. A null or
@@ -371,7 +371,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int streak_win_times = h.streak_win_times;
+		int streak_win_times = obj.streak_win_times;
 		// Zero is not written. The reader then leaves the field at its default, so a zero and an
 		// absent field read back the same. When written, field 2 as a varint has header byte
 		// (2<<3)|0 = 16.
@@ -380,21 +380,21 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(streak_win_times, writer);
 		}
-		int streak_win_add_grade = h.streak_win_add_grade;
+		int streak_win_add_grade = obj.streak_win_add_grade;
 		if (streak_win_add_grade != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(streak_win_add_grade, writer);
 		}
 		// Unknown fields kept from an earlier read go out after the known fields.
-		ProtoWriter.AppendExtensionData(h, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Same pattern as the PKInfo reader: the instance is created lazily, unknown fields go to
 	/// extension data, and the result is never null.
 	/// </summary>
-	private static protocol.PKScoreInfo Read(protocol.PKScoreInfo h, ProtoReader reader)
+	private static protocol.PKScoreInfo Read(protocol.PKScoreInfo obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -403,13 +403,13 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo pKScoreInfo = new protocol.PKScoreInfo();
 					ProtoReader.NoteObject(pKScoreInfo, reader);
-					h = pKScoreInfo;
+					obj = pKScoreInfo;
 				}
-				List<protocol.PKScoreInfo.BuddyInfo> buddyInfoList = h.buddy_info;
+				List<protocol.PKScoreInfo.BuddyInfo> buddyInfoList = obj.buddy_info;
 				if (buddyInfoList == null)
 				{
 					buddyInfoList = new List<protocol.PKScoreInfo.BuddyInfo>();
@@ -425,91 +425,91 @@ public sealed partial class SocketSerializer : TypeModel
 				break;
 			}
 			case 2:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo pKScoreInfo = new protocol.PKScoreInfo();
 					ProtoReader.NoteObject(pKScoreInfo, reader);
-					h = pKScoreInfo;
+					obj = pKScoreInfo;
 				}
-				h.streak_win_times = reader.ReadInt32();
+				obj.streak_win_times = reader.ReadInt32();
 				break;
 			case 3:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo pKScoreInfo = new protocol.PKScoreInfo();
 					ProtoReader.NoteObject(pKScoreInfo, reader);
-					h = pKScoreInfo;
+					obj = pKScoreInfo;
 				}
-				h.streak_win_add_grade = reader.ReadInt32();
+				obj.streak_win_add_grade = reader.ReadInt32();
 				break;
 			default:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo pKScoreInfo = new protocol.PKScoreInfo();
 					ProtoReader.NoteObject(pKScoreInfo, reader);
-					h = pKScoreInfo;
+					obj = pKScoreInfo;
 				}
-				reader.AppendExtensionData(h);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (h == null)
+		if (obj == null)
 		{
 			protocol.PKScoreInfo pKScoreInfo = new protocol.PKScoreInfo();
 			ProtoReader.NoteObject(pKScoreInfo, reader);
-			h = pKScoreInfo;
+			obj = pKScoreInfo;
 		}
-		return h;
+		return obj;
 	}
 
 	/// <summary>
 	/// Each of the five int fields is written only when nonzero, under field numbers 1 to 5 in that
 	/// order.
 	/// </summary>
-	private static void Write(protocol.PKScoreInfo.BuddyInfo h, ProtoWriter writer)
+	private static void Write(protocol.PKScoreInfo.BuddyInfo obj, ProtoWriter writer)
 	{
-		if (h.GetType() != typeof(protocol.PKScoreInfo.BuddyInfo))
+		if (obj.GetType() != typeof(protocol.PKScoreInfo.BuddyInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PKScoreInfo.BuddyInfo), h.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PKScoreInfo.BuddyInfo), obj.GetType());
 		}
-		int num = h.template_id;
+		int num = obj.template_id;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
-		int cur_hp = h.cur_hp;
+		int cur_hp = obj.cur_hp;
 		if (cur_hp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cur_hp, writer);
 		}
-		int max_hp = h.max_hp;
+		int max_hp = obj.max_hp;
 		if (max_hp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(max_hp, writer);
 		}
-		int old_buddy_score = h.old_buddy_score;
+		int old_buddy_score = obj.old_buddy_score;
 		if (old_buddy_score != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(old_buddy_score, writer);
 		}
-		int add_score = h.add_score;
+		int add_score = obj.add_score;
 		if (add_score != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(add_score, writer);
 		}
-		ProtoWriter.AppendExtensionData(h, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
-	/// Reads the five int fields into h, creating h on the first field. An empty message gives a
+	/// Reads the five int fields into obj, creating obj on the first field. An empty message gives a
 	/// default instance.
 	/// </summary>
-	private static protocol.PKScoreInfo.BuddyInfo Read(protocol.PKScoreInfo.BuddyInfo h, ProtoReader reader)
+	private static protocol.PKScoreInfo.BuddyInfo Read(protocol.PKScoreInfo.BuddyInfo obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -517,80 +517,80 @@ public sealed partial class SocketSerializer : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo.BuddyInfo buddyInfo = new protocol.PKScoreInfo.BuddyInfo();
 					ProtoReader.NoteObject(buddyInfo, reader);
-					h = buddyInfo;
+					obj = buddyInfo;
 				}
-				h.template_id = reader.ReadInt32();
+				obj.template_id = reader.ReadInt32();
 				break;
 			case 2:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo.BuddyInfo buddyInfo = new protocol.PKScoreInfo.BuddyInfo();
 					ProtoReader.NoteObject(buddyInfo, reader);
-					h = buddyInfo;
+					obj = buddyInfo;
 				}
-				h.cur_hp = reader.ReadInt32();
+				obj.cur_hp = reader.ReadInt32();
 				break;
 			case 3:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo.BuddyInfo buddyInfo = new protocol.PKScoreInfo.BuddyInfo();
 					ProtoReader.NoteObject(buddyInfo, reader);
-					h = buddyInfo;
+					obj = buddyInfo;
 				}
-				h.max_hp = reader.ReadInt32();
+				obj.max_hp = reader.ReadInt32();
 				break;
 			case 4:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo.BuddyInfo buddyInfo = new protocol.PKScoreInfo.BuddyInfo();
 					ProtoReader.NoteObject(buddyInfo, reader);
-					h = buddyInfo;
+					obj = buddyInfo;
 				}
-				h.old_buddy_score = reader.ReadInt32();
+				obj.old_buddy_score = reader.ReadInt32();
 				break;
 			case 5:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo.BuddyInfo buddyInfo = new protocol.PKScoreInfo.BuddyInfo();
 					ProtoReader.NoteObject(buddyInfo, reader);
-					h = buddyInfo;
+					obj = buddyInfo;
 				}
-				h.add_score = reader.ReadInt32();
+				obj.add_score = reader.ReadInt32();
 				break;
 			default:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PKScoreInfo.BuddyInfo buddyInfo = new protocol.PKScoreInfo.BuddyInfo();
 					ProtoReader.NoteObject(buddyInfo, reader);
-					h = buddyInfo;
+					obj = buddyInfo;
 				}
-				reader.AppendExtensionData(h);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (h == null)
+		if (obj == null)
 		{
 			protocol.PKScoreInfo.BuddyInfo buddyInfo = new protocol.PKScoreInfo.BuddyInfo();
 			ProtoReader.NoteObject(buddyInfo, reader);
-			h = buddyInfo;
+			obj = buddyInfo;
 		}
-		return h;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes each prop_list item as a separate field-1 sub-message, then any kept unknown fields.
 	/// </summary>
-	private static void Write(protocol.PlayerBattleProp h, ProtoWriter writer)
+	private static void Write(protocol.PlayerBattleProp obj, ProtoWriter writer)
 	{
-		if (h.GetType() != typeof(protocol.PlayerBattleProp))
+		if (obj.GetType() != typeof(protocol.PlayerBattleProp))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerBattleProp), h.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerBattleProp), obj.GetType());
 		}
-		List<protocol.BattlePropItem> prop_list = h.prop_list;
+		List<protocol.BattlePropItem> prop_list = obj.prop_list;
 		if (prop_list != null)
 		{
 			foreach (protocol.BattlePropItem current in prop_list)
@@ -601,10 +601,10 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(h, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static protocol.PlayerBattleProp Read(protocol.PlayerBattleProp h, ProtoReader reader)
+	private static protocol.PlayerBattleProp Read(protocol.PlayerBattleProp obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -613,23 +613,23 @@ public sealed partial class SocketSerializer : TypeModel
 			// goes to extension data.
 			if (num != 1)
 			{
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerBattleProp playerBattleProp = new protocol.PlayerBattleProp();
 					ProtoReader.NoteObject(playerBattleProp, reader);
-					h = playerBattleProp;
+					obj = playerBattleProp;
 				}
-				reader.AppendExtensionData(h);
+				reader.AppendExtensionData(obj);
 			}
 			else
 			{
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerBattleProp playerBattleProp = new protocol.PlayerBattleProp();
 					ProtoReader.NoteObject(playerBattleProp, reader);
-					h = playerBattleProp;
+					obj = playerBattleProp;
 				}
-				List<protocol.BattlePropItem> propList = h.prop_list;
+				List<protocol.BattlePropItem> propList = obj.prop_list;
 				if (propList == null)
 				{
 					propList = new List<protocol.BattlePropItem>();
@@ -644,22 +644,22 @@ public sealed partial class SocketSerializer : TypeModel
 				while (reader.TryReadFieldHeader(num));
 			}
 		}
-		if (h == null)
+		if (obj == null)
 		{
 			protocol.PlayerBattleProp playerBattleProp = new protocol.PlayerBattleProp();
 			ProtoReader.NoteObject(playerBattleProp, reader);
-			h = playerBattleProp;
+			obj = playerBattleProp;
 		}
-		return h;
+		return obj;
 	}
 
-	private static void Write(protocol.PlayerBuddySelectSeed h, ProtoWriter writer)
+	private static void Write(protocol.PlayerBuddySelectSeed obj, ProtoWriter writer)
 	{
-		if (h.GetType() != typeof(protocol.PlayerBuddySelectSeed))
+		if (obj.GetType() != typeof(protocol.PlayerBuddySelectSeed))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerBuddySelectSeed), h.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerBuddySelectSeed), obj.GetType());
 		}
-		long player_id = h.player_id;
+		long player_id = obj.player_id;
 		// A player_id of 0 is omitted. A nonzero value is written as a varint, where any negative
 		// int64 takes 10 bytes.
 		if (player_id != 0L)
@@ -668,7 +668,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteInt64(player_id, writer);
 		}
 		// A null list is skipped. Each seed is written as its own length-delimited field-2 entry.
-		List<protocol.BuddySeedData> buddys = h.buddys;
+		List<protocol.BuddySeedData> buddys = obj.buddys;
 		if (buddys != null)
 		{
 			foreach (protocol.BuddySeedData current in buddys)
@@ -679,13 +679,13 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(h, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// player_id is read as an int64 varint, and each field-2 entry becomes a new BuddySeedData.
 	/// </summary>
-	private static protocol.PlayerBuddySelectSeed Read(protocol.PlayerBuddySelectSeed h, ProtoReader reader)
+	private static protocol.PlayerBuddySelectSeed Read(protocol.PlayerBuddySelectSeed obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -693,22 +693,22 @@ public sealed partial class SocketSerializer : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerBuddySelectSeed playerBuddySelectSeed = new protocol.PlayerBuddySelectSeed();
 					ProtoReader.NoteObject(playerBuddySelectSeed, reader);
-					h = playerBuddySelectSeed;
+					obj = playerBuddySelectSeed;
 				}
-				h.player_id = reader.ReadInt64();
+				obj.player_id = reader.ReadInt64();
 				break;
 			case 2:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerBuddySelectSeed playerBuddySelectSeed = new protocol.PlayerBuddySelectSeed();
 					ProtoReader.NoteObject(playerBuddySelectSeed, reader);
-					h = playerBuddySelectSeed;
+					obj = playerBuddySelectSeed;
 				}
-				List<protocol.BuddySeedData> buddys = h.buddys;
+				List<protocol.BuddySeedData> buddys = obj.buddys;
 				if (buddys == null)
 				{
 					buddys = new List<protocol.BuddySeedData>();
@@ -723,47 +723,47 @@ public sealed partial class SocketSerializer : TypeModel
 				while (reader.TryReadFieldHeader(num));
 				break;
 			default:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerBuddySelectSeed playerBuddySelectSeed = new protocol.PlayerBuddySelectSeed();
 					ProtoReader.NoteObject(playerBuddySelectSeed, reader);
-					h = playerBuddySelectSeed;
+					obj = playerBuddySelectSeed;
 				}
-				reader.AppendExtensionData(h);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (h == null)
+		if (obj == null)
 		{
 			protocol.PlayerBuddySelectSeed playerBuddySelectSeed = new protocol.PlayerBuddySelectSeed();
 			ProtoReader.NoteObject(playerBuddySelectSeed, reader);
-			h = playerBuddySelectSeed;
+			obj = playerBuddySelectSeed;
 		}
-		return h;
+		return obj;
 	}
 
 	/// <summary>
 	/// Fields are written in ascending number order, 1 to 4. Zero ints and null lists are left out.
 	/// </summary>
-	private static void Write(protocol.PlayerCopyInfo h, ProtoWriter writer)
+	private static void Write(protocol.PlayerCopyInfo obj, ProtoWriter writer)
 	{
-		if (h.GetType() != typeof(protocol.PlayerCopyInfo))
+		if (obj.GetType() != typeof(protocol.PlayerCopyInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerCopyInfo), h.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerCopyInfo), obj.GetType());
 		}
-		int groupid = h.groupid;
+		int groupid = obj.groupid;
 		if (groupid != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(groupid, writer);
 		}
-		int open_count = h.open_count;
+		int open_count = obj.open_count;
 		if (open_count != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(open_count, writer);
 		}
-		List<protocol.PropertyCopy> copy_items = h.copy_items;
+		List<protocol.PropertyCopy> copy_items = obj.copy_items;
 		if (copy_items != null)
 		{
 			foreach (protocol.PropertyCopy current in copy_items)
@@ -774,7 +774,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		List<protocol.GroupReward> copy_reward_drawed = h.copy_reward_drawed;
+		List<protocol.GroupReward> copy_reward_drawed = obj.copy_reward_drawed;
 		if (copy_reward_drawed != null)
 		{
 			foreach (protocol.GroupReward current2 in copy_reward_drawed)
@@ -785,13 +785,13 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(h, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Fields 3 and 4 each read a run of sub-messages, with a new element per entry.
 	/// </summary>
-	private static protocol.PlayerCopyInfo Read(protocol.PlayerCopyInfo h, ProtoReader reader)
+	private static protocol.PlayerCopyInfo Read(protocol.PlayerCopyInfo obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -799,31 +799,31 @@ public sealed partial class SocketSerializer : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerCopyInfo playerCopyInfo = new protocol.PlayerCopyInfo();
 					ProtoReader.NoteObject(playerCopyInfo, reader);
-					h = playerCopyInfo;
+					obj = playerCopyInfo;
 				}
-				h.groupid = reader.ReadInt32();
+				obj.groupid = reader.ReadInt32();
 				break;
 			case 2:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerCopyInfo playerCopyInfo = new protocol.PlayerCopyInfo();
 					ProtoReader.NoteObject(playerCopyInfo, reader);
-					h = playerCopyInfo;
+					obj = playerCopyInfo;
 				}
-				h.open_count = reader.ReadInt32();
+				obj.open_count = reader.ReadInt32();
 				break;
 			case 3:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerCopyInfo playerCopyInfo = new protocol.PlayerCopyInfo();
 					ProtoReader.NoteObject(playerCopyInfo, reader);
-					h = playerCopyInfo;
+					obj = playerCopyInfo;
 				}
-				List<protocol.PropertyCopy> copyItems = h.copy_items;
+				List<protocol.PropertyCopy> copyItems = obj.copy_items;
 				if (copyItems == null)
 				{
 					copyItems = new List<protocol.PropertyCopy>();
@@ -838,13 +838,13 @@ public sealed partial class SocketSerializer : TypeModel
 				while (reader.TryReadFieldHeader(num));
 				break;
 			case 4:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerCopyInfo playerCopyInfo = new protocol.PlayerCopyInfo();
 					ProtoReader.NoteObject(playerCopyInfo, reader);
-					h = playerCopyInfo;
+					obj = playerCopyInfo;
 				}
-				List<protocol.GroupReward> copyRewardDrawed = h.copy_reward_drawed;
+				List<protocol.GroupReward> copyRewardDrawed = obj.copy_reward_drawed;
 				if (copyRewardDrawed == null)
 				{
 					copyRewardDrawed = new List<protocol.GroupReward>();
@@ -860,22 +860,22 @@ public sealed partial class SocketSerializer : TypeModel
 				while (reader.TryReadFieldHeader(num));
 				break;
 			default:
-				if (h == null)
+				if (obj == null)
 				{
 					protocol.PlayerCopyInfo playerCopyInfo = new protocol.PlayerCopyInfo();
 					ProtoReader.NoteObject(playerCopyInfo, reader);
-					h = playerCopyInfo;
+					obj = playerCopyInfo;
 				}
-				reader.AppendExtensionData(h);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (h == null)
+		if (obj == null)
 		{
 			protocol.PlayerCopyInfo playerCopyInfo = new protocol.PlayerCopyInfo();
 			ProtoReader.NoteObject(playerCopyInfo, reader);
-			h = playerCopyInfo;
+			obj = playerCopyInfo;
 		}
-		return h;
+		return obj;
 	}
 }
