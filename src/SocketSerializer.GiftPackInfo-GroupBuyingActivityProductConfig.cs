@@ -15,52 +15,52 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GiftPackInfo), obj.GetType());
         // Zero is skipped because a missing field reads back as the default. This means a written
         // 0 and an unset value cannot be told apart on the wire.
-        if ((int)obj.giftid != default(int))
+        if (obj.giftid != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Varint size grows with the value. For example, 300 takes 2 bytes (0xAC 0x02), while
             // any negative int takes 10 bytes because it is sign-extended to 64 bits.
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.giftid, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.giftid, dest);
         }
-        if ((int)obj.type != default(int))
+        if (obj.type != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.type, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.type, dest);
         }
-        if ((int)obj.refresh != default(int))
+        if (obj.refresh != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.refresh, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.refresh, dest);
         }
-        if ((int)obj.buytimes != default(int))
+        if (obj.buytimes != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.buytimes, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.buytimes, dest);
         }
-        if ((int)obj.direct_buy_id != default(int))
+        if (obj.direct_buy_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.direct_buy_id, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.direct_buy_id, dest);
         }
-        if ((int)obj.usetimes != default(int))
+        if (obj.usetimes != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.usetimes, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.usetimes, dest);
         }
-        if ((int)obj.endtime != default(int))
+        if (obj.endtime != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.endtime, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.endtime, dest);
         }
-        if ((int)obj.reward != default(int))
+        if (obj.reward != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.reward, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.reward, dest);
         }
-        if ((int)obj.sortid != default(int))
+        if (obj.sortid != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.sortid, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.sortid, dest);
         }
         // Null and "" are both skipped, so after a round trip an empty name comes back as whatever
         // the reader's object already held. The tag byte is (10 << 3) | 2 = 0x52.
@@ -181,47 +181,47 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(protocol.GiftSpecInfo obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(protocol.GiftSpecInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GiftSpecInfo), obj.GetType());
-        if ((int)obj.giftid != default(int))
+        if (obj.giftid != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.giftid, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.giftid, dest);
         }
-        if ((int)obj.type != default(int))
+        if (obj.type != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.type, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.type, dest);
         }
-        if ((int)obj.refresh != default(int))
+        if (obj.refresh != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.refresh, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.refresh, dest);
         }
         // This is field 4 here but field 5 in GiftPackInfo. Field numbers are the wire contract
         // and must match the peer's schema.
-        if ((int)obj.direct_buy_id != default(int))
+        if (obj.direct_buy_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.direct_buy_id, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.direct_buy_id, dest);
         }
-        if ((int)obj.usetimes != default(int))
+        if (obj.usetimes != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.usetimes, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.usetimes, dest);
         }
-        if ((int)obj.endtime != default(int))
+        if (obj.endtime != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.endtime, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.endtime, dest);
         }
-        if ((int)obj.reward != default(int))
+        if (obj.reward != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.reward, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.reward, dest);
         }
-        if ((int)obj.sortid != default(int))
+        if (obj.sortid != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.sortid, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.sortid, dest);
         }
         if (obj.name != null && obj.name != "")
         {
@@ -313,10 +313,10 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(protocol.GroupBuyingActivityConfig obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(protocol.GroupBuyingActivityConfig))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GroupBuyingActivityConfig), obj.GetType());
-        if ((int)obj.id != default(int))
+        if (obj.id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.id, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.id, dest);
         }
         if (obj.tab_name != null && obj.tab_name != "")
         {
@@ -328,10 +328,10 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(obj.desc, dest);
         }
-        if ((int)obj.seq_id != default(int))
+        if (obj.seq_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.seq_id, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.seq_id, dest);
         }
         // The times are carried as strings. They are written only when non-empty and are not
         // parsed here.
@@ -345,15 +345,15 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(obj.end_time, dest);
         }
-        if ((int)obj.start_level != default(int))
+        if (obj.start_level != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.start_level, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.start_level, dest);
         }
-        if ((int)obj.end_level != default(int))
+        if (obj.end_level != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.end_level, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.end_level, dest);
         }
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
         // Each element must be non-null, because the nested Write calls GetType on it.
@@ -521,10 +521,10 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(protocol.GroupBuyingActivityInfo obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(protocol.GroupBuyingActivityInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GroupBuyingActivityInfo), obj.GetType());
-        if ((int)obj.activity_id != default(int))
+        if (obj.activity_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.activity_id, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.activity_id, dest);
         }
         // As with the other lists, null and empty both write nothing, and elements must be
         // non-null.
@@ -540,15 +540,15 @@ public sealed partial class SocketSerializer : TypeModel {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        if ((int)obj.cash_back != default(int))
+        if (obj.cash_back != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.cash_back, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.cash_back, dest);
         }
-        if ((int)obj.score != default(int))
+        if (obj.score != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.score, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.score, dest);
         }
         // The ids are written unpacked, one header per value, even when zero. For example, [3, 0]
         // gives 0x28 0x03 0x28 0x00.
@@ -652,20 +652,20 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(protocol.GroupBuyingActivityProductConfig obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(protocol.GroupBuyingActivityProductConfig))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.GroupBuyingActivityProductConfig), obj.GetType());
-        if ((int)obj.product_id != default(int))
+        if (obj.product_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.product_id, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.product_id, dest);
         }
         if (obj.product_item != null && obj.product_item != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(obj.product_item, dest);
         }
-        if ((int)obj.origin_price != default(int))
+        if (obj.origin_price != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.origin_price, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.origin_price, dest);
         }
         if (obj.price != null && obj.price != "")
         {
@@ -673,10 +673,10 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteString(obj.price, dest);
         }
         // max_buy_count is skipped at 0, so a reader cannot tell 0 from unset.
-        if ((int)obj.max_buy_count != default(int))
+        if (obj.max_buy_count != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)(int)obj.max_buy_count, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.max_buy_count, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

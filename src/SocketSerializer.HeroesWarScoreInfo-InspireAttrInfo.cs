@@ -101,7 +101,7 @@ public sealed partial class SocketSerializer : TypeModel
 				// list.
 				if (enumerator5 != null)
 				{
-					((IDisposable)enumerator5).Dispose();
+					enumerator5.Dispose();
 				}
 			}
 		}
@@ -140,7 +140,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (enumerator27 != null)
 				{
-					((IDisposable)enumerator27).Dispose();
+					enumerator27.Dispose();
 				}
 			}
 		}
@@ -253,7 +253,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (enumerator6 != null)
 				{
-					((IDisposable)enumerator6).Dispose();
+					enumerator6.Dispose();
 				}
 			}
 		}
@@ -278,7 +278,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (enumerator16 != null)
 				{
-					((IDisposable)enumerator16).Dispose();
+					enumerator16.Dispose();
 				}
 			}
 		}
@@ -303,7 +303,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (enumerator26 != null)
 				{
-					((IDisposable)enumerator26).Dispose();
+					enumerator26.Dispose();
 				}
 			}
 		}

@@ -24,21 +24,21 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         // StartSubItem reserves the length prefix and EndSubItem fills it in. Every token must be
         // ended, in the same nesting order, before the next field is written.
-        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.Equip)obj.equip_list[i]), writer); 
-        Write(((global::protocol.MasterInfo.Equip)obj.equip_list[i]), writer);
+        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.equip_list[i], writer); 
+        Write(obj.equip_list[i], writer);
         ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
       }
 #pragma warning disable 612, 618
     // Zero is never written, so a zero and an absent field read back the same. A negative value is
     // still written, and costs ten bytes as a sign-extended varint.
-    if(obj.intensify_master_level != (int) default(int))
+    if(obj.intensify_master_level != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.intensify_master_level, writer);
     }
 #pragma warning restore 612, 618
 #pragma warning disable 612, 618
-    if(obj.fight != (int) default(int))
+    if(obj.fight != 0)
     {
       // Example: fight = 300 is written as header 0x18 (field 3 << 3 | wire type 0), followed by
       // the varint bytes 0xAC 0x02.
@@ -51,15 +51,15 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.equip_prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.equip_prop_info), writer); 
-      Write(((global::protocol.MasterInfo.PropInfo)obj.equip_prop_info), writer);
+      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.equip_prop_info, writer); 
+      Write(obj.equip_prop_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
     }
     if(obj.intensify_master_prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_2 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.intensify_master_prop_info), writer); 
-      Write(((global::protocol.MasterInfo.PropInfo)obj.intensify_master_prop_info), writer);
+      ProtoBuf.SubItemToken writer_2 = ProtoBuf.ProtoWriter.StartSubItem(obj.intensify_master_prop_info, writer); 
+      Write(obj.intensify_master_prop_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_2, writer);
     }
     // Unknown fields captured during Read are replayed here, after the known ones. This lets data
@@ -121,17 +121,17 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           // instead of replacing it.
           global::protocol.MasterInfo.PropInfo readerobj_0 = obj.equip_prop_info;
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.PropInfo readertemp_0 = Read(readerobj_0, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_0 != null) obj.equip_prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.equip_prop_info = readertemp_0;
           break;
         case 5:
           if(obj == null) { obj = new global::protocol.MasterInfo.EquipInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
           global::protocol.MasterInfo.PropInfo readerobj_1 = obj.intensify_master_prop_info;
           ProtoBuf.SubItemToken readerToken_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::protocol.MasterInfo.PropInfo readertemp_1 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_1, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.PropInfo readertemp_1 = Read(readerobj_1, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_2, reader);
-          if(readertemp_1 != null) obj.intensify_master_prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_1;
+          if(readertemp_1 != null) obj.intensify_master_prop_info = readertemp_1;
           break;
         // Unknown field numbers are stored on the object instead of being skipped. This is what
         // lets Write emit them again.
@@ -152,35 +152,35 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   {
     if(obj.GetType() != typeof(global::protocol.MasterInfo.FightSoul)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.FightSoul), obj.GetType());
 #pragma warning disable 612, 618
-    if(obj.template_id != (int) default(int))
+    if(obj.template_id != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.template_id, writer);
     }
 #pragma warning restore 612, 618
 #pragma warning disable 612, 618
-    if(obj.star != (int) default(int))
+    if(obj.star != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.star, writer);
     }
 #pragma warning restore 612, 618
 #pragma warning disable 612, 618
-    if(obj.level != (int) default(int))
+    if(obj.level != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
     }
 #pragma warning restore 612, 618
 #pragma warning disable 612, 618
-    if(obj.score_star != (int) default(int))
+    if(obj.score_star != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.score_star, writer);
     }
 #pragma warning restore 612, 618
 #pragma warning disable 612, 618
-    if(obj.score_level != (int) default(int))
+    if(obj.score_level != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.score_level, writer);
@@ -191,8 +191,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       // Field 10 gives header byte 0x52 (10 << 3 | wire type 2). Nothing in this type uses 6 to 9,
       // so anything the peer sends under those numbers ends up in the extension data.
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer); 
-      Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
+      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      Write(obj.prop_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -252,9 +252,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
           // Merges into any PropInfo already on the object, so two field 10 records combine into
           // one value.
-          global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.PropInfo readertemp_0 = Read(readerobj_0, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_0, reader);
-          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.FightSoul(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -275,12 +275,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       for(int i = 0; i < obj.fight_soul_list.Count; i++)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.FightSoul)obj.fight_soul_list[i]), writer); 
-        Write(((global::protocol.MasterInfo.FightSoul)obj.fight_soul_list[i]), writer);
+        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.fight_soul_list[i], writer); 
+        Write(obj.fight_soul_list[i], writer);
         ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
       }
 #pragma warning disable 612, 618
-    if(obj.fight != (int) default(int))
+    if(obj.fight != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.fight, writer);
@@ -289,8 +289,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer); 
-      Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
+      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      Write(obj.prop_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -330,9 +330,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           if(obj == null) { obj = new global::protocol.MasterInfo.FightSoulInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
           global::protocol.MasterInfo.PropInfo readerobj_0 = obj.prop_info;
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.PropInfo readertemp_0 = Read(readerobj_0, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.FightSoulInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -377,13 +377,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           if(obj == null) { obj = new global::protocol.MasterInfo.GuildInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
           string strtemp_0;
           strtemp_0 = reader.ReadString();
-          if(strtemp_0 != null) obj.name = (string)strtemp_0;
+          if(strtemp_0 != null) obj.name = strtemp_0;
           break;
         case 2:
           if(obj == null) { obj = new global::protocol.MasterInfo.GuildInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
           string strtemp_1;
           strtemp_1 = reader.ReadString();
-          if(strtemp_1 != null) obj.icon = (string)strtemp_1;
+          if(strtemp_1 != null) obj.icon = strtemp_1;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.GuildInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -401,14 +401,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
   {
     if(obj.GetType() != typeof(global::protocol.MasterInfo.Halidom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.Halidom), obj.GetType());
 #pragma warning disable 612, 618
-    if(obj.template_id != (int) default(int))
+    if(obj.template_id != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.template_id, writer);
     }
 #pragma warning restore 612, 618
 #pragma warning disable 612, 618
-    if(obj.star != (int) default(int))
+    if(obj.star != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.star, writer);
@@ -417,8 +417,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer); 
-      Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
+      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      Write(obj.prop_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -452,9 +452,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           if(obj == null) { obj = new global::protocol.MasterInfo.Halidom(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
           global::protocol.MasterInfo.PropInfo readerobj_0 = obj.prop_info;
           ProtoBuf.SubItemToken readerToken_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.PropInfo readertemp_0 = Read(readerobj_0, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_0, reader);
-          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.Halidom(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -476,15 +476,15 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       for(int i = 0; i < obj.halidom_list.Count; i++)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.Halidom)obj.halidom_list[i]), writer); 
-        Write(((global::protocol.MasterInfo.Halidom)obj.halidom_list[i]), writer);
+        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.halidom_list[i], writer); 
+        Write(obj.halidom_list[i], writer);
         ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
       }
     if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer); 
-      Write(((global::protocol.MasterInfo.PropInfo)obj.prop_info), writer);
+      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      Write(obj.prop_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -514,9 +514,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           if(obj == null) { obj = new global::protocol.MasterInfo.HalidomInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
           global::protocol.MasterInfo.PropInfo readerobj_0 = obj.prop_info;
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::protocol.MasterInfo.PropInfo readertemp_0 = (global::protocol.MasterInfo.PropInfo)Read((global::protocol.MasterInfo.PropInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.PropInfo readertemp_0 = Read(readerobj_0, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_0 != null) obj.prop_info = (global::protocol.MasterInfo.PropInfo)readertemp_0;
+          if(readertemp_0 != null) obj.prop_info = readertemp_0;
           break;
         default:
             if(obj == null) { obj = new global::protocol.MasterInfo.HalidomInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -538,19 +538,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.halidom_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.HalidomInfo)obj.halidom_info), writer); 
-      Write(((global::protocol.MasterInfo.HalidomInfo)obj.halidom_info), writer);
+      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.halidom_info, writer); 
+      Write(obj.halidom_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
     }
     if(obj.stone_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(((global::protocol.MasterInfo.StoneInfo)obj.stone_info), writer); 
-      Write(((global::protocol.MasterInfo.StoneInfo)obj.stone_info), writer);
+      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.stone_info, writer); 
+      Write(obj.stone_info, writer);
       ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
     }
 #pragma warning disable 612, 618
-    if(obj.fight != (int) default(int))
+    if(obj.fight != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(obj.fight, writer);
@@ -574,17 +574,17 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken readerToken_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
           // The nested read stops at the end of this sub-item, so fields after it are handled by
           // this loop and not by HalidomInfo.
-          global::protocol.MasterInfo.HalidomInfo readertemp_0 = (global::protocol.MasterInfo.HalidomInfo)Read((global::protocol.MasterInfo.HalidomInfo) readerobj_0, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.HalidomInfo readertemp_0 = Read(readerobj_0, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_0, reader);
-          if(readertemp_0 != null) obj.halidom_info = (global::protocol.MasterInfo.HalidomInfo)readertemp_0;
+          if(readertemp_0 != null) obj.halidom_info = readertemp_0;
           break;
         case 2:
           if(obj == null) { obj = new global::protocol.MasterInfo.HalidomStoneInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
           global::protocol.MasterInfo.StoneInfo readerobj_1 = obj.stone_info;
           ProtoBuf.SubItemToken readerToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::protocol.MasterInfo.StoneInfo readertemp_1 = (global::protocol.MasterInfo.StoneInfo)Read((global::protocol.MasterInfo.StoneInfo) readerobj_1, (global::ProtoBuf.ProtoReader) reader);
+          global::protocol.MasterInfo.StoneInfo readertemp_1 = Read(readerobj_1, reader);
           ProtoBuf.ProtoReader.EndSubItem(readerToken_1, reader);
-          if(readertemp_1 != null) obj.stone_info = (global::protocol.MasterInfo.StoneInfo)readertemp_1;
+          if(readertemp_1 != null) obj.stone_info = readertemp_1;
           break;
         case 3:
           if(obj == null) { obj = new global::protocol.MasterInfo.HalidomStoneInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
@@ -616,7 +616,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         // inside the list are written too, so length and order survive. Example: [5, 0] becomes
         // 0x08 0x05 0x08 0x00.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(((int)obj.head_frame_list[i]), writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.head_frame_list[i], writer);
       }
     // Unknown fields kept from an earlier read follow the list, so they land after all field 1
     // records.
