@@ -12,141 +12,141 @@ public sealed partial class SocketSerializer : TypeModel
         // Each field is written only when it differs from its type's default. A zero, a null or an
         // empty string therefore puts no bytes on the wire. The reader then leaves that member
         // untouched, so "zero" and "absent" cannot be told apart after a round trip.
-        int num = obj.unsyc_start_frame;
-        if (num != default(int)) {
+        int unsyc_start_frame = obj.unsyc_start_frame;
+        if (unsyc_start_frame != default(int)) {
         // Tags 1 to 15 fit in a one-byte key. For example, field 1 with wire type Variant encodes
         // as (1 << 3) | 0 = 8, which is a single byte.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // An Int32 goes out as a varint. A value of 300 takes 2 bytes, but a negative value such
         // as -1 is sign-extended to 64 bits and takes 10 bytes.
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(unsyc_start_frame, writer);
         }
-        int num2 = obj.net_lag_second;
-        if (num2 != default(int)) {
+        int net_lag_second = obj.net_lag_second;
+        if (net_lag_second != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(net_lag_second, writer);
         }
-        int num3 = obj.net_lag_count;
-        if (num3 != default(int)) {
+        int net_lag_count = obj.net_lag_count;
+        if (net_lag_count != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
+        ProtoWriter.WriteInt32(net_lag_count, writer);
         }
-        int num4 = obj.per_lag_second;
-        if (num4 != default(int)) {
+        int per_lag_second = obj.per_lag_second;
+        if (per_lag_second != default(int)) {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num4, writer);
+        ProtoWriter.WriteInt32(per_lag_second, writer);
         }
-        int num5 = obj.per_lag_count;
-        if (num5 != default(int)) {
+        int per_lag_count = obj.per_lag_count;
+        if (per_lag_count != default(int)) {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num5, writer);
+        ProtoWriter.WriteInt32(per_lag_count, writer);
         }
-        int num6 = obj.net_drop_rate;
-        if (num6 != default(int)) {
+        int net_drop_rate = obj.net_drop_rate;
+        if (net_drop_rate != default(int)) {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num6, writer);
+        ProtoWriter.WriteInt32(net_drop_rate, writer);
         }
-        int num7 = obj.max_frame_ping;
-        if (num7 != default(int)) {
+        int max_frame_ping = obj.max_frame_ping;
+        if (max_frame_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num7, writer);
+        ProtoWriter.WriteInt32(max_frame_ping, writer);
         }
-        int num8 = obj.min_frame_ping;
-        if (num8 != default(int)) {
+        int min_frame_ping = obj.min_frame_ping;
+        if (min_frame_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num8, writer);
+        ProtoWriter.WriteInt32(min_frame_ping, writer);
         }
-        int num9 = obj.avg_frame_ping;
-        if (num9 != default(int)) {
+        int avg_frame_ping = obj.avg_frame_ping;
+        if (avg_frame_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num9, writer);
+        ProtoWriter.WriteInt32(avg_frame_ping, writer);
         }
-        int num10 = obj.mid_frame_ping;
-        if (num10 != default(int)) {
+        int mid_frame_ping = obj.mid_frame_ping;
+        if (mid_frame_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num10, writer);
+        ProtoWriter.WriteInt32(mid_frame_ping, writer);
         }
-        int num11 = obj.max_battle_ping;
-        if (num11 != default(int)) {
+        int max_battle_ping = obj.max_battle_ping;
+        if (max_battle_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num11, writer);
+        ProtoWriter.WriteInt32(max_battle_ping, writer);
         }
-        int num12 = obj.min_battle_ping;
-        if (num12 != default(int)) {
+        int min_battle_ping = obj.min_battle_ping;
+        if (min_battle_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num12, writer);
+        ProtoWriter.WriteInt32(min_battle_ping, writer);
         }
-        int num13 = obj.avg_battle_ping;
-        if (num13 != default(int)) {
+        int avg_battle_ping = obj.avg_battle_ping;
+        if (avg_battle_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num13, writer);
+        ProtoWriter.WriteInt32(avg_battle_ping, writer);
         }
-        int num14 = obj.mid_battle_ping;
-        if (num14 != default(int)) {
+        int mid_battle_ping = obj.mid_battle_ping;
+        if (mid_battle_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num14, writer);
+        ProtoWriter.WriteInt32(mid_battle_ping, writer);
         }
-        int num15 = obj.max_social_ping;
-        if (num15 != default(int)) {
+        int max_social_ping = obj.max_social_ping;
+        if (max_social_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num15, writer);
+        ProtoWriter.WriteInt32(max_social_ping, writer);
         }
-        int num16 = obj.min_social_ping;
-        if (num16 != default(int)) {
+        int min_social_ping = obj.min_social_ping;
+        if (min_social_ping != default(int)) {
         // From tag 16 on, the key needs two bytes. For example, (16 << 3) | 0 = 128, which no
         // longer fits in one 7-bit varint group.
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num16, writer);
+        ProtoWriter.WriteInt32(min_social_ping, writer);
         }
-        int num17 = obj.avg_social_ping;
-        if (num17 != default(int)) {
+        int avg_social_ping = obj.avg_social_ping;
+        if (avg_social_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num17, writer);
+        ProtoWriter.WriteInt32(avg_social_ping, writer);
         }
-        int num18 = obj.mid_social_ping;
-        if (num18 != default(int)) {
+        int mid_social_ping = obj.mid_social_ping;
+        if (mid_social_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num18, writer);
+        ProtoWriter.WriteInt32(mid_social_ping, writer);
         }
-        int num19 = obj.max_logic_ping;
-        if (num19 != default(int)) {
+        int max_logic_ping = obj.max_logic_ping;
+        if (max_logic_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num19, writer);
+        ProtoWriter.WriteInt32(max_logic_ping, writer);
         }
-        int num20 = obj.min_logic_ping;
-        if (num20 != default(int)) {
+        int min_logic_ping = obj.min_logic_ping;
+        if (min_logic_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num20, writer);
+        ProtoWriter.WriteInt32(min_logic_ping, writer);
         }
-        int num21 = obj.avg_logic_ping;
-        if (num21 != default(int)) {
+        int avg_logic_ping = obj.avg_logic_ping;
+        if (avg_logic_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num21, writer);
+        ProtoWriter.WriteInt32(avg_logic_ping, writer);
         }
-        int num22 = obj.mid_logic_ping;
-        if (num22 != default(int)) {
+        int mid_logic_ping = obj.mid_logic_ping;
+        if (mid_logic_ping != default(int)) {
         ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num22, writer);
+        ProtoWriter.WriteInt32(mid_logic_ping, writer);
         }
-        int num23 = obj.max_fps;
-        if (num23 != default(int)) {
+        int max_fps = obj.max_fps;
+        if (max_fps != default(int)) {
         ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num23, writer);
+        ProtoWriter.WriteInt32(max_fps, writer);
         }
-        int num24 = obj.min_fps;
-        if (num24 != default(int)) {
+        int min_fps = obj.min_fps;
+        if (min_fps != default(int)) {
         ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num24, writer);
+        ProtoWriter.WriteInt32(min_fps, writer);
         }
-        int num25 = obj.avg_fps;
-        if (num25 != default(int)) {
+        int avg_fps = obj.avg_fps;
+        if (avg_fps != default(int)) {
         ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num25, writer);
+        ProtoWriter.WriteInt32(avg_fps, writer);
         }
-        int num26 = obj.mid_fps;
-        if (num26 != default(int)) {
+        int mid_fps = obj.mid_fps;
+        if (mid_fps != default(int)) {
         ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num26, writer);
+        ProtoWriter.WriteInt32(mid_fps, writer);
         }
         // Tags 27 to 29 are not used. Tags 30 to 32 are a separate group. A new field must not
         // take a number that a peer may already send, or the reader would assign that data to the
@@ -158,89 +158,89 @@ public sealed partial class SocketSerializer : TypeModel
         // room_id takes between 1 and 10 bytes.
         ProtoWriter.WriteUInt64(room_id, writer);
         }
-        int num27 = obj.copy_id;
-        if (num27 != default(int)) {
+        int copy_id = obj.copy_id;
+        if (copy_id != default(int)) {
         ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num27, writer);
+        ProtoWriter.WriteInt32(copy_id, writer);
         }
-        string text = obj.relay_ip;
+        string relay_ip = obj.relay_ip;
         // Both null and "" are skipped. After reading, an empty relay_ip therefore stays at
         // whatever value the object was constructed or merged with.
-        if (text != null && !(text=="")) {
+        if (relay_ip != null && relay_ip != "") {
         ProtoWriter.WriteFieldHeader(32, WireType.String, writer);
-        ProtoWriter.WriteString(text, writer);
+        ProtoWriter.WriteString(relay_ip, writer);
         }
         // The floats use Fixed32 and always take 4 bytes plus the key when they are written. The
         // != 0 test also drops -0.0, because it compares equal to 0. NaN is not equal to 0, so NaN
         // is still written.
-        float num28 = obj.fail_reason_weigth_command;
-        if (num28 != default(float)) {
+        float fail_reason_weigth_command = obj.fail_reason_weigth_command;
+        if (fail_reason_weigth_command != default(float)) {
         ProtoWriter.WriteFieldHeader(41, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num28, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_command, writer);
         }
-        float num29 = obj.fail_reason_weigth_behit;
-        if (num29 != default(float)) {
+        float fail_reason_weigth_behit = obj.fail_reason_weigth_behit;
+        if (fail_reason_weigth_behit != default(float)) {
         ProtoWriter.WriteFieldHeader(42, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num29, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_behit, writer);
         }
-        float num30 = obj.fail_reason_weigth_attack;
-        if (num30 != default(float)) {
+        float fail_reason_weigth_attack = obj.fail_reason_weigth_attack;
+        if (fail_reason_weigth_attack != default(float)) {
         ProtoWriter.WriteFieldHeader(43, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num30, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_attack, writer);
         }
-        float num31 = obj.fail_reason_weigth_protect;
-        if (num31 != default(float)) {
+        float fail_reason_weigth_protect = obj.fail_reason_weigth_protect;
+        if (fail_reason_weigth_protect != default(float)) {
         ProtoWriter.WriteFieldHeader(44, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num31, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_protect, writer);
         }
-        float num32 = obj.fail_reason_weigth_god;
-        if (num32 != default(float)) {
+        float fail_reason_weigth_god = obj.fail_reason_weigth_god;
+        if (fail_reason_weigth_god != default(float)) {
         ProtoWriter.WriteFieldHeader(45, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num32, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_god, writer);
         }
-        float num33 = obj.fail_reason_weigth_steady;
-        if (num33 != default(float)) {
+        float fail_reason_weigth_steady = obj.fail_reason_weigth_steady;
+        if (fail_reason_weigth_steady != default(float)) {
         ProtoWriter.WriteFieldHeader(46, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num33, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_steady, writer);
         }
-        float num34 = obj.fail_reason_weigth_model;
-        if (num34 != default(float)) {
+        float fail_reason_weigth_model = obj.fail_reason_weigth_model;
+        if (fail_reason_weigth_model != default(float)) {
         ProtoWriter.WriteFieldHeader(47, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num34, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_model, writer);
         }
-        float num35 = obj.fail_reason_weigth_entitystate;
-        if (num35 != default(float)) {
+        float fail_reason_weigth_entitystate = obj.fail_reason_weigth_entitystate;
+        if (fail_reason_weigth_entitystate != default(float)) {
         ProtoWriter.WriteFieldHeader(48, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num35, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_entitystate, writer);
         }
-        float num36 = obj.fail_reason_weigth_transform;
-        if (num36 != default(float)) {
+        float fail_reason_weigth_transform = obj.fail_reason_weigth_transform;
+        if (fail_reason_weigth_transform != default(float)) {
         ProtoWriter.WriteFieldHeader(49, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num36, writer);
+        ProtoWriter.WriteSingle(fail_reason_weigth_transform, writer);
         }
         // Tags 50 to 54 are unused and sit between the weight group (41 to 49) and the rate group
         // (55 to 57).
-        float num37 = obj.local_predict_fail_rate;
-        if (num37 != default(float)) {
+        float local_predict_fail_rate = obj.local_predict_fail_rate;
+        if (local_predict_fail_rate != default(float)) {
         ProtoWriter.WriteFieldHeader(55, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num37, writer);
+        ProtoWriter.WriteSingle(local_predict_fail_rate, writer);
         }
-        float num38 = obj.local_skill_rollback_rate;
-        if (num38 != default(float)) {
+        float local_skill_rollback_rate = obj.local_skill_rollback_rate;
+        if (local_skill_rollback_rate != default(float)) {
         ProtoWriter.WriteFieldHeader(56, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num38, writer);
+        ProtoWriter.WriteSingle(local_skill_rollback_rate, writer);
         }
-        float num39 = obj.other_rollback_rate;
-        if (num39 != default(float)) {
+        float other_rollback_rate = obj.other_rollback_rate;
+        if (other_rollback_rate != default(float)) {
         ProtoWriter.WriteFieldHeader(57, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(num39, writer);
+        ProtoWriter.WriteSingle(other_rollback_rate, writer);
         }
         // Tags 58 to 99 are unused. The 100 block needs two-byte keys. For example, field 100 with
         // wire type String gives (100 << 3) | 2 = 802, which encodes as two varint bytes.
-        string text2 = obj.event_name;
-        if (text2 != null && !(text2=="")) {
+        string event_name = obj.event_name;
+        if (event_name != null && event_name != "") {
         ProtoWriter.WriteFieldHeader(100, WireType.String, writer);
-        ProtoWriter.WriteString(text2, writer);
+        ProtoWriter.WriteString(event_name, writer);
         }
         long player_id = obj.player_id;
         if (player_id != default(long)) {
@@ -254,15 +254,15 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(102, WireType.Variant, writer);
         ProtoWriter.WriteInt64(event_time, writer);
         }
-        string text3 = obj.country;
-        if (text3 != null && !(text3=="")) {
+        string country = obj.country;
+        if (country != null && country != "") {
         ProtoWriter.WriteFieldHeader(103, WireType.String, writer);
-        ProtoWriter.WriteString(text3, writer);
+        ProtoWriter.WriteString(country, writer);
         }
-        string text4 = obj.area;
-        if (text4 != null && !(text4=="")) {
+        string area = obj.area;
+        if (area != null && area != "") {
         ProtoWriter.WriteFieldHeader(104, WireType.String, writer);
-        ProtoWriter.WriteString(text4, writer);
+        ProtoWriter.WriteString(area, writer);
         }
         // This must come after every known field. It re-emits, unchanged, the unknown fields
         // captured during Read. That lets a record pass through this process without losing data
@@ -878,10 +878,10 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.FreeFight1V1Info obj, ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::protocol.FreeFight1V1Info)) { ThrowUnexpectedSubtype(typeof(global::protocol.FreeFight1V1Info), obj.GetType()); }
-        string text = obj.open_time;
-        if (text != null && !(text=="")) {
+        string open_time = obj.open_time;
+        if (open_time != null && open_time != "") {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString(text, writer);
+        ProtoWriter.WriteString(open_time, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -938,12 +938,12 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.FreeFight2V2Info obj, ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::protocol.FreeFight2V2Info)) { ThrowUnexpectedSubtype(typeof(global::protocol.FreeFight2V2Info), obj.GetType()); }
-        string text = obj.open_time;
+        string open_time = obj.open_time;
         // Both null and "" are omitted, so on the wire an empty schedule cannot be told apart from
         // a missing one.
-        if (text != null && !(text=="")) {
+        if (open_time != null && open_time != "") {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString(text, writer);
+        ProtoWriter.WriteString(open_time, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -14,23 +14,23 @@ public sealed partial class SocketSerializer : TypeModel
 		// Only the exact type is written. A derived instance would lose its extra members on the
 		// wire and read back as the base type, so it is rejected.
 		if (obj.GetType() != typeof(global::protocol.HeroesWarScoreInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroesWarScoreInfo), obj.GetType());
-		{ int val = obj.rank;
+		{ int rank = obj.rank;
 		// Zero is the wire default, so a rank of 0 costs no bytes. A Read that merges into an
 		// existing object therefore keeps that object's old rank instead of resetting it to 0.
-		if (val != 0)
+		if (rank != 0)
 		{
 			// The tag byte is (field << 3) | wire type. Field 1 as a varint gives 0x08, and field
 			// 2 gives 0x10.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(rank, writer);
 		} }
-		{ int val = obj.change_rank;
-		if (val != 0)
+		{ int change_rank = obj.change_rank;
+		if (change_rank != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// There is no ZigZag encoding here. A negative value such as change_rank -1 takes ten
 			// bytes after the tag, while 300 takes two.
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(change_rank, writer);
 		} }
 		// Unknown fields captured by an earlier Read go out after the known ones, so a message
 		// carrying newer fields survives a round trip.
@@ -71,21 +71,21 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.HeroFarmCity obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(global::protocol.HeroFarmCity)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroFarmCity), obj.GetType());
-		{ int val = obj.city_id;
-		if (val != 0)
+		{ int city_id = obj.city_id;
+		if (city_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(city_id, writer);
 		} }
-		{ List<int> val2 = obj.buddy_id;
+		{ List<int> buddy_id = obj.buddy_id;
 		// A null list and an empty list both write nothing, so neither can be told apart from the
 		// other on the wire.
-		if (val2 != null)
+		if (buddy_id != null)
 		{
 			IEnumerator<int> enumerator5 = null;
 			try
 			{
-				enumerator5 = (val2).GetEnumerator();
+				enumerator5 = (buddy_id).GetEnumerator();
 				while (enumerator5.MoveNext())
 				{
 					int val = enumerator5.Current;
@@ -106,25 +106,25 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 		}
 		}
-		{ long val = obj.start_time;
-		if (val != 0L)
+		{ long start_time = obj.start_time;
+		if (start_time != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val, writer);
+			ProtoWriter.WriteInt64(start_time, writer);
 		} }
-		{ int val = obj.accu_time;
-		if (val != 0)
+		{ int accu_time = obj.accu_time;
+		if (accu_time != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(accu_time, writer);
 		} }
-		{ List<global::protocol.RewardInfo> val6 = obj.reward_list;
-		if (val6 != null)
+		{ List<global::protocol.RewardInfo> reward_list = obj.reward_list;
+		if (reward_list != null)
 		{
 			IEnumerator<global::protocol.RewardInfo> enumerator27 = null;
 			try
 			{
-				enumerator27 = (val6).GetEnumerator();
+				enumerator27 = (reward_list).GetEnumerator();
 				while (enumerator27.MoveNext())
 				{
 					global::protocol.RewardInfo val = enumerator27.Current;
@@ -219,25 +219,25 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.HeroInfoLog obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(global::protocol.HeroInfoLog)) ThrowUnexpectedSubtype(typeof(global::protocol.HeroInfoLog), obj.GetType());
-		{ int val = obj.hero_id;
-		if (val != 0)
+		{ int hero_id = obj.hero_id;
+		if (hero_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(hero_id, writer);
 		} }
-		{ int val = obj.collect_enegy;
-		if (val != 0)
+		{ int collect_enegy = obj.collect_enegy;
+		if (collect_enegy != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(collect_enegy, writer);
 		} }
-		{ List<global::protocol.SkillInfoLog> val2 = obj.skill_list;
-		if (val2 != null)
+		{ List<global::protocol.SkillInfoLog> skill_list = obj.skill_list;
+		if (skill_list != null)
 		{
 			IEnumerator<global::protocol.SkillInfoLog> enumerator6 = null;
 			try
 			{
-				enumerator6 = (val2).GetEnumerator();
+				enumerator6 = (skill_list).GetEnumerator();
 				while (enumerator6.MoveNext())
 				{
 					global::protocol.SkillInfoLog val = enumerator6.Current;
@@ -258,13 +258,13 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 		}
 		}
-		{ List<global::protocol.BeAttackInfoLog> val4 = obj.be_attack_info_list;
-		if (val4 != null)
+		{ List<global::protocol.BeAttackInfoLog> be_attack_info_list = obj.be_attack_info_list;
+		if (be_attack_info_list != null)
 		{
 			IEnumerator<global::protocol.BeAttackInfoLog> enumerator16 = null;
 			try
 			{
-				enumerator16 = (val4).GetEnumerator();
+				enumerator16 = (be_attack_info_list).GetEnumerator();
 				while (enumerator16.MoveNext())
 				{
 					global::protocol.BeAttackInfoLog val = enumerator16.Current;
@@ -283,13 +283,13 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 		}
 		}
-		{ List<global::protocol.BeAttackBuffInfoLog> val6 = obj.be_attack_buff_list;
-		if (val6 != null)
+		{ List<global::protocol.BeAttackBuffInfoLog> be_attack_buff_list = obj.be_attack_buff_list;
+		if (be_attack_buff_list != null)
 		{
 			IEnumerator<global::protocol.BeAttackBuffInfoLog> enumerator26 = null;
 			try
 			{
-				enumerator26 = (val6).GetEnumerator();
+				enumerator26 = (be_attack_buff_list).GetEnumerator();
 				while (enumerator26.MoveNext())
 				{
 					global::protocol.BeAttackBuffInfoLog val = enumerator26.Current;
@@ -308,41 +308,41 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 		}
 		}
-		{ int val = obj.energy_add_num;
-		if (val != 0)
+		{ int energy_add_num = obj.energy_add_num;
+		if (energy_add_num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(energy_add_num, writer);
 		} }
-		{ int val = obj.energy_cost_num;
-		if (val != 0)
+		{ int energy_cost_num = obj.energy_cost_num;
+		if (energy_cost_num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(energy_cost_num, writer);
 		} }
-		{ int val = obj.blue_energy_add_num;
-		if (val != 0)
+		{ int blue_energy_add_num = obj.blue_energy_add_num;
+		if (blue_energy_add_num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(blue_energy_add_num, writer);
 		} }
-		{ int val = obj.blue_energy_cost_num;
-		if (val != 0)
+		{ int blue_energy_cost_num = obj.blue_energy_cost_num;
+		if (blue_energy_cost_num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(blue_energy_cost_num, writer);
 		} }
-		{ int val = obj.parry_success_times;
-		if (val != 0)
+		{ int parry_success_times = obj.parry_success_times;
+		if (parry_success_times != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(parry_success_times, writer);
 		} }
-		{ int val = obj.mp_less_20_time;
-		if (val != 0)
+		{ int mp_less_20_time = obj.mp_less_20_time;
+		if (mp_less_20_time != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(mp_less_20_time, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -432,23 +432,23 @@ public sealed partial class SocketSerializer : TypeModel
 		// Exact type only, as for the other messages. Fields 1–3 are all int32 and omitted when
 		// zero.
 		if (obj.GetType() != typeof(global::protocol.HistoryScoreInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HistoryScoreInfo), obj.GetType());
-		{ int val = obj.copy_id;
-		if (val != 0)
+		{ int copy_id = obj.copy_id;
+		if (copy_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(copy_id, writer);
 		} }
-		{ int val = obj.history_score;
-		if (val != 0)
+		{ int history_score = obj.history_score;
+		if (history_score != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(history_score, writer);
 		} }
-		{ int val = obj.week_high_score;
-		if (val != 0)
+		{ int week_high_score = obj.week_high_score;
+		if (week_high_score != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(week_high_score, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -482,43 +482,43 @@ public sealed partial class SocketSerializer : TypeModel
 		// The two timestamps (fields 4 and 5) are 64-bit varints, and the rest are int32. Every
 		// field is omitted at its zero default.
 		if (obj.GetType() != typeof(global::protocol.HonorInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.HonorInfo), obj.GetType());
-		{ int val = obj.honor_id;
-		if (val != 0)
+		{ int honor_id = obj.honor_id;
+		if (honor_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(honor_id, writer);
 		} }
-		{ int val = obj.progress;
-		if (val != 0)
+		{ int progress = obj.progress;
+		if (progress != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(progress, writer);
 		} }
-		{ int val = obj.status;
-		if (val != 0)
+		{ int status = obj.status;
+		if (status != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(status, writer);
 		} }
-		{ long val = obj.end_timestamp;
+		{ long end_timestamp = obj.end_timestamp;
 		// The zero test uses a long literal, so only an exact 0 is skipped, never a value whose
 		// low 32 bits happen to be zero.
-		if (val != 0L)
+		if (end_timestamp != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val, writer);
+			ProtoWriter.WriteInt64(end_timestamp, writer);
 		} }
-		{ long val = obj.active_timestamp;
-		if (val != 0L)
+		{ long active_timestamp = obj.active_timestamp;
+		if (active_timestamp != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val, writer);
+			ProtoWriter.WriteInt64(active_timestamp, writer);
 		} }
-		{ int val = obj.global_num;
-		if (val != 0)
+		{ int global_num = obj.global_num;
+		if (global_num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(global_num, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -564,17 +564,17 @@ public sealed partial class SocketSerializer : TypeModel
 		// HonorItem reuses field number 1 for honor_id like HonorInfo. The two are still separate
 		// message types and are read by separate methods.
 		if (obj.GetType() != typeof(global::protocol.HonorItem)) ThrowUnexpectedSubtype(typeof(global::protocol.HonorItem), obj.GetType());
-		{ int val = obj.honor_id;
-		if (val != 0)
+		{ int honor_id = obj.honor_id;
+		if (honor_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(honor_id, writer);
 		} }
-		{ long val = obj.act_timestamp;
-		if (val != 0L)
+		{ long act_timestamp = obj.act_timestamp;
+		if (act_timestamp != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val, writer);
+			ProtoWriter.WriteInt64(act_timestamp, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -602,27 +602,27 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.HotMiscValue obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(global::protocol.HotMiscValue)) ThrowUnexpectedSubtype(typeof(global::protocol.HotMiscValue), obj.GetType());
-		{ int val = obj.misc_id;
-		if (val != 0)
+		{ int misc_id = obj.misc_id;
+		if (misc_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(misc_id, writer);
 		} }
-		{ int val = obj.int_val;
-		if (val != 0)
+		{ int int_val = obj.int_val;
+		if (int_val != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(int_val, writer);
 		} }
-		{ string val = obj.str_val;
+		{ string str_val = obj.str_val;
 		// Null and "" are both omitted, so a reader cannot distinguish an empty string from an
 		// absent one.
-		if (val != null && val != "")
+		if (str_val != null && str_val != "")
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			// The string is written as UTF-8 behind a length prefix under tag 0x1A (field 3,
 			// length-delimited).
-			ProtoWriter.WriteString(val, writer);
+			ProtoWriter.WriteString(str_val, writer);
 		} }
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -665,17 +665,17 @@ public sealed partial class SocketSerializer : TypeModel
 		// Exact-type check as above. id and value are both int32 varints and are skipped when
 		// zero.
 		if (obj.GetType() != typeof(global::protocol.InspireAttrInfo)) ThrowUnexpectedSubtype(typeof(global::protocol.InspireAttrInfo), obj.GetType());
-		{ int val = obj.id;
-		if (val != 0)
+		{ int id = obj.id;
+		if (id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		} }
-		{ int val = obj.value;
-		if (val != 0)
+		{ int value = obj.value;
+		if (value != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(value, writer);
 		} }
 		// Unknown fields preserved on this object are appended last, after the known fields.
 		ProtoWriter.AppendExtensionData(obj, writer);

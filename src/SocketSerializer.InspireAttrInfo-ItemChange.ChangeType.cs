@@ -85,11 +85,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(i, writer);
 		}
-		int num = instance.pos;
-		if (num != 0)
+		int pos = instance.pos;
+		if (pos != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
 		}
 		// Unknown fields kept from an earlier read go last, after all known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -298,11 +298,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.InvadeItem), instance.GetType());
 		}
-		int num = instance.copy_id;
-		if (num != 0)
+		int copy_id = instance.copy_id;
+		if (copy_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(copy_id, writer);
 		}
 		global::protocol.InvadeCopyState state = instance.state;
 		// A state whose underlying value is zero is never written. When reading into an existing
@@ -332,17 +332,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		long num2 = instance.start_time;
-		if (num2 != 0L)
+		long start_time = instance.start_time;
+		if (start_time != 0L)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(start_time, writer);
 		}
-		int num3 = instance.span_time;
-		if (num3 != 0)
+		int span_time = instance.span_time;
+		if (span_time != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(span_time, writer);
 		}
 		if (instance.buddys != null)
 		{
@@ -355,11 +355,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		int num4 = instance.group_id;
-		if (num4 != 0)
+		int group_id = instance.group_id;
+		if (group_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(group_id, writer);
 		}
 		if (instance.rewards != null)
 		{
@@ -559,53 +559,53 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Item), instance.GetType());
 		}
-		int num = instance.item_id;
-		if (num != 0)
+		int item_id = instance.item_id;
+		if (item_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(item_id, writer);
 		}
 		// guid is unsigned and goes out as a UInt64 varint, so values above long.MaxValue survive
 		// unchanged. count and bind_count are signed 64-bit.
-		ulong num2 = instance.guid;
-		if (num2 != 0)
+		ulong guid = instance.guid;
+		if (guid != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt64(num2, writer);
+			ProtoBuf.ProtoWriter.WriteUInt64(guid, writer);
 		}
-		int num3 = instance.type;
-		if (num3 != 0)
+		int type = instance.type;
+		if (type != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
-		long num4 = instance.count;
-		if (num4 != 0)
+		long count = instance.count;
+		if (count != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(count, writer);
 		}
-		long num5 = instance.bind_count;
-		if (num5 != 0)
+		long bind_count = instance.bind_count;
+		if (bind_count != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(bind_count, writer);
 		}
 		// is_new is written only when true, so false never reaches the wire. Reading into an
 		// existing instance cannot clear a true that is already there.
-		bool flag = instance.is_new;
-		if (flag)
+		bool is_new = instance.is_new;
+		if (is_new)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(is_new, writer);
 		}
 		// A negative int32 written as a varint takes ten bytes on the wire. The value still reads
 		// back exactly.
-		int num6 = instance.expire_time;
-		if (num6 != 0)
+		int expire_time = instance.expire_time;
+		if (expire_time != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(expire_time, writer);
 		}
 		if (instance.fight_soul != null)
 		{
@@ -861,11 +861,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.ItemChange), instance.GetType());
 		}
 		// type is a plain int here and is written without being checked against ChangeType.
-		int num = instance.type;
-		if (num != 0)
+		int type = instance.type;
+		if (type != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
 		if (instance.item != null)
 		{

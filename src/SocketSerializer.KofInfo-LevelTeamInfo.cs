@@ -95,15 +95,15 @@ using ProtoBuf.Meta;
 				// ThrowUnexpectedSubtype throws, so nothing for this object reaches dest.
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.LeaveTownItem), instance.GetType());
 			}
-			uint num1 = instance.objId;
+			uint objId = instance.objId;
 			// objId 0 is never written. After a read it looks the same as an absent field, so 0
 			// cannot carry meaning as an id.
-			bool flag2 = num1 == 0;
+			bool flag2 = objId == 0;
 			bool flag3 = flag2;
 			if (!flag3)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(objId, dest);
 			}
 			// Unknown fields captured by Read are written after the known ones. Their position on
 			// the wire can change, but protobuf readers accept fields in any order.
@@ -161,58 +161,58 @@ using ProtoBuf.Meta;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.LevelCopy), instance.GetType());
             }
-            int num1 = instance.star;
+            int star = instance.star;
             // Zero fields are left out. When Read merges into an existing object, an omitted field
             // keeps that object's old value, so setting star back to 0 does not overwrite an
             // earlier nonzero star there.
-            bool flag2 = num1 == 0;
+            bool flag2 = star == 0;
             bool flag3 = flag2;
             if (!flag3)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Example: star 3 writes header 0x08 ((1 << 3) | 0) and then 0x03. The value 300
                 // writes 0xAC 0x02. WriteInt32 sign-extends a negative value to ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(star, dest);
             }
-            int num4 = instance.times;
-            bool flag4 = num4 == 0;
+            int times = instance.times;
+            bool flag4 = times == 0;
             bool flag5 = flag4;
             if (!flag5)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(times, dest);
             }
-            int num7 = instance.reset_times;
-            bool flag6 = num7 == 0;
+            int reset_times = instance.reset_times;
+            bool flag6 = reset_times == 0;
             bool flag7 = flag6;
             if (!flag7)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(reset_times, dest);
             }
             // Booleans are written only when true, as the single byte 1. False is the default and
             // is never written.
-            bool flag8 = instance.three_star_reward_received;
-            bool flag9 = flag8;
+            bool three_star_reward_received = instance.three_star_reward_received;
+            bool flag9 = three_star_reward_received;
             if (flag9)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(flag8, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(three_star_reward_received, dest);
             }
-            int num10 = instance.level;
-            bool flag10 = num10 == 0;
+            int level = instance.level;
+            bool flag10 = level == 0;
             bool flag11 = flag10;
             if (!flag11)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             }
-            bool flag12 = instance.clicked;
-            bool flag13 = flag12;
+            bool clicked = instance.clicked;
+            bool flag13 = clicked;
             if (flag13)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(flag12, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(clicked, dest);
             }
             // This must come after the known fields so unknown data captured on read is re-emitted
             // unchanged for the next hop.
@@ -333,34 +333,34 @@ using ProtoBuf.Meta;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.LevelGiftInfo), instance.GetType());
             }
-            int num1 = instance.gift_id;
-            bool flag2 = num1 == 0;
+            int gift_id = instance.gift_id;
+            bool flag2 = gift_id == 0;
             bool flag3 = flag2;
             if (!flag3)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(gift_id, dest);
             }
-            bool flag4 = instance.has_draw;
-            bool flag5 = flag4;
+            bool has_draw = instance.has_draw;
+            bool flag5 = has_draw;
             if (flag5)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(has_draw, dest);
             }
-            bool flag6 = instance.has_buy_1;
-            bool flag7 = flag6;
+            bool has_buy_1 = instance.has_buy_1;
+            bool flag7 = has_buy_1;
             if (flag7)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(flag6, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(has_buy_1, dest);
             }
-            bool flag8 = instance.has_buy_2;
-            bool flag9 = flag8;
+            bool has_buy_2 = instance.has_buy_2;
+            bool flag9 = has_buy_2;
             if (flag9)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(flag8, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(has_buy_2, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -453,45 +453,45 @@ using ProtoBuf.Meta;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.LevelTeamCopyInfo), instance.GetType());
             }
-            int num1 = instance.copy_id;
-            bool flag2 = num1 == 0;
+            int copy_id = instance.copy_id;
+            bool flag2 = copy_id == 0;
             bool flag3 = flag2;
             if (!flag3)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(copy_id, dest);
             }
-            int num4 = instance.battle_times;
-            bool flag4 = num4 == 0;
+            int battle_times = instance.battle_times;
+            bool flag4 = battle_times == 0;
             bool flag5 = flag4;
             if (!flag5)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(battle_times, dest);
             }
-            int num7 = instance.history_battle_time;
-            bool flag6 = num7 == 0;
+            int history_battle_time = instance.history_battle_time;
+            bool flag6 = history_battle_time == 0;
             bool flag7 = flag6;
             if (!flag7)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(history_battle_time, dest);
             }
-            int num10 = instance.buy_battle_times;
-            bool flag8 = num10 == 0;
+            int buy_battle_times = instance.buy_battle_times;
+            bool flag8 = buy_battle_times == 0;
             bool flag9 = flag8;
             if (!flag9)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(buy_battle_times, dest);
             }
-            int num13 = instance.first_reward;
-            bool flag10 = num13 == 0;
+            int first_reward = instance.first_reward;
+            bool flag10 = first_reward == 0;
             bool flag11 = flag10;
             if (!flag11)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(first_reward, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -596,23 +596,23 @@ using ProtoBuf.Meta;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.LevelTeamFriendInfo), instance.GetType());
             }
-            long num1 = instance.user_id;
-            bool flag2 = num1 == 0;
+            long user_id = instance.user_id;
+            bool flag2 = user_id == 0;
             bool flag3 = flag2;
             if (!flag3)
             {
                 // Fixed64 always costs eight bytes plus the one-byte header, whatever the value.
                 // The reader's Hint for field 1 must name the same wire type.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
             }
-            string text2 = instance.nickname;
-            bool flag4 = text2 != null;
+            string nickname = instance.nickname;
+            bool flag4 = nickname != null;
             bool flag5 = flag4;
             bool flag6 = flag5;
             if (flag6)
             {
-                string text3 = text2;
+                string text3 = nickname;
                 // Both null and "" are left out, so an empty nickname comes back as the class
                 // default rather than as "".
                 bool flag7 = text3 != "";
@@ -621,100 +621,100 @@ using ProtoBuf.Meta;
                 if (flag9)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(text2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(nickname, dest);
                 }
             }
-            int num3 = instance.level;
-            bool flag10 = num3 == 0;
+            int level = instance.level;
+            bool flag10 = level == 0;
             bool flag11 = flag10;
             if (!flag11)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             }
-            int num5 = instance.fight_score;
-            bool flag12 = num5 == 0;
+            int fight_score = instance.fight_score;
+            bool flag12 = fight_score == 0;
             bool flag13 = flag12;
             if (!flag13)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(fight_score, dest);
             }
-            int num8 = instance.cur_entity;
-            bool flag14 = num8 == 0;
+            int cur_entity = instance.cur_entity;
+            bool flag14 = cur_entity == 0;
             bool flag15 = flag14;
             if (!flag15)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(cur_entity, dest);
             }
-            int num11 = instance.status;
-            bool flag16 = num11 == 0;
+            int status = instance.status;
+            bool flag16 = status == 0;
             bool flag17 = flag16;
             if (!flag17)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
             }
-            int num14 = instance.check_can_battle;
-            bool flag18 = num14 == 0;
+            int check_can_battle = instance.check_can_battle;
+            bool flag18 = check_can_battle == 0;
             bool flag19 = flag18;
             if (!flag19)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(check_can_battle, dest);
             }
-            int num17 = instance.star;
-            bool flag20 = num17 == 0;
+            int star = instance.star;
+            bool flag20 = star == 0;
             bool flag21 = flag20;
             if (!flag21)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(star, dest);
             }
-            int num20 = instance.breakthrough;
-            bool flag22 = num20 == 0;
+            int breakthrough = instance.breakthrough;
+            bool flag22 = breakthrough == 0;
             bool flag23 = flag22;
             if (!flag23)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(breakthrough, dest);
             }
-            int num23 = instance.rouse;
-            bool flag24 = num23 == 0;
+            int rouse = instance.rouse;
+            bool flag24 = rouse == 0;
             bool flag25 = flag24;
             if (!flag25)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(rouse, dest);
             }
-            long num26 = instance.last_logout_time;
-            bool flag26 = num26 == 0;
+            long last_logout_time = instance.last_logout_time;
+            bool flag26 = last_logout_time == 0;
             bool flag27 = flag26;
             if (!flag27)
             {
                 // Unlike user_id, this long goes out as a varint. Small positive values stay
                 // short, but a negative value takes ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(num26, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(last_logout_time, dest);
             }
-            int num28 = instance.fight_pvp;
-            bool flag28 = num28 == 0;
+            int fight_pvp = instance.fight_pvp;
+            bool flag28 = fight_pvp == 0;
             bool flag29 = flag28;
             if (!flag29)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num28, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(fight_pvp, dest);
             }
-            int num31 = instance.head_icon;
-            bool flag30 = num31 == 0;
+            int head_icon = instance.head_icon;
+            bool flag30 = head_icon == 0;
             bool flag31 = flag30;
             if (!flag31)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 // head_icon is field 13, so its header is (13 << 3) | 0 = 104 = 0x68. Field
                 // numbers 1 to 15 fit a one-byte header, and numbers from 16 up take two.
-                global::ProtoBuf.ProtoWriter.WriteInt32(num31, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(head_icon, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -928,13 +928,13 @@ using ProtoBuf.Meta;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.LevelTeamInfo), instance.GetType());
             }
-            int num1 = instance.today_battle_times;
-            bool flag2 = num1 == 0;
+            int today_battle_times = instance.today_battle_times;
+            bool flag2 = today_battle_times == 0;
             bool flag3 = flag2;
             if (!flag3)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(today_battle_times, dest);
             }
             // copy_info is written between fields 1 and 3, which keeps the output in ascending
             // field-number order.
@@ -963,28 +963,28 @@ using ProtoBuf.Meta;
                     global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
                 }
             }
-            int num4 = instance.buy_times;
-            bool flag6 = num4 == 0;
+            int buy_times = instance.buy_times;
+            bool flag6 = buy_times == 0;
             bool flag7 = flag6;
             if (!flag7)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(buy_times, dest);
             }
-            bool flag8 = instance.clicked;
-            bool flag9 = flag8;
+            bool clicked = instance.clicked;
+            bool flag9 = clicked;
             if (flag9)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(flag8, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(clicked, dest);
             }
-            int num7 = instance.max_battle_times;
-            bool flag10 = num7 == 0;
+            int max_battle_times = instance.max_battle_times;
+            bool flag10 = max_battle_times == 0;
             bool flag11 = flag10;
             if (!flag11)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(max_battle_times, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

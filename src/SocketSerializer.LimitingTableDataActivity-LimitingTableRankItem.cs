@@ -355,10 +355,10 @@ public sealed partial class SocketSerializer : TypeModel {
     /// </summary>
     private static void Write(protocol.LimitingTableDataPreview value, ProtoWriter dest) {
       if (value.GetType() != typeof(protocol.LimitingTableDataPreview)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.LimitingTableDataPreview), value.GetType());
-      int num = value.id;
-      if(num != 0) { // implicit zero default
+      int id = value.id;
+      if(id != 0) { // implicit zero default
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(id, dest);
       }
       string s = value.reward;
       if(s != null && s != "") { // specified and not default

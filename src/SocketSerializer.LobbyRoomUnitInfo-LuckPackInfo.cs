@@ -347,13 +347,13 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.WriteString(current, dest);
             }
         }
-        string text = value.time;
+        string time = value.time;
         // Null and "" are both omitted, so after a round trip the reader cannot tell them apart;
         // time keeps the default of a freshly built LoopLoginConfig.
-        if (text != null && !(text == ""))
+        if (time != null && time != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(time, dest);
         }
         // Fields kept as extension data on read are appended after the known ones, so unrecognised
         // fields survive a read followed by a write.
@@ -540,10 +540,10 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
         }
-        string text = value.prize;
-        if (text != null && !text.Equals("")) {
+        string prize = value.prize;
+        if (prize != null && !prize.Equals("")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(prize, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -738,25 +738,25 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
         }
-        string text = value.title;
-        if (text != null && !text.Equals("")) {
+        string title = value.title;
+        if (title != null && !title.Equals("")) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(title, dest);
         }
-        string text2 = value.desc;
-        if (text2 != null && !text2.Equals("")) {
+        string desc = value.desc;
+        if (desc != null && !desc.Equals("")) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(text2, dest);
+            ProtoWriter.WriteString(desc, dest);
         }
-        string text3 = value.bg;
-        if (text3 != null && !text3.Equals("")) {
+        string bg = value.bg;
+        if (bg != null && !bg.Equals("")) {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(text3, dest);
+            ProtoWriter.WriteString(bg, dest);
         }
-        string text4 = value.sprite;
-        if (text4 != null && !text4.Equals("")) {
+        string sprite = value.sprite;
+        if (sprite != null && !sprite.Equals("")) {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(text4, dest);
+            ProtoWriter.WriteString(sprite, dest);
         }
         int discount = value.discount;
         if (discount != 0) {
@@ -770,10 +770,10 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt64(endTime, dest);
         }
-        string text5 = value.main_view_icon;
-        if (text5 != null && !text5.Equals("")) {
+        string main_view_icon = value.main_view_icon;
+        if (main_view_icon != null && !main_view_icon.Equals("")) {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            ProtoWriter.WriteString(text5, dest);
+            ProtoWriter.WriteString(main_view_icon, dest);
         }
         List<protocol.LuckPackInfo.Item> packItems = value.items;
         if (packItems != null) {
@@ -787,10 +787,10 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        string text6 = value.title_img;
-        if (text6 != null && !text6.Equals("")) {
+        string title_img = value.title_img;
+        if (title_img != null && !title_img.Equals("")) {
             ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-            ProtoWriter.WriteString(text6, dest);
+            ProtoWriter.WriteString(title_img, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
