@@ -106,23 +106,23 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(value.guid, dest);
             }
-            int val2 = value.template_id;
+            int template_id = value.template_id;
             // Zero is never written, so on read the field keeps whatever the target already holds,
             // which is 0 for a new object. A negative int32 is sign-extended to a ten-byte varint,
             // so -1 costs ten bytes here.
-            if (val2 != default(int)) {
+            if (template_id != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(template_id, dest);
             }
-            int val3 = value.big_star;
-            if (val3 != default(int)) {
+            int big_star = value.big_star;
+            if (big_star != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(big_star, dest);
             }
-            int val4 = value.fight;
-            if (val4 != default(int)) {
+            int fight = value.fight;
+            if (fight != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(fight, dest);
             }
             if (value.prop_info != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
@@ -133,10 +133,10 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 Write(value.prop_info, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            int val5 = value.breakthrough_state;
-            if (val5 != default(int)) {
+            int breakthrough_state = value.breakthrough_state;
+            if (breakthrough_state != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(breakthrough_state, dest);
             }
             if (value.demon != null) {
                 // Field 20 needs a two-byte header. (20 << 3) | 2 = 162, which is above the 127
@@ -271,20 +271,20 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
         private static void Write(protocol.MasterInfo.BuddyDemon value, ProtoBuf.ProtoWriter dest)
         {
             if (value.GetType() != typeof(protocol.MasterInfo.BuddyDemon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MasterInfo.BuddyDemon), value.GetType());
-            int val2 = value.template_id;
-            if (val2 != default(int)) {
+            int template_id = value.template_id;
+            if (template_id != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(template_id, dest);
             }
-            int val3 = value.star;
-            if (val3 != default(int)) {
+            int star = value.star;
+            if (star != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(star, dest);
             }
-            int val4 = value.level;
-            if (val4 != default(int)) {
+            int level = value.level;
+            if (level != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             }
             // A null list and an empty list both produce no bytes, and the reader cannot tell them
             // apart. Every element must be non-null because Write calls GetType on it.
@@ -437,20 +437,20 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
         private static void Write(protocol.MasterInfo.BuddyDemon.DemonAttr value, ProtoBuf.ProtoWriter dest)
         {
             if (value.GetType() != typeof(protocol.MasterInfo.BuddyDemon.DemonAttr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MasterInfo.BuddyDemon.DemonAttr), value.GetType());
-            int val2 = value.id;
-            if (val2 != default(int)) {
+            int id = value.id;
+            if (id != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             }
             int val3 = value.value;
             if (val3 != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
             }
-            int val4 = value.quality;
-            if (val4 != default(int)) {
+            int quality = value.quality;
+            if (quality != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(quality, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -519,15 +519,15 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
         private static void Write(protocol.MasterInfo.CollectionBuddy value, ProtoBuf.ProtoWriter dest)
         {
             if (value.GetType() != typeof(protocol.MasterInfo.CollectionBuddy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MasterInfo.CollectionBuddy), value.GetType());
-            int val2 = value.id;
-            if (val2 != default(int)) {
+            int id = value.id;
+            if (id != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             }
-            int val3 = value.activation;
-            if (val3 != default(int)) {
+            int activation = value.activation;
+            if (activation != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(activation, dest);
             }
             // A full Buddy is nested here, which may in turn nest a BuddyDemon and its attribute
             // lists. Encoding depth is bounded by this chain of types.
@@ -620,10 +620,10 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
                 Write(value.prop_info, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            int val4 = value.fight;
-            if (val4 != default(int)) {
+            int fight = value.fight;
+            if (fight != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(fight, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -705,15 +705,15 @@ public sealed partial class SocketSerializer:ProtoBuf.Meta.TypeModel
         private static void Write(protocol.MasterInfo.Equip value, ProtoBuf.ProtoWriter dest)
         {
             if (value.GetType() != typeof(protocol.MasterInfo.Equip)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MasterInfo.Equip), value.GetType());
-            int val2 = value.template_id;
-            if (val2 != default(int)) {
+            int template_id = value.template_id;
+            if (template_id != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(template_id, dest);
             }
-            int val3 = value.level;
-            if (val3 != default(int)) {
+            int level = value.level;
+            if (level != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             }
             if (value.prop_info != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);

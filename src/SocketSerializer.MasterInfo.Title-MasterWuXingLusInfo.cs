@@ -65,19 +65,19 @@ public sealed partial class SocketSerializer : TypeModel
 		// Only the exact type is accepted. A subclass instance throws rather than being written
 		// with this type's fields alone.
 		if(instance.GetType() != typeof(global::protocol.MasterInfo.VipCard)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.VipCard), instance.GetType());
-		int num0 = instance.type;
-		if(num0 != default(int)) // implicit zero default
+		int type = instance.type;
+		if(type != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num0, dest);
+			ProtoWriter.WriteInt32(type, dest);
 		}
 		// expire_time is a 64-bit varint. A value of 1 costs two bytes, header 10 (field 2,
 		// varint) then 01. A negative value takes ten bytes.
-		long num1 = instance.expire_time;
-		if(num1 != default(long)) // implicit zero default
+		long expire_time = instance.expire_time;
+		if(expire_time != default(long)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num1, dest);
+			ProtoWriter.WriteInt64(expire_time, dest);
 		}
 		// Extension data captured on read is appended after the known fields, so unknown fields
 		// survive a read-write round trip.
@@ -167,23 +167,23 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.MasterInfo.WuXingLu instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		if(instance.GetType() != typeof(global::protocol.MasterInfo.WuXingLu)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterInfo.WuXingLu), instance.GetType());
-		int num0 = instance.template_id;
-		if(num0 != default(int)) // implicit zero default
+		int template_id = instance.template_id;
+		if(template_id != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num0, dest);
+			ProtoWriter.WriteInt32(template_id, dest);
 		}
-		int num1 = instance.star;
-		if(num1 != default(int)) // implicit zero default
+		int star = instance.star;
+		if(star != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num1, dest);
+			ProtoWriter.WriteInt32(star, dest);
 		}
-		int num2 = instance.level;
-		if(num2 != default(int)) // implicit zero default
+		int level = instance.level;
+		if(level != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(level, dest);
 		}
 		var prop_info = instance.prop_info;
 		if(prop_info != null)
@@ -258,11 +258,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num1, dest);
 		}
-		int num2 = instance.fight;
-		if(num2 != default(int)) // implicit zero default
+		int fight = instance.fight;
+		if(fight != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(fight, dest);
 		}
 		var wuxinglu_prop_info = instance.wuxinglu_prop_info;
 		if(wuxinglu_prop_info != null)
@@ -346,29 +346,29 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.MasterShowInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		if(instance.GetType() != typeof(global::protocol.MasterShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterShowInfo), instance.GetType());
-		int num0 = instance.image;
-		if(num0 != default(int)) // implicit zero default
+		int image = instance.image;
+		if(image != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num0, dest);
+			ProtoWriter.WriteInt32(image, dest);
 		}
-		int num1 = instance.head_icon;
-		if(num1 != default(int)) // implicit zero default
+		int head_icon = instance.head_icon;
+		if(head_icon != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num1, dest);
+			ProtoWriter.WriteInt32(head_icon, dest);
 		}
-		int num2 = instance.head_frame;
-		if(num2 != default(int)) // implicit zero default
+		int head_frame = instance.head_frame;
+		if(head_frame != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(head_frame, dest);
 		}
-		int num3 = instance.title_id;
-		if(num3 != default(int)) // implicit zero default
+		int title_id = instance.title_id;
+		if(title_id != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(title_id, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -412,31 +412,31 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.MasterStoneInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		if(instance.GetType() != typeof(global::protocol.MasterStoneInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterStoneInfo), instance.GetType());
-		int num0 = instance.pos;
-		if(num0 != default(int)) // implicit zero default
+		int pos = instance.pos;
+		if(pos != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num0, dest);
+			ProtoWriter.WriteInt32(pos, dest);
 		}
-		int num1 = instance.stone;
-		if(num1 != default(int)) // implicit zero default
+		int stone = instance.stone;
+		if(stone != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num1, dest);
+			ProtoWriter.WriteInt32(stone, dest);
 		}
-		bool num2 = instance.can_combine;
+		bool can_combine = instance.can_combine;
 		// For a bool the implicit default is false, so only true is sent. For can_combine that is
 		// header 18 (field 3, varint) then 01.
-		if(num2) // implicit zero default
+		if(can_combine) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(num2, dest);
+			ProtoWriter.WriteBoolean(can_combine, dest);
 		}
-		bool num3 = instance.can_upgrade;
-		if(num3) // implicit zero default
+		bool can_upgrade = instance.can_upgrade;
+		if(can_upgrade) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(num3, dest);
+			ProtoWriter.WriteBoolean(can_upgrade, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -482,23 +482,23 @@ public sealed partial class SocketSerializer : TypeModel
 	private static void Write(global::protocol.MasterWuXingLuInfo instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		if(instance.GetType() != typeof(global::protocol.MasterWuXingLuInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.MasterWuXingLuInfo), instance.GetType());
-		int num0 = instance.template_id;
-		if(num0 != default(int)) // implicit zero default
+		int template_id = instance.template_id;
+		if(template_id != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num0, dest);
+			ProtoWriter.WriteInt32(template_id, dest);
 		}
-		int num1 = instance.star;
-		if(num1 != default(int)) // implicit zero default
+		int star = instance.star;
+		if(star != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num1, dest);
+			ProtoWriter.WriteInt32(star, dest);
 		}
-		int num2 = instance.level;
-		if(num2 != default(int)) // implicit zero default
+		int level = instance.level;
+		if(level != default(int)) // implicit zero default
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(level, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

@@ -430,12 +430,12 @@
             // A singular nested message is skipped only when null. A non-null instance whose
             // members are all default still writes the field-89 header and a zero length, so the
             // reader sees the field as present.
-            var tmp4 = instance.guild_info;
-            if(tmp4 != null)
+            var guild_info = instance.guild_info;
+            if(guild_info != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(89, ProtoBuf.WireType.String, dest);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest);
-                Write(tmp4, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(guild_info, dest);
+                Write(guild_info, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
             // Per-element, length-delimited repeated field under number 90, written like
@@ -548,12 +548,12 @@
             }
             // Like guild_info, this is written whenever the reference is non-null, even if the
             // nested object is empty.
-            var tmp5 = instance.master_show_info;
-            if(tmp5 != null)
+            var master_show_info = instance.master_show_info;
+            if(master_show_info != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, dest);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
-                Write(tmp5, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(master_show_info, dest);
+                Write(master_show_info, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
             // Appends any extension or unknown field data held by the instance after all known

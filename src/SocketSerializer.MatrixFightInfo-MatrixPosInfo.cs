@@ -229,16 +229,16 @@ public sealed partial class SocketSerializer : TypeModel {
             // Only the exact type is accepted. A derived instance throws here instead of being
             // written without its extra members.
             if (value.GetType() != typeof(protocol.MatrixFightScore)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MatrixFightScore), value.GetType());
-    		int num = value.matrix_id;
+    		int matrix_id = value.matrix_id;
     		// matrix_id 0 is never written. The reader cannot tell "absent" from "zero"; both
     		// leave matrix_id at 0.
-    		if(num != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+    		if(matrix_id != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(matrix_id, dest); }
     		else {}
-    		long num1 = value.fight_score;
+    		long fight_score = value.fight_score;
     		// SignedVariant is zigzag encoding: -1 becomes 1 and 1 becomes 2, so small negative
     		// scores stay 1 byte instead of 10. The reader must Hint the same wire type (see Read
     		// below), or the stored number is misread.
-    		if(num1 != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(num1, dest); }
+    		if(fight_score != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(fight_score, dest); }
     		else {}
             // Extension data is appended after the known fields. Unknown fields captured on read
             // are written back unchanged.
@@ -296,18 +296,18 @@ public sealed partial class SocketSerializer : TypeModel {
     		if (matrix_left != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); token = global::ProtoBuf.ProtoWriter.StartSubItem(matrix_left, dest); Write(matrix_left, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
     		protocol.MatrixPosInfo matrix_right = value.matrix_right;
     		if (matrix_right != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); token = global::ProtoBuf.ProtoWriter.StartSubItem(matrix_right, dest); Write(matrix_right, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
-    		int num = value.id;
-    		if(num != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+    		int id = value.id;
+    		if(id != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(id, dest); }
     		else {}
     		string name = value.name;
     		// Both null and "" are skipped, so either reads back as the reader's default name.
     		if (name != null && name != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(name, dest); }
     		else {}
-    		int num1 = value.fight_score;
+    		int fight_score = value.fight_score;
     		// Unlike MatrixFightScore.fight_score, this fight_score is a 32-bit plain varint with
     		// no zigzag. A negative value costs 10 bytes, and the reader here must not hint
     		// SignedVariant.
-    		if(num1 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest); }
+    		if(fight_score != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(fight_score, dest); }
     		else {}
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }

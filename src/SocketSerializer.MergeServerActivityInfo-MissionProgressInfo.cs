@@ -54,39 +54,39 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if(instance.GetType() != typeof(protocol.MergeServerActivitySubTabConfig))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MergeServerActivitySubTabConfig),instance.GetType());
 		{
-			int val = instance.sub_tab_id;
+			int sub_tab_id = instance.sub_tab_id;
 			// Zero is not written, and the reader leaves an absent field at its default, so 0
 			// round-trips at no cost in bytes. For example, sub_tab_id 150 is sent as header byte
 			// 0x08 (1 << 3 | varint 0) followed by 0x96 0x01.
-			if(val != default(int))
+			if(sub_tab_id != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(sub_tab_id, dest);
 			}
 		}
 		{
-			string val = instance.sub_tab_name;
+			string sub_tab_name = instance.sub_tab_name;
 			// Null and the empty string are both skipped, so the receiver cannot tell them apart.
 			// Both read back as the field's default.
-			if(val != null && val != "")
+			if(sub_tab_name != null && sub_tab_name != "")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(sub_tab_name, dest);
 			}
 		}
 		{
-			int val = instance.sub_tab_type;
-			if(val != default(int))
+			int sub_tab_type = instance.sub_tab_type;
+			if(sub_tab_type != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(sub_tab_type, dest);
 			}
 		}
 		{
-			var val = instance.tasks;
-			if(val != null)
+			var tasks = instance.tasks;
+			if(tasks != null)
 			{
-				foreach(var x in val)
+				foreach(var x in tasks)
 				{
 					// Each task is written as its own field-4 entry: header byte 0x22 (4 << 3 |
 					// 2), then a length-prefixed sub-message. Messages have no packed form.
@@ -100,11 +100,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			string val = instance.atlas;
-			if(val != null && val != "")
+			string atlas = instance.atlas;
+			if(atlas != null && atlas != "")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(atlas, dest);
 			}
 		}
 		// Extension data kept from an earlier read goes after the known fields. Field order does
@@ -170,59 +170,59 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if(instance.GetType() != typeof(protocol.MergeServerActivityTaskConfig))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MergeServerActivityTaskConfig),instance.GetType());
 		{
-			int val = instance.task_id;
-			if(val != default(int))
+			int task_id = instance.task_id;
+			if(task_id != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(task_id, dest);
 			}
 		}
 		{
-			int val = instance.pre_task_id;
-			if(val != default(int))
+			int pre_task_id = instance.pre_task_id;
+			if(pre_task_id != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(pre_task_id, dest);
 			}
 		}
 		{
-			int val = instance.task_type;
-			if(val != default(int))
+			int task_type = instance.task_type;
+			if(task_type != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(task_type, dest);
 			}
 		}
 		{
-			string val = instance.task_condition;
-			if(val != null && val != "")
+			string task_condition = instance.task_condition;
+			if(task_condition != null && task_condition != "")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(task_condition, dest);
 			}
 		}
 		{
-			string val = instance.task_desc;
-			if(val != null && val != "")
+			string task_desc = instance.task_desc;
+			if(task_desc != null && task_desc != "")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(task_desc, dest);
 			}
 		}
 		{
-			int val = instance.task_count;
-			if(val != default(int))
+			int task_count = instance.task_count;
+			if(task_count != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(task_count, dest);
 			}
 		}
 		{
-			string val = instance.task_reward;
-			if(val != null && val != "")
+			string task_reward = instance.task_reward;
+			if(task_reward != null && task_reward != "")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(task_reward, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -286,27 +286,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if(instance.GetType() != typeof(protocol.MergeServerActivityTaskInfo))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MergeServerActivityTaskInfo),instance.GetType());
 		{
-			int val = instance.task_id;
-			if(val != default(int))
+			int task_id = instance.task_id;
+			if(task_id != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(task_id, dest);
 			}
 		}
 		{
-			int val = instance.finish_count;
-			if(val != default(int))
+			int finish_count = instance.finish_count;
+			if(finish_count != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(finish_count, dest);
 			}
 		}
 		{
-			int val = instance.progress;
-			if(val != default(int))
+			int progress = instance.progress;
+			if(progress != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(progress, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -346,21 +346,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if(instance.GetType() != typeof(protocol.MessageItem))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MessageItem),instance.GetType());
 		{
-			long val = instance.send_time;
+			long send_time = instance.send_time;
 			// send_time is written as a plain varint only when it is non-zero. A negative value
 			// takes 10 bytes.
-			if(val != default(long))
+			if(send_time != default(long))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(send_time, dest);
 			}
 		}
 		{
-			string val = instance.message;
-			if(val != null && val != "")
+			string message = instance.message;
+			if(message != null && message != "")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(message, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -395,28 +395,28 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if(instance.GetType() != typeof(protocol.MissionActivationInfo))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MissionActivationInfo),instance.GetType());
 		{
-			int val = instance.day_activation;
-			if(val != default(int))
+			int day_activation = instance.day_activation;
+			if(day_activation != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(day_activation, dest);
 			}
 		}
 		{
-			int val = instance.week_activation;
-			if(val != default(int))
+			int week_activation = instance.week_activation;
+			if(week_activation != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(week_activation, dest);
 			}
 		}
 		{
-			var val = instance.day_boxes;
+			var day_boxes = instance.day_boxes;
 			// A null list and an empty list both write nothing and cannot be told apart on the
 			// wire.
-			if(val != null)
+			if(day_boxes != null)
 			{
-				foreach(var x in val)
+				foreach(var x in day_boxes)
 				{
 					// Each value gets its own header, which is the unpacked form. A negative int
 					// is sign-extended to 64 bits as a varint, so -1 costs 10 bytes plus the
@@ -427,10 +427,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			var val = instance.week_boxes;
-			if(val != null)
+			var week_boxes = instance.week_boxes;
+			if(week_boxes != null)
 			{
-				foreach(var x in val)
+				foreach(var x in week_boxes)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);
@@ -505,31 +505,31 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if(instance.GetType() != typeof(protocol.MissionInfo))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MissionInfo),instance.GetType());
 		{
-			int val = instance.mission_id;
-			if(val != default(int))
+			int mission_id = instance.mission_id;
+			if(mission_id != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(mission_id, dest);
 			}
 		}
 		{
 			// progress is written whenever it is non-null, even if all its own fields are default.
 			// That gives an empty entry: header 0x12 (2 << 3 | 2) followed by length 0.
-			var val = instance.progress;
-			if(val != null)
+			var progress = instance.progress;
+			if(progress != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-				Write(val, dest);
+				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(progress, dest);
+				Write(progress, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
 			}
 		}
 		{
-			int val = instance.status;
-			if(val != default(int))
+			int status = instance.status;
+			if(status != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -576,10 +576,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Counts are written unpacked, one header per value. The reader also takes the packed
 			// form.
-			var val = instance.counts;
-			if(val != null)
+			var counts = instance.counts;
+			if(counts != null)
 			{
-				foreach(var x in val)
+				foreach(var x in counts)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);

@@ -315,11 +315,11 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // player_id goes out as a plain varint, not zigzag, so a negative id takes ten bytes. For
         // the same reason its reader needs no hint, unlike target_user_id in MonsterInfo.
-        long tmp2 = obj.player_id;
-        if (tmp2 != default(long))
+        long player_id = obj.player_id;
+        if (player_id != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(player_id, dest);
         }
         else
         {
@@ -343,11 +343,11 @@ public sealed partial class SocketSerializer : TypeModel
         {
         }
         // A bool is written only when it is true; false is the default and is left out.
-        bool tmp3 = obj.is_sword_keeper;
-        if (tmp3)
+        bool is_sword_keeper = obj.is_sword_keeper;
+        if (is_sword_keeper)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(is_sword_keeper, dest);
         }
         else
         {
@@ -477,24 +477,24 @@ public sealed partial class SocketSerializer : TypeModel
         else
         {
         }
-        long tmp2 = obj.target_user_id;
-        if (tmp2 != default(long))
+        long target_user_id = obj.target_user_id;
+        if (target_user_id != default(long))
         {
             // Zigzag encoding keeps small negative ids short: -1 takes one byte instead of ten.
             // The reader hints the same wire type, so both sides must change together.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(target_user_id, dest);
         }
         else
         {
         }
         // The comparison treats -0.0 as equal to zero, so it is left out. NaN compares unequal and
         // is written. Fixed32 always takes four bytes after the header.
-        float tmp3 = obj.lock_target_time;
-        if (tmp3 != default(float))
+        float lock_target_time = obj.lock_target_time;
+        if (lock_target_time != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp3, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(lock_target_time, dest);
         }
         else
         {
@@ -603,37 +603,37 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.MonsterInfoLog), obj.GetType());
         // The scalar fields 1 to 3 go out before the lists, in field-number order, although the
         // reader accepts any order.
-        int tmp4 = obj.template_id;
-        if (tmp4 != default(int))
+        int template_id = obj.template_id;
+        if (template_id != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(template_id, dest);
         }
         else
         {
         }
-        int tmp3 = obj.type;
-        if (tmp3 != default(int))
+        int type = obj.type;
+        if (type != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         else
         {
         }
-        int tmp2 = obj.count;
-        if (tmp2 != default(int))
+        int count = obj.count;
+        if (count != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
         // A null list and an empty list both write nothing, so the reader sees the same input for
         // either. Entries must be non-null, because the element Write starts with obj.GetType().
-        List<protocol.SkillInfoLog> tmp = obj.skill_list;
-        if (tmp != null)
+        List<protocol.SkillInfoLog> skill_list = obj.skill_list;
+        if (skill_list != null)
         {
-            List<protocol.SkillInfoLog> list = tmp;
-            list = tmp;
+            List<protocol.SkillInfoLog> list = skill_list;
+            list = skill_list;
             foreach (var item in list)
             {
                 // Each entry is its own length-delimited sub-item with the header repeated, not
@@ -646,11 +646,11 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<protocol.BeAttackInfoLog> tmp5 = obj.be_attack_info_list;
-        if (tmp5 != null)
+        List<protocol.BeAttackInfoLog> be_attack_info_list = obj.be_attack_info_list;
+        if (be_attack_info_list != null)
         {
-            List<protocol.BeAttackInfoLog> list3 = tmp5;
-            list3 = tmp5;
+            List<protocol.BeAttackInfoLog> list3 = be_attack_info_list;
+            list3 = be_attack_info_list;
             foreach (var item in list3)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
@@ -659,11 +659,11 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<protocol.BeAttackBuffInfoLog> tmp6 = obj.be_attack_buff_list;
-        if (tmp6 != null)
+        List<protocol.BeAttackBuffInfoLog> be_attack_buff_list = obj.be_attack_buff_list;
+        if (be_attack_buff_list != null)
         {
-            List<protocol.BeAttackBuffInfoLog> list4 = tmp6;
-            list4 = tmp6;
+            List<protocol.BeAttackBuffInfoLog> list4 = be_attack_buff_list;
+            list4 = be_attack_buff_list;
             foreach (var item in list4)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
@@ -672,11 +672,11 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<protocol.MonsterInfoLog.KilledSkillInfoLog> tmp7 = obj.be_killed_skill_list;
-        if (tmp7 != null)
+        List<protocol.MonsterInfoLog.KilledSkillInfoLog> be_killed_skill_list = obj.be_killed_skill_list;
+        if (be_killed_skill_list != null)
         {
-            List<protocol.MonsterInfoLog.KilledSkillInfoLog> list5 = tmp7;
-            list5 = tmp7;
+            List<protocol.MonsterInfoLog.KilledSkillInfoLog> list5 = be_killed_skill_list;
+            list5 = be_killed_skill_list;
             foreach (var item in list5)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);

@@ -177,16 +177,16 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NewAdvanceRoutineActivityInfo), inst.GetType());
         }
-        int num = inst.advance_routine_activity_id;
+        int advance_routine_activity_id = inst.advance_routine_activity_id;
         // Zero is never written. A reader that sees no field 1 leaves the member at whatever the
         // constructor set, so the value only round-trips as zero if that is the constructor's
         // value.
-        if (num != 0)
+        if (advance_routine_activity_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Under protobuf varint encoding a negative value is sign-extended to 64 bits, so -1
             // takes ten bytes while 1 takes one.
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(advance_routine_activity_id, writer);
         }
         // A null list and an empty list both write nothing, so after a round trip the reader
         // cannot tell them apart.
@@ -211,11 +211,11 @@ public sealed partial class SocketSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
             }
         }
-        int num2 = inst.status;
-        if (num2 != 0)
+        int status = inst.status;
+        if (status != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(status, writer);
         }
         // Extension data kept by the reader is written after the known fields. Protobuf readers
         // accept fields in any order, so this placement does not affect them.
@@ -315,42 +315,42 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamCopyInfo), inst.GetType());
         }
-        int num = inst.copy_id;
-        if (num != 0)
+        int copy_id = inst.copy_id;
+        if (copy_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(copy_id, writer);
         }
-        int num2 = inst.battle_times;
-        if (num2 != 0)
+        int battle_times = inst.battle_times;
+        if (battle_times != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(battle_times, writer);
         }
-        int num3 = inst.star;
-        if (num3 != 0)
+        int star = inst.star;
+        if (star != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(star, writer);
         }
-        int num4 = inst.wipeout_times;
-        if (num4 != 0)
+        int wipeout_times = inst.wipeout_times;
+        if (wipeout_times != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(wipeout_times, writer);
         }
-        int num5 = inst.reset_times;
-        if (num5 != 0)
+        int reset_times = inst.reset_times;
+        if (reset_times != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(reset_times, writer);
         }
         // A false flag is omitted like a zero integer, so false and absent read back the same.
-        bool flag = inst.three_star_reward_received;
-        if (flag)
+        bool three_star_reward_received = inst.three_star_reward_received;
+        if (three_star_reward_received)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(three_star_reward_received, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
@@ -479,17 +479,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NightmareTeamInfo), inst.GetType());
         }
-        int num = inst.group_id;
-        if (num != 0)
+        int group_id = inst.group_id;
+        if (group_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(group_id, writer);
         }
-        int num2 = inst.open_count;
-        if (num2 != 0)
+        int open_count = inst.open_count;
+        if (open_count != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(open_count, writer);
         }
         List<global::protocol.NightmareTeamCopyInfo> list = inst.copy_info;
         if (list == null)
@@ -604,19 +604,19 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.NoticeLanguageItem), inst.GetType());
         }
-        int num = inst.language_id;
-        if (num != 0)
+        int language_id = inst.language_id;
+        if (language_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(language_id, writer);
         }
-        string text = inst.content;
+        string content = inst.content;
         // Null and empty strings are both skipped, so an empty content is sent the same way as a
         // missing one.
-        if (text != null && !(text == ""))
+        if (content != null && content != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(content, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
@@ -688,19 +688,19 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc), inst.GetType());
         }
-        int num = inst.id;
-        if (num != 0)
+        int id = inst.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
-        string text = inst.condition;
+        string condition = inst.condition;
         // Null and empty conditions are both omitted, as with every string field in this
         // serializer.
-        if (text != null && !(text == ""))
+        if (condition != null && condition != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(condition, writer);
         }
         List<global::protocol.Npc.MenuInfo> list = inst.menu_list;
         if (list == null)
@@ -818,23 +818,23 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Npc.MenuInfo), inst.GetType());
         }
-        int num = inst.id;
-        if (num != 0)
+        int id = inst.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
-        string text = inst.condition;
-        if (text != null && !(text == ""))
+        string condition = inst.condition;
+        if (condition != null && condition != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(condition, writer);
         }
-        int num2 = inst.open_times;
-        if (num2 != 0)
+        int open_times = inst.open_times;
+        if (open_times != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(open_times, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);
     }
@@ -927,11 +927,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(actId, writer);
         }
-        string text = inst.openTime;
-        if (text != null && !(text == ""))
+        string openTime = inst.openTime;
+        if (openTime != null && openTime != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(openTime, writer);
         }
         bool closed = inst.closed;
         if (closed)
@@ -1026,11 +1026,11 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.OneKeyInvadeBuddyInfo), inst.GetType());
         }
-        int num = inst.copy_id;
-        if (num != 0)
+        int copy_id = inst.copy_id;
+        if (copy_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(copy_id, writer);
         }
         // Each buddy entry is written by the InvadeBuddyInfo overload as its own length-delimited
         // field 2.
@@ -1050,11 +1050,11 @@ public sealed partial class SocketSerializer : TypeModel
             }
         }
         // An hour of zero is omitted, so it cannot be told apart from an hour that was never set.
-        int num2 = inst.hour;
-        if (num2 != 0)
+        int hour = inst.hour;
+        if (hour != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(hour, writer);
         }
         // Fields the reader kept but this model does not know are written last.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(inst, writer);

@@ -101,25 +101,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.OnSaleItem), type);
 		}
-		ulong num = obj.on_sale_id;
+		ulong on_sale_id = obj.on_sale_id;
 		// Zero values are omitted, so on read an absent field leaves the object's current value in
 		// place.
-		if (num != 0UL)
+		if (on_sale_id != 0UL)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
+			ProtoBuf.ProtoWriter.WriteUInt64(on_sale_id, writer);
 		}
-		int num2 = obj.puton_sale_time;
-		if (num2 != 0)
+		int puton_sale_time = obj.puton_sale_time;
+		if (puton_sale_time != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(puton_sale_time, writer);
 		}
-		int num3 = obj.on_sale_price;
-		if (num3 != 0)
+		int on_sale_price = obj.on_sale_price;
+		if (on_sale_price != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(on_sale_price, writer);
 		}
 		protocol.Item item = obj.item;
 		if (item != null)
@@ -289,12 +289,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.OpenServerFundInfo), type);
 		}
-		bool flag = obj.paid;
+		bool paid = obj.paid;
 		// False is the default and is not written.
-		if (flag)
+		if (paid)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(paid, writer);
 		}
 		List<int> list = obj.received_rewards;
 		if (list != null)
@@ -308,17 +308,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 		}
-		int num2 = obj.pay_id;
-		if (num2 != 0)
+		int pay_id = obj.pay_id;
+		if (pay_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(pay_id, writer);
 		}
-		int num3 = obj.direct_pay_id;
-		if (num3 != 0)
+		int direct_pay_id = obj.direct_pay_id;
+		if (direct_pay_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(direct_pay_id, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -432,23 +432,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int num = obj.honor_point;
-		if (num != 0)
+		int honor_point = obj.honor_point;
+		if (honor_point != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(honor_point, writer);
 		}
-		int num2 = obj.honor_level;
-		if (num2 != 0)
+		int honor_level = obj.honor_level;
+		if (honor_level != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(honor_level, writer);
 		}
-		int num3 = obj.honor_count;
-		if (num3 != 0)
+		int honor_count = obj.honor_count;
+		if (honor_count != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(honor_count, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -589,17 +589,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
 		}
-		uint num2 = obj.version;
-		if (num2 != 0U)
+		uint version = obj.version;
+		if (version != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(version, writer);
 		}
-		uint num3 = obj.identity;
-		if (num3 != 0U)
+		uint identity = obj.identity;
+		if (identity != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(identity, writer);
 		}
 		byte[] array = obj.serialized;
 		// Only null leaves field 4 out. An empty array still writes a header and a zero length.
@@ -608,17 +608,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteBytes(array, writer);
 		}
-		uint num4 = obj.id;
-		if (num4 != 0U)
+		uint id = obj.id;
+		if (id != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
 		}
-		uint num5 = obj.serial;
-		if (num5 != 0U)
+		uint serial = obj.serial;
+		if (serial != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(serial, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -833,32 +833,32 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ParkourInfo), type);
 		}
-		int num = obj.parkour_id;
-		if (num != 0)
+		int parkour_id = obj.parkour_id;
+		if (parkour_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(parkour_id, writer);
 		}
-		int num2 = obj.parkour_times;
-		if (num2 != 0)
+		int parkour_times = obj.parkour_times;
+		if (parkour_times != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(parkour_times, writer);
 		}
-		int num3 = obj.parkour_max_times;
-		if (num3 != 0)
+		int parkour_max_times = obj.parkour_max_times;
+		if (parkour_max_times != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(parkour_max_times, writer);
 		}
-		long num4 = obj.last_enter_time;
-		if (num4 != 0)
+		long last_enter_time = obj.last_enter_time;
+		if (last_enter_time != 0)
 		{
 			// Zigzag encoding keeps small negative times short: -1 goes out as 1 and 1 as 2. A
 			// negative int32 written as a plain varint, as the other fields here are, takes ten
 			// bytes.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(last_enter_time, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -935,35 +935,35 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PickArtifactInfo), type);
 		}
-		int num = obj.artifact_id;
-		if (num != 0)
+		int artifact_id = obj.artifact_id;
+		if (artifact_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(artifact_id, writer);
 		}
-		int num2 = obj.artifact_level;
-		if (num2 != 0)
+		int artifact_level = obj.artifact_level;
+		if (artifact_level != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(artifact_level, writer);
 		}
-		int num3 = obj.artifact_quality;
-		if (num3 != 0)
+		int artifact_quality = obj.artifact_quality;
+		if (artifact_quality != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(artifact_quality, writer);
 		}
-		int num4 = obj.artifact_grade;
-		if (num4 != 0)
+		int artifact_grade = obj.artifact_grade;
+		if (artifact_grade != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(artifact_grade, writer);
 		}
-		int num5 = obj.artifact_grade_level;
-		if (num5 != 0)
+		int artifact_grade_level = obj.artifact_grade_level;
+		if (artifact_grade_level != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(artifact_grade_level, writer);
 		}
 		List<protocol.BuddyAttrItem> list = obj.artifact_attr;
 		if (list != null)
@@ -980,11 +980,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int num6 = obj.artifact_forge_level;
-		if (num6 != 0)
+		int artifact_forge_level = obj.artifact_forge_level;
+		if (artifact_forge_level != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(artifact_forge_level, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -472,11 +472,11 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PKScoreInfo.BuddyInfo), obj.GetType());
 		}
-		int num = obj.template_id;
-		if (num != 0)
+		int template_id = obj.template_id;
+		if (template_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(template_id, writer);
 		}
 		int cur_hp = obj.cur_hp;
 		if (cur_hp != 0)
