@@ -24,9 +24,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         // StartSubItem reserves the length prefix and EndSubItem fills it in. Every token must be
         // ended, in the same nesting order, before the next field is written.
-        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.equip_list[i], writer); 
+        ProtoBuf.SubItemToken writerToken_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.equip_list[i], writer); 
         Write(obj.equip_list[i], writer);
-        ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(writerToken_0, writer);
       }
 #pragma warning disable 612, 618
     // Zero is never written, so a zero and an absent field read back the same. A negative value is
@@ -51,16 +51,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.equip_prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.equip_prop_info, writer); 
+      ProtoBuf.SubItemToken writerToken_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.equip_prop_info, writer); 
       Write(obj.equip_prop_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_1, writer);
     }
     if(obj.intensify_master_prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_2 = ProtoBuf.ProtoWriter.StartSubItem(obj.intensify_master_prop_info, writer); 
+      ProtoBuf.SubItemToken writerToken_2 = ProtoBuf.ProtoWriter.StartSubItem(obj.intensify_master_prop_info, writer); 
       Write(obj.intensify_master_prop_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_2, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_2, writer);
     }
     // Unknown fields captured during Read are replayed here, after the known ones. This lets data
     // from a newer schema survive a read-write round trip.
@@ -191,9 +191,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       // Field 10 gives header byte 0x52 (10 << 3 | wire type 2). Nothing in this type uses 6 to 9,
       // so anything the peer sends under those numbers ends up in the extension data.
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      ProtoBuf.SubItemToken writerToken_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
       Write(obj.prop_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_0, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -275,9 +275,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       for(int i = 0; i < obj.fight_soul_list.Count; i++)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.fight_soul_list[i], writer); 
+        ProtoBuf.SubItemToken writerToken_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.fight_soul_list[i], writer); 
         Write(obj.fight_soul_list[i], writer);
-        ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(writerToken_0, writer);
       }
 #pragma warning disable 612, 618
     if(obj.fight != 0)
@@ -289,9 +289,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      ProtoBuf.SubItemToken writerToken_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
       Write(obj.prop_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_1, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -417,9 +417,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      ProtoBuf.SubItemToken writerToken_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
       Write(obj.prop_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_0, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -476,16 +476,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
       for(int i = 0; i < obj.halidom_list.Count; i++)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.halidom_list[i], writer); 
+        ProtoBuf.SubItemToken writerToken_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.halidom_list[i], writer); 
         Write(obj.halidom_list[i], writer);
-        ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(writerToken_0, writer);
       }
     if(obj.prop_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
+      ProtoBuf.SubItemToken writerToken_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.prop_info, writer); 
       Write(obj.prop_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_1, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -538,16 +538,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.halidom_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.halidom_info, writer); 
+      ProtoBuf.SubItemToken writerToken_0 = ProtoBuf.ProtoWriter.StartSubItem(obj.halidom_info, writer); 
       Write(obj.halidom_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_0, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_0, writer);
     }
     if(obj.stone_info != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken writer_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.stone_info, writer); 
+      ProtoBuf.SubItemToken writerToken_1 = ProtoBuf.ProtoWriter.StartSubItem(obj.stone_info, writer); 
       Write(obj.stone_info, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(writer_1, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(writerToken_1, writer);
     }
 #pragma warning disable 612, 618
     if(obj.fight != 0)

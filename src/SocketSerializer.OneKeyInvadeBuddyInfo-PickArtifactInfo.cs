@@ -548,16 +548,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (type2 != (protocol.PacketType)0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			protocol.PacketType num = type2;
-			if (num != (protocol.PacketType)0)
+			if (type2 != (protocol.PacketType)0)
 			{
-				if (num != (protocol.PacketType)1)
+				if (type2 != (protocol.PacketType)1)
 				{
-					if (num != (protocol.PacketType)2)
+					if (type2 != (protocol.PacketType)2)
 					{
-						if (num != (protocol.PacketType)3)
+						if (type2 != (protocol.PacketType)3)
 						{
-							if (num != (protocol.PacketType)4)
+							if (type2 != (protocol.PacketType)4)
 							{
 								// Any PacketType outside 0 to 4 throws here, so a new enum member
 								// needs a branch here, in the Packet reader and in the standalone
