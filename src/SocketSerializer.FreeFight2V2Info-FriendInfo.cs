@@ -106,7 +106,7 @@ public sealed partial class SocketSerializer : TypeModel {
     	if (max_combo_count != 0)
     	{
     		// Fields 5 to 7 are not mapped. If they arrive, Read keeps them as extension data and
-    		// line 157 writes them back.
+    		// the AppendExtensionData call at the end writes them back.
     		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
     		ProtoWriter.WriteInt32(max_combo_count, dest);
     	}
