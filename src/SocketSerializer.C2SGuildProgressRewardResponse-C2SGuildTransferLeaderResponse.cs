@@ -119,7 +119,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws here instead of being written as its
         // base type.
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildQuitGuildRequest))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildQuitGuildRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildQuitGuildRequest), obj.GetType());
         }
@@ -157,7 +157,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildQuitGuildResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildQuitGuildResponse))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildQuitGuildResponse))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildQuitGuildResponse), obj.GetType());
         }
@@ -235,7 +235,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildReplyApplyRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildReplyApplyRequest))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildReplyApplyRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildReplyApplyRequest), obj.GetType());
         }
@@ -318,7 +318,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2SGuildReplyApplyResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildReplyApplyResponse))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildReplyApplyResponse))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildReplyApplyResponse), obj.GetType());
         }
@@ -354,7 +354,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildSearchGuildRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildSearchGuildRequest))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildSearchGuildRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildSearchGuildRequest), obj.GetType());
         }
@@ -410,7 +410,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildSearchGuildResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildSearchGuildResponse))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildSearchGuildResponse))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildSearchGuildResponse), obj.GetType());
         }
@@ -493,7 +493,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildSetCheckTypeRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildSetCheckTypeRequest))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildSetCheckTypeRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildSetCheckTypeRequest), obj.GetType());
         }
@@ -566,7 +566,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildSetCheckTypeResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildSetCheckTypeResponse))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildSetCheckTypeResponse))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildSetCheckTypeResponse), obj.GetType());
         }
@@ -633,7 +633,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2SGuildSubmitMissionRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildSubmitMissionRequest))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildSubmitMissionRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildSubmitMissionRequest), obj.GetType());
         }
@@ -686,7 +686,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildSubmitMissionResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildSubmitMissionResponse))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildSubmitMissionResponse))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildSubmitMissionResponse), obj.GetType());
         }
@@ -795,7 +795,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildTransferLeaderRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildTransferLeaderRequest))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildTransferLeaderRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildTransferLeaderRequest), obj.GetType());
         }
@@ -855,7 +855,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SGuildTransferLeaderResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protocol.C2SGuildTransferLeaderResponse))
+        if (obj.GetType() != typeof(global::protocol.C2SGuildTransferLeaderResponse))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildTransferLeaderResponse), obj.GetType());
         }

@@ -22,18 +22,18 @@ public sealed partial class SocketSerializer : TypeModel
                     // The new instance is registered with the reader right after creation and
                     // before any field is filled. That order is what lets reference tracking
                     // resolve the object if it is referred to while still being read.
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // Unknown field numbers are stored on the object so a later Write can re-emit them
                 // unchanged. Newer peers' fields therefore survive a read-then-write round trip.
-                source.AppendExtensionData((IExtensible) obj);
+                source.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeadIconRequest();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 obj.head_id = source.ReadInt32();
             }
@@ -43,7 +43,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeadIconRequest();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -52,8 +52,8 @@ public sealed partial class SocketSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws, because this writer knows
         // only the base fields and would silently drop anything the subclass adds.
-        if (((object) obj).GetType() != typeof (protocol.C2SHeadIconResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeadIconResponse), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeadIconResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeadIconResponse), obj.GetType());
         // Nested messages are written length-delimited (String wire type). StartSubItem and
         // EndSubItem bracket the nested Write so the length prefix matches the bytes produced. A
         // null profile writes nothing, and the reader then leaves profile untouched.
@@ -61,13 +61,13 @@ public sealed partial class SocketSerializer : TypeModel
         if (playerProfile1 != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object) playerProfile1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(playerProfile1, dest);
             Write(playerProfile1, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data is always written last, after the known fields. This re-emits any unknown
         // fields captured by a previous Read.
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static protocol.C2SHeadIconResponse Read(protocol.C2SHeadIconResponse obj, ProtoReader source)
@@ -80,16 +80,16 @@ public sealed partial class SocketSerializer : TypeModel
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeadIconResponse();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
-                source.AppendExtensionData((IExtensible) obj);
+                source.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeadIconResponse();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // The existing profile, if any, is passed into the nested Read so a repeated field
                 // 1 merges into the same object rather than replacing it. The result is only
@@ -107,7 +107,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeadIconResponse();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -118,9 +118,9 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistChangeRequest obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistChangeRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistChangeRequest), ((object) obj).GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistChangeRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistChangeRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static protocol.C2SHeroAssistChangeRequest Read(protocol.C2SHeroAssistChangeRequest obj, ProtoReader source)
@@ -133,23 +133,23 @@ public sealed partial class SocketSerializer : TypeModel
             if (obj == null)
             {
                 obj = new protocol.C2SHeroAssistChangeRequest();
-                ProtoReader.NoteObject((object) obj, source);
+                ProtoReader.NoteObject(obj, source);
             }
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistChangeRequest();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
 
     private static void Write(protocol.C2SHeroAssistChangeResponse obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistChangeResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistChangeResponse), ((object) obj).GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistChangeResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistChangeResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -164,14 +164,14 @@ public sealed partial class SocketSerializer : TypeModel
             if (obj == null)
             {
                 obj = new protocol.C2SHeroAssistChangeResponse();
-                ProtoReader.NoteObject((object) obj, source);
+                ProtoReader.NoteObject(obj, source);
             }
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistChangeResponse();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -182,15 +182,15 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistFriendRequest obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistFriendRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistFriendRequest), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistFriendRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistFriendRequest), obj.GetType());
         long invite = obj.assister;
         if (invite != 0L)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(invite, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -207,16 +207,16 @@ public sealed partial class SocketSerializer : TypeModel
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistFriendRequest();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
-                source.AppendExtensionData((IExtensible) obj);
+                source.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistFriendRequest();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 obj.assister = source.ReadInt64();
             }
@@ -224,7 +224,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistFriendRequest();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -236,8 +236,8 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistFriendResponse obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistFriendResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistFriendResponse), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistFriendResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistFriendResponse), obj.GetType());
         long invite = obj.assister;
         if (invite != 0L)
         {
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (playerProfile1 != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object) playerProfile1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(playerProfile1, dest);
             Write(playerProfile1, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -256,7 +256,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (itemChangeInfo1 != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object) itemChangeInfo1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(itemChangeInfo1, dest);
             Write(itemChangeInfo1, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -272,7 +272,7 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     protocol.PrizeShowItem prizeShowItem = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) prizeShowItem, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(prizeShowItem, dest);
                     Write(prizeShowItem, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -282,7 +282,7 @@ public sealed partial class SocketSerializer : TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -306,16 +306,16 @@ public sealed partial class SocketSerializer : TypeModel
                             if (obj == null)
                             {
                                 obj = new protocol.C2SHeroAssistFriendResponse();
-                                ProtoReader.NoteObject((object) obj, source);
+                                ProtoReader.NoteObject(obj, source);
                             }
-                            source.AppendExtensionData((IExtensible) obj);
+                            source.AppendExtensionData(obj);
                         }
                         else
                         {
                             if (obj == null)
                             {
                                 obj = new protocol.C2SHeroAssistFriendResponse();
-                                ProtoReader.NoteObject((object) obj, source);
+                                ProtoReader.NoteObject(obj, source);
                             }
                             List<protocol.PrizeShowItem> prizeShowItemList = obj.prize_show_item;
                             if (prizeShowItemList == null)
@@ -344,7 +344,7 @@ public sealed partial class SocketSerializer : TypeModel
                         if (obj == null)
                         {
                             obj = new protocol.C2SHeroAssistFriendResponse();
-                            ProtoReader.NoteObject((object) obj, source);
+                            ProtoReader.NoteObject(obj, source);
                         }
                         // The existing itemchange is handed to the nested Read so repeated
                         // occurrences merge into it. The assignment below is skipped when the read
@@ -363,7 +363,7 @@ public sealed partial class SocketSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new protocol.C2SHeroAssistFriendResponse();
-                        ProtoReader.NoteObject((object) obj, source);
+                        ProtoReader.NoteObject(obj, source);
                     }
                     // The same merge rule applies to the profile in field 2: the existing instance
                     // is reused, and the field is only overwritten with a non-null result.
@@ -381,7 +381,7 @@ public sealed partial class SocketSerializer : TypeModel
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistFriendResponse();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 obj.assister = source.ReadInt64();
             }
@@ -389,7 +389,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistFriendResponse();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -399,9 +399,9 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistInfoRequest obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistInfoRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInfoRequest), ((object) obj).GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInfoRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -415,14 +415,14 @@ public sealed partial class SocketSerializer : TypeModel
             if (obj == null)
             {
                 obj = new protocol.C2SHeroAssistInfoRequest();
-                ProtoReader.NoteObject((object) obj, source);
+                ProtoReader.NoteObject(obj, source);
             }
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistInfoRequest();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -433,8 +433,8 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistInfoResponse obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistInfoResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInfoResponse), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInfoResponse), obj.GetType());
         List<long> longList1 = obj.friends;
         if (longList1 != null)
         {
@@ -471,7 +471,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.WriteInt64(num, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -494,16 +494,16 @@ public sealed partial class SocketSerializer : TypeModel
                             if (obj == null)
                             {
                                 obj = new protocol.C2SHeroAssistInfoResponse();
-                                ProtoReader.NoteObject((object) obj, source);
+                                ProtoReader.NoteObject(obj, source);
                             }
-                            source.AppendExtensionData((IExtensible) obj);
+                            source.AppendExtensionData(obj);
                         }
                         else
                         {
                             if (obj == null)
                             {
                                 obj = new protocol.C2SHeroAssistInfoResponse();
-                                ProtoReader.NoteObject((object) obj, source);
+                                ProtoReader.NoteObject(obj, source);
                             }
                             List<long> longList = obj.assisters;
                             if (longList == null)
@@ -544,7 +544,7 @@ public sealed partial class SocketSerializer : TypeModel
                         if (obj == null)
                         {
                             obj = new protocol.C2SHeroAssistInfoResponse();
-                            ProtoReader.NoteObject((object) obj, source);
+                            ProtoReader.NoteObject(obj, source);
                         }
                         List<long> longList = obj.invitees;
                         if (longList == null)
@@ -572,7 +572,7 @@ public sealed partial class SocketSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new protocol.C2SHeroAssistInfoResponse();
-                        ProtoReader.NoteObject((object) obj, source);
+                        ProtoReader.NoteObject(obj, source);
                     }
                     List<long> longList = obj.inviters;
                     if (longList == null)
@@ -600,7 +600,7 @@ public sealed partial class SocketSerializer : TypeModel
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistInfoResponse();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 List<long> longList = obj.friends;
                 if (longList == null)
@@ -626,7 +626,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistInfoResponse();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -637,15 +637,15 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistInviteRequest obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistInviteRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInviteRequest), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistInviteRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInviteRequest), obj.GetType());
         long invitee = obj.invitee;
         if (invitee != 0L)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(invitee, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -661,16 +661,16 @@ public sealed partial class SocketSerializer : TypeModel
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistInviteRequest();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
-                source.AppendExtensionData((IExtensible) obj);
+                source.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistInviteRequest();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 obj.invitee = source.ReadInt64();
             }
@@ -678,7 +678,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistInviteRequest();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -689,15 +689,15 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistInviteResponse obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistInviteResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInviteResponse), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistInviteResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInviteResponse), obj.GetType());
         long invite = obj.invitee;
         if (invite != 0L)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(invite, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -714,16 +714,16 @@ public sealed partial class SocketSerializer : TypeModel
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistInviteResponse();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
-                source.AppendExtensionData((IExtensible) obj);
+                source.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistInviteResponse();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 obj.invitee = source.ReadInt64();
             }
@@ -731,7 +731,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistInviteResponse();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -741,15 +741,15 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistRewardRequest obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistRewardRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistRewardRequest), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistRewardRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistRewardRequest), obj.GetType());
         long helper = obj.helper;
         if (helper != 0L)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(helper, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -766,16 +766,16 @@ public sealed partial class SocketSerializer : TypeModel
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistRewardRequest();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
-                source.AppendExtensionData((IExtensible) obj);
+                source.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
                 {
                     obj = new protocol.C2SHeroAssistRewardRequest();
-                    ProtoReader.NoteObject((object) obj, source);
+                    ProtoReader.NoteObject(obj, source);
                 }
                 obj.helper = source.ReadInt64();
             }
@@ -783,7 +783,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (obj == null)
         {
             obj = new protocol.C2SHeroAssistRewardRequest();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -795,8 +795,8 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(protocol.C2SHeroAssistRewardResponse obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (protocol.C2SHeroAssistRewardResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistRewardResponse), ((object) obj).GetType());
+        if (obj.GetType() != typeof (protocol.C2SHeroAssistRewardResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistRewardResponse), obj.GetType());
         long helper = obj.helper;
         if (helper != 0L)
         {
@@ -807,7 +807,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (playerProfile1 != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object) playerProfile1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(playerProfile1, dest);
             Write(playerProfile1, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -815,7 +815,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (itemChangeInfo1 != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object) itemChangeInfo1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(itemChangeInfo1, dest);
             Write(itemChangeInfo1, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -831,7 +831,7 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     protocol.PrizeShowItem prizeShowItem = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) prizeShowItem, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(prizeShowItem, dest);
                     Write(prizeShowItem, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -841,6 +841,6 @@ public sealed partial class SocketSerializer : TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

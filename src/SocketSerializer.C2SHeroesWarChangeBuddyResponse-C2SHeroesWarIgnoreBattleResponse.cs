@@ -100,9 +100,9 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass could carry fields this writer does not
 		// know, so it throws rather than write part of the object.
-		if (((object)obj).GetType() != typeof(C2SHeroesWarCheckLockRequest))
+		if (obj.GetType() != typeof(C2SHeroesWarCheckLockRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SHeroesWarCheckLockRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SHeroesWarCheckLockRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -128,9 +128,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.C2SHeroesWarCheckLockResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.C2SHeroesWarCheckLockResponse))
+		if (obj.GetType() != typeof(global::protocol.C2SHeroesWarCheckLockResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCheckLockResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCheckLockResponse), obj.GetType());
 		}
 		// false is the default and is omitted. A reader that sees no field 1 leaves locked false,
 		// so the result matches. true is written as header 08 followed by 01.
@@ -174,9 +174,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SHeroesWarCityInfoRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SHeroesWarCityInfoRequest))
+		if (obj.GetType() != typeof(C2SHeroesWarCityInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SHeroesWarCityInfoRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SHeroesWarCityInfoRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -199,9 +199,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.C2SHeroesWarCityInfoResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.C2SHeroesWarCityInfoResponse))
+		if (obj.GetType() != typeof(global::protocol.C2SHeroesWarCityInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCityInfoResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCityInfoResponse), obj.GetType());
 		}
 		// A null list and an empty list both write nothing, so a reader cannot tell them apart.
 		if (obj.city_info != null)
@@ -269,9 +269,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.C2SHeroesWarClearCityCdRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.C2SHeroesWarClearCityCdRequest))
+		if (obj.GetType() != typeof(global::protocol.C2SHeroesWarClearCityCdRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarClearCityCdRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarClearCityCdRequest), obj.GetType());
 		}
 		int city_id = obj.city_id;
 		// Zero is the default and is skipped. city_id 5 is written as 08 05 (two bytes). A
@@ -315,9 +315,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.C2SHeroesWarClearCityCdResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.C2SHeroesWarClearCityCdResponse))
+		if (obj.GetType() != typeof(global::protocol.C2SHeroesWarClearCityCdResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarClearCityCdResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarClearCityCdResponse), obj.GetType());
 		}
 		// A null profile writes nothing, so the reader leaves its profile as it was.
 		if (obj.profile != null)
@@ -373,9 +373,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.C2SHeroesWarCompareFightRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.C2SHeroesWarCompareFightRequest))
+		if (obj.GetType() != typeof(global::protocol.C2SHeroesWarCompareFightRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCompareFightRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCompareFightRequest), obj.GetType());
 		}
 		// Fields are written in ascending field-number order.
 		long heroes_war_player_id = obj.heroes_war_player_id;
@@ -475,9 +475,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.C2SHeroesWarCompareFightResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.C2SHeroesWarCompareFightResponse))
+		if (obj.GetType() != typeof(global::protocol.C2SHeroesWarCompareFightResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCompareFightResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarCompareFightResponse), obj.GetType());
 		}
 		// self_buddies and other_buddies have the same element type and differ only by field
 		// number (1 versus 2). Swapping the numbers would swap the two sides when decoded.
@@ -577,9 +577,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(C2SHeroesWarIgnoreBattleRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SHeroesWarIgnoreBattleRequest))
+		if (obj.GetType() != typeof(C2SHeroesWarIgnoreBattleRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SHeroesWarIgnoreBattleRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SHeroesWarIgnoreBattleRequest), obj.GetType());
 		}
 		long heroes_war_player_id = obj.heroes_war_player_id;
 		if (heroes_war_player_id != 0L)
@@ -688,9 +688,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(global::protocol.C2SHeroesWarIgnoreBattleResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::protocol.C2SHeroesWarIgnoreBattleResponse))
+		if (obj.GetType() != typeof(global::protocol.C2SHeroesWarIgnoreBattleResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarIgnoreBattleResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SHeroesWarIgnoreBattleResponse), obj.GetType());
 		}
 		// Each of the six fields is omitted when null. Nested messages are length-prefixed, and
 		// city_info repeats field 6 once per element.

@@ -18,7 +18,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Unknown fields kept during Read are written back after the known ones, so a message
         // passed through this client keeps fields it did not understand.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SHotRuleRequest Read(protocol.C2SHotRuleRequest a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -36,7 +36,7 @@ public sealed partial class SocketSerializer : TypeModel
                 if (a == null) {protocol.C2SHotRuleRequest d = new protocol.C2SHotRuleRequest();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
                 // Any field number other than 1 is stored raw as extension data. This also
                 // consumes its payload, so the next header read starts in the right place.
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -57,7 +57,7 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(text, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SHotRuleResponse Read(protocol.C2SHotRuleResponse a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -73,7 +73,7 @@ public sealed partial class SocketSerializer : TypeModel
                 continue;
             } else {
                 if (a == null) {protocol.C2SHotRuleResponse d = new protocol.C2SHotRuleResponse();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -90,7 +90,7 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SImageRequest Read(protocol.C2SImageRequest a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -102,7 +102,7 @@ public sealed partial class SocketSerializer : TypeModel
                 continue;
             } else {
                 if (a == null) {protocol.C2SImageRequest d = new protocol.C2SImageRequest();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -120,11 +120,11 @@ public sealed partial class SocketSerializer : TypeModel
             // StartSubItem and EndSubItem frame the profile body with its length. A null profile
             // writes nothing.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)val, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, b);
             Write(val, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SImageResponse Read(protocol.C2SImageResponse a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -147,7 +147,7 @@ public sealed partial class SocketSerializer : TypeModel
                 continue;
             } else {
                 if (a == null) {protocol.C2SImageResponse d = new protocol.C2SImageResponse();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -161,7 +161,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (a.GetType() != typeof(protocol.C2SInvadeAllInfoRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SInvadeAllInfoRequest), a.GetType());}
         // The type has no known fields. Only preserved unknown fields are written, so a fresh
         // instance encodes to zero bytes.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeAllInfoRequest Read(protocol.C2SInvadeAllInfoRequest a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -169,7 +169,7 @@ public sealed partial class SocketSerializer : TypeModel
             // Every field is unknown to this type and is kept as extension data. The instance is
             // still created on the first header.
             if (a == null) {protocol.C2SInvadeAllInfoRequest c = new protocol.C2SInvadeAllInfoRequest();global::ProtoBuf.ProtoReader.NoteObject(c, b);a = c;}
-            b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+            b.AppendExtensionData(a);
         }
         // An empty body, the usual case for this request, returns a new empty instance.
         if (a == null) {protocol.C2SInvadeAllInfoRequest d = new protocol.C2SInvadeAllInfoRequest();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
@@ -185,11 +185,11 @@ public sealed partial class SocketSerializer : TypeModel
             // Tag 0x0A, then the length-prefixed InvadeInfo body. A null info is omitted and reads
             // back unassigned.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)val, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, b);
             Write(val, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeAllInfoResponse Read(protocol.C2SInvadeAllInfoResponse a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -208,7 +208,7 @@ public sealed partial class SocketSerializer : TypeModel
                 continue;
             } else {
                 if (a == null) {protocol.C2SInvadeAllInfoResponse d = new protocol.C2SInvadeAllInfoResponse();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -220,13 +220,13 @@ public sealed partial class SocketSerializer : TypeModel
     #region block6
     private static void Write(protocol.C2SInvadeGetBuddiesRequest a, global::ProtoBuf.ProtoWriter b) {
         if (a.GetType() != typeof(protocol.C2SInvadeGetBuddiesRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SInvadeGetBuddiesRequest), a.GetType());}
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeGetBuddiesRequest Read(protocol.C2SInvadeGetBuddiesRequest a, global::ProtoBuf.ProtoReader b) {
         int num;
         while((num = b.ReadFieldHeader()) > 0) {
             if (a == null) {protocol.C2SInvadeGetBuddiesRequest c = new protocol.C2SInvadeGetBuddiesRequest();global::ProtoBuf.ProtoReader.NoteObject(c, b);a = c;}
-            b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+            b.AppendExtensionData(a);
         }
         if (a == null) {protocol.C2SInvadeGetBuddiesRequest d = new protocol.C2SInvadeGetBuddiesRequest();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
         return a;
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeGetBuddiesResponse Read(protocol.C2SInvadeGetBuddiesResponse a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -279,7 +279,7 @@ public sealed partial class SocketSerializer : TypeModel
                 continue;
             } else {
                 if (a == null) {protocol.C2SInvadeGetBuddiesResponse d = new protocol.C2SInvadeGetBuddiesResponse();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -296,7 +296,7 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeGetRewardRequest Read(protocol.C2SInvadeGetRewardRequest a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -308,7 +308,7 @@ public sealed partial class SocketSerializer : TypeModel
                 continue;
             } else {
                 if (a == null) {protocol.C2SInvadeGetRewardRequest d = new protocol.C2SInvadeGetRewardRequest();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -327,7 +327,7 @@ public sealed partial class SocketSerializer : TypeModel
                 // One tag 0x0A and one length-prefixed body per item, in list order. Messages
                 // cannot be packed, so every item repeats the header.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
                 Write(current, b);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
@@ -337,7 +337,7 @@ public sealed partial class SocketSerializer : TypeModel
             // Field 2 uses tag 0x12. The reader dispatches by field number, so the order of fields
             // 1 to 4 here does not bind the reader.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)itemchange, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemchange, b);
             Write(itemchange, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -346,7 +346,7 @@ public sealed partial class SocketSerializer : TypeModel
             // Field 3 uses tag 0x1A. The profile merges on read like the single nested fields
             // above.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)profile, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(profile, b);
             Write(profile, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -357,13 +357,13 @@ public sealed partial class SocketSerializer : TypeModel
                 foreach (protocol.ConvertItem current2 in list2) {
                     // Field 4 uses tag 0x22, one header per ConvertItem, in list order.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current2, b);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current2, b);
                     Write(current2, b);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeGetRewardResponse Read(protocol.C2SInvadeGetRewardResponse a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -431,7 +431,7 @@ public sealed partial class SocketSerializer : TypeModel
                             // Field numbers beyond 4 are kept as extension data and written back
                             // by Write.
                             if (a == null) {protocol.C2SInvadeGetRewardResponse f = new protocol.C2SInvadeGetRewardResponse();global::ProtoBuf.ProtoReader.NoteObject(f, b);a = f;}
-                            b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                            b.AppendExtensionData(a);
                             continue;
                         }
                     }
@@ -458,7 +458,7 @@ public sealed partial class SocketSerializer : TypeModel
             foreach (protocol.InvadeBuddyInfo current in list2) {
                 // Each buddy_info entry is a separate length-delimited field 2 (tag 0x12).
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
                 Write(current, b);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
@@ -470,7 +470,7 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(hour, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeRequest Read(protocol.C2SInvadeRequest a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -505,7 +505,7 @@ public sealed partial class SocketSerializer : TypeModel
                         continue;
                     } else {
                         if (a == null) {protocol.C2SInvadeRequest e = new protocol.C2SInvadeRequest();global::ProtoBuf.ProtoReader.NoteObject(e, b);a = e;}
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                     }
                 }
@@ -522,11 +522,11 @@ public sealed partial class SocketSerializer : TypeModel
         protocol.PlayerProfile val = a.profile;
         if (val != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)val, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, b);
             Write(val, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInvadeResponse Read(protocol.C2SInvadeResponse a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -544,7 +544,7 @@ public sealed partial class SocketSerializer : TypeModel
                 continue;
             } else {
                 if (a == null) {protocol.C2SInvadeResponse d = new protocol.C2SInvadeResponse();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
-                b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
                 continue;
             }
         }
@@ -556,7 +556,7 @@ public sealed partial class SocketSerializer : TypeModel
     #region block12
     private static void Write(protocol.C2SInviteIDInfoRequest a, global::ProtoBuf.ProtoWriter b) {
         if (a.GetType() != typeof(protocol.C2SInviteIDInfoRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SInviteIDInfoRequest), a.GetType());}
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static protocol.C2SInviteIDInfoRequest Read(protocol.C2SInviteIDInfoRequest a, global::ProtoBuf.ProtoReader b) {
         int num;
@@ -564,7 +564,7 @@ public sealed partial class SocketSerializer : TypeModel
             // Every field is unknown to this type and is kept as extension data for Write to
             // re-emit.
             if (a == null) {protocol.C2SInviteIDInfoRequest c = new protocol.C2SInviteIDInfoRequest();global::ProtoBuf.ProtoReader.NoteObject(c, b);a = c;}
-            b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+            b.AppendExtensionData(a);
         }
         if (a == null) {protocol.C2SInviteIDInfoRequest d = new protocol.C2SInviteIDInfoRequest();global::ProtoBuf.ProtoReader.NoteObject(d, b);a = d;}
         return a;

@@ -9,9 +9,9 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Only the exact type is accepted; members a subclass adds would otherwise be dropped,
 		// since only this type's fields are written.
-		if (((object)obj).GetType() != typeof(C2SInviteIDInfoResponse))
+		if (obj.GetType() != typeof(C2SInviteIDInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SInviteIDInfoResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SInviteIDInfoResponse), obj.GetType());
 		}
 		string text = obj.invite_id;
 		// Null and empty both skip the field, so a reader keeps invite_id at its constructed value
@@ -52,7 +52,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// Unknown fields captured by Read are written back after the known ones, so data from a
 		// peer with a newer schema survives a read-write round trip.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SInviteIDInfoResponse Read(C2SInviteIDInfoResponse obj, ProtoReader reader)
@@ -72,7 +72,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SInviteIDInfoResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				// A null string leaves the property as it was.
@@ -87,7 +87,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SInviteIDInfoResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				int num3 = (obj.invite_count = reader.ReadInt32());
 				continue;
@@ -97,7 +97,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SInviteIDInfoResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				List<BindInviteRewardInfo> list = obj.invite_info_list;
 				if (list == null)
@@ -126,7 +126,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SInviteIDInfoResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				int num2 = (obj.invite_state = reader.ReadInt32());
 				continue;
@@ -136,24 +136,24 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SInviteIDInfoResponse();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// An empty payload still yields a new instance, so this method never returns null.
 		if (obj == null)
 		{
 			obj = new C2SInviteIDInfoResponse();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemClickRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemClickRequest))
+		if (obj.GetType() != typeof(C2SItemClickRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemClickRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemClickRequest), obj.GetType());
 		}
 		long num = obj.item_guid;
 		if (num != 0L)
@@ -170,7 +170,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SItemClickRequest Read(C2SItemClickRequest obj, ProtoReader reader)
@@ -185,7 +185,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemClickRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Field 1 is zigzag-encoded on write, so the reader must be told. Otherwise -1,
 				// sent as byte 0x01, decodes as 1. Keep this hint and the SignedVariant header in
@@ -199,7 +199,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemClickRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				int num3 = (obj.template_id = reader.ReadInt32());
 				continue;
@@ -208,26 +208,26 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SItemClickRequest();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			obj = new C2SItemClickRequest();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemClickResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemClickResponse))
+		if (obj.GetType() != typeof(C2SItemClickResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemClickResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemClickResponse), obj.GetType());
 		}
 		// No field is declared, so only captured extension data is emitted.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SItemClickResponse Read(C2SItemClickResponse obj, ProtoReader reader)
@@ -239,23 +239,23 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SItemClickResponse();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			obj = new C2SItemClickResponse();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemCombieRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemCombieRequest))
+		if (obj.GetType() != typeof(C2SItemCombieRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemCombieRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemCombieRequest), obj.GetType());
 		}
 		int num = obj.template_id;
 		if (num != 0)
@@ -275,7 +275,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SItemCombieRequest Read(C2SItemCombieRequest obj, ProtoReader reader)
@@ -291,7 +291,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemCombieRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				num2 = (obj.template_id = reader.ReadInt32());
 				continue;
@@ -301,7 +301,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemCombieRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				num2 = (obj.cost_diamond = reader.ReadInt32());
 				continue;
@@ -311,7 +311,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemCombieRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				num2 = (obj.count = reader.ReadInt32());
 				continue;
@@ -320,23 +320,23 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SItemCombieRequest();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			obj = new C2SItemCombieRequest();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemCombieResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemCombieResponse))
+		if (obj.GetType() != typeof(C2SItemCombieResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemCombieResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemCombieResponse), obj.GetType());
 		}
 		ItemChangeInfo itemchange = obj.itemchange;
 		if (itemchange != null)
@@ -367,7 +367,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SItemCombieResponse Read(C2SItemCombieResponse obj, ProtoReader reader)
@@ -382,7 +382,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemCombieResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				ItemChangeInfo itemchange = obj.itemchange;
 				SubItemToken val2 = ProtoReader.StartSubItem(reader);
@@ -404,7 +404,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemCombieResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				PlayerProfile profile = obj.profile;
 				SubItemToken val3 = ProtoReader.StartSubItem(reader);
@@ -423,7 +423,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemCombieResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				int num2 = (obj.response = reader.ReadInt32());
 				continue;
@@ -433,7 +433,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemCombieResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				long num3 = (obj.exp = reader.ReadInt64());
 				continue;
@@ -442,23 +442,23 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SItemCombieResponse();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			obj = new C2SItemCombieResponse();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemConfirmOrCancelReservePropRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemConfirmOrCancelReservePropRequest))
+		if (obj.GetType() != typeof(C2SItemConfirmOrCancelReservePropRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemConfirmOrCancelReservePropRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemConfirmOrCancelReservePropRequest), obj.GetType());
 		}
 		long num = obj.accessory_guid;
 		if (num != 0L)
@@ -480,7 +480,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SItemConfirmOrCancelReservePropRequest Read(C2SItemConfirmOrCancelReservePropRequest obj, ProtoReader reader)
@@ -497,7 +497,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemConfirmOrCancelReservePropRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				num3 = (obj.accessory_guid = reader.ReadInt64());
 				continue;
@@ -507,7 +507,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemConfirmOrCancelReservePropRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				num2 = (obj.base_attr = reader.ReadInt32());
 				continue;
@@ -517,7 +517,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemConfirmOrCancelReservePropRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				num2 = (obj.skill_attr = reader.ReadInt32());
 				continue;
@@ -526,23 +526,23 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SItemConfirmOrCancelReservePropRequest();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			obj = new C2SItemConfirmOrCancelReservePropRequest();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemConfirmOrCancelReservePropResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemConfirmOrCancelReservePropResponse))
+		if (obj.GetType() != typeof(C2SItemConfirmOrCancelReservePropResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemConfirmOrCancelReservePropResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemConfirmOrCancelReservePropResponse), obj.GetType());
 		}
 		// response is unsigned and written with WriteUInt32, and Read uses ReadUInt32, so values
 		// above int.MaxValue round-trip unchanged.
@@ -576,7 +576,7 @@ public sealed partial class SocketSerializer : TypeModel
 			Write(itemchange, writer);
 			ProtoWriter.EndSubItem(val3, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SItemConfirmOrCancelReservePropResponse Read(C2SItemConfirmOrCancelReservePropResponse obj, ProtoReader reader)
@@ -591,7 +591,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemConfirmOrCancelReservePropResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				uint num2 = (obj.response = reader.ReadUInt32());
 				continue;
@@ -601,7 +601,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemConfirmOrCancelReservePropResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				AccessoryInfo accessorydevelop = obj.accessorydevelop;
 				SubItemToken val2 = ProtoReader.StartSubItem(reader);
@@ -620,7 +620,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemConfirmOrCancelReservePropResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				PlayerProfile profile = obj.profile;
 				SubItemToken val3 = ProtoReader.StartSubItem(reader);
@@ -639,7 +639,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemConfirmOrCancelReservePropResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				ItemChangeInfo itemchange = obj.itemchange;
 				SubItemToken val4 = ProtoReader.StartSubItem(reader);
@@ -657,23 +657,23 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SItemConfirmOrCancelReservePropResponse();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			obj = new C2SItemConfirmOrCancelReservePropResponse();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemDecomposeAccessoryRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemDecomposeAccessoryRequest))
+		if (obj.GetType() != typeof(C2SItemDecomposeAccessoryRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemDecomposeAccessoryRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemDecomposeAccessoryRequest), obj.GetType());
 		}
 		List<long> list = obj.accessory_list;
 		if (list != null)
@@ -688,7 +688,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteInt64(num, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SItemDecomposeAccessoryRequest Read(C2SItemDecomposeAccessoryRequest obj, ProtoReader reader)
@@ -701,7 +701,7 @@ public sealed partial class SocketSerializer : TypeModel
 				if (obj == null)
 				{
 					obj = new C2SItemDecomposeAccessoryRequest();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				List<long> list = obj.accessory_list;
 				if (list == null)
@@ -742,23 +742,23 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				obj = new C2SItemDecomposeAccessoryRequest();
-				ProtoReader.NoteObject((object)obj, reader);
+				ProtoReader.NoteObject(obj, reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			obj = new C2SItemDecomposeAccessoryRequest();
-			ProtoReader.NoteObject((object)obj, reader);
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SItemDecomposeAccessoryResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SItemDecomposeAccessoryResponse))
+		if (obj.GetType() != typeof(C2SItemDecomposeAccessoryResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemDecomposeAccessoryResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SItemDecomposeAccessoryResponse), obj.GetType());
 		}
 		PlayerProfile profile = obj.profile;
 		if (profile != null)
@@ -795,6 +795,6 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

@@ -27,7 +27,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemIntensifyAccessoryResponse created = obj = new protocol.C2SItemIntensifyAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					// The current value goes to the nested Read so incoming fields merge into it.
 					// A second field 1 therefore updates the same AccessoryInfo instead of
@@ -49,7 +49,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemIntensifyAccessoryResponse created = obj = new protocol.C2SItemIntensifyAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.PlayerProfile profile = obj.profile;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -65,7 +65,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemIntensifyAccessoryResponse created = obj = new protocol.C2SItemIntensifyAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.ItemChangeInfo itemchange = obj.itemchange;
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -81,7 +81,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemIntensifyAccessoryResponse created = obj = new protocol.C2SItemIntensifyAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					int response = reader.ReadInt32();
 					obj.response = response;
@@ -90,7 +90,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemIntensifyAccessoryResponse created = obj = new protocol.C2SItemIntensifyAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.UpgradeExpertInfo upgrade_expert_info = obj.upgrade_expert_info;
 					SubItemToken token4 = ProtoReader.StartSubItem(reader);
@@ -108,7 +108,7 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				protocol.C2SItemIntensifyAccessoryResponse created = obj = new protocol.C2SItemIntensifyAccessoryResponse();
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
@@ -116,7 +116,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (obj == null)
 		{
 			protocol.C2SItemIntensifyAccessoryResponse created = obj = new protocol.C2SItemIntensifyAccessoryResponse();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -127,9 +127,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SItemMultiDecomposeRequest obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemMultiDecomposeRequest))
+		if (obj.GetType() != typeof(protocol.C2SItemMultiDecomposeRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemMultiDecomposeRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemMultiDecomposeRequest), obj.GetType());
 		}
 		List<protocol.ItemInfo> item_list = obj.item_list;
 		// A null list and an empty list both write nothing, so a reader cannot tell them apart.
@@ -143,7 +143,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem and EndSubItem bracket the body so its length prefix can be written
 				// around it.
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -166,7 +166,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemMultiDecomposeRequest created = obj = new protocol.C2SItemMultiDecomposeRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -175,7 +175,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemMultiDecomposeRequest created = obj = new protocol.C2SItemMultiDecomposeRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					List<protocol.ItemInfo> list = obj.item_list;
 					if (list == null)
@@ -204,7 +204,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (obj == null)
 		{
 			protocol.C2SItemMultiDecomposeRequest created = obj = new protocol.C2SItemMultiDecomposeRequest();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -214,15 +214,15 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SItemMultiDecomposeResponse obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemMultiDecomposeResponse))
+		if (obj.GetType() != typeof(protocol.C2SItemMultiDecomposeResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemMultiDecomposeResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemMultiDecomposeResponse), obj.GetType());
 		}
 		protocol.PlayerProfile profile = obj.profile;
 		if (profile != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)profile, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
 			Write(profile, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -230,7 +230,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (itemchange != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem((object)itemchange, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(itemchange, writer);
 			Write(itemchange, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
@@ -243,7 +243,7 @@ public sealed partial class SocketSerializer : TypeModel
 			foreach (protocol.PrizeShowItem item in list)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem((object)item, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token3, writer);
 			}
@@ -277,7 +277,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemMultiDecomposeResponse created = obj = new protocol.C2SItemMultiDecomposeResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.PlayerProfile profile = obj.profile;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -295,7 +295,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemMultiDecomposeResponse created = obj = new protocol.C2SItemMultiDecomposeResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.ItemChangeInfo itemchange = obj.itemchange;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -315,7 +315,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemMultiDecomposeResponse created = obj = new protocol.C2SItemMultiDecomposeResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					list = obj.prize_show_item;
 					if (list == null)
@@ -342,7 +342,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemMultiDecomposeResponse created = obj = new protocol.C2SItemMultiDecomposeResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					response = reader.ReadInt32();
 					obj.response = response;
@@ -354,7 +354,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemMultiDecomposeResponse created = obj = new protocol.C2SItemMultiDecomposeResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -363,16 +363,16 @@ public sealed partial class SocketSerializer : TypeModel
 		if (obj == null)
 		{
 			protocol.C2SItemMultiDecomposeResponse created = obj = new protocol.C2SItemMultiDecomposeResponse();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(protocol.C2SItemNewRefineAccessoryLockRequest obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemNewRefineAccessoryLockRequest))
+		if (obj.GetType() != typeof(protocol.C2SItemNewRefineAccessoryLockRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryLockRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryLockRequest), obj.GetType());
 		}
 		// A guid of 0 sends nothing and reads back as 0. A negative guid costs ten varint bytes.
 		long accessory_guid = obj.accessory_guid;
@@ -408,7 +408,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryLockRequest created = obj = new protocol.C2SItemNewRefineAccessoryLockRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					long accessory_guid = reader.ReadInt64();
 					obj.accessory_guid = accessory_guid;
@@ -419,7 +419,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryLockRequest created = obj = new protocol.C2SItemNewRefineAccessoryLockRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					int refine_lock = reader.ReadInt32();
 					obj.refine_lock = refine_lock;
@@ -429,7 +429,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryLockRequest created = obj = new protocol.C2SItemNewRefineAccessoryLockRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -438,22 +438,22 @@ public sealed partial class SocketSerializer : TypeModel
 		if (obj == null)
 		{
 			protocol.C2SItemNewRefineAccessoryLockRequest created = obj = new protocol.C2SItemNewRefineAccessoryLockRequest();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(protocol.C2SItemNewRefineAccessoryLockResponse obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemNewRefineAccessoryLockResponse))
+		if (obj.GetType() != typeof(protocol.C2SItemNewRefineAccessoryLockResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryLockResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryLockResponse), obj.GetType());
 		}
 		protocol.AccessoryInfo accessorydevelop = obj.accessorydevelop;
 		if (accessorydevelop != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)accessorydevelop, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(accessorydevelop, writer);
 			Write(accessorydevelop, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -461,7 +461,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (profile != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem((object)profile, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(profile, writer);
 			Write(profile, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
@@ -489,7 +489,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryLockResponse created = obj = new protocol.C2SItemNewRefineAccessoryLockResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.AccessoryInfo accessorydevelop = obj.accessorydevelop;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -505,7 +505,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryLockResponse created = obj = new protocol.C2SItemNewRefineAccessoryLockResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.PlayerProfile profile = obj.profile;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -521,7 +521,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryLockResponse created = obj = new protocol.C2SItemNewRefineAccessoryLockResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					int response = reader.ReadInt32();
 					obj.response = response;
@@ -531,14 +531,14 @@ public sealed partial class SocketSerializer : TypeModel
 			if (obj == null)
 			{
 				protocol.C2SItemNewRefineAccessoryLockResponse created = obj = new protocol.C2SItemNewRefineAccessoryLockResponse();
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			protocol.C2SItemNewRefineAccessoryLockResponse created = obj = new protocol.C2SItemNewRefineAccessoryLockResponse();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -549,9 +549,9 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SItemNewRefineAccessoryRequest obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemNewRefineAccessoryRequest))
+		if (obj.GetType() != typeof(protocol.C2SItemNewRefineAccessoryRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryRequest), obj.GetType());
 		}
 		long accessory_guid = obj.accessory_guid;
 		if (accessory_guid != 0L)
@@ -574,7 +574,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryRequest created = obj = new protocol.C2SItemNewRefineAccessoryRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					long accessory_guid = reader.ReadInt64();
 					obj.accessory_guid = accessory_guid;
@@ -584,7 +584,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryRequest created = obj = new protocol.C2SItemNewRefineAccessoryRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -593,7 +593,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (obj == null)
 		{
 			protocol.C2SItemNewRefineAccessoryRequest created = obj = new protocol.C2SItemNewRefineAccessoryRequest();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -603,15 +603,15 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SItemNewRefineAccessoryResponse obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemNewRefineAccessoryResponse))
+		if (obj.GetType() != typeof(protocol.C2SItemNewRefineAccessoryResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemNewRefineAccessoryResponse), obj.GetType());
 		}
 		protocol.AccessoryInfo accessorydevelop = obj.accessorydevelop;
 		if (accessorydevelop != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)accessorydevelop, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(accessorydevelop, writer);
 			Write(accessorydevelop, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -619,7 +619,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (profile != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem((object)profile, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(profile, writer);
 			Write(profile, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
@@ -627,7 +627,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (itemchange != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem((object)itemchange, writer);
+			SubItemToken token3 = ProtoWriter.StartSubItem(itemchange, writer);
 			Write(itemchange, writer);
 			ProtoWriter.EndSubItem(token3, writer);
 		}
@@ -641,7 +641,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (upgrade_expert_info != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			SubItemToken token4 = ProtoWriter.StartSubItem((object)upgrade_expert_info, writer);
+			SubItemToken token4 = ProtoWriter.StartSubItem(upgrade_expert_info, writer);
 			Write(upgrade_expert_info, writer);
 			ProtoWriter.EndSubItem(token4, writer);
 		}
@@ -672,7 +672,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.AccessoryInfo accessorydevelop = obj.accessorydevelop;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -690,7 +690,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.PlayerProfile profile = obj.profile;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -708,7 +708,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.ItemChangeInfo itemchange = obj.itemchange;
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -726,7 +726,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					int response = reader.ReadInt32();
 					obj.response = response;
@@ -737,7 +737,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					protocol.UpgradeExpertInfo upgrade_expert_info = obj.upgrade_expert_info;
 					SubItemToken token4 = ProtoReader.StartSubItem(reader);
@@ -757,7 +757,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					int today_refines = reader.ReadInt32();
 					obj.today_refines = today_refines;
@@ -767,7 +767,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -776,16 +776,16 @@ public sealed partial class SocketSerializer : TypeModel
 		if (obj == null)
 		{
 			protocol.C2SItemNewRefineAccessoryResponse created = obj = new protocol.C2SItemNewRefineAccessoryResponse();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(protocol.C2SItemOffSaleRequest obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemOffSaleRequest))
+		if (obj.GetType() != typeof(protocol.C2SItemOffSaleRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemOffSaleRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemOffSaleRequest), obj.GetType());
 		}
 		// on_sale_id is unsigned, and the comparison with 0L is a plain zero test. Values above
 		// long.MaxValue still encode, taking ten varint bytes.
@@ -810,7 +810,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemOffSaleRequest created = obj = new protocol.C2SItemOffSaleRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					// Read back as unsigned, so large ids keep their value without sign handling.
 					ulong on_sale_id = reader.ReadUInt64();
@@ -821,7 +821,7 @@ public sealed partial class SocketSerializer : TypeModel
 					if (obj == null)
 					{
 						protocol.C2SItemOffSaleRequest created = obj = new protocol.C2SItemOffSaleRequest();
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -830,7 +830,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (obj == null)
 		{
 			protocol.C2SItemOffSaleRequest created = obj = new protocol.C2SItemOffSaleRequest();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -840,15 +840,15 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SItemOffSaleResponse obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SItemOffSaleResponse))
+		if (obj.GetType() != typeof(protocol.C2SItemOffSaleResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemOffSaleResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemOffSaleResponse), obj.GetType());
 		}
 		protocol.OnSaleItem onsale_item = obj.onsale_item;
 		if (onsale_item != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)onsale_item, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(onsale_item, writer);
 			Write(onsale_item, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}

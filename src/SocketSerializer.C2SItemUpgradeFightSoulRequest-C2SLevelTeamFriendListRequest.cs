@@ -12,13 +12,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(protocol.C2SItemUpgradeFightSoulRequest obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted; a subclass would lose its extra data, so it is rejected
         // with an exception.
-        if((object)(obj.GetType())  != typeof(protocol.C2SItemUpgradeFightSoulRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUpgradeFightSoulRequest), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SItemUpgradeFightSoulRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUpgradeFightSoulRequest), obj.GetType());
         ulong __guid = obj.guid;
         if(__guid != (ulong)0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(__guid, writer);
         }else{}
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Merges into value when one is given; otherwise the message is created lazily on the first
@@ -47,7 +47,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // Unknown field numbers are kept as extension data rather than dropped, so newer
                 // senders' fields are re-emitted when this message is written again.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -65,7 +65,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// StartSubItem and EndSubItem, which must stay paired.
     /// </summary>
     private static void Write(protocol.C2SItemUpgradeFightSoulResponse obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SItemUpgradeFightSoulResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUpgradeFightSoulResponse), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SItemUpgradeFightSoulResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUpgradeFightSoulResponse), obj.GetType());
         {
             protocol.Item tmp = obj.fight_soul;
             if(tmp == null){}else{
@@ -84,7 +84,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SItemUpgradeFightSoulResponse Read(protocol.C2SItemUpgradeFightSoulResponse value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -129,7 +129,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -144,7 +144,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// Fields are emitted in field-number order 1 to 7, each omitted when at its default.
     /// </summary>
     private static void Write(protocol.C2SItemUseRequest obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SItemUseRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUseRequest), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SItemUseRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUseRequest), obj.GetType());
         long __item_guid = obj.item_guid;
         // Zero is the default and is left off the wire, so a reader cannot tell an explicit zero
         // from an absent field; both decode as 0.
@@ -191,7 +191,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(__guid, writer);
         }else{}
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SItemUseRequest Read(protocol.C2SItemUseRequest value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -287,7 +287,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -299,7 +299,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         return value;
     }
     private static void Write(protocol.C2SItemUseResponse obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SItemUseResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUseResponse), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SItemUseResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUseResponse), obj.GetType());
         {
             protocol.PlayerLevelChange tmp = obj.playerlevelchange;
             if(tmp == null){}else{
@@ -346,7 +346,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SItemUseResponse Read(protocol.C2SItemUseResponse value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -430,7 +430,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -446,8 +446,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// request encodes to zero bytes.
     /// </summary>
     private static void Write(protocol.C2SItemWingcombInfoRequest obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SItemWingcombInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemWingcombInfoRequest), obj.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        if(obj.GetType() != typeof(protocol.C2SItemWingcombInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemWingcombInfoRequest), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SItemWingcombInfoRequest Read(protocol.C2SItemWingcombInfoRequest value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -459,7 +459,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -475,7 +475,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// reader accepts alongside the packed form.
     /// </summary>
     private static void Write(protocol.C2SItemWingcombInfoResponse obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SItemWingcombInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemWingcombInfoResponse), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SItemWingcombInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemWingcombInfoResponse), obj.GetType());
         {
             List<System.Int32> lst = obj.wing_list;
             if(lst == null){}else{
@@ -487,7 +487,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SItemWingcombInfoResponse Read(protocol.C2SItemWingcombInfoResponse value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -533,7 +533,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -545,8 +545,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         return value;
     }
     private static void Write(protocol.C2SLevelTeamAllInfoRequest obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SLevelTeamAllInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamAllInfoRequest), obj.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        if(obj.GetType() != typeof(protocol.C2SLevelTeamAllInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamAllInfoRequest), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SLevelTeamAllInfoRequest Read(protocol.C2SLevelTeamAllInfoRequest value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -558,7 +558,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -570,7 +570,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         return value;
     }
     private static void Write(protocol.C2SLevelTeamAllInfoResponse obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SLevelTeamAllInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamAllInfoResponse), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SLevelTeamAllInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamAllInfoResponse), obj.GetType());
         {
             protocol.LevelTeamInfo tmp = obj.level_team;
             if(tmp == null){}else{
@@ -580,7 +580,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SLevelTeamAllInfoResponse Read(protocol.C2SLevelTeamAllInfoResponse value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -607,7 +607,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -619,14 +619,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         return value;
     }
     private static void Write(protocol.C2SLevelTeamBuyTimesRequest obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SLevelTeamBuyTimesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamBuyTimesRequest), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SLevelTeamBuyTimesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamBuyTimesRequest), obj.GetType());
         // A copy_id of 0 is not sent, so the receiver sees it as the default value.
         int __copy_id = obj.copy_id;
         if(__copy_id != default(int)){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__copy_id, writer);
         }else{}
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SLevelTeamBuyTimesRequest Read(protocol.C2SLevelTeamBuyTimesRequest value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -649,7 +649,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -661,7 +661,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         return value;
     }
     private static void Write(protocol.C2SLevelTeamBuyTimesResponse obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SLevelTeamBuyTimesResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamBuyTimesResponse), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SLevelTeamBuyTimesResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamBuyTimesResponse), obj.GetType());
         {
             protocol.LevelTeamInfo tmp = obj.level_team;
             if(tmp == null){}else{
@@ -680,7 +680,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SLevelTeamBuyTimesResponse Read(protocol.C2SLevelTeamBuyTimesResponse value, ProtoBuf.ProtoReader reader) {
         int num;
@@ -722,7 +722,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(new_obj, reader);
                     value = new_obj;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
@@ -734,13 +734,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         return value;
     }
     private static void Write(protocol.C2SLevelTeamFriendListRequest obj, ProtoBuf.ProtoWriter writer) {
-        if((object)(obj.GetType())  != typeof(protocol.C2SLevelTeamFriendListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamFriendListRequest), obj.GetType());
+        if(obj.GetType() != typeof(protocol.C2SLevelTeamFriendListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamFriendListRequest), obj.GetType());
         // A matchmaking_id of 0 is omitted from the encoding and decodes as 0 on the other side.
         int __matchmaking_id = obj.matchmaking_id;
         if(__matchmaking_id != default(int)){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__matchmaking_id, writer);
         }else{}
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -52,8 +52,8 @@ public sealed partial class SocketSerializer : TypeModel {
  static void Write(global::protocol.C2SLevelTeamFriendListResponse obj, ProtoWriter writer) {
   // Only the exact type is accepted. A subclass is rejected rather than written without its extra
   // members.
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLevelTeamFriendListResponse)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLevelTeamFriendListResponse), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLevelTeamFriendListResponse)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLevelTeamFriendListResponse), obj.GetType());
   }
   List<global::protocol.LevelTeamFriendInfo> list = obj.friend_infos;
   if(list != null) {
@@ -121,8 +121,8 @@ public sealed partial class SocketSerializer : TypeModel {
  }
 
  static void Write(global::protocol.C2SLimitShareActivityDrawRewardRequest obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLimitShareActivityDrawRewardRequest)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityDrawRewardRequest), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLimitShareActivityDrawRewardRequest)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityDrawRewardRequest), obj.GetType());
   }
   int num = obj.activity_id;
   // Zero is the default and is not written. A receiver that finds the field missing reads it as 0.
@@ -182,8 +182,8 @@ public sealed partial class SocketSerializer : TypeModel {
  }
 
  static void Write(global::protocol.C2SLimitShareActivityDrawRewardResponse obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLimitShareActivityDrawRewardResponse)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityDrawRewardResponse), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLimitShareActivityDrawRewardResponse)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityDrawRewardResponse), obj.GetType());
   }
   int num = obj.activity_id;
   if(num != 0) {
@@ -327,8 +327,8 @@ public sealed partial class SocketSerializer : TypeModel {
  }
 
  static void Write(global::protocol.C2SLimitShareActivityInfoRequest obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLimitShareActivityInfoRequest)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityInfoRequest), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLimitShareActivityInfoRequest)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityInfoRequest), obj.GetType());
   }
   ProtoWriter.AppendExtensionData(obj, writer);
  }
@@ -357,8 +357,8 @@ public sealed partial class SocketSerializer : TypeModel {
  }
 
  static void Write(global::protocol.C2SLimitShareActivityInfoResponse obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLimitShareActivityInfoResponse)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityInfoResponse), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLimitShareActivityInfoResponse)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityInfoResponse), obj.GetType());
   }
   global::protocol.LimitShareActivityConfig act_info = obj.act_info;
   if(act_info != null) {
@@ -409,8 +409,8 @@ public sealed partial class SocketSerializer : TypeModel {
  }
 
  static void Write(global::protocol.C2SLimitShareActivityShareRequest obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLimitShareActivityShareRequest)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityShareRequest), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLimitShareActivityShareRequest)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityShareRequest), obj.GetType());
   }
   int num = obj.activity_id;
   if(num != 0) {
@@ -466,8 +466,8 @@ public sealed partial class SocketSerializer : TypeModel {
  }
 
  static void Write(global::protocol.C2SLimitShareActivityShareResponse obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLimitShareActivityShareResponse)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityShareResponse), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLimitShareActivityShareResponse)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLimitShareActivityShareResponse), obj.GetType());
   }
   int num = obj.activity_id;
   if(num != 0) {
@@ -523,8 +523,8 @@ public sealed partial class SocketSerializer : TypeModel {
  }
 
  static void Write(global::protocol.C2SLobbyBattleStatusRequest obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLobbyBattleStatusRequest)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyBattleStatusRequest), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLobbyBattleStatusRequest)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyBattleStatusRequest), obj.GetType());
   }
   int num = obj.room_type;
   if(num != 0) {
@@ -588,8 +588,8 @@ public sealed partial class SocketSerializer : TypeModel {
  /// field order 1 to 6. Any of the nested messages may be null and is then omitted.
  /// </summary>
  static void Write(global::protocol.C2SLobbyBattleStatusResponse obj, ProtoWriter writer) {
-  if(((object) obj).GetType() != typeof(global::protocol.C2SLobbyBattleStatusResponse)) {
-   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyBattleStatusResponse), ((object) obj).GetType());
+  if(obj.GetType() != typeof(global::protocol.C2SLobbyBattleStatusResponse)) {
+   TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyBattleStatusResponse), obj.GetType());
   }
   // A battle_status of 0 is not written, so receivers see the default value.
   int num = obj.battle_status;

@@ -18,7 +18,7 @@ public sealed partial class SocketSerializer:TypeModel {
         if(obj==null) {
           var created=new protocol.C2SLobbyBattleStatusResponse();
           // The new instance is registered with the reader before any field is filled in.
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -30,7 +30,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 2:
         if(obj==null) {
           var created=new protocol.C2SLobbyBattleStatusResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -49,7 +49,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 3:
         if(obj==null) {
           var created=new protocol.C2SLobbyBattleStatusResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -65,7 +65,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 4:
         if(obj==null) {
           var created=new protocol.C2SLobbyBattleStatusResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -81,7 +81,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 5:
         if(obj==null) {
           var created=new protocol.C2SLobbyBattleStatusResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -97,7 +97,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 6:
         if(obj==null) {
           var created=new protocol.C2SLobbyBattleStatusResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -113,19 +113,19 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyBattleStatusResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         // Field numbers this method does not know are kept as extension data instead of being
         // dropped. Write appends them again, so they survive a read and rewrite.
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     // The result is never null. With empty input and no object supplied, an instance with default
     // fields is still returned.
     if(obj==null) {
       var created=new protocol.C2SLobbyBattleStatusResponse();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -134,10 +134,10 @@ public sealed partial class SocketSerializer:TypeModel {
   static void Write(protocol.C2SLobbyBuyTimesRequest obj,ProtoWriter writer) {
     // Only the exact type is accepted. An instance of a derived type throws here rather than being
     // written as this type.
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyBuyTimesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyBuyTimesRequest),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyBuyTimesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyBuyTimesRequest),obj.GetType());
     // There are no known fields to write, so only extension data captured earlier is sent. An
     // instance without any produces an empty message.
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyBuyTimesRequest Read(protocol.C2SLobbyBuyTimesRequest obj, ProtoReader reader) {
@@ -147,14 +147,14 @@ public sealed partial class SocketSerializer:TypeModel {
     while ((field=reader.ReadFieldHeader())>0) {
       if(obj==null) {
         var created=new protocol.C2SLobbyBuyTimesRequest();
-        ProtoReader.NoteObject((object)created,reader);
+        ProtoReader.NoteObject(created,reader);
         obj=created;
       }
-      reader.AppendExtensionData((IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyBuyTimesRequest();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -165,7 +165,7 @@ public sealed partial class SocketSerializer:TypeModel {
   /// </summary>
   private
   static void Write(protocol.C2SLobbyBuyTimesResponse obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyBuyTimesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyBuyTimesResponse),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyBuyTimesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyBuyTimesResponse),obj.GetType());
     {
       var value=obj.buy_times;
       // Zero is the default and is not sent. A fresh object reads it back as 0. When reading into
@@ -183,14 +183,14 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteFieldHeader(2,WireType.String,writer);
         // WireType.String marks the nested profile as length-prefixed. The token from StartSubItem
         // must reach EndSubItem, which settles that length once the nested fields are written.
-        var token=ProtoWriter.StartSubItem((object)value,writer);
+        var token=ProtoWriter.StartSubItem(value,writer);
         Write(value,writer);
         ProtoWriter.EndSubItem(token,writer);
       }
     }
     // Extension data goes after the known fields, so unknown fields captured on an earlier read
     // are sent on.
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   /// <summary>
   /// Reads a buy-times response, merging into obj when one is given. Field numbers must match
@@ -203,7 +203,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyBuyTimesResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -215,7 +215,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 2:
         if(obj==null) {
           var created=new protocol.C2SLobbyBuyTimesResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -231,15 +231,15 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyBuyTimesResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyBuyTimesResponse();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -250,7 +250,7 @@ public sealed partial class SocketSerializer:TypeModel {
   /// </summary>
   private
   static void Write(protocol.C2SLobbyCancelMatchRequest obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyCancelMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyCancelMatchRequest),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyCancelMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyCancelMatchRequest),obj.GetType());
     {
       var value=obj.room_type;
       if(value!=0) {
@@ -267,7 +267,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt64(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   /// <summary>
   /// Reads a cancel-match request. Field 2 is read as 64 bits, so a room id beyond the int range
@@ -280,7 +280,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyCancelMatchRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -292,7 +292,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 2:
         if(obj==null) {
           var created=new protocol.C2SLobbyCancelMatchRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -304,23 +304,23 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyCancelMatchRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyCancelMatchRequest();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
   }
   private
   static void Write(protocol.C2SLobbyCancelMatchResponse obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyCancelMatchResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyCancelMatchResponse),((object)obj).GetType());
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    if(obj.GetType()!=typeof(protocol.C2SLobbyCancelMatchResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyCancelMatchResponse),obj.GetType());
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyCancelMatchResponse Read(protocol.C2SLobbyCancelMatchResponse obj, ProtoReader reader) {
@@ -328,14 +328,14 @@ public sealed partial class SocketSerializer:TypeModel {
     while ((field=reader.ReadFieldHeader())>0) {
       if(obj==null) {
         var created=new protocol.C2SLobbyCancelMatchResponse();
-        ProtoReader.NoteObject((object)created,reader);
+        ProtoReader.NoteObject(created,reader);
         obj=created;
       }
-      reader.AppendExtensionData((IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyCancelMatchResponse();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -346,7 +346,7 @@ public sealed partial class SocketSerializer:TypeModel {
   /// </summary>
   private
   static void Write(protocol.C2SLobbyChangeCampRequest obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeCampRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeCampRequest),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeCampRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeCampRequest),obj.GetType());
     {
       var value=obj.target_member_id;
       if(value!=0L) {
@@ -373,7 +373,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt32(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   /// <summary>
   /// Reads a camp change request. The field numbers and the signed encoding of field 1 must stay
@@ -386,7 +386,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeCampRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -402,7 +402,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 2:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeCampRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -414,7 +414,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 3:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeCampRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -426,23 +426,23 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeCampRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeCampRequest();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
   }
   private
   static void Write(protocol.C2SLobbyChangeCampResponse obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeCampResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeCampResponse),((object)obj).GetType());
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeCampResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeCampResponse),obj.GetType());
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyChangeCampResponse Read(protocol.C2SLobbyChangeCampResponse obj, ProtoReader reader) {
@@ -450,14 +450,14 @@ public sealed partial class SocketSerializer:TypeModel {
     while ((field=reader.ReadFieldHeader())>0) {
       if(obj==null) {
         var created=new protocol.C2SLobbyChangeCampResponse();
-        ProtoReader.NoteObject((object)created,reader);
+        ProtoReader.NoteObject(created,reader);
         obj=created;
       }
-      reader.AppendExtensionData((IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeCampResponse();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -468,7 +468,7 @@ public sealed partial class SocketSerializer:TypeModel {
   /// </summary>
   private
   static void Write(protocol.C2SLobbyChangeFightScoreLimitRequest obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeFightScoreLimitRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeFightScoreLimitRequest),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeFightScoreLimitRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeFightScoreLimitRequest),obj.GetType());
     {
       var value=obj.fight_score_limit;
       if(value!=0) {
@@ -483,7 +483,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt32(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyChangeFightScoreLimitRequest Read(protocol.C2SLobbyChangeFightScoreLimitRequest obj, ProtoReader reader) {
@@ -492,7 +492,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeFightScoreLimitRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -504,7 +504,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 2:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeFightScoreLimitRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -516,15 +516,15 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeFightScoreLimitRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeFightScoreLimitRequest();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -534,7 +534,7 @@ public sealed partial class SocketSerializer:TypeModel {
   /// </summary>
   private
   static void Write(protocol.C2SLobbyChangeFightScoreLimitResponse obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeFightScoreLimitResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeFightScoreLimitResponse),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeFightScoreLimitResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeFightScoreLimitResponse),obj.GetType());
     {
       var value=obj.fight_score_limit;
       if(value!=0) {
@@ -549,7 +549,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt32(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyChangeFightScoreLimitResponse Read(protocol.C2SLobbyChangeFightScoreLimitResponse obj, ProtoReader reader) {
@@ -558,7 +558,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeFightScoreLimitResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -570,7 +570,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 2:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeFightScoreLimitResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -582,22 +582,22 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeFightScoreLimitResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeFightScoreLimitResponse();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
   }
   private
   static void Write(protocol.C2SLobbyChangeLeaderRequest obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeLeaderRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLeaderRequest),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeLeaderRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLeaderRequest),obj.GetType());
     {
       var value=obj.new_leader_user_id;
       if(value!=0L) {
@@ -607,7 +607,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt64(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   /// <summary>
   /// Reads a leader change request. An absent field 1 leaves new_leader_user_id at whatever the
@@ -620,7 +620,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeLeaderRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -632,23 +632,23 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeLeaderRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeLeaderRequest();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
   }
   private
   static void Write(protocol.C2SLobbyChangeLeaderResponse obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeLeaderResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLeaderResponse),((object)obj).GetType());
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeLeaderResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLeaderResponse),obj.GetType());
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyChangeLeaderResponse Read(protocol.C2SLobbyChangeLeaderResponse obj, ProtoReader reader) {
@@ -656,14 +656,14 @@ public sealed partial class SocketSerializer:TypeModel {
     while ((field=reader.ReadFieldHeader())>0) {
       if(obj==null) {
         var created=new protocol.C2SLobbyChangeLeaderResponse();
-        ProtoReader.NoteObject((object)created,reader);
+        ProtoReader.NoteObject(created,reader);
         obj=created;
       }
-      reader.AppendExtensionData((IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeLeaderResponse();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -673,7 +673,7 @@ public sealed partial class SocketSerializer:TypeModel {
   /// </summary>
   private
   static void Write(protocol.C2SLobbyChangeLevelRequest obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeLevelRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLevelRequest),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeLevelRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLevelRequest),obj.GetType());
     {
       var value=obj.level;
       if(value!=0) {
@@ -681,7 +681,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt32(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyChangeLevelRequest Read(protocol.C2SLobbyChangeLevelRequest obj, ProtoReader reader) {
@@ -690,7 +690,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeLevelRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -702,22 +702,22 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeLevelRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeLevelRequest();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
   }
   private
   static void Write(protocol.C2SLobbyChangeLevelResponse obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeLevelResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLevelResponse),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeLevelResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeLevelResponse),obj.GetType());
     {
       var value=obj.level;
       if(value!=0) {
@@ -725,7 +725,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt32(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyChangeLevelResponse Read(protocol.C2SLobbyChangeLevelResponse obj, ProtoReader reader) {
@@ -734,7 +734,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeLevelResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -746,15 +746,15 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeLevelResponse();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeLevelResponse();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;
@@ -765,7 +765,7 @@ public sealed partial class SocketSerializer:TypeModel {
   /// </summary>
   private
   static void Write(protocol.C2SLobbyChangeMatchRequest obj,ProtoWriter writer) {
-    if(((object)obj).GetType()!=typeof(protocol.C2SLobbyChangeMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeMatchRequest),((object)obj).GetType());
+    if(obj.GetType()!=typeof(protocol.C2SLobbyChangeMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLobbyChangeMatchRequest),obj.GetType());
     {
       var value=obj.matchmaking_id;
       if(value!=0) {
@@ -773,7 +773,7 @@ public sealed partial class SocketSerializer:TypeModel {
         ProtoWriter.WriteInt32(value,writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj,writer);
+    ProtoWriter.AppendExtensionData(obj,writer);
   }
   private
   static protocol.C2SLobbyChangeMatchRequest Read(protocol.C2SLobbyChangeMatchRequest obj, ProtoReader reader) {
@@ -782,7 +782,7 @@ public sealed partial class SocketSerializer:TypeModel {
       case 1:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeMatchRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
         {
@@ -794,15 +794,15 @@ public sealed partial class SocketSerializer:TypeModel {
       default:
         if(obj==null) {
           var created=new protocol.C2SLobbyChangeMatchRequest();
-          ProtoReader.NoteObject((object)created,reader);
+          ProtoReader.NoteObject(created,reader);
           obj=created;
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
       var created=new protocol.C2SLobbyChangeMatchRequest();
-      ProtoReader.NoteObject((object)created,reader);
+      ProtoReader.NoteObject(created,reader);
       obj=created;
     }
     return obj;

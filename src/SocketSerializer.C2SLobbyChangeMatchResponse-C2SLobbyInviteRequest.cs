@@ -9,13 +9,13 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// The type check is exact, so a subclass instance throws here instead of being written
 		// with only the base message's fields.
-		if (((object)obj).GetType() != typeof(C2SLobbyChangeMatchResponse))
+		if (obj.GetType() != typeof(C2SLobbyChangeMatchResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyChangeMatchResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyChangeMatchResponse), obj.GetType());
 		}
 		// This message has no known fields, so everything received is kept as extension data and
 		// emitted again here.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -37,26 +37,26 @@ public sealed partial class SocketSerializer : TypeModel
 				// The new instance is registered with the reader right after it is created and
 				// before any field is read. protobuf-net uses this registration for reference
 				// tracking.
-				ProtoReader.NoteObject((object)val, reader);
+				ProtoReader.NoteObject(val, reader);
 			}
 			// Every field number lands here and is stored rather than dropped, which keeps fields
 			// this model does not declare across a read and re-write.
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
 			C2SLobbyChangeMatchResponse val2;
 			obj = (val2 = new C2SLobbyChangeMatchResponse());
-			ProtoReader.NoteObject((object)val2, reader);
+			ProtoReader.NoteObject(val2, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyCheckRoomRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyCheckRoomRequest))
+		if (obj.GetType() != typeof(C2SLobbyCheckRoomRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCheckRoomRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCheckRoomRequest), obj.GetType());
 		}
 		int num = obj.matchmaking_id;
 		// Zero is the default and is not written. A sent 0 is therefore indistinguishable from an
@@ -68,7 +68,7 @@ public sealed partial class SocketSerializer : TypeModel
 			// here.
 			ProtoWriter.WriteInt32(num, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyCheckRoomRequest Read(C2SLobbyCheckRoomRequest obj, ProtoReader reader)
@@ -82,9 +82,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCheckRoomRequest val;
 					obj = (val = new C2SLobbyCheckRoomRequest());
-					ProtoReader.NoteObject((object)val, reader);
+					ProtoReader.NoteObject(val, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 			}
 			else
 			{
@@ -92,7 +92,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCheckRoomRequest val2;
 					obj = (val2 = new C2SLobbyCheckRoomRequest());
-					ProtoReader.NoteObject((object)val2, reader);
+					ProtoReader.NoteObject(val2, reader);
 				}
 				// If field 1 appears more than once, each occurrence overwrites the previous one
 				// and the last one wins.
@@ -106,16 +106,16 @@ public sealed partial class SocketSerializer : TypeModel
 			// An empty message still yields a fresh instance, so callers always get a value whose
 			// fields sit at their defaults.
 			obj = (val3 = new C2SLobbyCheckRoomRequest());
-			ProtoReader.NoteObject((object)val3, reader);
+			ProtoReader.NoteObject(val3, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyCheckRoomResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyCheckRoomResponse))
+		if (obj.GetType() != typeof(C2SLobbyCheckRoomResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCheckRoomResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCheckRoomResponse), obj.GetType());
 		}
 		LobbyRoomUnitInfo info = obj.info;
 		if (info != null)
@@ -123,11 +123,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			// StartSubItem and EndSubItem bracket the nested message with its length prefix. They
 			// must stay paired, with the nested Write between them.
-			SubItemToken token = ProtoWriter.StartSubItem((object)info, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(info, writer);
 			Write(info, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyCheckRoomResponse Read(C2SLobbyCheckRoomResponse obj, ProtoReader reader)
@@ -141,9 +141,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCheckRoomResponse val;
 					obj = (val = new C2SLobbyCheckRoomResponse());
-					ProtoReader.NoteObject((object)val, reader);
+					ProtoReader.NoteObject(val, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 			}
 			else
 			{
@@ -151,7 +151,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCheckRoomResponse val2;
 					obj = (val2 = new C2SLobbyCheckRoomResponse());
-					ProtoReader.NoteObject((object)val2, reader);
+					ProtoReader.NoteObject(val2, reader);
 				}
 				// The current info is passed in so a repeated field 1 merges into the same object
 				// instead of replacing it.
@@ -172,16 +172,16 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			C2SLobbyCheckRoomResponse val3;
 			obj = (val3 = new C2SLobbyCheckRoomResponse());
-			ProtoReader.NoteObject((object)val3, reader);
+			ProtoReader.NoteObject(val3, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyCreateLobbyRoomRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyCreateLobbyRoomRequest))
+		if (obj.GetType() != typeof(C2SLobbyCreateLobbyRoomRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCreateLobbyRoomRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCreateLobbyRoomRequest), obj.GetType());
 		}
 		int num = obj.matchmaking_id;
 		if (num != 0)
@@ -251,7 +251,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// Extension data always follows the known fields, so fields kept from input are emitted
 		// after fields 1 to 10.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyCreateLobbyRoomRequest Read(C2SLobbyCreateLobbyRoomRequest obj, ProtoReader reader)
@@ -268,9 +268,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val;
 					obj = (val = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val, reader);
+					ProtoReader.NoteObject(val, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 			{
@@ -280,7 +280,7 @@ public sealed partial class SocketSerializer : TypeModel
 					obj = (val2 = new C2SLobbyCreateLobbyRoomRequest());
 					// Each case creates the instance on demand because any field may be the first
 					// to arrive.
-					ProtoReader.NoteObject((object)val2, reader);
+					ProtoReader.NoteObject(val2, reader);
 				}
 				int matchmaking_id = reader.ReadInt32();
 				obj.matchmaking_id = matchmaking_id;
@@ -292,7 +292,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val3;
 					obj = (val3 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val3, reader);
+					ProtoReader.NoteObject(val3, reader);
 				}
 				int num = reader.ReadInt32();
 				obj.room_type = num;
@@ -304,7 +304,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val4;
 					obj = (val4 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val4, reader);
+					ProtoReader.NoteObject(val4, reader);
 				}
 				int num = reader.ReadInt32();
 				obj.force_limit_on = num;
@@ -316,7 +316,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val5;
 					obj = (val5 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val5, reader);
+					ProtoReader.NoteObject(val5, reader);
 				}
 				int num = reader.ReadInt32();
 				obj.force_limit = num;
@@ -328,7 +328,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val6;
 					obj = (val6 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val6, reader);
+					ProtoReader.NoteObject(val6, reader);
 				}
 				string text = reader.ReadString();
 				// A null string leaves the previous room_name untouched.
@@ -344,7 +344,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val7;
 					obj = (val7 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val7, reader);
+					ProtoReader.NoteObject(val7, reader);
 				}
 				int num = reader.ReadInt32();
 				obj.can_watch = num;
@@ -356,7 +356,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val8;
 					obj = (val8 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val8, reader);
+					ProtoReader.NoteObject(val8, reader);
 				}
 				int num = reader.ReadInt32();
 				obj.is_locked = num;
@@ -368,7 +368,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val9;
 					obj = (val9 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val9, reader);
+					ProtoReader.NoteObject(val9, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -383,7 +383,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val10;
 					obj = (val10 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val10, reader);
+					ProtoReader.NoteObject(val10, reader);
 				}
 				int num = reader.ReadInt32();
 				obj.only_invite = num;
@@ -395,7 +395,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomRequest val11;
 					obj = (val11 = new C2SLobbyCreateLobbyRoomRequest());
-					ProtoReader.NoteObject((object)val11, reader);
+					ProtoReader.NoteObject(val11, reader);
 				}
 				int num = reader.ReadInt32();
 				obj.mythic_level = num;
@@ -407,16 +407,16 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			C2SLobbyCreateLobbyRoomRequest val12;
 			obj = (val12 = new C2SLobbyCreateLobbyRoomRequest());
-			ProtoReader.NoteObject((object)val12, reader);
+			ProtoReader.NoteObject(val12, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyCreateLobbyRoomResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyCreateLobbyRoomResponse))
+		if (obj.GetType() != typeof(C2SLobbyCreateLobbyRoomResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCreateLobbyRoomResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyCreateLobbyRoomResponse), obj.GetType());
 		}
 		int num = obj.matchmaking_id;
 		// This response also omits a zero matchmaking_id. An unset id and id 0 are the same on the
@@ -467,11 +467,11 @@ public sealed partial class SocketSerializer : TypeModel
 			// room_info is field 7 and is length-delimited, so it uses WireType.String even though
 			// it is a nested message.
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)room_info, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(room_info, writer);
 			Write(room_info, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyCreateLobbyRoomResponse Read(C2SLobbyCreateLobbyRoomResponse obj, ProtoReader reader)
@@ -486,9 +486,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val;
 					obj = (val = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val, reader);
+					ProtoReader.NoteObject(val, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 			{
@@ -496,7 +496,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val2;
 					obj = (val2 = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val2, reader);
+					ProtoReader.NoteObject(val2, reader);
 				}
 				int matchmaking_id = reader.ReadInt32();
 				obj.matchmaking_id = matchmaking_id;
@@ -508,7 +508,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val3;
 					obj = (val3 = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val3, reader);
+					ProtoReader.NoteObject(val3, reader);
 				}
 				// The writer tags room_id as SignedVariant, so the value on the wire is zigzag
 				// encoded, and this hint makes ReadInt64 undo that. Without it every value reads
@@ -526,7 +526,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val4;
 					obj = (val4 = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val4, reader);
+					ProtoReader.NoteObject(val4, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -541,7 +541,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val5;
 					obj = (val5 = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val5, reader);
+					ProtoReader.NoteObject(val5, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -556,7 +556,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val6;
 					obj = (val6 = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val6, reader);
+					ProtoReader.NoteObject(val6, reader);
 				}
 				// Read without a hint, matching the plain varint written for field 5.
 				long passport = reader.ReadInt64();
@@ -569,7 +569,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val7;
 					obj = (val7 = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val7, reader);
+					ProtoReader.NoteObject(val7, reader);
 				}
 				long passport_ex = reader.ReadInt64();
 				obj.passport_ex = passport_ex;
@@ -581,7 +581,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyCreateLobbyRoomResponse val8;
 					obj = (val8 = new C2SLobbyCreateLobbyRoomResponse());
-					ProtoReader.NoteObject((object)val8, reader);
+					ProtoReader.NoteObject(val8, reader);
 				}
 				// Passing the current room_info merges repeated field 7 occurrences into one
 				// object.
@@ -603,16 +603,16 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			C2SLobbyCreateLobbyRoomResponse val9;
 			obj = (val9 = new C2SLobbyCreateLobbyRoomResponse());
-			ProtoReader.NoteObject((object)val9, reader);
+			ProtoReader.NoteObject(val9, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyGetRoomHeatInfoRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyGetRoomHeatInfoRequest))
+		if (obj.GetType() != typeof(C2SLobbyGetRoomHeatInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomHeatInfoRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomHeatInfoRequest), obj.GetType());
 		}
 		int num = obj.room_type;
 		if (num != 0)
@@ -629,7 +629,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyGetRoomHeatInfoRequest Read(C2SLobbyGetRoomHeatInfoRequest obj, ProtoReader reader)
@@ -645,9 +645,9 @@ public sealed partial class SocketSerializer : TypeModel
 					{
 						C2SLobbyGetRoomHeatInfoRequest val;
 						obj = (val = new C2SLobbyGetRoomHeatInfoRequest());
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 					}
-					reader.AppendExtensionData((IExtensible)(object)obj);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
@@ -655,7 +655,7 @@ public sealed partial class SocketSerializer : TypeModel
 					{
 						C2SLobbyGetRoomHeatInfoRequest val2;
 						obj = (val2 = new C2SLobbyGetRoomHeatInfoRequest());
-						ProtoReader.NoteObject((object)val2, reader);
+						ProtoReader.NoteObject(val2, reader);
 					}
 					// No hint is applied here because the writer uses a plain varint for room_id
 					// in this message.
@@ -669,7 +669,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomHeatInfoRequest val3;
 					obj = (val3 = new C2SLobbyGetRoomHeatInfoRequest());
-					ProtoReader.NoteObject((object)val3, reader);
+					ProtoReader.NoteObject(val3, reader);
 				}
 				int room_type = reader.ReadInt32();
 				obj.room_type = room_type;
@@ -679,16 +679,16 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			C2SLobbyGetRoomHeatInfoRequest val4;
 			obj = (val4 = new C2SLobbyGetRoomHeatInfoRequest());
-			ProtoReader.NoteObject((object)val4, reader);
+			ProtoReader.NoteObject(val4, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyGetRoomHeatInfoResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyGetRoomHeatInfoResponse))
+		if (obj.GetType() != typeof(C2SLobbyGetRoomHeatInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomHeatInfoResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomHeatInfoResponse), obj.GetType());
 		}
 		// Both counters are written only when non-zero. A room with no watchers sends no field 1
 		// at all.
@@ -710,7 +710,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyGetRoomHeatInfoResponse Read(C2SLobbyGetRoomHeatInfoResponse obj, ProtoReader reader)
@@ -725,9 +725,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomHeatInfoResponse val;
 					obj = (val = new C2SLobbyGetRoomHeatInfoResponse());
-					ProtoReader.NoteObject((object)val, reader);
+					ProtoReader.NoteObject(val, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 			{
@@ -735,7 +735,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomHeatInfoResponse val2;
 					obj = (val2 = new C2SLobbyGetRoomHeatInfoResponse());
-					ProtoReader.NoteObject((object)val2, reader);
+					ProtoReader.NoteObject(val2, reader);
 				}
 				int watcher_nubmer = reader.ReadInt32();
 				obj.watcher_nubmer = watcher_nubmer;
@@ -747,7 +747,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomHeatInfoResponse val3;
 					obj = (val3 = new C2SLobbyGetRoomHeatInfoResponse());
-					ProtoReader.NoteObject((object)val3, reader);
+					ProtoReader.NoteObject(val3, reader);
 				}
 				int heat_nubmer = reader.ReadInt32();
 				obj.heat_nubmer = heat_nubmer;
@@ -759,7 +759,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomHeatInfoResponse val4;
 					obj = (val4 = new C2SLobbyGetRoomHeatInfoResponse());
-					ProtoReader.NoteObject((object)val4, reader);
+					ProtoReader.NoteObject(val4, reader);
 				}
 				int rank = reader.ReadInt32();
 				obj.rank = rank;
@@ -771,16 +771,16 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			C2SLobbyGetRoomHeatInfoResponse val5;
 			obj = (val5 = new C2SLobbyGetRoomHeatInfoResponse());
-			ProtoReader.NoteObject((object)val5, reader);
+			ProtoReader.NoteObject(val5, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyGetRoomInfoRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyGetRoomInfoRequest))
+		if (obj.GetType() != typeof(C2SLobbyGetRoomInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomInfoRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomInfoRequest), obj.GetType());
 		}
 		int num = obj.room_type;
 		if (num != 0)
@@ -796,7 +796,7 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyGetRoomInfoRequest Read(C2SLobbyGetRoomInfoRequest obj, ProtoReader reader)
@@ -812,9 +812,9 @@ public sealed partial class SocketSerializer : TypeModel
 					{
 						C2SLobbyGetRoomInfoRequest val;
 						obj = (val = new C2SLobbyGetRoomInfoRequest());
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 					}
-					reader.AppendExtensionData((IExtensible)(object)obj);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
@@ -822,7 +822,7 @@ public sealed partial class SocketSerializer : TypeModel
 					{
 						C2SLobbyGetRoomInfoRequest val2;
 						obj = (val2 = new C2SLobbyGetRoomInfoRequest());
-						ProtoReader.NoteObject((object)val2, reader);
+						ProtoReader.NoteObject(val2, reader);
 					}
 					// Read without a hint, matching the plain varint the writer emits for field 2.
 					long room_id = reader.ReadInt64();
@@ -835,7 +835,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomInfoRequest val3;
 					obj = (val3 = new C2SLobbyGetRoomInfoRequest());
-					ProtoReader.NoteObject((object)val3, reader);
+					ProtoReader.NoteObject(val3, reader);
 				}
 				int room_type = reader.ReadInt32();
 				obj.room_type = room_type;
@@ -845,16 +845,16 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			C2SLobbyGetRoomInfoRequest val4;
 			obj = (val4 = new C2SLobbyGetRoomInfoRequest());
-			ProtoReader.NoteObject((object)val4, reader);
+			ProtoReader.NoteObject(val4, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyGetRoomInfoResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyGetRoomInfoResponse))
+		if (obj.GetType() != typeof(C2SLobbyGetRoomInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomInfoResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyGetRoomInfoResponse), obj.GetType());
 		}
 		LobbyRoomInfo info = obj.info;
 		if (info != null)
@@ -862,11 +862,11 @@ public sealed partial class SocketSerializer : TypeModel
 			// This response nests LobbyRoomInfo, while the check and create responses nest
 			// LobbyRoomUnitInfo, so the two Write overloads are chosen by static type.
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)info, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(info, writer);
 			Write(info, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static C2SLobbyGetRoomInfoResponse Read(C2SLobbyGetRoomInfoResponse obj, ProtoReader reader)
@@ -880,9 +880,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomInfoResponse val;
 					obj = (val = new C2SLobbyGetRoomInfoResponse());
-					ProtoReader.NoteObject((object)val, reader);
+					ProtoReader.NoteObject(val, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 			}
 			else
 			{
@@ -890,7 +890,7 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					C2SLobbyGetRoomInfoResponse val2;
 					obj = (val2 = new C2SLobbyGetRoomInfoResponse());
-					ProtoReader.NoteObject((object)val2, reader);
+					ProtoReader.NoteObject(val2, reader);
 				}
 				// The existing info is handed to Read so a repeated field 1 merges into it.
 				LobbyRoomInfo info = obj.info;
@@ -908,16 +908,16 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			C2SLobbyGetRoomInfoResponse val3;
 			obj = (val3 = new C2SLobbyGetRoomInfoResponse());
-			ProtoReader.NoteObject((object)val3, reader);
+			ProtoReader.NoteObject(val3, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(C2SLobbyInviteRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(C2SLobbyInviteRequest))
+		if (obj.GetType() != typeof(C2SLobbyInviteRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyInviteRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SLobbyInviteRequest), obj.GetType());
 		}
 		long num = obj.invitee_user_id;
 		// A zero invitee_user_id is not written, so the receiver sees no field 1.
@@ -928,6 +928,6 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

@@ -56,8 +56,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A subclass throws, since its extra members have no
 		// field numbers here and would otherwise be dropped silently.
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyInviteResponse))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyInviteResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyInviteResponse))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyInviteResponse), obj.GetType());
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
@@ -92,8 +92,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyJoinLobbyRoomRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyJoinLobbyRoomRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyJoinLobbyRoomRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyJoinLobbyRoomRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyJoinLobbyRoomRequest), obj.GetType());
 		long val = obj.room_id;
 		if(val != default(long))
 		{
@@ -176,8 +176,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyJoinLobbyRoomResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyJoinLobbyRoomResponse))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyJoinLobbyRoomResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyJoinLobbyRoomResponse))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyJoinLobbyRoomResponse), obj.GetType());
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::protocol.C2SLobbyJoinLobbyRoomResponse Read(global::protocol.C2SLobbyJoinLobbyRoomResponse obj, global::ProtoBuf.ProtoReader source)
@@ -208,8 +208,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyKickRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyKickRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyKickRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyKickRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyKickRequest), obj.GetType());
 		long val = obj.user_id;
 		if(val != default(long))
 		{
@@ -257,8 +257,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyLeaveLobbyRoomRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyLeaveLobbyRoomRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyLeaveLobbyRoomRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyLeaveLobbyRoomRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyLeaveLobbyRoomRequest), obj.GetType());
 		long val = obj.room_id;
 		if(val != default(long))
 		{
@@ -319,8 +319,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(global::protocol.C2SLobbyLeaveLobbyRoomResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyLeaveLobbyRoomResponse))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyLeaveLobbyRoomResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyLeaveLobbyRoomResponse))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyLeaveLobbyRoomResponse), obj.GetType());
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::protocol.C2SLobbyLeaveLobbyRoomResponse Read(global::protocol.C2SLobbyLeaveLobbyRoomResponse obj, global::ProtoBuf.ProtoReader source)
@@ -351,8 +351,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyMoveRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyMoveRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyMoveRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyMoveRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyMoveRequest), obj.GetType());
 		int val = obj.x;
 		if(val != default(int))
 		{
@@ -421,8 +421,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyQuickJoinLobbyRoomRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomRequest), obj.GetType());
 		int val = obj.matchmaking_id;
 		if(val != default(int))
 		{
@@ -501,8 +501,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyQuickJoinLobbyRoomResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomResponse))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomResponse))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomResponse), obj.GetType());
 		long val = obj.room_id;
 		if(val != default(long))
 		{
@@ -550,8 +550,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyReadyRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyReadyRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReadyRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyReadyRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReadyRequest), obj.GetType());
 		int val = obj.ready;
 		if(val != default(int))
 		{
@@ -596,8 +596,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyReadyResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyReadyResponse))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReadyResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyReadyResponse))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReadyResponse), obj.GetType());
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
@@ -630,8 +630,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyRemindReadyRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyRemindReadyRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyRemindReadyRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyRemindReadyRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyRemindReadyRequest), obj.GetType());
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
@@ -665,8 +665,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyReplyInviteRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyReplyInviteRequest))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReplyInviteRequest), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyReplyInviteRequest))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReplyInviteRequest), obj.GetType());
 		long val = obj.inviter_user_id;
 		if(val != default(long))
 		{
@@ -796,8 +796,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::protocol.C2SLobbyReplyInviteResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType() != typeof(global::protocol.C2SLobbyReplyInviteResponse))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReplyInviteResponse), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::protocol.C2SLobbyReplyInviteResponse))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReplyInviteResponse), obj.GetType());
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>

@@ -19,8 +19,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created and registered with NoteObject before any nested
                     // read. The reader's reference tracking then already knows the parent while
                     // the children are read.
-                    if (object.ReferenceEquals((object)obj, null))
-                        global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckPackInfoResponse()), source);
+                    if (obj == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckPackInfoResponse(), source);
                     global::System.Collections.Generic.List<global::protocol.LuckPackInfo> value = obj.info;
                     if (value == null)
                         value = new global::System.Collections.Generic.List<global::protocol.LuckPackInfo>();
@@ -48,20 +48,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if (object.ReferenceEquals((object)obj, null))
-                        global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckPackInfoResponse()), source);
+                    if (obj == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckPackInfoResponse(), source);
                     // Fields with no case here are kept on obj as extension data. The matching
                     // Write re-emits them, so fields from a newer schema survive a read/write
                     // round trip.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         // An empty payload has no headers, so this is the only place the object gets created. Zero
         // bytes decode to a default instance, never to null.
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckPackInfoResponse()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckPackInfoResponse(), source);
         return obj;
     }
 
@@ -73,9 +73,9 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // The check is on the exact type. A subclass would carry members this writer cannot
         // encode, so it throws instead of silently dropping them.
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableDataRequest))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableDataRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableDataRequest), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::protocol.C2SLuckTableDataRequest Read(global::protocol.C2SLuckTableDataRequest obj, global::ProtoBuf.ProtoReader source)
@@ -85,18 +85,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // With no known fields, every incoming field goes to extension data, whatever its
             // number or wire type.
-            if (object.ReferenceEquals((object)obj, null))
-                global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDataRequest()), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            if (obj == null)
+                global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDataRequest(), source);
+            source.AppendExtensionData(obj);
         }
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDataRequest()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDataRequest(), source);
         return obj;
     }
 
     private static void Write(global::protocol.C2SLuckTableDataResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableDataResponse))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableDataResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableDataResponse), obj.GetType());
         // A null list and an empty list both write nothing. A reader therefore cannot tell them
         // apart, and both come back as "no elements".
@@ -108,7 +108,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 // The header here is (1 << 3) | 2 = 0x0A: field 1 with the length-delimited wire
                 // type. A length prefix for the element follows it.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -119,14 +119,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (global::protocol.LuckTableDataEgg current in egg)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Extension data always goes after the known fields. Unknown fields read earlier therefore
         // end up behind them in the output, whatever their original position.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::protocol.C2SLuckTableDataResponse Read(global::protocol.C2SLuckTableDataResponse obj, global::ProtoBuf.ProtoReader source)
@@ -138,8 +138,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (object.ReferenceEquals((object)obj, null))
-                        global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDataResponse()), source);
+                    if (obj == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDataResponse(), source);
                     global::System.Collections.Generic.List<global::protocol.LuckTableDataActivity> value1 = obj.activity;
                     if (value1 == null)
                         value1 = new global::System.Collections.Generic.List<global::protocol.LuckTableDataActivity>();
@@ -156,8 +156,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if (object.ReferenceEquals((object)obj, null))
-                        global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDataResponse()), source);
+                    if (obj == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDataResponse(), source);
                     global::System.Collections.Generic.List<global::protocol.LuckTableDataEgg> value2 = obj.egg;
                     if (value2 == null)
                         value2 = new global::System.Collections.Generic.List<global::protocol.LuckTableDataEgg>();
@@ -174,21 +174,21 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if (object.ReferenceEquals((object)obj, null))
-                        global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDataResponse()), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    if (obj == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDataResponse(), source);
+                    source.AppendExtensionData(obj);
                     continue;
                 }
             }
         }
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDataResponse()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDataResponse(), source);
         return obj;
     }
 
     private static void Write(global::protocol.C2SLuckTableDrawRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableDrawRequest))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableDrawRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableDrawRequest), obj.GetType());
         // Zero is skipped. The reader leaves the field at its default of 0, so "absent" and "0"
         // decode the same. A negative value is still written, as a sign-extended 10-byte varint.
@@ -205,7 +205,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::protocol.C2SLuckTableDrawRequest Read(global::protocol.C2SLuckTableDrawRequest obj, global::ProtoBuf.ProtoReader source)
@@ -217,8 +217,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawRequest()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawRequest(), source);
                         // If the same field appears more than once, each read overwrites the last,
                         // so the final occurrence wins.
                         int num2 = source.ReadInt32();
@@ -227,23 +227,23 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawRequest()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawRequest(), source);
                         int num2 = source.ReadInt32();
                         obj.times = num2;
                         continue;
                     }
                 default :
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawRequest()), source);
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawRequest(), source);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
             }
         }
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawRequest()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawRequest(), source);
         return obj;
     }
 
@@ -253,7 +253,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2SLuckTableDrawResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableDrawResponse))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableDrawResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableDrawResponse), obj.GetType());
         int num = obj.luck;
         if (num != 0)
@@ -267,7 +267,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (profile != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) profile, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
             Write(profile, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -275,7 +275,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         if (itemchange != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemchange, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemchange, dest);
             Write(itemchange, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -286,7 +286,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // The header for field 5 with the length-delimited type is (5 << 3) | 2 = 0x2A.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -300,7 +300,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 // numbers 6 and 7. Swapping the numbers on one side would swap the two lists
                 // without any error.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -311,12 +311,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (global::protocol.LuckTableReward current in eggReward)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::protocol.C2SLuckTableDrawResponse Read(global::protocol.C2SLuckTableDrawResponse obj, global::ProtoBuf.ProtoReader source)
@@ -330,16 +330,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 // extension data.
                 case 2:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
                         int num2 = source.ReadInt32();
                         obj.luck = num2;
                         continue;
                     }
                 case 3:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
                         // The current profile is passed in, so a second field-3 occurrence merges
                         // into the same instance instead of replacing it. This follows the
                         // protobuf rule for repeated singular messages.
@@ -358,8 +358,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
                         // This uses the same merge-on-repeat rule as profile: an existing
                         // itemchange is passed in and extended, not replaced.
                         global::protocol.ItemChangeInfo itemchange = obj.itemchange;
@@ -375,8 +375,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
                         global::System.Collections.Generic.List<global::protocol.PrizeShowItem> value = obj.prize_show_item;
                         if (value == null)
                             value = new global::System.Collections.Generic.List<global::protocol.PrizeShowItem>();
@@ -393,8 +393,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
                         global::System.Collections.Generic.List<global::protocol.LuckTableReward> value = obj.reward;
                         if (value == null)
                             value = new global::System.Collections.Generic.List<global::protocol.LuckTableReward>();
@@ -411,8 +411,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
                         // Field 7 reads the same element type as field 6. Only the field number
                         // decides which list an element belongs to.
                         global::System.Collections.Generic.List<global::protocol.LuckTableReward> value = obj.egg_reward;
@@ -431,23 +431,23 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
             }
         }
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableDrawResponse()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableDrawResponse(), source);
         return obj;
     }
 
     private static void Write(global::protocol.C2SLuckTableInfoRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableInfoRequest))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableInfoRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableInfoRequest), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::protocol.C2SLuckTableInfoRequest Read(global::protocol.C2SLuckTableInfoRequest obj, global::ProtoBuf.ProtoReader source)
@@ -455,12 +455,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            if (object.ReferenceEquals((object)obj, null))
-                global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoRequest()), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            if (obj == null)
+                global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoRequest(), source);
+            source.AppendExtensionData(obj);
         }
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoRequest()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoRequest(), source);
         return obj;
     }
 
@@ -470,7 +470,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2SLuckTableInfoResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableInfoResponse))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableInfoResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableInfoResponse), obj.GetType());
         int num1 = obj.activity_id;
         if (num1 != 0)
@@ -498,7 +498,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (global::protocol.LuckTableOptional current in commonRecord)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -511,7 +511,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 // Field 50 needs a two-byte header: (50 << 3) | 2 = 402, encoded as the varint
                 // bytes 0x92 0x03. Each element costs one byte more than the fields below 16.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -526,7 +526,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::protocol.C2SLuckTableInfoResponse Read(global::protocol.C2SLuckTableInfoResponse obj, global::ProtoBuf.ProtoReader source)
@@ -538,32 +538,32 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
                         int num2 = source.ReadInt32();
                         obj.activity_id = num2;
                         continue;
                     }
                 case 2:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
                         int num2 = source.ReadInt32();
                         obj.common_luck = num2;
                         continue;
                     }
                 case 3:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
                         int num2 = source.ReadInt32();
                         obj.advanced_luck = num2;
                         continue;
                     }
                 case 4:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
                         global::System.Collections.Generic.List<global::protocol.LuckTableOptional> commonRecord = obj.common_record;
                         if (commonRecord == null)
                             commonRecord = new global::System.Collections.Generic.List<global::protocol.LuckTableOptional>();
@@ -582,8 +582,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                 // extension data, and the list comes back empty.
                 case 50:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
                         global::System.Collections.Generic.List<global::protocol.LuckTableOptional> advancedRecord = obj.advanced_record;
                         if (advancedRecord == null)
                             advancedRecord = new global::System.Collections.Generic.List<global::protocol.LuckTableOptional>();
@@ -600,23 +600,23 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 51:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
                         int num2 = source.ReadInt32();
                         obj.if_rule_viewed = num2;
                         continue;
                     }
                 default:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
             }
         }
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableInfoResponse()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableInfoResponse(), source);
         return obj;
     }
 
@@ -626,7 +626,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2SLuckTableOptionalRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableOptionalRequest))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableOptionalRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableOptionalRequest), obj.GetType());
         int num1 = obj.jackpot;
         if (num1 != 0)
@@ -646,7 +646,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::protocol.C2SLuckTableOptionalRequest Read(global::protocol.C2SLuckTableOptionalRequest obj, global::ProtoBuf.ProtoReader source)
@@ -658,39 +658,39 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableOptionalRequest()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableOptionalRequest(), source);
                         int num2 = source.ReadInt32();
                         obj.jackpot = num2;
                         continue;
                     }
                 case 2:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableOptionalRequest()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableOptionalRequest(), source);
                         int num2 = source.ReadInt32();
                         obj.id = num2;
                         continue;
                     }
                 case 3:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableOptionalRequest()), source);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableOptionalRequest(), source);
                         int num2 = source.ReadInt32();
                         obj.item_id = num2;
                         continue;
                     }
                 default:
                     {
-                        if (object.ReferenceEquals((object)obj, null))
-                            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableOptionalRequest()), source);
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        if (obj == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableOptionalRequest(), source);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
             }
         }
-        if (object.ReferenceEquals((object)obj, null))
-            global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protocol.C2SLuckTableOptionalRequest()), source);
+        if (obj == null)
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.C2SLuckTableOptionalRequest(), source);
         return obj;
     }
 
@@ -701,7 +701,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.C2SLuckTableOptionalResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) obj.GetType() != (object) typeof (global::protocol.C2SLuckTableOptionalResponse))
+        if (obj.GetType() != typeof (global::protocol.C2SLuckTableOptionalResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protocol.C2SLuckTableOptionalResponse), obj.GetType());
         int num1 = obj.jackpot;
         if (num1 != 0)
@@ -721,6 +721,6 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

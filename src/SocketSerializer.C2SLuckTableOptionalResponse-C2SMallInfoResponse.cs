@@ -20,7 +20,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // case the object is created on the first field, and NoteObject registers
                         // it with the reader before any more data is read. This same guard repeats
                         // in every case because fields can arrive in any order.
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SLuckTableOptionalResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -33,7 +33,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SLuckTableOptionalResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -44,7 +44,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SLuckTableOptionalResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -57,16 +57,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             // Any field number not matched above ends up here. Its raw bytes are kept as extension
             // data, so unknown fields from a newer schema survive the read, and Write emits them
             // again.
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SLuckTableOptionalResponse();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
         // An empty message has no headers at all. Creating the instance here means Read never
         // returns null, even for zero bytes of input.
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SLuckTableOptionalResponse();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -78,9 +78,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // The exact-type check rejects subclasses, because this method only knows the fields of
         // C2SMailListRequest and any extra data in a derived instance would be silently dropped.
         // value must not be null, since GetType is called on it first.
-        if (((object)value).GetType() != typeof(protocol.C2SMailListRequest))
+        if (value.GetType() != typeof(protocol.C2SMailListRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMailListRequest), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMailListRequest), value.GetType());
         }
         long num = value.max_mail_id;
         // Zero is the default and is skipped. The reader leaves an absent field untouched, so 0
@@ -95,7 +95,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // Extension data is written last, after the known fields in ascending order, so unknown
         // fields kept by Read are sent back unchanged.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static protocol.C2SMailListRequest Read(protocol.C2SMailListRequest value, ProtoBuf.ProtoReader source)
     {
@@ -106,7 +106,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMailListRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -121,14 +121,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SMailListRequest();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SMailListRequest();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -137,11 +137,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SMailListResponse value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(protocol.C2SMailListResponse))
+        if (value.GetType() != typeof(protocol.C2SMailListResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMailListResponse), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMailListResponse), value.GetType());
         }
-        if (((object)value.maillist) != null)
+        if (value.maillist != null)
         {
             System.Collections.Generic.List<protocol.MailInfo> obj = value.maillist;
             // Each mail entry gets its own field-1 header. A null list and an empty list both
@@ -153,12 +153,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 // prefix and EndSubItem fills it in once the nested Write returns, so the two
                 // calls must stay paired around it.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static protocol.C2SMailListResponse Read(protocol.C2SMailListResponse value, ProtoBuf.ProtoReader source)
     {
@@ -169,7 +169,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMailListResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -201,14 +201,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SMailListResponse();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SMailListResponse();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -217,9 +217,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SMallBuyGiftRequest value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(protocol.C2SMallBuyGiftRequest))
+        if (value.GetType() != typeof(protocol.C2SMallBuyGiftRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyGiftRequest), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyGiftRequest), value.GetType());
         }
         int num = value.mall_id;
         if (num != 0)
@@ -236,7 +236,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static protocol.C2SMallBuyGiftRequest Read(protocol.C2SMallBuyGiftRequest value, ProtoBuf.ProtoReader source)
     {
@@ -248,7 +248,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -259,7 +259,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -269,14 +269,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SMallBuyGiftRequest();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SMallBuyGiftRequest();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -285,9 +285,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SMallBuyGiftResponse value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(protocol.C2SMallBuyGiftResponse))
+        if (value.GetType() != typeof(protocol.C2SMallBuyGiftResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyGiftResponse), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyGiftResponse), value.GetType());
         }
         int num = value.mall_id;
         if (num != 0)
@@ -303,21 +303,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // Single sub-messages are written only when set. A null profile or itemchange produces no
         // bytes, and the reader then keeps its own value.
-        if (((object)value.profile) != null)
+        if (value.profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)value.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.profile, dest);
             Write(value.profile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        if (((object)value.itemchange) != null)
+        if (value.itemchange != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem((object)value.itemchange, dest);
+            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(value.itemchange, dest);
             Write(value.itemchange, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
         }
-        if (((object)value.prize_show_item) != null)
+        if (value.prize_show_item != null)
         {
             // prize_show_item here is a list of PrizeShowItem written as repeated field 5, one
             // header per entry.
@@ -326,24 +326,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 protocol.PrizeShowItem item = ((System.Collections.Generic.List<protocol.PrizeShowItem>)obj)[i];
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
             }
         }
-        if (((object)value.mall_buy_info) != null)
+        if (value.mall_buy_info != null)
         {
             System.Collections.Generic.List<protocol.MallBuyInfoItem> obj = value.mall_buy_info;
             for (int i = 0; i < ((System.Collections.Generic.List<protocol.MallBuyInfoItem>)obj).Count; i++)
             {
                 protocol.MallBuyInfoItem item = ((System.Collections.Generic.List<protocol.MallBuyInfoItem>)obj)[i];
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// The reply carries two scalars, two single sub-messages and two repeated lists. Any field may
@@ -358,7 +358,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -369,7 +369,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -380,7 +380,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -393,7 +393,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // when it is non-null, so this path never clears an existing profile.
                         protocol.PlayerProfile readProfile = Read(existingProfile, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if (((object)readProfile) != null)
+                        if (readProfile != null)
                         {
                             value.profile = readProfile;
                         }
@@ -401,7 +401,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -413,7 +413,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // existing instance goes in, and a null result leaves the field as it was.
                         protocol.ItemChangeInfo readItemChange = Read(existingItemChange, source);
                         ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                        if (((object)readItemChange) != null)
+                        if (readItemChange != null)
                         {
                             value.itemchange = readItemChange;
                         }
@@ -421,7 +421,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -444,7 +444,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyGiftResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -466,14 +466,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SMallBuyGiftResponse();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SMallBuyGiftResponse();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -486,9 +486,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMallBuyRequest value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(protocol.C2SMallBuyRequest))
+        if (value.GetType() != typeof(protocol.C2SMallBuyRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyRequest), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyRequest), value.GetType());
         }
         int num = value.mall_id;
         if (num != 0)
@@ -522,7 +522,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads the five int32 fields in any order. Later duplicates overwrite earlier ones, and
@@ -538,7 +538,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -549,7 +549,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -560,7 +560,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -571,7 +571,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -582,7 +582,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -592,14 +592,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SMallBuyRequest();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SMallBuyRequest();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -612,9 +612,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMallBuyResponse value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(protocol.C2SMallBuyResponse))
+        if (value.GetType() != typeof(protocol.C2SMallBuyResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyResponse), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallBuyResponse), value.GetType());
         }
         int num = value.mall_id;
         if (num != 0)
@@ -640,36 +640,36 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
-        if (((object)value.product_buy_info) != null)
+        if (value.product_buy_info != null)
         {
             System.Collections.Generic.List<protocol.ProductBuyInfo> obj = value.product_buy_info;
             for (int i = 0; i < ((System.Collections.Generic.List<protocol.ProductBuyInfo>)obj).Count; i++)
             {
                 protocol.ProductBuyInfo item = ((System.Collections.Generic.List<protocol.ProductBuyInfo>)obj)[i];
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
             }
         }
-        if (((object)value.profile) != null)
+        if (value.profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem((object)value.profile, dest);
+            ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(value.profile, dest);
             Write(value.profile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
         }
-        if (((object)value.prize_show_item) != null)
+        if (value.prize_show_item != null)
         {
             // Unlike in the gift reply, prize_show_item here is a single PrizeShowItemsInfo
             // message under field 7, not a list. The Read method merges it into the existing
             // instance.
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem((object)value.prize_show_item, dest);
+            ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem(value.prize_show_item, dest);
             Write(value.prize_show_item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static protocol.C2SMallBuyResponse Read(protocol.C2SMallBuyResponse value, ProtoBuf.ProtoReader source)
     {
@@ -680,7 +680,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -691,7 +691,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -702,7 +702,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -713,7 +713,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -724,7 +724,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -747,7 +747,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -759,7 +759,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                         protocol.PlayerProfile readProfile = Read(existingProfile, source);
                         ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        if (((object)readProfile) != null)
+                        if (readProfile != null)
                         {
                             value.profile = readProfile;
                         }
@@ -767,7 +767,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallBuyResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -779,21 +779,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // merge into the same PrizeShowItemsInfo, and they do not build a list.
                         protocol.PrizeShowItemsInfo readPrizeShow = Read(existingPrizeShow, source);
                         ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                        if (((object)readPrizeShow) != null)
+                        if (readPrizeShow != null)
                         {
                             value.prize_show_item = readPrizeShow;
                         }
                         continue;
                     }
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SMallBuyResponse();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SMallBuyResponse();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -802,9 +802,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SMallInfoRequest value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(protocol.C2SMallInfoRequest))
+        if (value.GetType() != typeof(protocol.C2SMallInfoRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallInfoRequest), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallInfoRequest), value.GetType());
         }
         int num = value.mall_id;
         if (num != 0)
@@ -812,7 +812,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// A single optional int32. An empty input still yields a new C2SMallInfoRequest with mall_id
@@ -827,7 +827,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (((object)value) == null)
+                        if (value == null)
                         {
                             value = new protocol.C2SMallInfoRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -837,14 +837,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 value = new protocol.C2SMallInfoRequest();
                 ProtoBuf.ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
-        if (((object)value) == null)
+        if (value == null)
         {
             value = new protocol.C2SMallInfoRequest();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -853,27 +853,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SMallInfoResponse value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(protocol.C2SMallInfoResponse))
+        if (value.GetType() != typeof(protocol.C2SMallInfoResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallInfoResponse), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMallInfoResponse), value.GetType());
         }
         // mall_info is optional. When it is null, nothing is written for field 1, and a reader
         // keeps its own value.
-        if (((object)value.mall_info) != null)
+        if (value.mall_info != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)value.mall_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.mall_info, dest);
             Write(value.mall_info, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        if (((object)value.product_buy_info) != null)
+        if (value.product_buy_info != null)
         {
             System.Collections.Generic.List<protocol.ProductBuyInfo> obj = value.product_buy_info;
             for (int i = 0; i < ((System.Collections.Generic.List<protocol.ProductBuyInfo>)obj).Count; i++)
             {
                 protocol.ProductBuyInfo item = ((System.Collections.Generic.List<protocol.ProductBuyInfo>)obj)[i];
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
             }
@@ -889,18 +889,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // mall_buy_info uses repeated field 5 here, while the gift reply uses field 6 for the same
         // element type. The number comes from each message's schema and is not shared between
         // them.
-        if (((object)value.mall_buy_info) != null)
+        if (value.mall_buy_info != null)
         {
             System.Collections.Generic.List<protocol.MallBuyInfoItem> obj2 = value.mall_buy_info;
             for (int j = 0; j < ((System.Collections.Generic.List<protocol.MallBuyInfoItem>)obj2).Count; j++)
             {
                 protocol.MallBuyInfoItem item2 = ((System.Collections.Generic.List<protocol.MallBuyInfoItem>)obj2)[j];
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem((object)item2, dest);
+                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
                 Write(item2, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

@@ -128,7 +128,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.C2SMasterGetAllRequest object_, ProtoBuf.ProtoWriter writer_) {
         // The type must match exactly. A derived type is rejected because this writer only emits
         // the declared fields, and ThrowUnexpectedSubtype throws.
-        if ((object)(object_).GetType() != (object)typeof(protocol.C2SMasterGetAllRequest)) {
+        if (object_.GetType() != typeof(protocol.C2SMasterGetAllRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterGetAllRequest), (object_).GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(object_ , writer_);
@@ -158,7 +158,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// sub-messages, then 21 to 23 as repeated elements. Extension data comes last.
     /// </summary>
     private static void Write(protocol.C2SMasterGetAllResponse object_, ProtoBuf.ProtoWriter writer_) {
-        if ((object)(object_).GetType() != (object)typeof(protocol.C2SMasterGetAllResponse)) {
+        if (object_.GetType() != typeof(protocol.C2SMasterGetAllResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterGetAllResponse), (object_).GetType());
         }
 
@@ -425,7 +425,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// Only template_id is carried, as field 1. Extension data follows it.
     /// </summary>
     private static void Write(protocol.C2SMasterHalidomStarUpRequest object_, ProtoBuf.ProtoWriter writer_) {
-        if ((object)(object_).GetType() != (object)typeof(protocol.C2SMasterHalidomStarUpRequest)) {
+        if (object_.GetType() != typeof(protocol.C2SMasterHalidomStarUpRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterHalidomStarUpRequest), (object_).GetType());
         }
         int int_ = (int) object_.template_id;
@@ -472,7 +472,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// Halidom is written as field 1 and profile as field 2, and each null member is omitted.
     /// </summary>
     private static void Write(protocol.C2SMasterHalidomStarUpResponse object_, ProtoBuf.ProtoWriter writer_) {
-        if ((object)(object_).GetType() != (object)typeof(protocol.C2SMasterHalidomStarUpResponse)) {
+        if (object_.GetType() != typeof(protocol.C2SMasterHalidomStarUpResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterHalidomStarUpResponse), (object_).GetType());
         }
         protocol.MasterHalidomInfo object_halidom = (protocol.MasterHalidomInfo) object_.halidom;
@@ -547,7 +547,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// template_id 7 give 08 02 18 07. Field 3's header is 3 &lt;&lt; 3 = 0x18.
     /// </summary>
     private static void Write(protocol.C2SMasterInlayStoneRequest object_, ProtoBuf.ProtoWriter writer_) {
-        if ((object)(object_).GetType() != (object)typeof(protocol.C2SMasterInlayStoneRequest)) {
+        if (object_.GetType() != typeof(protocol.C2SMasterInlayStoneRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterInlayStoneRequest), (object_).GetType());
         }
         int int_equip_pos = (int) object_.equip_pos;
@@ -624,7 +624,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// below, or fields land in extension data instead of their members.
     /// </summary>
     private static void Write(protocol.C2SMasterInlayStoneResponse object_, ProtoBuf.ProtoWriter writer_) {
-        if ((object)(object_).GetType() != (object)typeof(protocol.C2SMasterInlayStoneResponse)) {
+        if (object_.GetType() != typeof(protocol.C2SMasterInlayStoneResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterInlayStoneResponse), (object_).GetType());
         }
 
@@ -764,7 +764,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// Only template_id is carried, as field 1, and it is omitted when zero.
     /// </summary>
     private static void Write(protocol.C2SMasterIntensifyEquipRequest object_, ProtoBuf.ProtoWriter writer_) {
-        if ((object)(object_).GetType() != (object)typeof(protocol.C2SMasterIntensifyEquipRequest)) {
+        if (object_.GetType() != typeof(protocol.C2SMasterIntensifyEquipRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterIntensifyEquipRequest), (object_).GetType());
         }
         int int_ = (int) object_.template_id;

@@ -138,8 +138,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass has fields this method does not know, so
         // writing it here would silently lose them. ThrowUnexpectedSubtype rejects it instead.
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownFightSoulRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownFightSoulRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutDownFightSoulRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownFightSoulRequest), instance.GetType());
         int num0 = instance.scheme_index;
         // Zero is the proto3-style default and is skipped. On read, an absent field leaves the
         // property at its default, so a zero value still round-trips.
@@ -220,8 +220,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutDownFightSoulResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownFightSoulResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownFightSoulResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutDownFightSoulResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownFightSoulResponse), instance.GetType());
         // A null nested message is omitted entirely. On read, an absent field 1 leaves scheme
         // unchanged.
         if (instance.scheme != null)
@@ -319,8 +319,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutDownJewelryRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownJewelryRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutDownJewelryRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryRequest), instance.GetType());
         int num0 = instance.jewelry_pos;
         if (num0 != default(int))
         {
@@ -397,8 +397,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutDownJewelryResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownJewelryResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutDownJewelryResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryResponse), instance.GetType());
         // Each list element is written under its own field 1 header, in the unpacked form. An
         // empty or null list writes nothing, and a reader cannot tell the two apart.
         if (instance.jewelrychange != null)
@@ -553,8 +553,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutDownTopstoneRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownTopstoneRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutDownTopstoneRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneRequest), instance.GetType());
         int num0 = instance.pos;
         if (num0 != default(int))
         {
@@ -612,8 +612,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutDownTopstoneResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutDownTopstoneResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutDownTopstoneResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneResponse), instance.GetType());
         if (instance.topstone != null)
         {
 
@@ -793,8 +793,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnAccessoryRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnAccessoryRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnAccessoryRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryRequest), instance.GetType());
         int num0 = instance.accessory_pos;
         if (num0 != default(int))
         {
@@ -941,8 +941,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnAccessoryResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnAccessoryResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnAccessoryResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -978,8 +978,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnFightSoulRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnFightSoulRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnFightSoulRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnFightSoulRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnFightSoulRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1015,8 +1015,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnFightSoulResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnFightSoulResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnFightSoulResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnFightSoulResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnFightSoulResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1052,8 +1052,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnJewelryRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnJewelryRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnJewelryRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnJewelryRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnJewelryRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1089,8 +1089,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnJewelryResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnJewelryResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnJewelryResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnJewelryResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnJewelryResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1126,8 +1126,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnTopstoneRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnTopstoneRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnTopstoneRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnTopstoneRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnTopstoneRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1163,8 +1163,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterPutOnTopstoneResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterPutOnTopstoneResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnTopstoneResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterPutOnTopstoneResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnTopstoneResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1200,8 +1200,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterTopstoneActiveRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstoneActiveRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstoneActiveRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterTopstoneActiveRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstoneActiveRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1237,8 +1237,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterTopstoneActiveResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstoneActiveResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstoneActiveResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterTopstoneActiveResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstoneActiveResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1274,8 +1274,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterTopstonePosInfoRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstonePosInfoRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstonePosInfoRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterTopstonePosInfoRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstonePosInfoRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1311,8 +1311,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterTopstonePosInfoResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterTopstonePosInfoResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstonePosInfoResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterTopstonePosInfoResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterTopstonePosInfoResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1348,8 +1348,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterUpgradeStoneRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterUpgradeStoneRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterUpgradeStoneRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterUpgradeStoneRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterUpgradeStoneRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1385,8 +1385,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterUpgradeStoneResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterUpgradeStoneResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterUpgradeStoneResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterUpgradeStoneResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterUpgradeStoneResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1422,8 +1422,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterWuXingLuLevelUpRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuLevelUpRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuLevelUpRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterWuXingLuLevelUpRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuLevelUpRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1459,8 +1459,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterWuXingLuLevelUpResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuLevelUpResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuLevelUpResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterWuXingLuLevelUpResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuLevelUpResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1496,8 +1496,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterWuXingLuStarUpRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStarUpRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStarUpRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterWuXingLuStarUpRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStarUpRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1533,8 +1533,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterWuXingLuStarUpResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStarUpResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStarUpResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterWuXingLuStarUpResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStarUpResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1570,8 +1570,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterWuXingLuStudyUpRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStudyUpRequest))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStudyUpRequest), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterWuXingLuStudyUpRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStudyUpRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -1607,8 +1607,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SMasterWuXingLuStudyUpResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof(protocol.C2SMasterWuXingLuStudyUpResponse))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStudyUpResponse), ((object) instance).GetType());
+        if (instance.GetType() != typeof(protocol.C2SMasterWuXingLuStudyUpResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterWuXingLuStudyUpResponse), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>

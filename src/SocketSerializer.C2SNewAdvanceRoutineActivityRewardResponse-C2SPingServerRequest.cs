@@ -13,8 +13,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws rather than being written
         // with its extra members dropped without notice. Every Write below makes the same check.
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNewAdvanceRoutineActivityRewardResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewAdvanceRoutineActivityRewardResponse), ((object)message).GetType());
+        if (message.GetType() != typeof(protocol.C2SNewAdvanceRoutineActivityRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewAdvanceRoutineActivityRewardResponse), message.GetType());
         protocol.PlayerProfile profile = message.profile;
         // A null profile leaves field 1 out entirely. A reader then keeps whatever profile its
         // target instance already had.
@@ -25,7 +25,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must wrap the nested Write with the same token, because
             // the length prefix is only known once the nested body is complete.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)profile, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
             Write(profile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -38,7 +38,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             foreach (protocol.ConvertItem convertItem in convertItems)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)convertItem, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(convertItem, writer);
                 Write(convertItem, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -49,14 +49,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             foreach (protocol.PrizeShowItem prizeShowItem in showItems)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)prizeShowItem, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(prizeShowItem, writer);
                 Write(prizeShowItem, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields captured by an earlier Read are written again after the known ones. A
         // message passed through this code therefore keeps fields this type does not model.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -74,10 +74,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 // The instance is created only once a field is seen, and NoteObject registers it
                 // with the reader before any of its content is read. Every branch repeats this so
                 // that any first field, known or unknown, has a target.
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNewAdvanceRoutineActivityRewardResponse routineActivityRewardResponse = new protocol.C2SNewAdvanceRoutineActivityRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)routineActivityRewardResponse, reader);
+                    ProtoBuf.ProtoReader.NoteObject(routineActivityRewardResponse, reader);
                     message = routineActivityRewardResponse;
                 }
                 // The current profile is passed in, so a second field 1 merges into it instead of
@@ -93,10 +93,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 2)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNewAdvanceRoutineActivityRewardResponse routineActivityRewardResponse = new protocol.C2SNewAdvanceRoutineActivityRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)routineActivityRewardResponse, reader);
+                    ProtoBuf.ProtoReader.NoteObject(routineActivityRewardResponse, reader);
                     message = routineActivityRewardResponse;
                 }
                 List<protocol.ConvertItem> list = message.prize_convert_item;
@@ -119,10 +119,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 3)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNewAdvanceRoutineActivityRewardResponse routineActivityRewardResponse = new protocol.C2SNewAdvanceRoutineActivityRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)routineActivityRewardResponse, reader);
+                    ProtoBuf.ProtoReader.NoteObject(routineActivityRewardResponse, reader);
                     message = routineActivityRewardResponse;
                 }
                 List<protocol.PrizeShowItem> list = message.prize_show_item;
@@ -140,23 +140,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNewAdvanceRoutineActivityRewardResponse routineActivityRewardResponse = new protocol.C2SNewAdvanceRoutineActivityRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)routineActivityRewardResponse, reader);
+                    ProtoBuf.ProtoReader.NoteObject(routineActivityRewardResponse, reader);
                     message = routineActivityRewardResponse;
                 }
                 // Unrecognised field numbers are stored as extension data rather than skipped, so
                 // Write can send them back unchanged.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // Input with no fields at all still yields a new instance, so this method never returns
         // null.
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNewAdvanceRoutineActivityRewardResponse routineActivityRewardResponse1 = new protocol.C2SNewAdvanceRoutineActivityRewardResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)routineActivityRewardResponse1, reader);
+            ProtoBuf.ProtoReader.NoteObject(routineActivityRewardResponse1, reader);
             message = routineActivityRewardResponse1;
         }
         return message;
@@ -168,9 +168,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNewMythicDrawRewardRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNewMythicDrawRewardRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicDrawRewardRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNewMythicDrawRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicDrawRewardRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -182,18 +182,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNewMythicDrawRewardRequest instance = new protocol.C2SNewMythicDrawRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 message = instance;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNewMythicDrawRewardRequest instance = new protocol.C2SNewMythicDrawRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -204,9 +204,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNewMythicDrawRewardResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNewMythicDrawRewardResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicDrawRewardResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNewMythicDrawRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicDrawRewardResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -218,18 +218,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNewMythicDrawRewardResponse responseMsg = new protocol.C2SNewMythicDrawRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)responseMsg, reader);
+                ProtoBuf.ProtoReader.NoteObject(responseMsg, reader);
                 message = responseMsg;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNewMythicDrawRewardResponse responseMsg = new protocol.C2SNewMythicDrawRewardResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)responseMsg, reader);
+            ProtoBuf.ProtoReader.NoteObject(responseMsg, reader);
             message = responseMsg;
         }
         return message;
@@ -240,9 +240,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNewMythicInfoRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNewMythicInfoRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicInfoRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNewMythicInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicInfoRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -253,18 +253,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNewMythicInfoRequest instance = new protocol.C2SNewMythicInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 message = instance;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNewMythicInfoRequest instance = new protocol.C2SNewMythicInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -272,9 +272,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(protocol.C2SNewMythicInfoResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNewMythicInfoResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicInfoResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNewMythicInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicInfoResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SNewMythicInfoResponse Read(protocol.C2SNewMythicInfoResponse message, ProtoBuf.ProtoReader reader)
@@ -282,18 +282,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNewMythicInfoResponse responseMsg = new protocol.C2SNewMythicInfoResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)responseMsg, reader);
+                ProtoBuf.ProtoReader.NoteObject(responseMsg, reader);
                 message = responseMsg;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNewMythicInfoResponse responseMsg = new protocol.C2SNewMythicInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)responseMsg, reader);
+            ProtoBuf.ProtoReader.NoteObject(responseMsg, reader);
             message = responseMsg;
         }
         return message;
@@ -304,9 +304,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNewMythicWordRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNewMythicWordRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicWordRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNewMythicWordRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicWordRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -317,18 +317,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNewMythicWordRequest instance = new protocol.C2SNewMythicWordRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 message = instance;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNewMythicWordRequest instance = new protocol.C2SNewMythicWordRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -336,9 +336,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(protocol.C2SNewMythicWordResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNewMythicWordResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicWordResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNewMythicWordResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNewMythicWordResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SNewMythicWordResponse Read(protocol.C2SNewMythicWordResponse message, ProtoBuf.ProtoReader reader)
@@ -346,18 +346,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNewMythicWordResponse instance = new protocol.C2SNewMythicWordResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 message = instance;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNewMythicWordResponse instance = new protocol.C2SNewMythicWordResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -368,9 +368,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNightmareTeamInfoRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNightmareTeamInfoRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareTeamInfoRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNightmareTeamInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareTeamInfoRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -381,18 +381,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNightmareTeamInfoRequest request = new protocol.C2SNightmareTeamInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNightmareTeamInfoRequest request = new protocol.C2SNightmareTeamInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -403,18 +403,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNightmareTeamInfoResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNightmareTeamInfoResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareTeamInfoResponse), ((object)message).GetType());
+        if (message.GetType() != typeof(protocol.C2SNightmareTeamInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareTeamInfoResponse), message.GetType());
         protocol.NightmareTeamInfo team = message.nightmare_team;
         // A null team omits field 1, so a reader keeps its current team value.
         if (team != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)team, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(team, writer);
             Write(team, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SNightmareTeamInfoResponse Read(protocol.C2SNightmareTeamInfoResponse message, ProtoBuf.ProtoReader reader)
@@ -424,10 +424,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (field == 1)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareTeamInfoResponse response = new protocol.C2SNightmareTeamInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 // The existing team is passed in, so repeated field 1 occurrences merge into one
@@ -442,19 +442,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareTeamInfoResponse response = new protocol.C2SNightmareTeamInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNightmareTeamInfoResponse response = new protocol.C2SNightmareTeamInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -462,8 +462,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(protocol.C2SNightmareThreeStarRewardRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNightmareThreeStarRewardRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareThreeStarRewardRequest), ((object)message).GetType());
+        if (message.GetType() != typeof(protocol.C2SNightmareThreeStarRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareThreeStarRewardRequest), message.GetType());
         // Zero is the default and is not written, so copyid 0 and an absent field look the same on
         // the wire, and a reader leaves copyid unchanged in both cases. For example, copyid 5
         // encodes as the two bytes 08 05: header (1 << 3) | 0 = 8, then the varint 5.
@@ -474,7 +474,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             // A negative copyid is written as a 10-byte varint under protobuf int32 encoding.
             ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SNightmareThreeStarRewardRequest Read(protocol.C2SNightmareThreeStarRewardRequest message, ProtoBuf.ProtoReader reader)
@@ -484,10 +484,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (field == 1)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareThreeStarRewardRequest request = new protocol.C2SNightmareThreeStarRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     message = request;
                 }
                 // If field 1 occurs more than once, the last value wins.
@@ -496,19 +496,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareThreeStarRewardRequest request = new protocol.C2SNightmareThreeStarRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     message = request;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNightmareThreeStarRewardRequest request = new protocol.C2SNightmareThreeStarRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -516,15 +516,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(protocol.C2SNightmareThreeStarRewardResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNightmareThreeStarRewardResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareThreeStarRewardResponse), ((object)message).GetType());
+        if (message.GetType() != typeof(protocol.C2SNightmareThreeStarRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNightmareThreeStarRewardResponse), message.GetType());
         // Writes profile (1), item change (2) and one entry per show item (3), each
         // length-prefixed, then extension data.
         protocol.PlayerProfile profile = message.profile;
         if (profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)profile, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
             Write(profile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -533,7 +533,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (itemChange != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)itemChange, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemChange, writer);
             Write(itemChange, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -543,12 +543,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             foreach (protocol.PrizeShowItem prizeShowItem in showItems)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)prizeShowItem, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(prizeShowItem, writer);
                 Write(prizeShowItem, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SNightmareThreeStarRewardResponse Read(protocol.C2SNightmareThreeStarRewardResponse message, ProtoBuf.ProtoReader reader)
@@ -558,10 +558,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (field == 1)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareThreeStarRewardResponse response = new protocol.C2SNightmareThreeStarRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 protocol.PlayerProfile existing = message.profile;
@@ -573,10 +573,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 2)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareThreeStarRewardResponse response = new protocol.C2SNightmareThreeStarRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 // The existing item change is passed in so that repeated field 2 occurrences
@@ -592,10 +592,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 3)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareThreeStarRewardResponse response = new protocol.C2SNightmareThreeStarRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 List<protocol.PrizeShowItem> list = message.prize_show_item;
@@ -616,19 +616,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNightmareThreeStarRewardResponse response = new protocol.C2SNightmareThreeStarRewardResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNightmareThreeStarRewardResponse response = new protocol.C2SNightmareThreeStarRewardResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -639,9 +639,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNotifyInfoRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNotifyInfoRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNotifyInfoRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SNotifyInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNotifyInfoRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -652,18 +652,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SNotifyInfoRequest request = new protocol.C2SNotifyInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNotifyInfoRequest request = new protocol.C2SNotifyInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -676,8 +676,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SNotifyInfoResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SNotifyInfoResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNotifyInfoResponse), ((object)message).GetType());
+        if (message.GetType() != typeof(protocol.C2SNotifyInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SNotifyInfoResponse), message.GetType());
         List<int> notifyListValues = message.notify_list;
         if (notifyListValues != null)
         {
@@ -721,7 +721,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(heroFarmMinTime, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SNotifyInfoResponse Read(protocol.C2SNotifyInfoResponse message, ProtoBuf.ProtoReader reader)
@@ -731,10 +731,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (field == 1)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNotifyInfoResponse response = new protocol.C2SNotifyInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 List<int> list = message.notify_list;
@@ -768,10 +768,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 2)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNotifyInfoResponse response = new protocol.C2SNotifyInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 // If season appears more than once, the last value wins. If it is absent, the
@@ -781,10 +781,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 3)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNotifyInfoResponse response = new protocol.C2SNotifyInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 List<int> list = message.season_open;
@@ -811,10 +811,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 4)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNotifyInfoResponse response = new protocol.C2SNotifyInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 // A flag only ever arrives as true from this writer, but a false read from other
@@ -824,10 +824,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else if (field == 5)
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNotifyInfoResponse response = new protocol.C2SNotifyInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 // The time is read as a 64-bit varint. If it is absent, the current value stays.
@@ -836,20 +836,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)message == null)
+                if (message == null)
                 {
                     protocol.C2SNotifyInfoResponse response = new protocol.C2SNotifyInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                    ProtoBuf.ProtoReader.NoteObject(response, reader);
                     message = response;
                 }
                 // Unknown fields are kept so that Write can reproduce them.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SNotifyInfoResponse response = new protocol.C2SNotifyInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -860,9 +860,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOnekeyCombineStoneRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOnekeyCombineStoneRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOnekeyCombineStoneRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOnekeyCombineStoneRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOnekeyCombineStoneRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -873,18 +873,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOnekeyCombineStoneRequest request = new protocol.C2SOnekeyCombineStoneRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOnekeyCombineStoneRequest request = new protocol.C2SOnekeyCombineStoneRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -895,9 +895,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOnekeyConmbineStoneResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOnekeyConmbineStoneResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOnekeyConmbineStoneResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOnekeyConmbineStoneResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOnekeyConmbineStoneResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -908,18 +908,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOnekeyConmbineStoneResponse response = new protocol.C2SOnekeyConmbineStoneResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOnekeyConmbineStoneResponse response = new protocol.C2SOnekeyConmbineStoneResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -930,9 +930,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOneKeyInvadeRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOneKeyInvadeRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOneKeyInvadeRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOneKeyInvadeRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOneKeyInvadeRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -943,18 +943,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOneKeyInvadeRequest request = new protocol.C2SOneKeyInvadeRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOneKeyInvadeRequest request = new protocol.C2SOneKeyInvadeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -965,9 +965,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOneKeyInvadeResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOneKeyInvadeResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOneKeyInvadeResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOneKeyInvadeResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOneKeyInvadeResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -978,18 +978,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOneKeyInvadeResponse response = new protocol.C2SOneKeyInvadeResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOneKeyInvadeResponse response = new protocol.C2SOneKeyInvadeResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1000,9 +1000,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenNpcRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenNpcRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenNpcRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenNpcRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenNpcRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1013,18 +1013,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenNpcRequest request = new protocol.C2SOpenNpcRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenNpcRequest request = new protocol.C2SOpenNpcRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1035,9 +1035,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenNpcResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenNpcResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenNpcResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenNpcResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenNpcResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1048,18 +1048,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenNpcResponse response = new protocol.C2SOpenNpcResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenNpcResponse response = new protocol.C2SOpenNpcResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1070,9 +1070,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenServerFundBuyRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundBuyRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundBuyRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenServerFundBuyRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundBuyRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1083,18 +1083,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenServerFundBuyRequest request = new protocol.C2SOpenServerFundBuyRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenServerFundBuyRequest request = new protocol.C2SOpenServerFundBuyRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1105,9 +1105,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenServerFundBuyResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundBuyResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundBuyResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenServerFundBuyResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundBuyResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1118,18 +1118,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenServerFundBuyResponse response = new protocol.C2SOpenServerFundBuyResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenServerFundBuyResponse response = new protocol.C2SOpenServerFundBuyResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1140,9 +1140,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenServerFundInfoRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundInfoRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundInfoRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenServerFundInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundInfoRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1153,18 +1153,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenServerFundInfoRequest request = new protocol.C2SOpenServerFundInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenServerFundInfoRequest request = new protocol.C2SOpenServerFundInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1175,9 +1175,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenServerFundInfoResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundInfoResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundInfoResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenServerFundInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundInfoResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1188,18 +1188,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenServerFundInfoResponse response = new protocol.C2SOpenServerFundInfoResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenServerFundInfoResponse response = new protocol.C2SOpenServerFundInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1210,9 +1210,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenServerFundRewardRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundRewardRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundRewardRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenServerFundRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundRewardRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1223,18 +1223,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenServerFundRewardRequest request = new protocol.C2SOpenServerFundRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenServerFundRewardRequest request = new protocol.C2SOpenServerFundRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1245,9 +1245,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SOpenServerFundRewardResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SOpenServerFundRewardResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundRewardResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SOpenServerFundRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SOpenServerFundRewardResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1258,18 +1258,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SOpenServerFundRewardResponse response = new protocol.C2SOpenServerFundRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SOpenServerFundRewardResponse response = new protocol.C2SOpenServerFundRewardResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1280,9 +1280,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SParkourAllInfoRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SParkourAllInfoRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SParkourAllInfoRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SParkourAllInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SParkourAllInfoRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1293,18 +1293,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SParkourAllInfoRequest request = new protocol.C2SParkourAllInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SParkourAllInfoRequest request = new protocol.C2SParkourAllInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1315,9 +1315,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SParkourAllInfoResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SParkourAllInfoResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SParkourAllInfoResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SParkourAllInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SParkourAllInfoResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1328,18 +1328,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SParkourAllInfoResponse response = new protocol.C2SParkourAllInfoResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SParkourAllInfoResponse response = new protocol.C2SParkourAllInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1350,9 +1350,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPeriodMissionActivationRewardRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPeriodMissionActivationRewardRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPeriodMissionActivationRewardRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPeriodMissionActivationRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPeriodMissionActivationRewardRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1363,18 +1363,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPeriodMissionActivationRewardRequest request = new protocol.C2SPeriodMissionActivationRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPeriodMissionActivationRewardRequest request = new protocol.C2SPeriodMissionActivationRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1385,9 +1385,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPeriodMissionActivationRewardResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPeriodMissionActivationRewardResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPeriodMissionActivationRewardResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPeriodMissionActivationRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPeriodMissionActivationRewardResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1398,18 +1398,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPeriodMissionActivationRewardResponse response = new protocol.C2SPeriodMissionActivationRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPeriodMissionActivationRewardResponse response = new protocol.C2SPeriodMissionActivationRewardResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1420,9 +1420,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPhoneInfoRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneInfoRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneInfoRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPhoneInfoRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneInfoRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1433,18 +1433,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPhoneInfoRequest request = new protocol.C2SPhoneInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPhoneInfoRequest request = new protocol.C2SPhoneInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1455,9 +1455,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPhoneInfoResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneInfoResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneInfoResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPhoneInfoResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneInfoResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1468,18 +1468,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPhoneInfoResponse response = new protocol.C2SPhoneInfoResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPhoneInfoResponse response = new protocol.C2SPhoneInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1490,9 +1490,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPhoneRewardRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneRewardRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneRewardRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPhoneRewardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneRewardRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1503,18 +1503,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPhoneRewardRequest request = new protocol.C2SPhoneRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPhoneRewardRequest request = new protocol.C2SPhoneRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1525,9 +1525,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPhoneRewardResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPhoneRewardResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneRewardResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPhoneRewardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPhoneRewardResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1538,18 +1538,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPhoneRewardResponse response = new protocol.C2SPhoneRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPhoneRewardResponse response = new protocol.C2SPhoneRewardResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1560,9 +1560,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPickBuddyTaskRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPickBuddyTaskRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPickBuddyTaskRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPickBuddyTaskRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPickBuddyTaskRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1573,18 +1573,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPickBuddyTaskRequest request = new protocol.C2SPickBuddyTaskRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPickBuddyTaskRequest request = new protocol.C2SPickBuddyTaskRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
@@ -1595,9 +1595,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPickBuddyTaskResponse message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPickBuddyTaskResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPickBuddyTaskResponse), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPickBuddyTaskResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPickBuddyTaskResponse), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1608,18 +1608,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPickBuddyTaskResponse response = new protocol.C2SPickBuddyTaskResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
                 message = response;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPickBuddyTaskResponse response = new protocol.C2SPickBuddyTaskResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)response, reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
             message = response;
         }
         return message;
@@ -1630,9 +1630,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SPingServerRequest message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protocol.C2SPingServerRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPingServerRequest), ((object)message).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        if (message.GetType() != typeof(protocol.C2SPingServerRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SPingServerRequest), message.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -1643,18 +1643,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)message == null)
+            if (message == null)
             {
                 protocol.C2SPingServerRequest request = new protocol.C2SPingServerRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 message = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if ((object)message == null)
+        if (message == null)
         {
             protocol.C2SPingServerRequest request = new protocol.C2SPingServerRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             message = request;
         }
         return message;
