@@ -164,7 +164,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // Zero is never written, so a reader cannot tell 0 from an absent field. Both leave
         // last_quit_timestamp as it was, which is 0 for a fresh instance.
         int val0 = obj.last_quit_timestamp;
-        if (val0 != default(int))
+        if (val0 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // This is a varint, so values of 128 and above take more than one byte. For example,
@@ -172,7 +172,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         int val1 = obj.quit_times;
-        if (val1 != default(int))
+        if (val1 != 0)
         {
             // For example, quit_times of 3 is sent as 0x10 0x03. The header is (2 << 3) | 0 = 16,
             // followed by the one-byte varint.
@@ -241,7 +241,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // A player_id of 0 is omitted and reads back as the reader's existing value.
         long val0 = obj.player_id;
-        if (val0 != default(long))
+        if (val0 != 0L)
         {
             // Fixed64 always takes 8 bytes after the header 0x09, which is (1 << 3) | 1, whatever
             // the value. Read must decode this field with the same wire type.
@@ -249,7 +249,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
         }
         int val1 = obj.agree;
-        if (val1 != default(int))
+        if (val1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // A negative int32 written as a varint is sign-extended to 64 bits and takes 10 bytes.
@@ -500,13 +500,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // check_type and check_param of 0 are omitted. A negative value costs 10 bytes as a
         // varint.
         int val0 = obj.check_type;
-        if (val0 != default(int))
+        if (val0 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         int val1 = obj.check_param;
-        if (val1 != default(int))
+        if (val1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
@@ -638,7 +638,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SGuildSubmitMissionRequest), obj.GetType());
         }
         int val0 = obj.mission_id;
-        if (val0 != default(int))
+        if (val0 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
@@ -693,7 +693,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // Fields are written in ascending number order: guild_coin, then profile, then
         // prize_show_item. The reader does not depend on this order.
         int val0 = obj.guild_coin;
-        if (val0 != default(int))
+        if (val0 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
@@ -802,7 +802,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // A player_id of 0 is not sent, so a transfer to id 0 is indistinguishable from a request
         // with no id.
         long val0 = obj.player_id;
-        if (val0 != default(long))
+        if (val0 != 0L)
         {
             // Fixed64 is used here as in the reply request, so both messages use the same 8-byte
             // encoding for player_id.
@@ -869,7 +869,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // self_title of 0 is omitted. A receiver keeps its current value when the field is absent.
         int val1 = obj.self_title;
-        if (val1 != default(int))
+        if (val1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);

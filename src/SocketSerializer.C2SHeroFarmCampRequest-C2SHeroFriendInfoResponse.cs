@@ -31,13 +31,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // Zero is the default and is skipped, so a city_id of 0 and an absent city_id read back
         // the same. A city_id of 300 goes out as 0x10 0xAC 0x02.
         global::System.Int32 localcity_id = instance.city_id;
-        if (localcity_id != default(global::System.Int32))
+        if (localcity_id != 0)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localcity_id, dest); 
         } 
         global::System.Int32 localop = instance.op;
-        if (localop != default(global::System.Int32))
+        if (localop != 0)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localop, dest); 
@@ -123,7 +123,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
 		if(instance.GetType() != typeof(protocol.C2SHeroFarmCampResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SHeroFarmCampResponse), instance.GetType());
         global::System.Int32 localcity_id = instance.city_id;
-        if (localcity_id != default(global::System.Int32))
+        if (localcity_id != 0)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localcity_id, dest); 
@@ -265,7 +265,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // A passtime of 0 is skipped like the other scalar defaults, so zero and absent are
         // indistinguishable to the reader.
         global::System.Int64 localpasstime = instance.passtime;
-        if (localpasstime != default(global::System.Int64))
+        if (localpasstime != 0L)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(localpasstime, dest); 
@@ -399,13 +399,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
 		if(instance.GetType() != typeof(protocol.C2SHeroFarmRewardRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SHeroFarmRewardRequest), instance.GetType());
         global::System.Boolean localone_key = instance.one_key;
-        if (localone_key != default(global::System.Boolean))
+        if (localone_key)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(localone_key, dest); 
         } 
         global::System.Int32 localcity_id = instance.city_id;
-        if (localcity_id != default(global::System.Int32))
+        if (localcity_id != 0)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(localcity_id, dest); 
@@ -595,7 +595,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
 		if(instance.GetType() != typeof(protocol.C2SHeroFriendInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SHeroFriendInfoRequest), instance.GetType());
         global::System.Int64 localfriend_id = instance.friend_id;
-        if (localfriend_id != default(global::System.Int64))
+        if (localfriend_id != 0L)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(localfriend_id, dest); 
@@ -637,7 +637,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
 		if(instance.GetType() != typeof(protocol.C2SHeroFriendInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SHeroFriendInfoResponse), instance.GetType());
         global::System.Int64 localfriend_id = instance.friend_id;
-        if (localfriend_id != default(global::System.Int64))
+        if (localfriend_id != 0L)
         {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(localfriend_id, dest); 

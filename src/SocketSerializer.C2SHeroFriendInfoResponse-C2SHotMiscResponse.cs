@@ -598,7 +598,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         bool val = instance.b_show;
         // Only true is written. false is the default and is represented by the field's absence.
-        if (val == true)
+        if (val)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
@@ -655,7 +655,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         bool val = instance.b_show;
-        if (val == true)
+        if (val)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);

@@ -156,17 +156,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt64(__item_guid, writer);
         }else{}
         int __template_id = obj.template_id;
-        if(__template_id != default(int)){
+        if(__template_id != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__template_id, writer);
         }else{}
         int __count = obj.count;
-        if(__count != default(int)){
+        if(__count != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__count, writer);
         }else{}
         int __use_type = obj.use_type;
-        if(__use_type != default(int)){
+        if(__use_type != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__use_type, writer);
         }else{}
@@ -182,7 +182,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // A select_index of 0 is never written, so index 0 and no selection look the same to the
         // receiver.
         int __select_index = obj.select_index;
-        if(__select_index != default(int)){
+        if(__select_index != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__select_index, writer);
         }else{}
@@ -622,7 +622,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(protocol.C2SLevelTeamBuyTimesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamBuyTimesRequest), obj.GetType());
         // A copy_id of 0 is not sent, so the receiver sees it as the default value.
         int __copy_id = obj.copy_id;
-        if(__copy_id != default(int)){
+        if(__copy_id != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__copy_id, writer);
         }else{}
@@ -737,7 +737,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(protocol.C2SLevelTeamFriendListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamFriendListRequest), obj.GetType());
         // A matchmaking_id of 0 is omitted from the encoding and decodes as 0 on the other side.
         int __matchmaking_id = obj.matchmaking_id;
-        if(__matchmaking_id != default(int)){
+        if(__matchmaking_id != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__matchmaking_id, writer);
         }else{}

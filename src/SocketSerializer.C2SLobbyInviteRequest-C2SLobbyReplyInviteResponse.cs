@@ -95,7 +95,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyJoinLobbyRoomRequest))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyJoinLobbyRoomRequest), obj.GetType());
 		long val = obj.room_id;
-		if(val != default(long))
+		if(val != 0L)
 		{
 			// A plain Variant is used here, not SignedVariant, so a negative room_id costs ten
 			// bytes on the wire. Read must decode it the same way, without a hint.
@@ -103,7 +103,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 		}
 		int val2 = obj.matchmaking_id;
-		if(val2 != default(int))
+		if(val2 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
@@ -211,7 +211,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyKickRequest))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyKickRequest), obj.GetType());
 		long val = obj.user_id;
-		if(val != default(long))
+		if(val != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -260,13 +260,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyLeaveLobbyRoomRequest))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyLeaveLobbyRoomRequest), obj.GetType());
 		long val = obj.room_id;
-		if(val != default(long))
+		if(val != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 		}
 		int val2 = obj.room_type;
-		if(val2 != default(int))
+		if(val2 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
@@ -354,13 +354,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyMoveRequest))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyMoveRequest), obj.GetType());
 		int val = obj.x;
-		if(val != default(int))
+		if(val != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		int val2 = obj.y;
-		if(val2 != default(int))
+		if(val2 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
@@ -424,19 +424,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomRequest))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomRequest), obj.GetType());
 		int val = obj.matchmaking_id;
-		if(val != default(int))
+		if(val != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		int val2 = obj.room_type;
-		if(val2 != default(int))
+		if(val2 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		}
 		int val3 = obj.level;
-		if(val3 != default(int))
+		if(val3 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
@@ -504,7 +504,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyQuickJoinLobbyRoomResponse), obj.GetType());
 		long val = obj.room_id;
-		if(val != default(long))
+		if(val != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -553,7 +553,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyReadyRequest))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReadyRequest), obj.GetType());
 		int val = obj.ready;
-		if(val != default(int))
+		if(val != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -668,13 +668,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(global::protocol.C2SLobbyReplyInviteRequest))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SLobbyReplyInviteRequest), obj.GetType());
 		long val = obj.inviter_user_id;
-		if(val != default(long))
+		if(val != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 		}
 		int val2 = obj.matchmaking_id;
-		if(val2 != default(int))
+		if(val2 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
@@ -682,26 +682,26 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		bool val3 = obj.agree;
 		// Convert.ToInt32 gives 1 for true and 0 for false, so agree is written only when it is
 		// true. An absent field 3 then reads back as false.
-		if(global::System.Convert.ToInt32(val3) != default(int))
+		if(global::System.Convert.ToInt32(val3) != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
 		}
 		int val4 = obj.refuse_id;
-		if(val4 != default(int))
+		if(val4 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 		}
 		bool val5 = obj.assist_mode;
 		// The same rule as agree: assist_mode is written only when it is true.
-		if(global::System.Convert.ToInt32(val5) != default(int))
+		if(global::System.Convert.ToInt32(val5) != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
 		}
 		long val6 = obj.room_id;
-		if(val6 != default(long))
+		if(val6 != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val6, dest);

@@ -85,12 +85,12 @@ Write(tmp0, dest);
         int tmp8 = instance.reward_times;
         // Zero is not written. For reward_times = 3 this writes 0x18 0x03: the header (3 << 3) |
         // 0, then the varint. A negative value takes a 10-byte varint.
-        if(tmp8 != default(int)) {
+        if(tmp8 != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp8, dest);
         }
         int tmp12 = instance.if_act_not_open;
-        if(tmp12 != default(int)) {
+        if(tmp12 != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp12, dest);
         }
@@ -237,7 +237,7 @@ Write(tmp4, dest);
             ProtoWriter.WriteBoolean(tmp8, dest);
         }
         int tmp12 = instance.reward_times;
-        if(tmp12 != default(int)) {
+        if(tmp12 != 0) {
             // reward_times is field 4 in this message, so its header is (4 << 3) | 0 = 0x20, not
             // the 0x18 used in C2SLoopLoginInfoResponse.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
@@ -338,12 +338,12 @@ break;}
 // A luck_id or index of 0 is not sent. The reader then leaves the field at 0, so 0 and unset
 // cannot be told apart.
 int tmp0 = instance.luck_id;
-        if(tmp0 != default(int)) {
+        if(tmp0 != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }
         int tmp4 = instance.index;
-        if(tmp4 != default(int)) {
+        if(tmp4 != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp4, dest);
         }
@@ -523,12 +523,12 @@ break;}
 // luck_id and index use the same numbers, 1 and 2, as in C2SLuckPackBuyRequest, so each payload is
 // laid out the same way on the wire.
 int tmp0 = instance.luck_id;
-        if(tmp0 != default(int)) {
+        if(tmp0 != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }
         int tmp4 = instance.index;
-        if(tmp4 != default(int)) {
+        if(tmp4 != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp4, dest);
         }
@@ -588,7 +588,7 @@ break;}
         if(instance.GetType() != typeof(protocol.C2SLuckPackFreeResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLuckPackFreeResponse), instance.GetType());
 // luck_id is written before profile here because field numbers are written in ascending order.
 int tmp0 = instance.luck_id;
-        if(tmp0 != default(int)) {
+        if(tmp0 != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }

@@ -428,11 +428,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if (object_.GetType() != typeof(protocol.C2SMasterHalidomStarUpRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterHalidomStarUpRequest), (object_).GetType());
         }
-        int int_ = (int) object_.template_id;
+        int int_ = object_.template_id;
         // A template_id of zero is not written, and Read then leaves the field at 0. Zero and
         // absent therefore decode the same. Example: template_id 5 is written as 0x08 0x05, since
         // the header is (1 << 3) | 0.
-        if (int_ != default(int)) {
+        if (int_ != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer_);
             // A negative value is written as a varint sign-extended to 64 bits, so it takes ten
             // bytes.
@@ -451,7 +451,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 // If field 1 appears more than once, the last value read wins.
                 int typed_value_ = reader_.ReadInt32();
-                object_.template_id = ((int)typed_value_);
+                object_.template_id = typed_value_;
                 continue;
             }
             if (object.ReferenceEquals((object_), null)) {
@@ -550,18 +550,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if (object_.GetType() != typeof(protocol.C2SMasterInlayStoneRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterInlayStoneRequest), (object_).GetType());
         }
-        int int_equip_pos = (int) object_.equip_pos;
-        if (int_equip_pos != default(int)) {
+        int int_equip_pos = object_.equip_pos;
+        if (int_equip_pos != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer_);
             ProtoBuf.ProtoWriter.WriteInt32(int_equip_pos, writer_);
         }
-        int int_stone_pos = (int) object_.stone_pos;
-        if (int_stone_pos != default(int)) {
+        int int_stone_pos = object_.stone_pos;
+        if (int_stone_pos != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer_);
             ProtoBuf.ProtoWriter.WriteInt32(int_stone_pos, writer_);
         }
-        int int_template_id = (int) object_.template_id;
-        if (int_template_id != default(int)) {
+        int int_template_id = object_.template_id;
+        if (int_template_id != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer_);
             ProtoBuf.ProtoWriter.WriteInt32(int_template_id, writer_);
         }
@@ -584,7 +584,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     object_ = new_object_;
                 }
                 typed_value_ = reader_.ReadInt32();
-                object_.equip_pos = ((int)typed_value_);
+                object_.equip_pos = typed_value_;
                 continue;
             } else if (fieldNumber == 2) {
                 if (object.ReferenceEquals((object_), null)) {
@@ -593,7 +593,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     object_ = new_object_;
                 }
                 typed_value_ = reader_.ReadInt32();
-                object_.stone_pos = ((int)typed_value_);
+                object_.stone_pos = typed_value_;
                 continue;
             } else if (fieldNumber == 3) {
                 if (object.ReferenceEquals((object_), null)) {
@@ -602,7 +602,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     object_ = new_object_;
                 }
                 typed_value_ = reader_.ReadInt32();
-                object_.template_id = ((int)typed_value_);
+                object_.template_id = typed_value_;
                 continue;
             }
             if (object.ReferenceEquals((object_), null)) {
@@ -656,8 +656,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
         // A response of zero is not written, so a reader sees 0 both when the field is zero and
         // when it is absent. The header is (12 << 3) | 0 = 0x60.
-        int int_response = (int) object_.response;
-        if (int_response != default(int)) {
+        int int_response = object_.response;
+        if (int_response != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer_);
             ProtoBuf.ProtoWriter.WriteInt32(int_response, writer_);
         }
@@ -729,7 +729,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 // If field 12 appears more than once, the last value read wins.
                 int typed_value_ = reader_.ReadInt32();
-                object_.response = ((int)typed_value_);
+                object_.response = typed_value_;
                 continue;
             } else if (fieldNumber == 13) {
                 if (object.ReferenceEquals((object_), null)) {
@@ -767,8 +767,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if (object_.GetType() != typeof(protocol.C2SMasterIntensifyEquipRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterIntensifyEquipRequest), (object_).GetType());
         }
-        int int_ = (int) object_.template_id;
-        if (int_ != default(int)) {
+        int int_ = object_.template_id;
+        if (int_ != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer_);
             ProtoBuf.ProtoWriter.WriteInt32(int_, writer_);
         }

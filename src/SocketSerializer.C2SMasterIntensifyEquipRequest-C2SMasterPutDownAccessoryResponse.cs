@@ -63,7 +63,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             // Zero is the protobuf default, so it is omitted. A reader that starts from a fresh
             // object gets 0 back. A reader that merges into an existing instance keeps that
             // instance's old value.
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
@@ -104,7 +104,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             int key_val = instance.response;
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
@@ -247,7 +247,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             int key_val = instance.template_id;
             // A template_id of 0 is not written. The peer sees the same bytes as for an empty
             // request.
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
@@ -318,7 +318,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             int key_val = instance.response;
             // A response of 0 is left off the wire, like every zero int in these methods.
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
@@ -332,7 +332,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             int key_val = instance.intensify_master_level;
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
@@ -466,7 +466,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         
         {
             int key_val = instance.scheme_index;
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
@@ -629,7 +629,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         
         {
             int key_val = instance.accessory_pos;
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }
@@ -696,7 +696,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             int key_val = instance.response;
-            if (key_val != default(int)) {
+            if (key_val != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
             }

@@ -143,7 +143,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int num0 = instance.scheme_index;
         // Zero is the proto3-style default and is skipped. On read, an absent field leaves the
         // property at its default, so a zero value still round-trips.
-        if (num0 != default(int))
+        if (num0 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -151,7 +151,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
         }
         int num1 = instance.scheme_hole;
-        if (num1 != default(int))
+        if (num1 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -322,7 +322,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(protocol.C2SMasterPutDownJewelryRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryRequest), instance.GetType());
         int num0 = instance.jewelry_pos;
-        if (num0 != default(int))
+        if (num0 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -330,7 +330,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
         }
         int num1 = instance.put_down_type;
-        if (num1 != default(int))
+        if (num1 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -428,7 +428,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // A response code of zero is not sent. A reader sees the default of zero either way.
         int num3 = instance.response;
-        if (num3 != default(int))
+        if (num3 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
@@ -556,7 +556,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(protocol.C2SMasterPutDownTopstoneRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneRequest), instance.GetType());
         int num0 = instance.pos;
-        if (num0 != default(int))
+        if (num0 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -652,7 +652,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         int num11 = instance.response;
-        if (num11 != default(int))
+        if (num11 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
@@ -796,7 +796,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(protocol.C2SMasterPutOnAccessoryRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryRequest), instance.GetType());
         int num0 = instance.accessory_pos;
-        if (num0 != default(int))
+        if (num0 != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -805,7 +805,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // A zero guid is not written, so a reader cannot tell zero from absent. Both decode to the
         // default.
-        if (instance.accessory_guid != default(long))
+        if (instance.accessory_guid != 0L)
         {
             long item1 = instance.accessory_guid;
 

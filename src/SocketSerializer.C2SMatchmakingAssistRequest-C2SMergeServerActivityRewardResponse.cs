@@ -450,7 +450,6 @@ public sealed partial class SocketSerializer : TypeModel {
     /// </summary>
     private static C2SMatrixPutOnBuddyRequest Read(C2SMatrixPutOnBuddyRequest obj, ProtoReader reader) {
         int num;
-        int fieldId;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop.
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -461,7 +460,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     // NoteObject registers the new instance with the reader before any field is
                     // set, so it is known to the reader before nested data is read.
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixPutOnBuddyRequest(), reader);
-                    fieldId = (int)reader.ReadInt32(); obj.matrix_pos = fieldId;
+                    obj.matrix_pos = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixPutOnBuddyRequest(), reader);
@@ -469,15 +468,15 @@ public sealed partial class SocketSerializer : TypeModel {
                     // as a signed (zigzag) value. A raw 1 reads as -1 and a raw 2 reads as 1.
                     // Without the hint, a negative id from the peer would come back as a different
                     // number.
-                    reader.Hint(WireType.SignedVariant); long fieldId2 = (long)reader.ReadInt64(); obj.buddy_guid = fieldId2;
+                    reader.Hint(WireType.SignedVariant); obj.buddy_guid = reader.ReadInt64();
                     continue;
                 case 3:
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixPutOnBuddyRequest(), reader);
-                    fieldId = (int)reader.ReadInt32(); obj.matrix_type = fieldId;
+                    obj.matrix_type = reader.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixPutOnBuddyRequest(), reader);
-                    fieldId = (int)reader.ReadInt32(); obj.matrix_id = fieldId;
+                    obj.matrix_id = reader.ReadInt32();
                     continue;
             }
             // Field numbers not handled by the switch land here. They are kept as extension data
@@ -642,7 +641,7 @@ public sealed partial class SocketSerializer : TypeModel {
                         ProtoReader.NoteObject(obj = new C2SMatrixPutOnBuddyResponse(), reader);
                     }
                     // If field 4 repeats, the last occurrence wins.
-                    int fieldId = (int)reader.ReadInt32(); obj.response = fieldId;
+                    obj.response = reader.ReadInt32();
                     continue;
                 case 5:
                     int fieldNumber1;
@@ -682,7 +681,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new C2SMatrixPutOnBuddyResponse(), reader);
                     }
-                    int fieldId1 = (int)reader.ReadInt32(); obj.matrix_type = fieldId1;
+                    obj.matrix_type = reader.ReadInt32();
                     continue;
                 case 8:
                     if (obj == null) {
@@ -727,18 +726,17 @@ public sealed partial class SocketSerializer : TypeModel {
 
     private static C2SMatrixSelectRequest Read(C2SMatrixSelectRequest obj, ProtoReader reader) {
         int num;
-        int fieldId;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixSelectRequest(), reader);
-                    fieldId = (int)reader.ReadInt32(); obj.entity_template_id = fieldId;
+                    obj.entity_template_id = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixSelectRequest(), reader);
-                    fieldId = (int)reader.ReadInt32(); obj.type = fieldId;
+                    obj.type = reader.ReadInt32();
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new C2SMatrixSelectRequest(), reader);
@@ -958,18 +956,17 @@ public sealed partial class SocketSerializer : TypeModel {
 
     private static C2SMergeServerActivityRewardRequest Read(C2SMergeServerActivityRewardRequest obj, ProtoReader reader) {
         int num;
-        int fieldId;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMergeServerActivityRewardRequest(), reader);
-                    fieldId = (int)reader.ReadInt32(); obj.merge_server_activity_id = fieldId;
+                    obj.merge_server_activity_id = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null) ProtoReader.NoteObject(obj = new C2SMergeServerActivityRewardRequest(), reader);
-                    fieldId = (int)reader.ReadInt32(); obj.task_id = fieldId;
+                    obj.task_id = reader.ReadInt32();
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new C2SMergeServerActivityRewardRequest(), reader);
