@@ -17,10 +17,10 @@ public sealed partial class SocketSerializer : TypeModel  {
             // filled in place. NoteObject registers the new object with the reader before any
             // field data is applied to it.
             if(instance == null) {
-                object __newInst = new protocol.C2SLogPlayBattleRecordResponse();
-                ProtoReader.NoteObject(__newInst, source);
+                protocol.C2SLogPlayBattleRecordResponse created = new protocol.C2SLogPlayBattleRecordResponse();
+                ProtoReader.NoteObject(created, source);
                 
-                instance = (protocol.C2SLogPlayBattleRecordResponse)__newInst;
+                instance = created;
             }
             // This message declares no fields, so every incoming field is kept as extension data
             // rather than dropped.
@@ -28,10 +28,10 @@ public sealed partial class SocketSerializer : TypeModel  {
         }
         // A payload with no fields at all still yields a new default instance, never null.
         if(instance == null) {
-            object __newInst = new protocol.C2SLogPlayBattleRecordResponse();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLogPlayBattleRecordResponse created = new protocol.C2SLogPlayBattleRecordResponse();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLogPlayBattleRecordResponse)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -48,51 +48,51 @@ ProtoWriter.AppendExtensionData(instance, dest);
         
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             if(instance == null) {
-                object __newInst = new protocol.C2SLoopLoginInfoRequest();
-                ProtoReader.NoteObject(__newInst, source);
+                protocol.C2SLoopLoginInfoRequest created = new protocol.C2SLoopLoginInfoRequest();
+                ProtoReader.NoteObject(created, source);
                 
-                instance = (protocol.C2SLoopLoginInfoRequest)__newInst;
+                instance = created;
             }
             source.AppendExtensionData(instance);
         }
         if(instance == null) {
-            object __newInst = new protocol.C2SLoopLoginInfoRequest();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLoopLoginInfoRequest created = new protocol.C2SLoopLoginInfoRequest();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLoopLoginInfoRequest)__newInst;
+            instance = created;
         }
         return instance;
     }
     private static void Write(protocol.C2SLoopLoginInfoResponse instance, ProtoWriter dest) {
         if(instance.GetType() != typeof(protocol.C2SLoopLoginInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLoopLoginInfoResponse), instance.GetType());
-protocol.LoopLoginConfig tmp0 = instance.config;
-        if (tmp0 != null) {
+protocol.LoopLoginConfig config = instance.config;
+        if (config != null) {
             // The header byte is (1 << 3) | 2 = 0x0A, marking a length-delimited field.
             // StartSubItem and EndSubItem wrap the nested config with its length prefix. A null
             // config writes nothing.
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken tok3 = ProtoWriter.StartSubItem(tmp0, dest);
-Write(tmp0, dest);
-            ProtoWriter.EndSubItem(tok3, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(config, dest);
+Write(config, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        bool tmp4 = instance.today_reward;
+        bool today_reward = instance.today_reward;
         // false is the default and is omitted. The reader leaves today_reward false when field 2
         // is absent, so both cases read back the same.
-        if(tmp4) {
+        if(today_reward) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp4, dest);
+            ProtoWriter.WriteBoolean(today_reward, dest);
         }
-        int tmp8 = instance.reward_times;
+        int reward_times = instance.reward_times;
         // Zero is not written. For reward_times = 3 this writes 0x18 0x03: the header (3 << 3) |
         // 0, then the varint. A negative value takes a 10-byte varint.
-        if(tmp8 != 0) {
+        if(reward_times != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp8, dest);
+            ProtoWriter.WriteInt32(reward_times, dest);
         }
-        int tmp12 = instance.if_act_not_open;
-        if(tmp12 != 0) {
+        int if_act_not_open = instance.if_act_not_open;
+        if(if_act_not_open != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp12, dest);
+            ProtoWriter.WriteInt32(if_act_not_open, dest);
         }
         // Extension data comes after the known fields, so any unknown fields follow field 4 on the
         // wire whatever their numbers.
@@ -105,72 +105,65 @@ Write(tmp0, dest);
 switch (fieldNumber) {
 case 1:
 {
-protocol.LoopLoginConfig tmp0;
+protocol.LoopLoginConfig result;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginInfoResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginInfoResponse created = new protocol.C2SLoopLoginInfoResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginInfoResponse)__newInst;
+instance = created;
 }
 // The current config is passed in, so a repeated field 1 merges into the same object. The result
 // replaces the stored value only when it is not null.
-protocol.LoopLoginConfig tmp1 = instance.config;
-SubItemToken tok2 = ProtoReader.StartSubItem(source);
-tmp0 = Read(tmp1, source);
-ProtoReader.EndSubItem(tok2, source);
-protocol.LoopLoginConfig tmp3 = tmp0;
-if(tmp3 != null) instance.config = tmp3;
+protocol.LoopLoginConfig config = instance.config;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(config, source);
+ProtoReader.EndSubItem(token, source);
+if(result != null) instance.config = result;
 
 break;
 }
 case 2:
 {
-bool tmp4;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginInfoResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginInfoResponse created = new protocol.C2SLoopLoginInfoResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginInfoResponse)__newInst;
+instance = created;
 }
-tmp4 = source.ReadBoolean();
-instance.today_reward = tmp4;
+instance.today_reward = source.ReadBoolean();
 
 break;
 }
 case 3:
 {
-int tmp8;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginInfoResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginInfoResponse created = new protocol.C2SLoopLoginInfoResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginInfoResponse)__newInst;
+instance = created;
 }
-tmp8 = source.ReadInt32();
-instance.reward_times = tmp8;
+instance.reward_times = source.ReadInt32();
 
 break;
 }
 case 4:
 {
-int tmp12;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginInfoResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginInfoResponse created = new protocol.C2SLoopLoginInfoResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginInfoResponse)__newInst;
+instance = created;
 }
-tmp12 = source.ReadInt32();
-instance.if_act_not_open = tmp12;
+instance.if_act_not_open = source.ReadInt32();
 
 break;
 }
 default:
                         if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginInfoResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginInfoResponse created = new protocol.C2SLoopLoginInfoResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginInfoResponse)__newInst;
+instance = created;
 }
 // Field numbers not listed above are stored as extension data, not skipped, so a later Write emits
 // them again.
@@ -180,10 +173,10 @@ break;}
         // Reached when the payload has no fields, or none that created the instance. The result is
         // still never null.
         if(instance == null) {
-            object __newInst = new protocol.C2SLoopLoginInfoResponse();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLoopLoginInfoResponse created = new protocol.C2SLoopLoginInfoResponse();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLoopLoginInfoResponse)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -196,18 +189,18 @@ ProtoWriter.AppendExtensionData(instance, dest);
         
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             if(instance == null) {
-                object __newInst = new protocol.C2SLoopLoginRewardRequest();
-                ProtoReader.NoteObject(__newInst, source);
+                protocol.C2SLoopLoginRewardRequest created = new protocol.C2SLoopLoginRewardRequest();
+                ProtoReader.NoteObject(created, source);
                 
-                instance = (protocol.C2SLoopLoginRewardRequest)__newInst;
+                instance = created;
             }
             source.AppendExtensionData(instance);
         }
         if(instance == null) {
-            object __newInst = new protocol.C2SLoopLoginRewardRequest();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLoopLoginRewardRequest created = new protocol.C2SLoopLoginRewardRequest();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLoopLoginRewardRequest)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -217,31 +210,31 @@ ProtoWriter.AppendExtensionData(instance, dest);
     /// </summary>
     private static void Write(protocol.C2SLoopLoginRewardResponse instance, ProtoWriter dest) {
         if(instance.GetType() != typeof(protocol.C2SLoopLoginRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLoopLoginRewardResponse), instance.GetType());
-protocol.PlayerProfile tmp0 = instance.profile;
-        if (tmp0 != null) {
+protocol.PlayerProfile profile = instance.profile;
+        if (profile != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken tok3 = ProtoWriter.StartSubItem(tmp0, dest);
-Write(tmp0, dest);
-            ProtoWriter.EndSubItem(tok3, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, dest);
+Write(profile, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        protocol.ItemChangeInfo tmp4 = instance.itemchange;
-        if (tmp4 != null) {
+        protocol.ItemChangeInfo itemchange = instance.itemchange;
+        if (itemchange != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken tok7 = ProtoWriter.StartSubItem(tmp4, dest);
-Write(tmp4, dest);
-            ProtoWriter.EndSubItem(tok7, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(itemchange, dest);
+Write(itemchange, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        bool tmp8 = instance.today_reward;
-        if(tmp8) {
+        bool today_reward = instance.today_reward;
+        if(today_reward) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp8, dest);
+            ProtoWriter.WriteBoolean(today_reward, dest);
         }
-        int tmp12 = instance.reward_times;
-        if(tmp12 != 0) {
+        int reward_times = instance.reward_times;
+        if(reward_times != 0) {
             // reward_times is field 4 in this message, so its header is (4 << 3) | 0 = 0x20, not
             // the 0x18 used in C2SLoopLoginInfoResponse.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp12, dest);
+            ProtoWriter.WriteInt32(reward_times, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);    }
     private static protocol.C2SLoopLoginRewardResponse Read(protocol.C2SLoopLoginRewardResponse instance, ProtoReader source) {
@@ -251,85 +244,79 @@ Write(tmp4, dest);
 switch (fieldNumber) {
 case 1:
 {
-protocol.PlayerProfile tmp0;
+protocol.PlayerProfile result;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginRewardResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginRewardResponse created = new protocol.C2SLoopLoginRewardResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginRewardResponse)__newInst;
+instance = created;
 }
-protocol.PlayerProfile tmp1 = instance.profile;
-SubItemToken tok2 = ProtoReader.StartSubItem(source);
-tmp0 = Read(tmp1, source);
-ProtoReader.EndSubItem(tok2, source);
-protocol.PlayerProfile tmp3 = tmp0;
+protocol.PlayerProfile profile = instance.profile;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(profile, source);
+ProtoReader.EndSubItem(token, source);
 // A nested profile that reads back as null leaves the existing value in place instead of clearing
 // it.
-if(tmp3 != null) instance.profile = tmp3;
+if(result != null) instance.profile = result;
 
 break;
 }
 case 2:
 {
-protocol.ItemChangeInfo tmp4;
+protocol.ItemChangeInfo result;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginRewardResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginRewardResponse created = new protocol.C2SLoopLoginRewardResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginRewardResponse)__newInst;
+instance = created;
 }
-protocol.ItemChangeInfo tmp5 = instance.itemchange;
-SubItemToken tok6 = ProtoReader.StartSubItem(source);
-tmp4 = Read(tmp5, source);
-ProtoReader.EndSubItem(tok6, source);
-protocol.ItemChangeInfo tmp7 = tmp4;
-if(tmp7 != null) instance.itemchange = tmp7;
+protocol.ItemChangeInfo itemchange = instance.itemchange;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(itemchange, source);
+ProtoReader.EndSubItem(token, source);
+if(result != null) instance.itemchange = result;
 
 break;
 }
 case 3:
 {
-bool tmp8;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginRewardResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginRewardResponse created = new protocol.C2SLoopLoginRewardResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginRewardResponse)__newInst;
+instance = created;
 }
-tmp8 = source.ReadBoolean();
-instance.today_reward = tmp8;
+instance.today_reward = source.ReadBoolean();
 
 break;
 }
 case 4:
 {
-int tmp12;
 if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginRewardResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginRewardResponse created = new protocol.C2SLoopLoginRewardResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginRewardResponse)__newInst;
+instance = created;
 }
-tmp12 = source.ReadInt32();
-instance.reward_times = tmp12;
+instance.reward_times = source.ReadInt32();
 
 break;
 }
 default:
                         if(instance == null) {
-object __newInst = new protocol.C2SLoopLoginRewardResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLoopLoginRewardResponse created = new protocol.C2SLoopLoginRewardResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLoopLoginRewardResponse)__newInst;
+instance = created;
 }
 source.AppendExtensionData(instance);
 break;}
 }
         if(instance == null) {
-            object __newInst = new protocol.C2SLoopLoginRewardResponse();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLoopLoginRewardResponse created = new protocol.C2SLoopLoginRewardResponse();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLoopLoginRewardResponse)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -337,15 +324,15 @@ break;}
         if(instance.GetType() != typeof(protocol.C2SLuckPackBuyRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLuckPackBuyRequest), instance.GetType());
 // A luck_id or index of 0 is not sent. The reader then leaves the field at 0, so 0 and unset
 // cannot be told apart.
-int tmp0 = instance.luck_id;
-        if(tmp0 != 0) {
+int luck_id = instance.luck_id;
+        if(luck_id != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp0, dest);
+            ProtoWriter.WriteInt32(luck_id, dest);
         }
-        int tmp4 = instance.index;
-        if(tmp4 != 0) {
+        int index = instance.index;
+        if(index != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp4, dest);
+            ProtoWriter.WriteInt32(index, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);    }
     private static protocol.C2SLuckPackBuyRequest Read(protocol.C2SLuckPackBuyRequest instance, ProtoReader source) {
@@ -355,76 +342,72 @@ int tmp0 = instance.luck_id;
 switch (fieldNumber) {
 case 1:
 {
-int tmp0;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackBuyRequest();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackBuyRequest created = new protocol.C2SLuckPackBuyRequest();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackBuyRequest)__newInst;
+instance = created;
 }
-tmp0 = source.ReadInt32();
-instance.luck_id = tmp0;
+instance.luck_id = source.ReadInt32();
 
 break;
 }
 case 2:
 {
-int tmp4;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackBuyRequest();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackBuyRequest created = new protocol.C2SLuckPackBuyRequest();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackBuyRequest)__newInst;
+instance = created;
 }
-tmp4 = source.ReadInt32();
-instance.index = tmp4;
+instance.index = source.ReadInt32();
 
 break;
 }
 default:
                         if(instance == null) {
-object __newInst = new protocol.C2SLuckPackBuyRequest();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackBuyRequest created = new protocol.C2SLuckPackBuyRequest();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackBuyRequest)__newInst;
+instance = created;
 }
 source.AppendExtensionData(instance);
 break;}
 }
         if(instance == null) {
-            object __newInst = new protocol.C2SLuckPackBuyRequest();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLuckPackBuyRequest created = new protocol.C2SLuckPackBuyRequest();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLuckPackBuyRequest)__newInst;
+            instance = created;
         }
         return instance;
     }
     private static void Write(protocol.C2SLuckPackBuyResponse instance, ProtoWriter dest) {
         if(instance.GetType() != typeof(protocol.C2SLuckPackBuyResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLuckPackBuyResponse), instance.GetType());
-protocol.PlayerProfile tmp0 = instance.profile;
-        if (tmp0 != null) {
+protocol.PlayerProfile profile = instance.profile;
+        if (profile != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken tok3 = ProtoWriter.StartSubItem(tmp0, dest);
-Write(tmp0, dest);
-            ProtoWriter.EndSubItem(tok3, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, dest);
+Write(profile, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        protocol.PrizeShowItemsInfo tmp4 = instance.prize_show_item;
-        if (tmp4 != null) {
+        protocol.PrizeShowItemsInfo prize_show_item = instance.prize_show_item;
+        if (prize_show_item != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken tok7 = ProtoWriter.StartSubItem(tmp4, dest);
-Write(tmp4, dest);
-            ProtoWriter.EndSubItem(tok7, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(prize_show_item, dest);
+Write(prize_show_item, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         // Each entry gets its own field 3 header, not a packed block. A null list and an empty
         // list both write nothing, so a reader cannot tell them apart.
-        List<protocol.LuckPackInfo> tmp8 = instance.info;
-        if (tmp8 != null) {
+        List<protocol.LuckPackInfo> info = instance.info;
+        if (info != null) {
             // Entries are written in list order, and the reader adds them back in the same order.
-            foreach(protocol.LuckPackInfo item in tmp8) {
+            foreach(protocol.LuckPackInfo item in info) {
 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    SubItemToken tok11 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 Write(item, dest);
-                    ProtoWriter.EndSubItem(tok11, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
         }
         ProtoWriter.AppendExtensionData(instance, dest);    }
@@ -435,54 +418,52 @@ Write(item, dest);
 switch (fieldNumber) {
 case 1:
 {
-protocol.PlayerProfile tmp0;
+protocol.PlayerProfile result;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackBuyResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackBuyResponse created = new protocol.C2SLuckPackBuyResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackBuyResponse)__newInst;
+instance = created;
 }
-protocol.PlayerProfile tmp1 = instance.profile;
-SubItemToken tok2 = ProtoReader.StartSubItem(source);
-tmp0 = Read(tmp1, source);
-ProtoReader.EndSubItem(tok2, source);
-protocol.PlayerProfile tmp3 = tmp0;
-if(tmp3 != null) instance.profile = tmp3;
+protocol.PlayerProfile profile = instance.profile;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(profile, source);
+ProtoReader.EndSubItem(token, source);
+if(result != null) instance.profile = result;
 
 break;
 }
 case 2:
 {
-protocol.PrizeShowItemsInfo tmp4;
+protocol.PrizeShowItemsInfo result;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackBuyResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackBuyResponse created = new protocol.C2SLuckPackBuyResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackBuyResponse)__newInst;
+instance = created;
 }
-protocol.PrizeShowItemsInfo tmp5 = instance.prize_show_item;
-SubItemToken tok6 = ProtoReader.StartSubItem(source);
-tmp4 = Read(tmp5, source);
-ProtoReader.EndSubItem(tok6, source);
-protocol.PrizeShowItemsInfo tmp7 = tmp4;
-if(tmp7 != null) instance.prize_show_item = tmp7;
+protocol.PrizeShowItemsInfo prize_show_item = instance.prize_show_item;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(prize_show_item, source);
+ProtoReader.EndSubItem(token, source);
+if(result != null) instance.prize_show_item = result;
 
 break;
 }
 case 3:
 {
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackBuyResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackBuyResponse created = new protocol.C2SLuckPackBuyResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackBuyResponse)__newInst;
+instance = created;
 }
-List<protocol.LuckPackInfo> tmp8 = instance.info;
+List<protocol.LuckPackInfo> info = instance.info;
             // A missing list is created here so entries can be added. An existing list is appended
             // to, so reading into an instance that already holds entries adds to them rather than
             // replacing them.
-            if (tmp8 == null) {
-                tmp8 = new List<protocol.LuckPackInfo>();
+            if (info == null) {
+                info = new List<protocol.LuckPackInfo>();
             }
             // Each entry is written with its own header. This loop keeps reading while the next
             // header has the same field number, so a run of field 3 entries is taken in one pass.
@@ -490,31 +471,31 @@ List<protocol.LuckPackInfo> tmp8 = instance.info;
             // continues.
             int num = source.FieldNumber;
             do {
-                List<protocol.LuckPackInfo> list = tmp8;
-SubItemToken tok12 = ProtoReader.StartSubItem(source);
+                List<protocol.LuckPackInfo> list = info;
+SubItemToken token = ProtoReader.StartSubItem(source);
 // default is passed, so each entry is read into a new object and never merged into an earlier
 // entry.
-protocol.LuckPackInfo tmp13 = Read(default(protocol.LuckPackInfo), source);
-ProtoReader.EndSubItem(tok12, source);
-list.Add(tmp13);
+protocol.LuckPackInfo item = Read(default(protocol.LuckPackInfo), source);
+ProtoReader.EndSubItem(token, source);
+list.Add(item);
             } while (source.TryReadFieldHeader(num));
             break;
 }
 default:
                         if(instance == null) {
-object __newInst = new protocol.C2SLuckPackBuyResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackBuyResponse created = new protocol.C2SLuckPackBuyResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackBuyResponse)__newInst;
+instance = created;
 }
 source.AppendExtensionData(instance);
 break;}
 }
         if(instance == null) {
-            object __newInst = new protocol.C2SLuckPackBuyResponse();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLuckPackBuyResponse created = new protocol.C2SLuckPackBuyResponse();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLuckPackBuyResponse)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -522,15 +503,15 @@ break;}
         if(instance.GetType() != typeof(protocol.C2SLuckPackFreeRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLuckPackFreeRequest), instance.GetType());
 // luck_id and index use the same numbers, 1 and 2, as in C2SLuckPackBuyRequest, so each payload is
 // laid out the same way on the wire.
-int tmp0 = instance.luck_id;
-        if(tmp0 != 0) {
+int luck_id = instance.luck_id;
+        if(luck_id != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp0, dest);
+            ProtoWriter.WriteInt32(luck_id, dest);
         }
-        int tmp4 = instance.index;
-        if(tmp4 != 0) {
+        int index = instance.index;
+        if(index != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp4, dest);
+            ProtoWriter.WriteInt32(index, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);    }
     private static protocol.C2SLuckPackFreeRequest Read(protocol.C2SLuckPackFreeRequest instance, ProtoReader source) {
@@ -540,71 +521,67 @@ int tmp0 = instance.luck_id;
 switch (fieldNumber) {
 case 1:
 {
-int tmp0;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackFreeRequest();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackFreeRequest created = new protocol.C2SLuckPackFreeRequest();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackFreeRequest)__newInst;
+instance = created;
 }
-tmp0 = source.ReadInt32();
-instance.luck_id = tmp0;
+instance.luck_id = source.ReadInt32();
 
 break;
 }
 case 2:
 {
-int tmp4;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackFreeRequest();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackFreeRequest created = new protocol.C2SLuckPackFreeRequest();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackFreeRequest)__newInst;
+instance = created;
 }
-tmp4 = source.ReadInt32();
-instance.index = tmp4;
+instance.index = source.ReadInt32();
 
 break;
 }
 default:
                         if(instance == null) {
-object __newInst = new protocol.C2SLuckPackFreeRequest();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackFreeRequest created = new protocol.C2SLuckPackFreeRequest();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackFreeRequest)__newInst;
+instance = created;
 }
 source.AppendExtensionData(instance);
 break;}
 }
         if(instance == null) {
-            object __newInst = new protocol.C2SLuckPackFreeRequest();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLuckPackFreeRequest created = new protocol.C2SLuckPackFreeRequest();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLuckPackFreeRequest)__newInst;
+            instance = created;
         }
         return instance;
     }
     private static void Write(protocol.C2SLuckPackFreeResponse instance, ProtoWriter dest) {
         if(instance.GetType() != typeof(protocol.C2SLuckPackFreeResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLuckPackFreeResponse), instance.GetType());
 // luck_id is written before profile here because field numbers are written in ascending order.
-int tmp0 = instance.luck_id;
-        if(tmp0 != 0) {
+int luck_id = instance.luck_id;
+        if(luck_id != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp0, dest);
+            ProtoWriter.WriteInt32(luck_id, dest);
         }
-        protocol.PlayerProfile tmp4 = instance.profile;
-        if (tmp4 != null) {
+        protocol.PlayerProfile profile = instance.profile;
+        if (profile != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken tok7 = ProtoWriter.StartSubItem(tmp4, dest);
-Write(tmp4, dest);
-            ProtoWriter.EndSubItem(tok7, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, dest);
+Write(profile, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        protocol.PrizeShowItemsInfo tmp8 = instance.prize_show_item;
-        if (tmp8 != null) {
+        protocol.PrizeShowItemsInfo prize_show_item = instance.prize_show_item;
+        if (prize_show_item != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken tok11 = ProtoWriter.StartSubItem(tmp8, dest);
-Write(tmp8, dest);
-            ProtoWriter.EndSubItem(tok11, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(prize_show_item, dest);
+Write(prize_show_item, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);    }
     private static protocol.C2SLuckPackFreeResponse Read(protocol.C2SLuckPackFreeResponse instance, ProtoReader source) {
@@ -614,69 +591,65 @@ Write(tmp8, dest);
 switch (fieldNumber) {
 case 1:
 {
-int tmp0;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackFreeResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackFreeResponse created = new protocol.C2SLuckPackFreeResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackFreeResponse)__newInst;
+instance = created;
 }
-tmp0 = source.ReadInt32();
-instance.luck_id = tmp0;
+instance.luck_id = source.ReadInt32();
 
 break;
 }
 case 2:
 {
-protocol.PlayerProfile tmp4;
+protocol.PlayerProfile result;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackFreeResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackFreeResponse created = new protocol.C2SLuckPackFreeResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackFreeResponse)__newInst;
+instance = created;
 }
-protocol.PlayerProfile tmp5 = instance.profile;
-SubItemToken tok6 = ProtoReader.StartSubItem(source);
-tmp4 = Read(tmp5, source);
-ProtoReader.EndSubItem(tok6, source);
-protocol.PlayerProfile tmp7 = tmp4;
-if(tmp7 != null) instance.profile = tmp7;
+protocol.PlayerProfile profile = instance.profile;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(profile, source);
+ProtoReader.EndSubItem(token, source);
+if(result != null) instance.profile = result;
 
 break;
 }
 case 3:
 {
-protocol.PrizeShowItemsInfo tmp8;
+protocol.PrizeShowItemsInfo result;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackFreeResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackFreeResponse created = new protocol.C2SLuckPackFreeResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackFreeResponse)__newInst;
+instance = created;
 }
-protocol.PrizeShowItemsInfo tmp9 = instance.prize_show_item;
-SubItemToken tok10 = ProtoReader.StartSubItem(source);
-tmp8 = Read(tmp9, source);
-ProtoReader.EndSubItem(tok10, source);
-protocol.PrizeShowItemsInfo tmp11 = tmp8;
-if(tmp11 != null) instance.prize_show_item = tmp11;
+protocol.PrizeShowItemsInfo prize_show_item = instance.prize_show_item;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(prize_show_item, source);
+ProtoReader.EndSubItem(token, source);
+if(result != null) instance.prize_show_item = result;
 
 break;
 }
 default:
                         if(instance == null) {
-object __newInst = new protocol.C2SLuckPackFreeResponse();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackFreeResponse created = new protocol.C2SLuckPackFreeResponse();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackFreeResponse)__newInst;
+instance = created;
 }
 source.AppendExtensionData(instance);
 break;}
 }
         if(instance == null) {
-            object __newInst = new protocol.C2SLuckPackFreeResponse();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLuckPackFreeResponse created = new protocol.C2SLuckPackFreeResponse();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLuckPackFreeResponse)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -684,12 +657,12 @@ break;}
         if(instance.GetType() != typeof(protocol.C2SLuckPackInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLuckPackInfoNtf), instance.GetType());
 // This notice carries a single info, while C2SLuckPackBuyResponse and C2SLuckPackInfoResponse
 // carry a list of them under the same name.
-protocol.LuckPackInfo tmp0 = instance.info;
-        if (tmp0 != null) {
+protocol.LuckPackInfo info = instance.info;
+        if (info != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken tok3 = ProtoWriter.StartSubItem(tmp0, dest);
-Write(tmp0, dest);
-            ProtoWriter.EndSubItem(tok3, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(info, dest);
+Write(info, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);    }
     private static protocol.C2SLuckPackInfoNtf Read(protocol.C2SLuckPackInfoNtf instance, ProtoReader source) {
@@ -699,39 +672,38 @@ Write(tmp0, dest);
 switch (fieldNumber) {
 case 1:
 {
-protocol.LuckPackInfo tmp0;
+protocol.LuckPackInfo result;
 if(instance == null) {
-object __newInst = new protocol.C2SLuckPackInfoNtf();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackInfoNtf created = new protocol.C2SLuckPackInfoNtf();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackInfoNtf)__newInst;
+instance = created;
 }
 // The existing info is passed in, so repeated field 1 data merges into one object rather than
 // replacing it.
-protocol.LuckPackInfo tmp1 = instance.info;
-SubItemToken tok2 = ProtoReader.StartSubItem(source);
-tmp0 = Read(tmp1, source);
-ProtoReader.EndSubItem(tok2, source);
-protocol.LuckPackInfo tmp3 = tmp0;
-if(tmp3 != null) instance.info = tmp3;
+protocol.LuckPackInfo info = instance.info;
+SubItemToken token = ProtoReader.StartSubItem(source);
+result = Read(info, source);
+ProtoReader.EndSubItem(token, source);
+if(result != null) instance.info = result;
 
 break;
 }
 default:
                         if(instance == null) {
-object __newInst = new protocol.C2SLuckPackInfoNtf();
-ProtoReader.NoteObject(__newInst, source);
+protocol.C2SLuckPackInfoNtf created = new protocol.C2SLuckPackInfoNtf();
+ProtoReader.NoteObject(created, source);
 
-instance = (protocol.C2SLuckPackInfoNtf)__newInst;
+instance = created;
 }
 source.AppendExtensionData(instance);
 break;}
 }
         if(instance == null) {
-            object __newInst = new protocol.C2SLuckPackInfoNtf();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLuckPackInfoNtf created = new protocol.C2SLuckPackInfoNtf();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLuckPackInfoNtf)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -744,18 +716,18 @@ ProtoWriter.AppendExtensionData(instance, dest);
         
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             if(instance == null) {
-                object __newInst = new protocol.C2SLuckPackInfoRequest();
-                ProtoReader.NoteObject(__newInst, source);
+                protocol.C2SLuckPackInfoRequest created = new protocol.C2SLuckPackInfoRequest();
+                ProtoReader.NoteObject(created, source);
                 
-                instance = (protocol.C2SLuckPackInfoRequest)__newInst;
+                instance = created;
             }
             source.AppendExtensionData(instance);
         }
         if(instance == null) {
-            object __newInst = new protocol.C2SLuckPackInfoRequest();
-            ProtoReader.NoteObject(__newInst, source);
+            protocol.C2SLuckPackInfoRequest created = new protocol.C2SLuckPackInfoRequest();
+            ProtoReader.NoteObject(created, source);
             
-            instance = (protocol.C2SLuckPackInfoRequest)__newInst;
+            instance = created;
         }
         return instance;
     }
@@ -763,13 +735,13 @@ ProtoWriter.AppendExtensionData(instance, dest);
         if(instance.GetType() != typeof(protocol.C2SLuckPackInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLuckPackInfoResponse), instance.GetType());
 // As in C2SLuckPackBuyResponse, each entry is written separately, here under field 1. A null or
 // empty list writes nothing.
-List<protocol.LuckPackInfo> tmp0 = instance.info;
-        if (tmp0 != null) {
-            foreach(protocol.LuckPackInfo item in tmp0) {
+List<protocol.LuckPackInfo> info = instance.info;
+        if (info != null) {
+            foreach(protocol.LuckPackInfo item in info) {
 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken tok3 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 Write(item, dest);
-                    ProtoWriter.EndSubItem(tok3, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
         }
         ProtoWriter.AppendExtensionData(instance, dest);    }

@@ -129,15 +129,15 @@ public sealed partial class SocketSerializer : TypeModel
 	/// This request has no fields of its own. Only extension data kept from an earlier Read is
 	/// written, so a newly constructed instance serialises to zero bytes.
 	/// </summary>
-	private static void Write(C2SMoba3v3AllInfoRequest a, ProtoWriter protoWriter)
+	private static void Write(C2SMoba3v3AllInfoRequest instance, ProtoWriter protoWriter)
 	{
 		// Subtypes are rejected with an exception because only this exact type's fields would be
 		// written, and the subtype's own members would be lost.
-		if (a.GetType() != typeof(C2SMoba3v3AllInfoRequest))
+		if (instance.GetType() != typeof(C2SMoba3v3AllInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3AllInfoRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3AllInfoRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	/// <summary>
@@ -165,13 +165,13 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMoba3v3AllInfoResponse a, ProtoWriter protoWriter)
+	private static void Write(C2SMoba3v3AllInfoResponse instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMoba3v3AllInfoResponse))
+		if (instance.GetType() != typeof(C2SMoba3v3AllInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3AllInfoResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3AllInfoResponse), instance.GetType());
 		}
-		Moba3v3Info info = a.info;
+		Moba3v3Info info = instance.info;
 		if (info != null)
 		{
 			// The header for field 1 with a length-delimited wire type is (1 << 3) | 2 = 0x0A,
@@ -183,7 +183,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// Extension data is written after the known fields, so re-serialising a decoded message
 		// keeps fields this code has no branch for.
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMoba3v3AllInfoResponse Read(C2SMoba3v3AllInfoResponse instance, ProtoReader protoReader)
@@ -229,13 +229,13 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMoba3v3BuyTimeRequest a, ProtoWriter protoWriter)
+	private static void Write(C2SMoba3v3BuyTimeRequest instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMoba3v3BuyTimeRequest))
+		if (instance.GetType() != typeof(C2SMoba3v3BuyTimeRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3BuyTimeRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3BuyTimeRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMoba3v3BuyTimeRequest Read(C2SMoba3v3BuyTimeRequest instance, ProtoReader protoReader)
@@ -260,16 +260,16 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMoba3v3BuyTimeResponse a, ProtoWriter protoWriter)
+	private static void Write(C2SMoba3v3BuyTimeResponse instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMoba3v3BuyTimeResponse))
+		if (instance.GetType() != typeof(C2SMoba3v3BuyTimeResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3BuyTimeResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoba3v3BuyTimeResponse), instance.GetType());
 		}
 		// Zero is the default and is not written, so on the wire 0 and absent cannot be told
 		// apart. When reading into an existing instance, a missing field leaves its old value in
 		// place rather than resetting it to 0.
-		int today_buy_times = a.today_buy_times;
+		int today_buy_times = instance.today_buy_times;
 		if (today_buy_times != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
@@ -277,7 +277,7 @@ public sealed partial class SocketSerializer : TypeModel
 			// int32 is sign-extended and takes ten varint bytes.
 			ProtoWriter.WriteInt32(today_buy_times, protoWriter);
 		}
-		PlayerProfile profile = a.profile;
+		PlayerProfile profile = instance.profile;
 		if (profile != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
@@ -286,13 +286,13 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, protoWriter);
 		}
 		// Fields are written in ascending number order. The reader does not rely on that order.
-		int today_reward_times = a.today_reward_times;
+		int today_reward_times = instance.today_reward_times;
 		if (today_reward_times != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(today_reward_times, protoWriter);
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMoba3v3BuyTimeResponse Read(C2SMoba3v3BuyTimeResponse instance, ProtoReader protoReader)
@@ -368,13 +368,13 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMonthCardInfoRequest a, ProtoWriter protoWriter)
+	private static void Write(C2SMonthCardInfoRequest instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMonthCardInfoRequest))
+		if (instance.GetType() != typeof(C2SMonthCardInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardInfoRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardInfoRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMonthCardInfoRequest Read(C2SMonthCardInfoRequest instance, ProtoReader protoReader)
@@ -399,15 +399,15 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMonthCardInfoResponse a, ProtoWriter protoWriter)
+	private static void Write(C2SMonthCardInfoResponse instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMonthCardInfoResponse))
+		if (instance.GetType() != typeof(C2SMonthCardInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardInfoResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardInfoResponse), instance.GetType());
 		}
 		// Each element is written as its own field 1 entry. A null list and an empty list both
 		// write nothing, so the reader cannot tell them apart.
-		List<MonthCardInfo> card_list = a.card_list;
+		List<MonthCardInfo> card_list = instance.card_list;
 		if (card_list != null)
 		{
 			using (List<MonthCardInfo>.Enumerator enumerator = card_list.GetEnumerator())
@@ -422,7 +422,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 			}
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMonthCardInfoResponse Read(C2SMonthCardInfoResponse instance, ProtoReader protoReader)
@@ -476,19 +476,19 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMonthCardRewardRequest a, ProtoWriter protoWriter)
+	private static void Write(C2SMonthCardRewardRequest instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMonthCardRewardRequest))
+		if (instance.GetType() != typeof(C2SMonthCardRewardRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardRewardRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardRewardRequest), instance.GetType());
 		}
-		int direct_buy_id = a.direct_buy_id;
+		int direct_buy_id = instance.direct_buy_id;
 		if (direct_buy_id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(direct_buy_id, protoWriter);
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMonthCardRewardRequest Read(C2SMonthCardRewardRequest instance, ProtoReader protoReader)
@@ -528,13 +528,13 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMonthCardRewardResponse a, ProtoWriter protoWriter)
+	private static void Write(C2SMonthCardRewardResponse instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMonthCardRewardResponse))
+		if (instance.GetType() != typeof(C2SMonthCardRewardResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardRewardResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMonthCardRewardResponse), instance.GetType());
 		}
-		PlayerProfile profile = a.profile;
+		PlayerProfile profile = instance.profile;
 		if (profile != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
@@ -542,7 +542,7 @@ public sealed partial class SocketSerializer : TypeModel
 			Write(profile, protoWriter);
 			ProtoWriter.EndSubItem(token, protoWriter);
 		}
-		ItemChangeInfo itemchange = a.itemchange;
+		ItemChangeInfo itemchange = instance.itemchange;
 		if (itemchange != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
@@ -552,7 +552,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// The same per-element pattern covers fields 3, 4 and 5. An element's field number must
 		// match the number the reader maps to the same list.
-		List<PrizeShowItem> prize_show_item = a.prize_show_item;
+		List<PrizeShowItem> prize_show_item = instance.prize_show_item;
 		if (prize_show_item != null)
 		{
 			using (List<PrizeShowItem>.Enumerator enumerator = prize_show_item.GetEnumerator())
@@ -567,7 +567,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 			}
 		}
-		List<MonthCardInfo> card_list = a.card_list;
+		List<MonthCardInfo> card_list = instance.card_list;
 		if (card_list != null)
 		{
 			using (List<MonthCardInfo>.Enumerator enumerator2 = card_list.GetEnumerator())
@@ -582,7 +582,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 			}
 		}
-		List<ConvertItem> prize_convert_item = a.prize_convert_item;
+		List<ConvertItem> prize_convert_item = instance.prize_convert_item;
 		if (prize_convert_item != null)
 		{
 			using (List<ConvertItem>.Enumerator enumerator3 = prize_convert_item.GetEnumerator())
@@ -597,7 +597,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 			}
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMonthCardRewardResponse Read(C2SMonthCardRewardResponse instance, ProtoReader protoReader)
@@ -751,27 +751,27 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMoveNtf a, ProtoWriter protoWriter)
+	private static void Write(C2SMoveNtf instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMoveNtf))
+		if (instance.GetType() != typeof(C2SMoveNtf))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoveNtf), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoveNtf), instance.GetType());
 		}
 		// A coordinate of 0 is skipped. For example, x = 150 is written as 0x08 0x96 0x01: header
 		// (1 << 3) | 0 = 8, then 150 as two varint bytes. The header for y (field 2) is 0x10.
-		int x = a.x;
+		int x = instance.x;
 		if (x != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(x, protoWriter);
 		}
-		int y = a.y;
+		int y = instance.y;
 		if (y != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(y, protoWriter);
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	/// <summary>
@@ -830,25 +830,25 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Same layout as the notification above. Both must keep x on field 1 and y on field 2 for
 	/// their readers.
 	/// </summary>
-	private static void Write(C2SMoveRequest a, ProtoWriter protoWriter)
+	private static void Write(C2SMoveRequest instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMoveRequest))
+		if (instance.GetType() != typeof(C2SMoveRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoveRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoveRequest), instance.GetType());
 		}
-		int x = a.x;
+		int x = instance.x;
 		if (x != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(x, protoWriter);
 		}
-		int y = a.y;
+		int y = instance.y;
 		if (y != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(y, protoWriter);
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	private static C2SMoveRequest Read(C2SMoveRequest instance, ProtoReader protoReader)
@@ -899,13 +899,13 @@ public sealed partial class SocketSerializer : TypeModel
 		return instance;
 	}
 
-	private static void Write(C2SMoveResponse a, ProtoWriter protoWriter)
+	private static void Write(C2SMoveResponse instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMoveResponse))
+		if (instance.GetType() != typeof(C2SMoveResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoveResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMoveResponse), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 
 	/// <summary>
@@ -938,12 +938,12 @@ public sealed partial class SocketSerializer : TypeModel
 	/// Same field-less pattern as the other requests. Only preserved extension data reaches the
 	/// wire.
 	/// </summary>
-	private static void Write(C2SMysticCanyonAllInfoRequest a, ProtoWriter protoWriter)
+	private static void Write(C2SMysticCanyonAllInfoRequest instance, ProtoWriter protoWriter)
 	{
-		if (a.GetType() != typeof(C2SMysticCanyonAllInfoRequest))
+		if (instance.GetType() != typeof(C2SMysticCanyonAllInfoRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMysticCanyonAllInfoRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(C2SMysticCanyonAllInfoRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, protoWriter);
+		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
 }
