@@ -101,7 +101,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 				// The writer reserves a length prefix here and fills it in at EndSubItem, once the
 				// nested message size is known.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
@@ -535,7 +535,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (protoclRankItem2TypeList != null) {
 			foreach (protocol.RankItem2 current in protoclRankItem2TypeList) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
@@ -544,7 +544,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		// A null rank_item_me writes nothing, and a reader then leaves that member at its default.
 		if (protoclRankItem2Type != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItem2Type, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItem2Type, writer);
 			Write(protoclRankItem2Type, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -664,7 +664,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			// profile is nested under field 10 as a length-prefixed message and is written only
 			// when present.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclPlayerProfileType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclPlayerProfileType, writer);
 			Write(protoclPlayerProfileType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -673,7 +673,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			// extra uses field 99. Only its number identifies it on the wire, so it must match the
 			// reader's case for 99.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtraType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtraType, writer);
 			Write(protoclRankItemExtraType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -821,63 +821,63 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		protocol.RankItemExtra_FreeFight protoclRankItemExtra_FreeFightType = obj.freefight;
 		if (protoclRankItemExtra_FreeFightType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_FreeFightType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_FreeFightType, writer);
 			Write(protoclRankItemExtra_FreeFightType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_FreeFight2v2 protoclRankItemExtra_FreeFight2v2Type = obj.freefight2v2;
 		if (protoclRankItemExtra_FreeFight2v2Type != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_FreeFight2v2Type, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_FreeFight2v2Type, writer);
 			Write(protoclRankItemExtra_FreeFight2v2Type, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_FreeFight2v2Mvp protoclRankItemExtra_FreeFight2v2MvpType = obj.freefight2v2_mvp;
 		if (protoclRankItemExtra_FreeFight2v2MvpType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_FreeFight2v2MvpType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_FreeFight2v2MvpType, writer);
 			Write(protoclRankItemExtra_FreeFight2v2MvpType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_MythicTeam protoclRankItemExtra_MythicTeamType = obj.mythic_team;
 		if (protoclRankItemExtra_MythicTeamType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_MythicTeamType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_MythicTeamType, writer);
 			Write(protoclRankItemExtra_MythicTeamType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_LevelTeam protoclRankItemExtra_LevelTeamType = obj.level_team;
 		if (protoclRankItemExtra_LevelTeamType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_LevelTeamType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_LevelTeamType, writer);
 			Write(protoclRankItemExtra_LevelTeamType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_PK protoclRankItemExtra_PKType = obj.pk;
 		if (protoclRankItemExtra_PKType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_PKType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_PKType, writer);
 			Write(protoclRankItemExtra_PKType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_WorldBoss protoclRankItemExtra_WorldBossType = obj.worldboss;
 		if (protoclRankItemExtra_WorldBossType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_WorldBossType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_WorldBossType, writer);
 			Write(protoclRankItemExtra_WorldBossType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_HeroesWar protoclRankItemExtra_HeroesWarType = obj.heroes_war;
 		if (protoclRankItemExtra_HeroesWarType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_HeroesWarType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_HeroesWarType, writer);
 			Write(protoclRankItemExtra_HeroesWarType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.RankItemExtra_Guild protoclRankItemExtra_GuildType = obj.guild;
 		if (protoclRankItemExtra_GuildType != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)protoclRankItemExtra_GuildType, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(protoclRankItemExtra_GuildType, writer);
 			Write(protoclRankItemExtra_GuildType, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}

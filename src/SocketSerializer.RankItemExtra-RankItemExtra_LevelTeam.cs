@@ -118,8 +118,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws rather than being written
         // with just the base fields.
-        if (((object)obj).GetType() != typeof(protocol.RankItemExtra_FreeFight))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_FreeFight), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.RankItemExtra_FreeFight))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_FreeFight), obj.GetType());
         int num;
         // Zero is the default and is never written, so a reader leaves the field at whatever the
         // target already holds. For example, win 3 and count 0 encode as just the bytes 08 03:
@@ -181,8 +181,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(protocol.RankItemExtra_FreeFight2v2 obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.RankItemExtra_FreeFight2v2))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_FreeFight2v2), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.RankItemExtra_FreeFight2v2))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_FreeFight2v2), obj.GetType());
         int num;
         if ((num = obj.freefight2v2_win) != default(int))
         {
@@ -236,8 +236,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(protocol.RankItemExtra_FreeFight2v2Mvp obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.RankItemExtra_FreeFight2v2Mvp))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_FreeFight2v2Mvp), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.RankItemExtra_FreeFight2v2Mvp))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_FreeFight2v2Mvp), obj.GetType());
         int num;
         if ((num = obj.freefight2v2_mvp) != default(int))
         {
@@ -281,8 +281,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(protocol.RankItemExtra_Guild obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.RankItemExtra_Guild))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_Guild), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.RankItemExtra_Guild))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_Guild), obj.GetType());
         long num;
         if ((num = obj.id) != default(long))
         {
@@ -292,7 +292,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         string text;
         // Null and the empty string are both skipped. A receiver cannot tell them apart, and when
         // merging it keeps its previous name.
-        if ((object)(text = obj.nick_name) != null && text != "")
+        if ((text = obj.nick_name) != null && text != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text, writer);
@@ -320,7 +320,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         }
-        if ((object)(text = obj.leader_name) != null && text != "")
+        if ((text = obj.leader_name) != null && text != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text, writer);
@@ -339,7 +339,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // Presence depends on the reference alone. A non-null leader_show_info is written even if
         // everything inside it is default: header byte 0x52, which is (10 << 3) | 2, followed by
         // its length prefix.
-        if ((object)(showInfo = obj.leader_show_info) != null)
+        if ((showInfo = obj.leader_show_info) != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
             // StartSubItem reserves the length prefix, and EndSubItem fills it in once the nested
@@ -462,12 +462,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(protocol.RankItemExtra_HeroesWar obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.RankItemExtra_HeroesWar))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_HeroesWar), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.RankItemExtra_HeroesWar))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_HeroesWar), obj.GetType());
         System.Collections.Generic.List<protocol.RankItemExtra_HeroesWar.Buddy> buddies;
         // Each buddy is written as its own field-1 entry with its own length prefix; the list is
         // not packed. A null list and an empty list both produce no bytes.
-        if ((object)(buddies = obj.buddy_list) != null)
+        if ((buddies = obj.buddy_list) != null)
         {
             System.Collections.Generic.List<protocol.RankItemExtra_HeroesWar.Buddy> list = buddies;
             foreach (protocol.RankItemExtra_HeroesWar.Buddy item in list)
@@ -556,8 +556,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(protocol.RankItemExtra_HeroesWar.Buddy obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.RankItemExtra_HeroesWar.Buddy))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_HeroesWar.Buddy), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.RankItemExtra_HeroesWar.Buddy))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_HeroesWar.Buddy), obj.GetType());
         int num;
         if ((num = obj.template_id) != default(int))
         {
@@ -612,8 +612,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(protocol.RankItemExtra_LevelTeam obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(protocol.RankItemExtra_LevelTeam))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_LevelTeam), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.RankItemExtra_LevelTeam))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_LevelTeam), obj.GetType());
         int num;
         if ((num = obj.copy_id) != default(int))
         {

@@ -13,12 +13,12 @@ public sealed partial class SocketSerializer
     {
         // Only the exact declared type is accepted. A subclass would carry fields this writer
         // never emits, so ThrowUnexpectedSubtype rejects it before any bytes are written.
-        if((object)((object)instance).GetType() != (object)typeof(protocol.RankItemExtra_MythicTeam))
+        if(instance.GetType() != typeof(protocol.RankItemExtra_MythicTeam))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_MythicTeam), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_MythicTeam), instance.GetType());
         }
         // A null list and an empty list both produce no bytes, so a reader cannot tell them apart.
-        System.Collections.Generic.List<protocol.RankItemExtra_MythicTeam.MemberInfo> members = (((protocol.RankItemExtra_MythicTeam)instance).members);
+        System.Collections.Generic.List<protocol.RankItemExtra_MythicTeam.MemberInfo> members = instance.members;
         if(members != null)
         {
             System.Collections.Generic.List<protocol.RankItemExtra_MythicTeam.MemberInfo>.Enumerator enumerator = members.GetEnumerator();
@@ -36,7 +36,7 @@ public sealed partial class SocketSerializer
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int passTime = (((protocol.RankItemExtra_MythicTeam)instance).pass_time);
+        int passTime = instance.pass_time;
         // Zero is the wire default and is skipped. A reader that never sees field 2 leaves
         // pass_time at the value the constructor gave it.
         if(passTime != 0)
@@ -65,13 +65,13 @@ public sealed partial class SocketSerializer
                 {
                     // The object is created only when the first field arrives. NoteObject
                     // registers it with the reader before any value is stored into it.
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RankItemExtra_MythicTeam created = new protocol.RankItemExtra_MythicTeam();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    members = ((protocol.RankItemExtra_MythicTeam)instance).members;
+                    members = instance.members;
                     if(members == null)
                     {
                         members = new System.Collections.Generic.List<protocol.RankItemExtra_MythicTeam.MemberInfo>();
@@ -105,16 +105,16 @@ public sealed partial class SocketSerializer
             case 2:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RankItemExtra_MythicTeam created = new protocol.RankItemExtra_MythicTeam();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Each occurrence overwrites the previous one, so if field 2 repeats, the last
                     // value read is kept.
                     fieldNumber = reader.ReadInt32();
-                    ((protocol.RankItemExtra_MythicTeam)instance).pass_time = fieldNumber;
+                    instance.pass_time = fieldNumber;
                     continue;
                 }
             }
@@ -123,20 +123,20 @@ public sealed partial class SocketSerializer
             // Any field number not matched above lands here. AppendExtensionData consumes the
             // field's bytes so the loop can advance, and keeps them on the instance so Write can
             // emit them again.
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.RankItemExtra_MythicTeam created = new protocol.RankItemExtra_MythicTeam();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         // An empty message, or a sub-item of length zero, never enters the loop. This still
         // returns a default object, so callers never receive null.
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.RankItemExtra_MythicTeam created = new protocol.RankItemExtra_MythicTeam();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -144,18 +144,18 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.RankItemExtra_MythicTeam.MemberInfo instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.RankItemExtra_MythicTeam.MemberInfo))
+        if(instance.GetType() != typeof(protocol.RankItemExtra_MythicTeam.MemberInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_MythicTeam.MemberInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_MythicTeam.MemberInfo), instance.GetType());
         }
-        long userId = (((protocol.RankItemExtra_MythicTeam.MemberInfo)instance).userid);
+        long userId = instance.userid;
         // The id goes out as a plain varint. A negative id always takes the full ten bytes.
         if(userId != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
         }
-        int buddy = (((protocol.RankItemExtra_MythicTeam.MemberInfo)instance).buddy);
+        int buddy = instance.buddy;
         if(buddy != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -173,14 +173,14 @@ public sealed partial class SocketSerializer
             case 1:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RankItemExtra_MythicTeam.MemberInfo created = new protocol.RankItemExtra_MythicTeam.MemberInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     long longValue = reader.ReadInt64();
-                    ((protocol.RankItemExtra_MythicTeam.MemberInfo)instance).userid = longValue;
+                    instance.userid = longValue;
                     continue;
                 }
             }
@@ -188,31 +188,31 @@ public sealed partial class SocketSerializer
             case 2:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RankItemExtra_MythicTeam.MemberInfo created = new protocol.RankItemExtra_MythicTeam.MemberInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     int intValue = reader.ReadInt32();
-                    ((protocol.RankItemExtra_MythicTeam.MemberInfo)instance).buddy = intValue;
+                    instance.buddy = intValue;
                     continue;
                 }
             }
 
             }
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.RankItemExtra_MythicTeam.MemberInfo created = new protocol.RankItemExtra_MythicTeam.MemberInfo();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.RankItemExtra_MythicTeam.MemberInfo created = new protocol.RankItemExtra_MythicTeam.MemberInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -220,11 +220,11 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.RankItemExtra_PK instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.RankItemExtra_PK))
+        if(instance.GetType() != typeof(protocol.RankItemExtra_PK))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_PK), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_PK), instance.GetType());
         }
-        int star = (((protocol.RankItemExtra_PK)instance).star);
+        int star = instance.star;
         // WriteInt32 sign-extends negatives into a 64-bit varint. A star of -1 costs ten bytes
         // plus the one-byte header, whereas 5 costs one.
         if(star != 0)
@@ -244,31 +244,31 @@ public sealed partial class SocketSerializer
             case 1:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RankItemExtra_PK created = new protocol.RankItemExtra_PK();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     int intValue = reader.ReadInt32();
-                    ((protocol.RankItemExtra_PK)instance).star = intValue;
+                    instance.star = intValue;
                     continue;
                 }
             }
 
             }
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.RankItemExtra_PK created = new protocol.RankItemExtra_PK();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.RankItemExtra_PK created = new protocol.RankItemExtra_PK();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -276,12 +276,12 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.RankItemExtra_WorldBoss instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.RankItemExtra_WorldBoss))
+        if(instance.GetType() != typeof(protocol.RankItemExtra_WorldBoss))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_WorldBoss), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RankItemExtra_WorldBoss), instance.GetType());
         }
         // As with the other list fields, null and empty both write nothing.
-        System.Collections.Generic.List<long> buddyIds = (((protocol.RankItemExtra_WorldBoss)instance).buddy_ids);
+        System.Collections.Generic.List<long> buddyIds = instance.buddy_ids;
         if(buddyIds != null)
         {
             // The writer always uses the unpacked form. Three ids produce three 0x08 headers, each
@@ -306,13 +306,13 @@ public sealed partial class SocketSerializer
             case 1:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RankItemExtra_WorldBoss created = new protocol.RankItemExtra_WorldBoss();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    System.Collections.Generic.List<long> buddyIds = (((protocol.RankItemExtra_WorldBoss)instance).buddy_ids);
+                    System.Collections.Generic.List<long> buddyIds = instance.buddy_ids;
                     if(buddyIds == null)
                     {
                         buddyIds = new System.Collections.Generic.List<long>();
@@ -347,18 +347,18 @@ public sealed partial class SocketSerializer
             }
 
             }
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.RankItemExtra_WorldBoss created = new protocol.RankItemExtra_WorldBoss();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.RankItemExtra_WorldBoss created = new protocol.RankItemExtra_WorldBoss();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -366,19 +366,19 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.RebateReward instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.RebateReward))
+        if(instance.GetType() != typeof(protocol.RebateReward))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RebateReward), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RebateReward), instance.GetType());
         }
         // Fields are written in ascending number order. The reader's switch does not depend on
         // this order.
-        int rewardId = (((protocol.RebateReward)instance).reward_id);
+        int rewardId = instance.reward_id;
         if(rewardId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(rewardId, writer);
         }
-        string rewards = (((protocol.RebateReward)instance).rewards);
+        string rewards = instance.rewards;
         // An empty string is skipped just like null, so both round-trip to the same missing field
         // 2.
         if(rewards != null && (!((string)rewards == "")))
@@ -386,13 +386,13 @@ public sealed partial class SocketSerializer
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(rewards, writer);
         }
-        int needCount = (((protocol.RebateReward)instance).need_count);
+        int needCount = instance.need_count;
         if(needCount != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(needCount, writer);
         }
-        int status = (((protocol.RebateReward)instance).status);
+        int status = instance.status;
         if(status != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
@@ -411,14 +411,14 @@ public sealed partial class SocketSerializer
             case 1:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RebateReward created = new protocol.RebateReward();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RebateReward)instance).reward_id = intValue;
+                    instance.reward_id = intValue;
                     continue;
                 }
             }
@@ -426,10 +426,10 @@ public sealed partial class SocketSerializer
             case 2:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RebateReward created = new protocol.RebateReward();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string text = reader.ReadString();
@@ -437,7 +437,7 @@ public sealed partial class SocketSerializer
                     // clearing it.
                     if(text != null)
                     {
-                        ((protocol.RebateReward)instance).rewards = text;
+                        instance.rewards = text;
                     }
                     continue;
                 }
@@ -446,14 +446,14 @@ public sealed partial class SocketSerializer
             case 3:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RebateReward created = new protocol.RebateReward();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RebateReward)instance).need_count = intValue;
+                    instance.need_count = intValue;
                     continue;
                 }
             }
@@ -461,31 +461,31 @@ public sealed partial class SocketSerializer
             case 4:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RebateReward created = new protocol.RebateReward();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RebateReward)instance).status = intValue;
+                    instance.status = intValue;
                     continue;
                 }
             }
 
             }
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.RebateReward created = new protocol.RebateReward();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.RebateReward created = new protocol.RebateReward();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -493,73 +493,73 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.RecentTeamer instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.RecentTeamer))
+        if(instance.GetType() != typeof(protocol.RecentTeamer))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RecentTeamer), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RecentTeamer), instance.GetType());
         }
-        long playerId = (((protocol.RecentTeamer)instance).player_id);
+        long playerId = instance.player_id;
         if(playerId != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
         }
-        int level = (((protocol.RecentTeamer)instance).level);
+        int level = instance.level;
         if(level != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
-        int serverId = (((protocol.RecentTeamer)instance).server_id);
+        int serverId = instance.server_id;
         if(serverId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
         }
-        int fight = (((protocol.RecentTeamer)instance).fight);
+        int fight = instance.fight;
         if(fight != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fight, writer);
         }
-        string nickName = (((protocol.RecentTeamer)instance).nick_name);
+        string nickName = instance.nick_name;
         // The same null/empty skip applies to nick_name and server_name.
         if(nickName != null && (!((string)nickName == "")))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(nickName, writer);
         }
-        int curEntity = (((protocol.RecentTeamer)instance).cur_entity);
+        int curEntity = instance.cur_entity;
         if(curEntity != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(curEntity, writer);
         }
-        string serverName = (((protocol.RecentTeamer)instance).server_name);
+        string serverName = instance.server_name;
         if(serverName != null && (!((string)serverName == "")))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(serverName, writer);
         }
         // timestamp is written as a signed 64-bit varint. Zero is treated as absent.
-        long timestamp = (((protocol.RecentTeamer)instance).timestamp);
+        long timestamp = instance.timestamp;
         if(timestamp != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(timestamp, writer);
         }
-        int fightPvp = (((protocol.RecentTeamer)instance).fight_pvp);
+        int fightPvp = instance.fight_pvp;
         if(fightPvp != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fightPvp, writer);
         }
-        int headIcon = (((protocol.RecentTeamer)instance).head_icon);
+        int headIcon = instance.head_icon;
         if(headIcon != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(headIcon, writer);
         }
-        bool isOnline = (((protocol.RecentTeamer)instance).is_online);
+        bool isOnline = instance.is_online;
         // Only true is written. false is the wire default, and a reader that sees no field 11
         // keeps false unless the constructor sets otherwise.
         if(isOnline)
@@ -583,14 +583,14 @@ public sealed partial class SocketSerializer
             case 1:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     longValue = reader.ReadInt64();
-                    ((protocol.RecentTeamer)instance).player_id = longValue;
+                    instance.player_id = longValue;
                     continue;
                 }
             }
@@ -598,14 +598,14 @@ public sealed partial class SocketSerializer
             case 2:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RecentTeamer)instance).level = intValue;
+                    instance.level = intValue;
                     continue;
                 }
             }
@@ -613,14 +613,14 @@ public sealed partial class SocketSerializer
             case 3:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RecentTeamer)instance).server_id = intValue;
+                    instance.server_id = intValue;
                     continue;
                 }
             }
@@ -628,14 +628,14 @@ public sealed partial class SocketSerializer
             case 4:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RecentTeamer)instance).fight = intValue;
+                    instance.fight = intValue;
                     continue;
                 }
             }
@@ -643,16 +643,16 @@ public sealed partial class SocketSerializer
             case 5:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string text = reader.ReadString();
                     if(text != null)
                     {
-                        ((protocol.RecentTeamer)instance).nick_name = text;
+                        instance.nick_name = text;
                     }
                     continue;
                 }
@@ -661,14 +661,14 @@ public sealed partial class SocketSerializer
             case 6:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RecentTeamer)instance).cur_entity = intValue;
+                    instance.cur_entity = intValue;
                     continue;
                 }
             }
@@ -676,16 +676,16 @@ public sealed partial class SocketSerializer
             case 7:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string text2 = reader.ReadString();
                     if(text2 != null)
                     {
-                        ((protocol.RecentTeamer)instance).server_name = text2;
+                        instance.server_name = text2;
                     }
                     continue;
                 }
@@ -694,14 +694,14 @@ public sealed partial class SocketSerializer
             case 8:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     longValue = reader.ReadInt64();
-                    ((protocol.RecentTeamer)instance).timestamp = longValue;
+                    instance.timestamp = longValue;
                     continue;
                 }
             }
@@ -709,14 +709,14 @@ public sealed partial class SocketSerializer
             case 9:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RecentTeamer)instance).fight_pvp = intValue;
+                    instance.fight_pvp = intValue;
                     continue;
                 }
             }
@@ -724,14 +724,14 @@ public sealed partial class SocketSerializer
             case 10:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RecentTeamer)instance).head_icon = intValue;
+                    instance.head_icon = intValue;
                     continue;
                 }
             }
@@ -739,32 +739,32 @@ public sealed partial class SocketSerializer
             case 11:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RecentTeamer created = new protocol.RecentTeamer();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Any non-zero varint is read as true.
                     bool flag = reader.ReadBoolean();
-                    ((protocol.RecentTeamer)instance).is_online = flag;
+                    instance.is_online = flag;
                     continue;
                 }
             }
 
             }
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.RecentTeamer created = new protocol.RecentTeamer();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.RecentTeamer created = new protocol.RecentTeamer();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -772,23 +772,23 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.ReconnectData instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.ReconnectData))
+        if(instance.GetType() != typeof(protocol.ReconnectData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ReconnectData), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ReconnectData), instance.GetType());
         }
-        int stageId = (((protocol.ReconnectData)instance).stage_id);
+        int stageId = instance.stage_id;
         if(stageId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
         }
-        int frameNum = (((protocol.ReconnectData)instance).frame_num);
+        int frameNum = instance.frame_num;
         if(frameNum != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(frameNum, writer);
         }
-        System.Collections.Generic.List<protocol.PlayerSeedData> playerData = (((protocol.ReconnectData)instance).player_data);
+        System.Collections.Generic.List<protocol.PlayerSeedData> playerData = instance.player_data;
         if(playerData != null)
         {
             System.Collections.Generic.List<protocol.PlayerSeedData>.Enumerator enumerator = playerData.GetEnumerator();
@@ -806,19 +806,19 @@ public sealed partial class SocketSerializer
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int copyElapseTime = (((protocol.ReconnectData)instance).copy_elapse_time);
+        int copyElapseTime = instance.copy_elapse_time;
         if(copyElapseTime != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(copyElapseTime, writer);
         }
-        int lastSceneId = (((protocol.ReconnectData)instance).last_scene_id);
+        int lastSceneId = instance.last_scene_id;
         if(lastSceneId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lastSceneId, writer);
         }
-        int nextDoorId = (((protocol.ReconnectData)instance).next_door_id);
+        int nextDoorId = instance.next_door_id;
         if(nextDoorId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
@@ -837,14 +837,14 @@ public sealed partial class SocketSerializer
             case 1:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.ReconnectData created = new protocol.ReconnectData();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.ReconnectData)instance).stage_id = intValue;
+                    instance.stage_id = intValue;
                     continue;
                 }
             }
@@ -852,14 +852,14 @@ public sealed partial class SocketSerializer
             case 2:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.ReconnectData created = new protocol.ReconnectData();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.ReconnectData)instance).frame_num = intValue;
+                    instance.frame_num = intValue;
                     continue;
                 }
             }
@@ -867,13 +867,13 @@ public sealed partial class SocketSerializer
             case 3:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.ReconnectData created = new protocol.ReconnectData();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    System.Collections.Generic.List<protocol.PlayerSeedData> list = ((protocol.ReconnectData)instance).player_data;
+                    System.Collections.Generic.List<protocol.PlayerSeedData> list = instance.player_data;
                     if(list == null)
                     {
                         list = new System.Collections.Generic.List<protocol.PlayerSeedData>();
@@ -899,14 +899,14 @@ public sealed partial class SocketSerializer
             case 4:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.ReconnectData created = new protocol.ReconnectData();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.ReconnectData)instance).copy_elapse_time = intValue;
+                    instance.copy_elapse_time = intValue;
                     continue;
                 }
             }
@@ -914,14 +914,14 @@ public sealed partial class SocketSerializer
             case 5:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.ReconnectData created = new protocol.ReconnectData();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.ReconnectData)instance).last_scene_id = intValue;
+                    instance.last_scene_id = intValue;
                     continue;
                 }
             }
@@ -929,31 +929,31 @@ public sealed partial class SocketSerializer
             case 6:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.ReconnectData created = new protocol.ReconnectData();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.ReconnectData)instance).next_door_id = intValue;
+                    instance.next_door_id = intValue;
                     continue;
                 }
             }
 
             }
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.ReconnectData created = new protocol.ReconnectData();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.ReconnectData created = new protocol.ReconnectData();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -979,7 +979,7 @@ public sealed partial class SocketSerializer
         default:
             // Any enum value outside the two listed members throws, and no value bytes are
             // written.
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
             break;
         }
     }
@@ -1009,18 +1009,18 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.RedPoint instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.RedPoint))
+        if(instance.GetType() != typeof(protocol.RedPoint))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RedPoint), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RedPoint), instance.GetType());
         }
         // id is a 64-bit field. Like the int fields below, zero means absent.
-        long id = (((protocol.RedPoint)instance).id);
+        long id = instance.id;
         if(id != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(id, writer);
         }
-        int type = (((protocol.RedPoint)instance).type);
+        int type = instance.type;
         if(type != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -1028,7 +1028,7 @@ public sealed partial class SocketSerializer
         }
         // param is written only when non-zero, so a reader cannot tell an explicit 0 from a
         // missing field 3.
-        int param = (((protocol.RedPoint)instance).param);
+        int param = instance.param;
         if(param != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
@@ -1047,14 +1047,14 @@ public sealed partial class SocketSerializer
             case 1:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RedPoint created = new protocol.RedPoint();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     long longValue = reader.ReadInt64();
-                    ((protocol.RedPoint)instance).id = longValue;
+                    instance.id = longValue;
                     continue;
                 }
             }
@@ -1062,14 +1062,14 @@ public sealed partial class SocketSerializer
             case 2:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RedPoint created = new protocol.RedPoint();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RedPoint)instance).type = intValue;
+                    instance.type = intValue;
                     continue;
                 }
             }
@@ -1077,31 +1077,31 @@ public sealed partial class SocketSerializer
             case 3:
             {
                 {
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         protocol.RedPoint created = new protocol.RedPoint();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     intValue = reader.ReadInt32();
-                    ((protocol.RedPoint)instance).param = intValue;
+                    instance.param = intValue;
                     continue;
                 }
             }
 
             }
-            if((object)instance == null)
+            if(instance == null)
             {
                 protocol.RedPoint created = new protocol.RedPoint();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
-        if((object)instance == null)
+        if(instance == null)
         {
             protocol.RedPoint created = new protocol.RedPoint();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -1109,13 +1109,13 @@ public sealed partial class SocketSerializer
 
     private static void Write(protocol.ReplayBuddy instance, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)instance).GetType() != (object)typeof(protocol.ReplayBuddy))
+        if(instance.GetType() != typeof(protocol.ReplayBuddy))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ReplayBuddy), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ReplayBuddy), instance.GetType());
         }
         // ReplayBuddy has a single known field. A zero template_id plus no extension data produces
         // an empty message.
-        int templateId = (((protocol.ReplayBuddy)instance).template_id);
+        int templateId = instance.template_id;
         if(templateId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

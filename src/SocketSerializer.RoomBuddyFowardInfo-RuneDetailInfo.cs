@@ -8,7 +8,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     // Only the exact type is accepted, because a subclass would carry members this writer never
     // emits and the receiver could not rebuild it; a derived instance throws instead of being
     // written in part.
-    if((object)instance.GetType() != (object)typeof(protocol.RoomBuddyFowardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RoomBuddyFowardInfo), instance.GetType());
+    if(instance.GetType() != typeof(protocol.RoomBuddyFowardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RoomBuddyFowardInfo), instance.GetType());
     int num = instance.server_id;
     if(num != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -628,7 +628,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// from an absent one on the receiving side.
   /// </summary>
   private static void Write(protocol.RoundPlayerBuddy instance, ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != (object)typeof(protocol.RoundPlayerBuddy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RoundPlayerBuddy), instance.GetType());
+    if(instance.GetType() != typeof(protocol.RoundPlayerBuddy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RoundPlayerBuddy), instance.GetType());
     long num = instance.user_id;
     if(num != default(long)) {
       // The reader hints SignedVariant for field 1 as well; changing the wire type on one side
@@ -700,7 +700,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// varint, so zero means unset and positive values stay short.
   /// </summary>
   private static void Write(protocol.RuneDetailInfo instance, ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != (object)typeof(protocol.RuneDetailInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RuneDetailInfo), instance.GetType());
+    if(instance.GetType() != typeof(protocol.RuneDetailInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.RuneDetailInfo), instance.GetType());
     // A slot at position zero is not written and reads back as the default zero, which is the same
     // value, so the round trip holds.
     int num = instance.rune_pos;

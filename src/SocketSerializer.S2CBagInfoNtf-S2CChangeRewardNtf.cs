@@ -52,7 +52,7 @@ public sealed partial class SocketSerializer : TypeModel {
   {
     // Only the exact type is accepted. A derived instance could carry fields this method cannot
     // encode, so it throws rather than writing a partial message.
-    if (((object)instance).GetType() != typeof(protocol.S2CBagItemsChangesNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBagItemsChangesNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CBagItemsChangesNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBagItemsChangesNtf), instance.GetType());
     protocol.ItemsChangeNtf value = instance.items_change_ntf;
     // A null sub-message is left out entirely. On read, a missing field leaves the target's
     // existing value untouched.
@@ -121,7 +121,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CBattlePassInfoNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CBattlePassInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBattlePassInfoNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CBattlePassInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBattlePassInfoNtf), instance.GetType());
     protocol.BattlePassInfo value = instance.player_info;
     if (value != null)
     {
@@ -178,7 +178,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CBattlePassMissionStatusNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CBattlePassMissionStatusNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBattlePassMissionStatusNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CBattlePassMissionStatusNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBattlePassMissionStatusNtf), instance.GetType());
     int passId = instance.pass_id;
     // Zero is not written, so a pass_id of 0 and a missing field look the same on the wire. A
     // reader merging into an existing instance then keeps that instance's old pass_id.
@@ -255,7 +255,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CBindInviteResultNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CBindInviteResultNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBindInviteResultNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CBindInviteResultNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBindInviteResultNtf), instance.GetType());
     int result = instance.result;
     // A negative int32 is sign-extended to 64 bits before varint encoding. For example, -1 takes
     // 10 bytes after the header, while 1 takes one.
@@ -352,7 +352,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CBlackStoreInfoNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CBlackStoreInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBlackStoreInfoNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CBlackStoreInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBlackStoreInfoNtf), instance.GetType());
     long endTimestamp = instance.end_timestamp;
     // end_timestamp is a 64-bit varint. Each byte carries 7 bits, so any value below 2^35 fits in
     // at most 5 bytes, and a negative value always takes 10.
@@ -402,7 +402,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CBriefOnSaleItemsChangeNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CBriefOnSaleItemsChangeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBriefOnSaleItemsChangeNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CBriefOnSaleItemsChangeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBriefOnSaleItemsChangeNtf), instance.GetType());
     protocol.BriefOnSaleItems value = instance.brief_onsale_items;
     if (value != null)
     {
@@ -458,7 +458,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CBuddyInfoNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CBuddyInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBuddyInfoNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CBuddyInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CBuddyInfoNtf), instance.GetType());
     protocol.BuddyInfo value = instance.buddy;
     if (value != null)
     {
@@ -515,7 +515,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CCampBookNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CCampBookNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CCampBookNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CCampBookNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CCampBookNtf), instance.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
@@ -546,7 +546,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CCardDrawInfoNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CCardDrawInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CCardDrawInfoNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CCardDrawInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CCardDrawInfoNtf), instance.GetType());
     List<protocol.CardDrawInfo> list = instance.draw_infos;
     // A null list writes nothing, and so does an empty list, so the reader cannot tell the two
     // apart.
@@ -650,7 +650,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CCardDrawTaskStatusNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CCardDrawTaskStatusNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CCardDrawTaskStatusNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CCardDrawTaskStatusNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CCardDrawTaskStatusNtf), instance.GetType());
     protocol.MissionInfo value = instance.mission;
     if (value != null)
     {
@@ -707,7 +707,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// </summary>
   private static void Write(protocol.S2CChangeRewardNtf instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object)instance).GetType() != typeof(protocol.S2CChangeRewardNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CChangeRewardNtf), ((object)instance).GetType());
+    if (instance.GetType() != typeof(protocol.S2CChangeRewardNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CChangeRewardNtf), instance.GetType());
     protocol.PlayerProfile profile = instance.profile;
     if (profile != null)
     {

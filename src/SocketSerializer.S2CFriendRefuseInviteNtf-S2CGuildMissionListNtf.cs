@@ -47,7 +47,7 @@ public sealed partial class SocketSerializer: TypeModel
 	{
 		// Only this exact type is accepted. A subclass would carry fields this writer never emits,
 		// so it throws instead of silently dropping them.
-		if ((object) obj.GetType() != typeof (protocol.S2CFriendRemoveNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CFriendRemoveNtf), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CFriendRemoveNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CFriendRemoveNtf), obj.GetType());
 			long val0 = obj.user_id;
 			// A zero value is not written at all. The reader then leaves the field at its default
 			// of 0, so the round trip still gives the same value.
@@ -94,7 +94,7 @@ public sealed partial class SocketSerializer: TypeModel
 
 	private static void Write(protocol.S2CGameNoticeNtf obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object) obj.GetType() != typeof (protocol.S2CGameNoticeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGameNoticeNtf), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGameNoticeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGameNoticeNtf), obj.GetType());
 			int val0 = obj.notice_template_id;
 			if(val0 != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -154,7 +154,7 @@ public sealed partial class SocketSerializer: TypeModel
 
 	private static void Write(protocol.S2CGateItemActiveResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object) obj.GetType() != typeof (protocol.S2CGateItemActiveResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemActiveResponse), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGateItemActiveResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemActiveResponse), obj.GetType());
 			int val0 = obj.item_template_id;
 			if(val0 != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -228,7 +228,7 @@ public sealed partial class SocketSerializer: TypeModel
 	{
 		// The exact-type check mirrors the other writers: subclasses are refused rather than
 		// partially written.
-		if ((object) obj.GetType() != typeof (protocol.S2CGateItemEffLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemEffLevelUpResponse), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGateItemEffLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemEffLevelUpResponse), obj.GetType());
 			int val0 = obj.item_template_id;
 			if(val0 != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -316,7 +316,7 @@ public sealed partial class SocketSerializer: TypeModel
 
 	private static void Write(protocol.S2CGateItemLevelUpResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object) obj.GetType() != typeof (protocol.S2CGateItemLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemLevelUpResponse), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGateItemLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemLevelUpResponse), obj.GetType());
 			int val0 = obj.gate_item_id;
 			if(val0 != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -414,7 +414,7 @@ public sealed partial class SocketSerializer: TypeModel
 
 	private static void Write(protocol.S2CGateItemStarUpResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object) obj.GetType() != typeof (protocol.S2CGateItemStarUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemStarUpResponse), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGateItemStarUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemStarUpResponse), obj.GetType());
 			int val0 = obj.item_template_id;
 			if(val0 != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -504,7 +504,7 @@ public sealed partial class SocketSerializer: TypeModel
 
 	private static void Write(protocol.S2CGuildCopyBattleNtf obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object) obj.GetType() != typeof (protocol.S2CGuildCopyBattleNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildCopyBattleNtf), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGuildCopyBattleNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildCopyBattleNtf), obj.GetType());
 			// The timestamp uses a plain varint, not zigzag, so the reader in case 1 reads it
 			// without a SignedVariant hint.
 			long val0 = obj.battle_end_at_;
@@ -541,7 +541,7 @@ public sealed partial class SocketSerializer: TypeModel
 
 	private static void Write(protocol.S2CGuildMemberListNotify obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object) obj.GetType() != typeof (protocol.S2CGuildMemberListNotify)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildMemberListNotify), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGuildMemberListNotify)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildMemberListNotify), obj.GetType());
 			// Members are written one per field-1 entry. A null or empty list produces no bytes
 			// for this field.
 			if(obj.member_list != null)
@@ -587,7 +587,7 @@ public sealed partial class SocketSerializer: TypeModel
 
 	private static void Write(protocol.S2CGuildMissionListNtf obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object) obj.GetType() != typeof (protocol.S2CGuildMissionListNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildMissionListNtf), obj.GetType());
+		if (obj.GetType() != typeof (protocol.S2CGuildMissionListNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildMissionListNtf), obj.GetType());
 			// Missions go out before activation. A zero activation is left off the wire and reads
 			// back as 0.
 			if(obj.missions != null)

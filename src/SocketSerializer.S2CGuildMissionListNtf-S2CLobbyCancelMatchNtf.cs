@@ -23,7 +23,7 @@ public sealed partial class SocketSerializer : TypeModel {
 					// NoteObject registers the new instance with the reader for reference
 					// tracking. It runs right after creation, before any nested read could refer
 					// back to it.
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				value = instance.missions;
 				if (value == null) {
@@ -42,7 +42,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 2:
 				if (instance == null) {
 					instance = new protocol.S2CGuildMissionListNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				// activation is a plain int32 varint. A negative value costs ten bytes on the
 				// wire.
@@ -51,7 +51,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CGuildMissionListNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					// Unknown field numbers are kept as extension data rather than skipped, so a
 					// later Write emits them again. The instance has to exist before it can hold
@@ -63,7 +63,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		// A payload with no fields still produces a new, non-null instance, never null.
 		if (instance == null) {
 			instance = new protocol.S2CGuildMissionListNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -82,7 +82,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				// wrap the nested message in its length prefix. The tag byte for field 1 is 0x0A
 				// (1<<3|2). A null mission writes nothing and reads back as absent.
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -103,7 +103,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CGuildMissionStatusNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.MissionInfo value = instance.mission;
@@ -122,7 +122,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CGuildMissionStatusNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -130,7 +130,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CGuildMissionStatusNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -163,14 +163,14 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CHeroesWarRankChangeNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				instance.city_id = source.ReadInt32();
 				continue;
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CHeroesWarRankChangeNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -178,7 +178,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CHeroesWarRankChangeNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -192,7 +192,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.ArtifactFowardInfo value = instance.info;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -208,7 +208,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CInRoomChgArtifactNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.ArtifactFowardInfo value = instance.info;
@@ -224,7 +224,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CInRoomChgArtifactNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -232,7 +232,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CInRoomChgArtifactNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -246,7 +246,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.GateItemFowardInfo value = instance.info;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -262,7 +262,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CInRoomChgGateItemNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.GateItemFowardInfo value = instance.info;
@@ -278,7 +278,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CInRoomChgGateItemNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -286,7 +286,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CInRoomChgGateItemNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -300,7 +300,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.RoomBuddyFowardInfo value = instance.info;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -316,7 +316,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CInRoomPutBuddyNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.RoomBuddyFowardInfo value = instance.info;
@@ -332,7 +332,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CInRoomPutBuddyNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -340,7 +340,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CInRoomPutBuddyNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -354,7 +354,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.ItemChangeInfo value = instance.itemchange;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -370,7 +370,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CItemChgNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.ItemChangeInfo value = instance.itemchange;
@@ -386,7 +386,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CItemChgNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -394,7 +394,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CItemChgNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -408,7 +408,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.PlayerProfile value = instance.profile;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -418,7 +418,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.ItemChangeInfo value = instance.itemchange;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -433,7 +433,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				// GetType on each one.
 				foreach (protocol.PrizeShowItem value in list5) {
 					ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 					Write(value, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
@@ -450,7 +450,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CItemTransformResponse();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.PlayerProfile value = instance.profile;
@@ -466,7 +466,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 2:
 				if (instance == null) {
 					instance = new protocol.S2CItemTransformResponse();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.ItemChangeInfo value = instance.itemchange;
@@ -482,7 +482,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 3:
 				if (instance == null) {
 					instance = new protocol.S2CItemTransformResponse();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					List<protocol.PrizeShowItem> list = instance.prize_show_item;
@@ -499,7 +499,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CItemTransformResponse();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -507,7 +507,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CItemTransformResponse();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -534,7 +534,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CKickNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -542,7 +542,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CKickNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -572,7 +572,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CLeaderChangeNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					// ReadString consumes the length prefix and the UTF-8 bytes of field 1.
@@ -587,7 +587,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLeaderChangeNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -595,7 +595,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLeaderChangeNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -609,7 +609,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.WatcherInfo value = instance.watcher_info;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -625,7 +625,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CLobbyAddWatcherNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.WatcherInfo value = instance.watcher_info;
@@ -641,7 +641,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyAddWatcherNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -649,7 +649,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyAddWatcherNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -676,7 +676,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.G2CBuddySelectingNtf value = instance.buddy_selecting_ntf;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -686,7 +686,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.G2CBuddySelectWaitFinalyNtf value = instance.buddy_select_wait_finally_ntf;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -696,7 +696,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.G2CMapSelectingNtf value = instance.map_selecting_ntf;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -706,7 +706,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.G2CMapSelectWaitFinalyNtf value = instance.map_select_wait_finally_ntf;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -716,7 +716,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			protocol.BattleSeedData value = instance.battle_seed;
 			if (value != null) {
 				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem((object)value, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value, dest);
 				Write(value, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
@@ -732,14 +732,14 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 1:
 				if (instance == null) {
 					instance = new protocol.S2CLobbyBattleStatusNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				instance.battle_status = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null) {
 					instance = new protocol.S2CLobbyBattleStatusNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.G2CBuddySelectingNtf value = instance.buddy_selecting_ntf;
@@ -755,7 +755,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 3:
 				if (instance == null) {
 					instance = new protocol.S2CLobbyBattleStatusNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.G2CBuddySelectWaitFinalyNtf value = instance.buddy_select_wait_finally_ntf;
@@ -771,7 +771,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 4:
 				if (instance == null) {
 					instance = new protocol.S2CLobbyBattleStatusNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.G2CMapSelectingNtf value = instance.map_selecting_ntf;
@@ -787,7 +787,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 5:
 				if (instance == null) {
 					instance = new protocol.S2CLobbyBattleStatusNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.G2CMapSelectWaitFinalyNtf value = instance.map_select_wait_finally_ntf;
@@ -803,7 +803,7 @@ public sealed partial class SocketSerializer : TypeModel {
 			case 6:
 				if (instance == null) {
 					instance = new protocol.S2CLobbyBattleStatusNtf();
-					ProtoReader.NoteObject((object)instance, source);
+					ProtoReader.NoteObject(instance, source);
 				}
 				{
 					protocol.BattleSeedData value = instance.battle_seed;
@@ -819,7 +819,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBattleStatusNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -827,7 +827,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBattleStatusNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -847,7 +847,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddySelectAllConfirmNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -855,7 +855,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddySelectAllConfirmNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -875,7 +875,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddySelectConfirmNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -883,7 +883,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddySelectConfirmNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -903,7 +903,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddySelectFocusPosNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -911,7 +911,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddySelectFocusPosNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -931,7 +931,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddySelectingNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -939,7 +939,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddySelectingNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -959,7 +959,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddySelectNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -967,7 +967,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddySelectNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -987,7 +987,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddySelectRandomNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -995,7 +995,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddySelectRandomNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -1015,7 +1015,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddySelectWaitFinallyNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -1023,7 +1023,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddySelectWaitFinallyNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -1043,7 +1043,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyBuddyUpNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -1051,7 +1051,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyBuddyUpNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -1071,7 +1071,7 @@ public sealed partial class SocketSerializer : TypeModel {
 				default: // Default
 					if (instance == null) {
 						instance = new protocol.S2CLobbyCancelMatchNtf();
-						ProtoReader.NoteObject((object)instance, source);
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData((IExtensible)instance);
 					continue;
@@ -1079,7 +1079,7 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		if (instance == null) {
 			instance = new protocol.S2CLobbyCancelMatchNtf();
-			ProtoReader.NoteObject((object)instance, source);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

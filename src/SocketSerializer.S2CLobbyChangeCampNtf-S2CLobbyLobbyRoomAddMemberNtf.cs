@@ -75,7 +75,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -94,7 +94,7 @@ continue;
 }
 case 2:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -108,7 +108,7 @@ continue;
 }
 case 3:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -123,7 +123,7 @@ continue;
 }
 case 4:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -136,7 +136,7 @@ continue;
 }
 case 5:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -149,7 +149,7 @@ continue;
 }
 case 6:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -165,7 +165,7 @@ continue;
 // matching Write puts it back, so fields from a newer schema survive a read-and-write round trip.
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -180,7 +180,7 @@ continue;
 
 // An empty message has no fields, so the loop creates nothing. This block still creates and
 // returns an instance, so Read never returns null, even for zero bytes.
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeCampNtf created = new S2CLobbyChangeCampNtf();
 
@@ -230,7 +230,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeFightScoreLimitNtf created = new S2CLobbyChangeFightScoreLimitNtf();
 
@@ -243,7 +243,7 @@ continue;
 }
 case 2:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeFightScoreLimitNtf created = new S2CLobbyChangeFightScoreLimitNtf();
 
@@ -257,7 +257,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeFightScoreLimitNtf created = new S2CLobbyChangeFightScoreLimitNtf();
 
@@ -270,7 +270,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeFightScoreLimitNtf created = new S2CLobbyChangeFightScoreLimitNtf();
 
@@ -306,7 +306,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeLeaderNtf created = new S2CLobbyChangeLeaderNtf();
 
@@ -321,7 +321,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeLeaderNtf created = new S2CLobbyChangeLeaderNtf();
 
@@ -334,7 +334,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeLeaderNtf created = new S2CLobbyChangeLeaderNtf();
 
@@ -372,7 +372,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeLevelNtf created = new S2CLobbyChangeLevelNtf();
 
@@ -386,7 +386,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeLevelNtf created = new S2CLobbyChangeLevelNtf();
 
@@ -399,7 +399,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeLevelNtf created = new S2CLobbyChangeLevelNtf();
 
@@ -432,7 +432,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeRoomNameNtf created = new S2CLobbyChangeRoomNameNtf();
 
@@ -450,7 +450,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeRoomNameNtf created = new S2CLobbyChangeRoomNameNtf();
 
@@ -463,7 +463,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyChangeRoomNameNtf created = new S2CLobbyChangeRoomNameNtf();
 
@@ -542,7 +542,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyEnterLobbyRoomNtf created = new S2CLobbyEnterLobbyRoomNtf();
 
@@ -564,7 +564,7 @@ continue;
 }
 case 2:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyEnterLobbyRoomNtf created = new S2CLobbyEnterLobbyRoomNtf();
 
@@ -579,7 +579,7 @@ continue;
 }
 case 3:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyEnterLobbyRoomNtf created = new S2CLobbyEnterLobbyRoomNtf();
 
@@ -594,7 +594,7 @@ continue;
 }
 case 4:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyEnterLobbyRoomNtf created = new S2CLobbyEnterLobbyRoomNtf();
 
@@ -607,7 +607,7 @@ continue;
 }
 case 5:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyEnterLobbyRoomNtf created = new S2CLobbyEnterLobbyRoomNtf();
 
@@ -621,7 +621,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyEnterLobbyRoomNtf created = new S2CLobbyEnterLobbyRoomNtf();
 
@@ -634,7 +634,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyEnterLobbyRoomNtf created = new S2CLobbyEnterLobbyRoomNtf();
 
@@ -763,7 +763,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -777,7 +777,7 @@ continue;
 }
 case 2:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -792,7 +792,7 @@ continue;
 }
 case 3:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -805,7 +805,7 @@ continue;
 }
 case 4:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -818,7 +818,7 @@ continue;
 }
 case 5:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -831,7 +831,7 @@ continue;
 }
 case 6:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -844,7 +844,7 @@ continue;
 }
 case 7:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -857,7 +857,7 @@ continue;
 }
 case 8:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -870,7 +870,7 @@ continue;
 }
 case 9:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -883,7 +883,7 @@ continue;
 }
 case 10:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -896,7 +896,7 @@ continue;
 }
 case 11:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -916,7 +916,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -929,7 +929,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyInvitedNtf created = new S2CLobbyInvitedNtf();
 
@@ -962,7 +962,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyKickedNtf created = new S2CLobbyKickedNtf();
 
@@ -976,7 +976,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyKickedNtf created = new S2CLobbyKickedNtf();
 
@@ -989,7 +989,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyKickedNtf created = new S2CLobbyKickedNtf();
 
@@ -1021,7 +1021,7 @@ int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0)switch (fieldNumber) {
 case 1:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyLoadingProgressNtf created = new S2CLobbyLoadingProgressNtf();
 
@@ -1041,7 +1041,7 @@ continue;
 
 default:
 {
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyLoadingProgressNtf created = new S2CLobbyLoadingProgressNtf();
 
@@ -1054,7 +1054,7 @@ continue;
 }
 
 
-if ((object) obj == null)
+if (obj == null)
 {
 S2CLobbyLoadingProgressNtf created = new S2CLobbyLoadingProgressNtf();
 

@@ -6,7 +6,7 @@ public sealed partial class SocketSerializer : TypeModel{
     private static void Write(protocol.S2CMatchmakingAssistResponse obj, ProtoWriter writer){
         // Only the exact type is accepted; a subclass would throw here, because only the declared
         // fields would be written and its own data would be lost.
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingAssistResponse))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingAssistResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingAssistResponse)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingAssistResponse), obj.GetType());
         // This message has no known fields, so its whole payload is the preserved unknown-field
         // data.
         ProtoWriter.AppendExtensionData((protocol.S2CMatchmakingAssistResponse)obj, writer);
@@ -31,9 +31,9 @@ public sealed partial class SocketSerializer : TypeModel{
         return obj;
     }
     private static void Write(protocol.S2CMatchmakingCancelMatchNtf obj, ProtoWriter writer){
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingCancelMatchNtf))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingCancelMatchNtf), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingCancelMatchNtf)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingCancelMatchNtf), obj.GetType());
         {
-            bool val = ((protocol.S2CMatchmakingCancelMatchNtf)obj).abort;
+            bool val = obj.abort;
             // False is the default and is not written, so a reader sees an absent field and a
             // false one the same way.
             if(val) {
@@ -42,14 +42,14 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            bool val = ((protocol.S2CMatchmakingCancelMatchNtf)obj).timeout;
+            bool val = obj.timeout;
             if(val) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
             }
         }
         {
-            bool val = ((protocol.S2CMatchmakingCancelMatchNtf)obj).cancel;
+            bool val = obj.cancel;
             if(val) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
@@ -66,15 +66,15 @@ public sealed partial class SocketSerializer : TypeModel{
         {
             case 1:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingCancelMatchNtf(), reader);}
-                ((protocol.S2CMatchmakingCancelMatchNtf)obj).abort = reader.ReadBoolean();
+                obj.abort = reader.ReadBoolean();
                 break;
             case 2:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingCancelMatchNtf(), reader);}
-                ((protocol.S2CMatchmakingCancelMatchNtf)obj).timeout = reader.ReadBoolean();
+                obj.timeout = reader.ReadBoolean();
                 break;
             case 3:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingCancelMatchNtf(), reader);}
-                ((protocol.S2CMatchmakingCancelMatchNtf)obj).cancel = reader.ReadBoolean();
+                obj.cancel = reader.ReadBoolean();
                 break;
             // An unrecognised field number is kept in extension data, and AppendExtensionData
             // writes it back out.
@@ -87,7 +87,7 @@ public sealed partial class SocketSerializer : TypeModel{
         return obj;
     }
     private static void Write(protocol.S2CMatchmakingCancelMatchResponse obj, ProtoWriter writer){
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingCancelMatchResponse))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingCancelMatchResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingCancelMatchResponse)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingCancelMatchResponse), obj.GetType());
         ProtoWriter.AppendExtensionData((protocol.S2CMatchmakingCancelMatchResponse)obj, writer);
     }
     private static protocol.S2CMatchmakingCancelMatchResponse Read(protocol.S2CMatchmakingCancelMatchResponse obj, ProtoReader reader){
@@ -100,9 +100,9 @@ public sealed partial class SocketSerializer : TypeModel{
         return obj;
     }
     private static void Write(protocol.S2CMatchmakingEnterWaitingRoomNtf obj, ProtoWriter writer){
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingEnterWaitingRoomNtf))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingEnterWaitingRoomNtf), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingEnterWaitingRoomNtf)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingEnterWaitingRoomNtf), obj.GetType());
         {
-            List<protocol.MatchmakingMemberInfo> list = ((protocol.S2CMatchmakingEnterWaitingRoomNtf)obj).member_infos;
+            List<protocol.MatchmakingMemberInfo> list = obj.member_infos;
             // A null list writes nothing, and so does an empty one. On the wire the two cannot be
             // told apart.
             if(list!=null) {
@@ -121,7 +121,7 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingEnterWaitingRoomNtf)obj).matchmaking_id;
+            int val = obj.matchmaking_id;
             // Zero is omitted. A matchmaking_id of 0 reads back as the default 0 without any bytes
             // being sent.
             if(val != (default(int))) {
@@ -130,7 +130,7 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            string val = ((protocol.S2CMatchmakingEnterWaitingRoomNtf)obj).room_id;
+            string val = obj.room_id;
             // Null and empty strings are both omitted. Either one arrives as whatever the reader's
             // default is.
             if(val!=null && val!="") {
@@ -146,7 +146,7 @@ public sealed partial class SocketSerializer : TypeModel{
         {
             case 1:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingEnterWaitingRoomNtf(), reader);}
-                List<protocol.MatchmakingMemberInfo> list = ((protocol.S2CMatchmakingEnterWaitingRoomNtf)obj).member_infos;
+                List<protocol.MatchmakingMemberInfo> list = obj.member_infos;
                 if(list==null) list = new List<protocol.MatchmakingMemberInfo>();
                 // The field number is saved so the do/while below can keep taking entries only
                 // while the next header carries the same number.
@@ -159,14 +159,14 @@ public sealed partial class SocketSerializer : TypeModel{
                 break;
             case 2:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingEnterWaitingRoomNtf(), reader);}
-                ((protocol.S2CMatchmakingEnterWaitingRoomNtf)obj).matchmaking_id = reader.ReadInt32();
+                obj.matchmaking_id = reader.ReadInt32();
                 break;
             case 3:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingEnterWaitingRoomNtf(), reader);}
                 {
                     string tmp = reader.ReadString();
                     // A null result leaves the existing room_id untouched.
-                    if(tmp!=null) ((protocol.S2CMatchmakingEnterWaitingRoomNtf)obj).room_id = tmp;
+                    if(tmp!=null) obj.room_id = tmp;
                 }
                 break;
             default:
@@ -178,9 +178,9 @@ public sealed partial class SocketSerializer : TypeModel{
         return obj;
     }
     private static void Write(protocol.S2CMatchmakingInvitedNtf obj, ProtoWriter writer){
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingInvitedNtf))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingInvitedNtf), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingInvitedNtf)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingInvitedNtf), obj.GetType());
         {
-            long val = ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_user_id;
+            long val = obj.inviter_user_id;
             // Zero is skipped, the same as for the int fields.
             if(val != (default(long))) {
                 // SignedVariant applies zigzag encoding, so small negatives stay short: -1 becomes
@@ -190,14 +190,14 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            string val = ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_nickname;
+            string val = obj.inviter_nickname;
             if(val!=null && val!="") {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_level;
+            int val = obj.inviter_level;
             // Int32 fields use plain Variant. A negative value is sign-extended and takes ten
             // bytes, while zero is not sent at all.
             if(val != (default(int))) {
@@ -206,35 +206,35 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_fight_score;
+            int val = obj.inviter_fight_score;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_cur_entity;
+            int val = obj.inviter_cur_entity;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingInvitedNtf)obj).matchmaking_id;
+            int val = obj.matchmaking_id;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_vip_level;
+            int val = obj.inviter_vip_level;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingInvitedNtf)obj).head_icon;
+            int val = obj.head_icon;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
@@ -252,38 +252,38 @@ public sealed partial class SocketSerializer : TypeModel{
                 // value would be read as a plain varint, and a stored 1 would come back as 1
                 // instead of -1.
                 reader.Hint(WireType.SignedVariant);
-                ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_user_id = reader.ReadInt64();
+                obj.inviter_user_id = reader.ReadInt64();
                 break;
             case 2:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
                 {
                     string tmp = reader.ReadString();
-                    if(tmp!=null) ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_nickname = tmp;
+                    if(tmp!=null) obj.inviter_nickname = tmp;
                 }
                 break;
             case 3:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
-                ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_level = reader.ReadInt32();
+                obj.inviter_level = reader.ReadInt32();
                 break;
             case 4:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
-                ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_fight_score = reader.ReadInt32();
+                obj.inviter_fight_score = reader.ReadInt32();
                 break;
             case 5:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
-                ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_cur_entity = reader.ReadInt32();
+                obj.inviter_cur_entity = reader.ReadInt32();
                 break;
             case 6:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
-                ((protocol.S2CMatchmakingInvitedNtf)obj).matchmaking_id = reader.ReadInt32();
+                obj.matchmaking_id = reader.ReadInt32();
                 break;
             case 7:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
-                ((protocol.S2CMatchmakingInvitedNtf)obj).inviter_vip_level = reader.ReadInt32();
+                obj.inviter_vip_level = reader.ReadInt32();
                 break;
             case 8:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
-                ((protocol.S2CMatchmakingInvitedNtf)obj).head_icon = reader.ReadInt32();
+                obj.head_icon = reader.ReadInt32();
                 break;
             default:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingInvitedNtf(), reader);}
@@ -294,7 +294,7 @@ public sealed partial class SocketSerializer : TypeModel{
         return obj;
     }
     private static void Write(protocol.S2CMatchmakingKickedNtf obj, ProtoWriter writer){
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingKickedNtf))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingKickedNtf), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingKickedNtf)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingKickedNtf), obj.GetType());
         ProtoWriter.AppendExtensionData((protocol.S2CMatchmakingKickedNtf)obj, writer);
     }
     private static protocol.S2CMatchmakingKickedNtf Read(protocol.S2CMatchmakingKickedNtf obj, ProtoReader reader){
@@ -308,25 +308,25 @@ public sealed partial class SocketSerializer : TypeModel{
     }
     private static void Write(protocol.S2CMatchmakingMatchResultNtf obj, ProtoWriter writer){
         // The exact type is required, as in the other writers.
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingMatchResultNtf))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingMatchResultNtf), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingMatchResultNtf)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingMatchResultNtf), obj.GetType());
         {
             // Fields are written in ascending field-number order, 1 to 13, and each one that holds
             // its default is omitted.
-            int val = ((protocol.S2CMatchmakingMatchResultNtf)obj).matchmaking_id;
+            int val = obj.matchmaking_id;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            string val = ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_host;
+            string val = obj.battle_server_host;
             if(val!=null && val!="") {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_port;
+            int val = obj.battle_server_port;
             // A port of 0 is indistinguishable from an unset port once it has been on the wire.
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
@@ -334,7 +334,7 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            long val = ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_room_id;
+            long val = obj.battle_server_room_id;
             if(val != (default(long))) {
                 // Room ids use zigzag encoding, so the reader for fields 4 and 5 must hint
                 // SignedVariant.
@@ -343,21 +343,21 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            long val = ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_room_unique_id;
+            long val = obj.battle_server_room_unique_id;
             if(val != (default(long))) {
                 ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         }
         {
-            string val = ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_room_key;
+            string val = obj.battle_server_room_key;
             if(val!=null && val!="") {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
                 ProtoWriter.WriteString(val, writer);
             }
         }
         {
-            List<protocol.MatchmakingMemberInfo> list = ((protocol.S2CMatchmakingMatchResultNtf)obj).member_infos;
+            List<protocol.MatchmakingMemberInfo> list = obj.member_infos;
             if(list!=null) {
                 foreach(protocol.MatchmakingMemberInfo val in list) {
                     // Member entries use field 7 here, and each one is length-delimited and
@@ -372,42 +372,42 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            string val = ((protocol.S2CMatchmakingMatchResultNtf)obj).sync_server_host;
+            string val = obj.sync_server_host;
             if(val!=null && val!="") {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
                 ProtoWriter.WriteString(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingMatchResultNtf)obj).sync_server_port;
+            int val = obj.sync_server_port;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingMatchResultNtf)obj).frame_rate;
+            int val = obj.frame_rate;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_gate_port;
+            int val = obj.battle_server_gate_port;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            int val = ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_id;
+            int val = obj.battle_server_id;
             if(val != (default(int))) {
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
-            string val = ((protocol.S2CMatchmakingMatchResultNtf)obj).sync_server_area;
+            string val = obj.sync_server_area;
             if(val!=null && val!="") {
                 ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
                 ProtoWriter.WriteString(val, writer);
@@ -421,41 +421,41 @@ public sealed partial class SocketSerializer : TypeModel{
         {
             case 1:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).matchmaking_id = reader.ReadInt32();
+                obj.matchmaking_id = reader.ReadInt32();
                 break;
             case 2:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
                 {
                     string tmp = reader.ReadString();
-                    if(tmp!=null) ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_host = tmp;
+                    if(tmp!=null) obj.battle_server_host = tmp;
                 }
                 break;
             case 3:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_port = reader.ReadInt32();
+                obj.battle_server_port = reader.ReadInt32();
                 break;
             case 4:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
                 // This hint pairs with the SignedVariant written for field 4.
                 reader.Hint(WireType.SignedVariant);
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_room_id = reader.ReadInt64();
+                obj.battle_server_room_id = reader.ReadInt64();
                 break;
             case 5:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
                 // This hint pairs with the SignedVariant written for field 5.
                 reader.Hint(WireType.SignedVariant);
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_room_unique_id = reader.ReadInt64();
+                obj.battle_server_room_unique_id = reader.ReadInt64();
                 break;
             case 6:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
                 {
                     string tmp = reader.ReadString();
-                    if(tmp!=null) ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_room_key = tmp;
+                    if(tmp!=null) obj.battle_server_room_key = tmp;
                 }
                 break;
             case 7:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
-                List<protocol.MatchmakingMemberInfo> list = ((protocol.S2CMatchmakingMatchResultNtf)obj).member_infos;
+                List<protocol.MatchmakingMemberInfo> list = obj.member_infos;
                 if(list==null) list = new List<protocol.MatchmakingMemberInfo>();
                 // This is the same run-reading pattern as the waiting-room list. Entries with
                 // field 7 that are not consecutive go round the outer loop again.
@@ -470,30 +470,30 @@ public sealed partial class SocketSerializer : TypeModel{
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
                 {
                     string tmp = reader.ReadString();
-                    if(tmp!=null) ((protocol.S2CMatchmakingMatchResultNtf)obj).sync_server_host = tmp;
+                    if(tmp!=null) obj.sync_server_host = tmp;
                 }
                 break;
             case 9:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).sync_server_port = reader.ReadInt32();
+                obj.sync_server_port = reader.ReadInt32();
                 break;
             case 10:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).frame_rate = reader.ReadInt32();
+                obj.frame_rate = reader.ReadInt32();
                 break;
             case 11:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_gate_port = reader.ReadInt32();
+                obj.battle_server_gate_port = reader.ReadInt32();
                 break;
             case 12:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
-                ((protocol.S2CMatchmakingMatchResultNtf)obj).battle_server_id = reader.ReadInt32();
+                obj.battle_server_id = reader.ReadInt32();
                 break;
             case 13:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingMatchResultNtf(), reader);}
                 {
                     string tmp = reader.ReadString();
-                    if(tmp!=null) ((protocol.S2CMatchmakingMatchResultNtf)obj).sync_server_area = tmp;
+                    if(tmp!=null) obj.sync_server_area = tmp;
                 }
                 break;
             default:
@@ -505,9 +505,9 @@ public sealed partial class SocketSerializer : TypeModel{
         return obj;
     }
     private static void Write(protocol.S2CMatchmakingReadyNtf obj, ProtoWriter writer){
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingReadyNtf))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingReadyNtf), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingReadyNtf)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingReadyNtf), obj.GetType());
         {
-            long val = ((protocol.S2CMatchmakingReadyNtf)obj).user_id;
+            long val = obj.user_id;
             // A user_id of 0 is not sent, and neither is ready == false. A message with both at
             // their defaults carries no known fields at all.
             if(val != (default(long))) {
@@ -516,7 +516,7 @@ public sealed partial class SocketSerializer : TypeModel{
             }
         }
         {
-            bool val = ((protocol.S2CMatchmakingReadyNtf)obj).ready;
+            bool val = obj.ready;
             if(val) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
@@ -532,11 +532,11 @@ public sealed partial class SocketSerializer : TypeModel{
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingReadyNtf(), reader);}
                 // This hint pairs with the SignedVariant used for user_id when writing.
                 reader.Hint(WireType.SignedVariant);
-                ((protocol.S2CMatchmakingReadyNtf)obj).user_id = reader.ReadInt64();
+                obj.user_id = reader.ReadInt64();
                 break;
             case 2:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingReadyNtf(), reader);}
-                ((protocol.S2CMatchmakingReadyNtf)obj).ready = reader.ReadBoolean();
+                obj.ready = reader.ReadBoolean();
                 break;
             default:
                 if(obj == null) {ProtoReader.NoteObject(obj = new protocol.S2CMatchmakingReadyNtf(), reader);}
@@ -547,7 +547,7 @@ public sealed partial class SocketSerializer : TypeModel{
         return obj;
     }
     private static void Write(protocol.S2CMatchmakingReadyResponse obj, ProtoWriter writer){
-        if((object)(((object)obj).GetType()) != (object)(typeof(protocol.S2CMatchmakingReadyResponse))) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingReadyResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(protocol.S2CMatchmakingReadyResponse)) ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingReadyResponse), obj.GetType());
         // The response carries no known fields, so only preserved unknown-field data is written.
         ProtoWriter.AppendExtensionData((protocol.S2CMatchmakingReadyResponse)obj, writer);
     }

@@ -27,19 +27,19 @@ public sealed partial class SocketSerializer : TypeModel
         // Only the exact type is accepted. A subclass could carry fields this writer does not
         // know, so it throws rather than drop them.
         if(instance.GetType() != typeof(protocol.S2CMatchmakingRefuseInviteNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingRefuseInviteNtf), instance.GetType());
-        long num1 = (long)instance.invitee_user_id;
+        long num1 = instance.invitee_user_id;
         // Zero is the default and is not written. Reading into a non-null instance therefore keeps
         // whatever invitee_user_id it already had when the sender's value was 0.
         if(num1 != 0L)
         {   ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
             ProtoWriter.WriteInt64(num1, dest);
         }
-        int num2 = (int)instance.reason;
+        int num2 = instance.reason;
         if(num2 != 0)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
-        int num3 = (int)instance.matchmaking_id;
+        int num3 = instance.matchmaking_id;
         if(num3 != 0)
         {   ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
@@ -76,12 +76,12 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CMatchmakingStartMatchNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CMatchmakingStartMatchNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingStartMatchNtf), instance.GetType());
-        int num1 = (int)instance.matchmaking_id;
+        int num1 = instance.matchmaking_id;
         if(num1 != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
         }
-        bool num2 = (bool)instance.start_now;
+        bool num2 = instance.start_now;
         // false is the default and is omitted; only true reaches the wire.
         if(num2)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -120,7 +120,7 @@ public sealed partial class SocketSerializer : TypeModel
             Write(subvalue, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        int num2 = (int)instance.matchmaking_id;
+        int num2 = instance.matchmaking_id;
         if(num2 != 0)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
@@ -152,12 +152,12 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CMatchmakingWaitingRoomRemoveMemberNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CMatchmakingWaitingRoomRemoveMemberNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingWaitingRoomRemoveMemberNtf), instance.GetType());
-        long num1 = (long)instance.user_id;
+        long num1 = instance.user_id;
         if(num1 != 0L)
         {   ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
             ProtoWriter.WriteInt64(num1, dest);
         }
-        int num2 = (int)instance.matchmaking_id;
+        int num2 = instance.matchmaking_id;
         if(num2 != 0)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
@@ -244,7 +244,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(str1, dest);
         }
-        long num2 = (long)instance.guild_id;
+        long num2 = instance.guild_id;
         if(num2 != 0L)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num2, dest);
@@ -320,7 +320,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CNetDelayLogNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CNetDelayLogNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CNetDelayLogNtf), instance.GetType());
-        int num1 = (int)instance.OnOrOff;
+        int num1 = instance.OnOrOff;
         // An OnOrOff of 0 is omitted, so a reader sees it only as an absent field.
         if(num1 != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -391,7 +391,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CNewVisitedTownNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CNewVisitedTownNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CNewVisitedTownNtf), instance.GetType());
-        int num1 = (int)instance.town_id;
+        int num1 = instance.town_id;
         if(num1 != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
@@ -419,7 +419,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CNoticeNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CNoticeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CNoticeNtf), instance.GetType());
-        int num1 = (int)instance.notice_id;
+        int num1 = instance.notice_id;
         if(num1 != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);

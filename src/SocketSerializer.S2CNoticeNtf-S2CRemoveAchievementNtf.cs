@@ -103,7 +103,7 @@ public sealed partial class SocketSerializer : TypeModel
     {
         // Only the exact type is written. A subclass could carry members this writer never emits,
         // so it is rejected rather than serialized without them.
-        if (value.GetType() != (object)typeof(global::protocol.S2COpenServerFundDirectBuyNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2COpenServerFundDirectBuyNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2COpenServerFundDirectBuyNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2COpenServerFundDirectBuyNtf), value.GetType());
             if (value.profile != null)
             {
                 // WireType.String marks a length-delimited sub-message. StartSubItem reserves room
@@ -217,7 +217,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CPeriodMissionListNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CPeriodMissionListNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPeriodMissionListNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CPeriodMissionListNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPeriodMissionListNtf), value.GetType());
             if (value.missions != null)
             {
                 List<protocol.MissionInfo> fooItems = value.missions;
@@ -308,7 +308,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CPeriodMissionStatusNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CPeriodMissionStatusNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPeriodMissionStatusNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CPeriodMissionStatusNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPeriodMissionStatusNtf), value.GetType());
             if (value.mission != null)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -361,7 +361,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CPickDropItemNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CPickDropItemNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPickDropItemNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CPickDropItemNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPickDropItemNtf), value.GetType());
             if (value.profile != null)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -432,7 +432,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CPlayerProfileNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CPlayerProfileNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPlayerProfileNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CPlayerProfileNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPlayerProfileNtf), value.GetType());
             if (value.profile != null)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -485,7 +485,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CQuitGuildNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CQuitGuildNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CQuitGuildNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CQuitGuildNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CQuitGuildNtf), value.GetType());
         // Null and empty nick names are both left off the wire. After a round trip an empty name
         // therefore cannot be told apart from one that was never set.
         if(value.nick_name != null && !(global::System.String.Empty.Equals(value.nick_name)))
@@ -558,7 +558,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CRecentTeamersResponse value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CRecentTeamersResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRecentTeamersResponse), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CRecentTeamersResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRecentTeamersResponse), value.GetType());
             if (value.recent_teamers != null)
             {
                 List<protocol.RecentTeamer> fooItems = value.recent_teamers;
@@ -622,7 +622,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CRedPointInfoNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CRedPointInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRedPointInfoNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CRedPointInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRedPointInfoNtf), value.GetType());
         // A zero costs no bytes, but a negative value written as a plain variant is sign-extended
         // and takes ten bytes.
         if (value.red_point_id != default(int))
@@ -700,7 +700,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CRefuseApplyNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CRefuseApplyNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRefuseApplyNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CRefuseApplyNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRefuseApplyNtf), value.GetType());
         if(value.nick_name != null && !(global::System.String.Empty.Equals(value.nick_name)))
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -750,7 +750,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(global::protocol.S2CRemoveAchievementNtf value, ProtoWriter dest)
     {
-        if (value.GetType() != (object)typeof(global::protocol.S2CRemoveAchievementNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRemoveAchievementNtf), value.GetType());
+        if (value.GetType() != typeof(global::protocol.S2CRemoveAchievementNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRemoveAchievementNtf), value.GetType());
             // A null or empty list writes nothing, so the reader sees no field 1.
             if (value.aids != null)
             {

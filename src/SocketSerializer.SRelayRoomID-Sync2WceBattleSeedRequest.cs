@@ -54,7 +54,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             // Only the exact type is accepted. No subtype fields are ever written, so a derived
             // instance would silently lose its extra members; it is rejected with an exception
             // instead.
-            if (((object)obj).GetType() != typeof(global::protocol.StageInfoLog)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.StageInfoLog), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::protocol.StageInfoLog)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.StageInfoLog), obj.GetType());
                 int value0 = obj.stage_id;
                 // Zero is never written, so on the wire zero and "not set" look the same. A reader
                 // sees no field and leaves the member at whatever the new object already holds.
@@ -210,7 +210,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             /// </summary>
             private static void Write(global::protocol.StoreInfo obj, ProtoBuf.ProtoWriter dest)
             { 
-            if (((object)obj).GetType() != typeof(global::protocol.StoreInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.StoreInfo), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::protocol.StoreInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.StoreInfo), obj.GetType());
                 int value0 = obj.store_id;
                 if (value0 != (default))
                 {
@@ -318,7 +318,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             /// </summary>
             private static void Write(global::protocol.StoreItem obj, ProtoBuf.ProtoWriter dest)
             { 
-            if (((object)obj).GetType() != typeof(global::protocol.StoreItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.StoreItem), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::protocol.StoreItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.StoreItem), obj.GetType());
                 int value0 = obj.item_index;
                 if (value0 != (default))
                 {
@@ -477,7 +477,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             /// </summary>
             private static void Write(global::protocol.SubMallConfigInfo obj, ProtoBuf.ProtoWriter dest)
             { 
-            if (((object)obj).GetType() != typeof(global::protocol.SubMallConfigInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SubMallConfigInfo), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::protocol.SubMallConfigInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SubMallConfigInfo), obj.GetType());
                 int value0 = obj.sub_id;
                 if (value0 != (default))
                 {
@@ -635,7 +635,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             /// </summary>
             private static void Write(global::protocol.Sync2WceBattleSeedRequest obj, ProtoBuf.ProtoWriter dest)
             { 
-            if (((object)obj).GetType() != typeof(global::protocol.Sync2WceBattleSeedRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Sync2WceBattleSeedRequest), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::protocol.Sync2WceBattleSeedRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Sync2WceBattleSeedRequest), obj.GetType());
                 long value0 = obj.room_id;
                 if (value0 != (default))
                 {

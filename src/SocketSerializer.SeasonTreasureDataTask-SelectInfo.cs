@@ -22,12 +22,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.type != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.type, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
 		}
 		if (obj.id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
 		}
 		string name;
 		// Null and "" are treated alike, so both arrive as the reader's default.
@@ -59,12 +59,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.condition_type != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.condition_type, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.condition_type, writer);
 		}
 		if (obj.level != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.level, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
 		}
 		string jump_type;
 		if (null != (jump_type = obj.jump_type) && jump_type != "")
@@ -75,7 +75,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.task_type != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.task_type, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.task_type, writer);
 		}
 		// Unknown fields kept from an earlier read are written back after the known ones, so a
 		// round trip keeps data this model does not know.
@@ -227,24 +227,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.season != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.season, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.season, writer);
 		}
 		if (obj.id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
 		}
 		if (obj.week != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.week, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.week, writer);
 		}
 		// is_cost is sent as a plain Int32. Only non-zero values are written, so 0 and absent read
 		// back the same.
 		if (obj.is_cost != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.is_cost, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.is_cost, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -311,17 +311,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.direct_buy_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.direct_buy_id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.direct_buy_id, writer);
 		}
 		if (obj.level_up != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.level_up, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.level_up, writer);
 		}
 		if (obj.buy_type != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.buy_type, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.buy_type, writer);
 		}
 		string reward_show;
 		if (null != (reward_show = obj.reward_show) && reward_show != "")
@@ -418,12 +418,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
 		}
 		if (obj.count != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.count, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -476,12 +476,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.task_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.task_id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.task_id, writer);
 		}
 		if (obj.finish_count != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.finish_count, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.finish_count, writer);
 		}
 		List<protocol.TaskProgress> progress;
 		// A null list writes nothing, and so does an empty list. The reader cannot tell the two
@@ -626,17 +626,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.template_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.template_id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.template_id, writer);
 		}
 		if (obj.star != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.star, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.star, writer);
 		}
 		if (obj.select_artifact_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.select_artifact_id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.select_artifact_id, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -696,18 +696,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.template_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.template_id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.template_id, writer);
 		}
 		// curHp and maxHp are each skipped when 0, so an hp of 0 reads back as the default.
 		if (obj.curHp != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.curHp, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.curHp, writer);
 		}
 		if (obj.maxHp != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.maxHp, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.maxHp, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -770,12 +770,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (obj.template_id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.template_id, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.template_id, writer);
 		}
 		if (obj.type != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32((int)obj.type, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

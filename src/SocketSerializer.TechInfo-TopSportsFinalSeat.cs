@@ -8,8 +8,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		int val;
 		// Only the exact type is accepted; a subclass would lose its extra members, so it is
 		// rejected instead of written partially.
-		if (((object)(obj)).GetType() != typeof(protocol.TechInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TechInfo), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TechInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TechInfo), obj.GetType());
 		}
 		val = obj.type;
 		if (val != default(int))
@@ -44,7 +44,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TechInfo __newItem = new protocol.TechInfo();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TechInfo __newItem = new protocol.TechInfo();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -58,8 +58,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(protocol.TimeInfo obj, ProtoBuf.ProtoWriter writer) {
 		int val;
 		long lVal;
-		if (((object)(obj)).GetType() != typeof(protocol.TimeInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TimeInfo), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TimeInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TimeInfo), obj.GetType());
 		}
 		val = obj.online_time;
 		if (val != default(int))
@@ -136,7 +136,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TimeInfo __newItem = new protocol.TimeInfo();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TimeInfo __newItem = new protocol.TimeInfo();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -145,8 +145,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(protocol.TimeRewardInfo obj, ProtoBuf.ProtoWriter writer) {
 		int val;
-		if (((object)(obj)).GetType() != typeof(protocol.TimeRewardInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TimeRewardInfo), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TimeRewardInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TimeRewardInfo), obj.GetType());
 		}
 		val = obj.id;
 		if (val != default(int))
@@ -181,7 +181,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TimeRewardInfo __newItem = new protocol.TimeRewardInfo();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TimeRewardInfo __newItem = new protocol.TimeRewardInfo();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -194,8 +194,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(protocol.Title obj, ProtoBuf.ProtoWriter writer) {
 		int val;
-		if (((object)(obj)).GetType() != typeof(protocol.Title)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Title), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.Title)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Title), obj.GetType());
 		}
 		val = obj.active_time;
 		if (val != default(int))
@@ -214,7 +214,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.Title __newItem = new protocol.Title();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.Title __newItem = new protocol.Title();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -223,8 +223,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(protocol.TopSportsBattleInfo obj, ProtoBuf.ProtoWriter writer) {
 		int val;
-		if (((object)(obj)).GetType() != typeof(protocol.TopSportsBattleInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsBattleInfo), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TopSportsBattleInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsBattleInfo), obj.GetType());
 		}
 		val = obj.top_sports_score;
 		if (val != default(int))
@@ -259,7 +259,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TopSportsBattleInfo __newItem = new protocol.TopSportsBattleInfo();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TopSportsBattleInfo __newItem = new protocol.TopSportsBattleInfo();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -272,8 +272,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(protocol.TopSportsFinalInfo obj, ProtoBuf.ProtoWriter writer) {
 		int val;
-		if (((object)(obj)).GetType() != typeof(protocol.TopSportsFinalInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalInfo), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TopSportsFinalInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalInfo), obj.GetType());
 		}
 		val = obj.status;
 		if (val != default(int))
@@ -358,7 +358,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TopSportsFinalInfo __newItem = new protocol.TopSportsFinalInfo();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TopSportsFinalInfo __newItem = new protocol.TopSportsFinalInfo();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -368,8 +368,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(protocol.TopSportsFinalPlayer obj, ProtoBuf.ProtoWriter writer) {
 		int val;
 		long lVal;
-		if (((object)(obj)).GetType() != typeof(protocol.TopSportsFinalPlayer)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalPlayer), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TopSportsFinalPlayer)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalPlayer), obj.GetType());
 		}
 		lVal = obj.player_id;
 		if (lVal != default(long))
@@ -464,7 +464,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TopSportsFinalPlayer __newItem = new protocol.TopSportsFinalPlayer();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TopSportsFinalPlayer __newItem = new protocol.TopSportsFinalPlayer();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -499,8 +499,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(protocol.TopSportsFinalScore obj, ProtoBuf.ProtoWriter writer) {
 		int val;
 		long lVal;
-		if (((object)(obj)).GetType() != typeof(protocol.TopSportsFinalScore)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalScore), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TopSportsFinalScore)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalScore), obj.GetType());
 		}
 		lVal = obj.player1;
 		if (lVal != default(long))
@@ -549,7 +549,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TopSportsFinalScore __newItem = new protocol.TopSportsFinalScore();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TopSportsFinalScore __newItem = new protocol.TopSportsFinalScore();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;
@@ -557,8 +557,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(protocol.TopSportsFinalSeat obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)(obj)).GetType() != typeof(protocol.TopSportsFinalSeat)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalSeat), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(protocol.TopSportsFinalSeat)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.TopSportsFinalSeat), obj.GetType());
 		}
 		{
 			protocol.MatchmakingMemberInfo val = obj.member_info;
@@ -589,7 +589,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 				default: if(obj==null){protocol.TopSportsFinalSeat __newItem = new protocol.TopSportsFinalSeat();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;} reader.AppendExtensionData(obj); break;
 			}
 		}
-		if (((object)(obj)) == null) {
+		if (obj == null) {
 			protocol.TopSportsFinalSeat __newItem = new protocol.TopSportsFinalSeat();
 			ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
 			obj = __newItem;

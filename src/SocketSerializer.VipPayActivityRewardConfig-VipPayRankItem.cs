@@ -81,7 +81,7 @@ public sealed partial class SocketSerializer : TypeModel {
           // The instance is created on the first field rather than up front, so a caller-supplied
           // a is merged into, and NoteObject registers it with the reader before any member is
           // read.
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -91,7 +91,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance2 = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -101,7 +101,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 3: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance3 = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -111,7 +111,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 4: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance4 = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance4, b);
             a = instance4;
@@ -124,7 +124,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 5: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance5 = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance5, b);
             a = instance5;
@@ -136,7 +136,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 6: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance6 = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance6, b);
             a = instance6;
@@ -148,7 +148,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 7: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance7 = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance7, b);
             a = instance7;
@@ -160,7 +160,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardConfig instance8 = new global::protocol.VipPayActivityRewardConfig();
             ProtoReader.NoteObject(instance8, b);
             a = instance8;
@@ -174,7 +174,7 @@ public sealed partial class SocketSerializer : TypeModel {
       continue;
     }
     // A message with no fields still yields a new instance, so Read never returns null.
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayActivityRewardConfig instance9 = new global::protocol.VipPayActivityRewardConfig();
       ProtoReader.NoteObject(instance9, b);
       a = instance9;
@@ -207,7 +207,7 @@ public sealed partial class SocketSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardInfo instance = new global::protocol.VipPayActivityRewardInfo();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -217,7 +217,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardInfo instance2 = new global::protocol.VipPayActivityRewardInfo();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -227,7 +227,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayActivityRewardInfo instance3 = new global::protocol.VipPayActivityRewardInfo();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -238,7 +238,7 @@ public sealed partial class SocketSerializer : TypeModel {
       }
       continue;
     }
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayActivityRewardInfo instance4 = new global::protocol.VipPayActivityRewardInfo();
       ProtoReader.NoteObject(instance4, b);
       a = instance4;
@@ -272,7 +272,7 @@ public sealed partial class SocketSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayInfo instance = new global::protocol.VipPayInfo();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -282,7 +282,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayInfo instance2 = new global::protocol.VipPayInfo();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -292,7 +292,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 3: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayInfo instance3 = new global::protocol.VipPayInfo();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -302,7 +302,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayInfo instance4 = new global::protocol.VipPayInfo();
             ProtoReader.NoteObject(instance4, b);
             a = instance4;
@@ -313,7 +313,7 @@ public sealed partial class SocketSerializer : TypeModel {
       }
       continue;
     }
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayInfo instance5 = new global::protocol.VipPayInfo();
       ProtoReader.NoteObject(instance5, b);
       a = instance5;
@@ -410,7 +410,7 @@ public sealed partial class SocketSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -420,7 +420,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance2 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -432,7 +432,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 3: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance3 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -444,7 +444,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 4: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance4 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance4, b);
             a = instance4;
@@ -454,7 +454,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 5: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance5 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance5, b);
             a = instance5;
@@ -464,7 +464,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 6: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance6 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance6, b);
             a = instance6;
@@ -476,7 +476,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 7: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance7 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance7, b);
             a = instance7;
@@ -488,7 +488,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 8: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance8 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance8, b);
             a = instance8;
@@ -498,7 +498,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 9: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance9 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance9, b);
             a = instance9;
@@ -508,7 +508,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 10: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance10 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance10, b);
             a = instance10;
@@ -518,7 +518,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 11: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance11 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance11, b);
             a = instance11;
@@ -546,7 +546,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityConfig instance12 = new global::protocol.VipPayRankActivityConfig();
             ProtoReader.NoteObject(instance12, b);
             a = instance12;
@@ -556,7 +556,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
       }
     }
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayRankActivityConfig instance13 = new global::protocol.VipPayRankActivityConfig();
       ProtoReader.NoteObject(instance13, b);
       a = instance13;
@@ -585,7 +585,7 @@ public sealed partial class SocketSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityInfo instance = new global::protocol.VipPayRankActivityInfo();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -595,7 +595,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityInfo instance2 = new global::protocol.VipPayRankActivityInfo();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -605,7 +605,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityInfo instance3 = new global::protocol.VipPayRankActivityInfo();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -616,7 +616,7 @@ public sealed partial class SocketSerializer : TypeModel {
       }
       continue;
     }
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayRankActivityInfo instance4 = new global::protocol.VipPayRankActivityInfo();
       ProtoReader.NoteObject(instance4, b);
       a = instance4;
@@ -647,7 +647,7 @@ public sealed partial class SocketSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityRewardConfig instance = new global::protocol.VipPayRankActivityRewardConfig();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -657,7 +657,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityRewardConfig instance2 = new global::protocol.VipPayRankActivityRewardConfig();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -669,7 +669,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankActivityRewardConfig instance3 = new global::protocol.VipPayRankActivityRewardConfig();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -680,7 +680,7 @@ public sealed partial class SocketSerializer : TypeModel {
       }
       continue;
     }
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayRankActivityRewardConfig instance4 = new global::protocol.VipPayRankActivityRewardConfig();
       ProtoReader.NoteObject(instance4, b);
       a = instance4;
@@ -716,7 +716,7 @@ public sealed partial class SocketSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankBoardInfo instance = new global::protocol.VipPayRankBoardInfo();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -726,7 +726,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankBoardInfo instance2 = new global::protocol.VipPayRankBoardInfo();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -750,7 +750,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankBoardInfo instance3 = new global::protocol.VipPayRankBoardInfo();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -760,7 +760,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
       }
     }
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayRankBoardInfo instance4 = new global::protocol.VipPayRankBoardInfo();
       ProtoReader.NoteObject(instance4, b);
       a = instance4;
@@ -808,7 +808,7 @@ public sealed partial class SocketSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankItem instance = new global::protocol.VipPayRankItem();
             ProtoReader.NoteObject(instance, b);
             a = instance;
@@ -821,7 +821,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 2: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankItem instance2 = new global::protocol.VipPayRankItem();
             ProtoReader.NoteObject(instance2, b);
             a = instance2;
@@ -833,7 +833,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 3: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankItem instance3 = new global::protocol.VipPayRankItem();
             ProtoReader.NoteObject(instance3, b);
             a = instance3;
@@ -845,7 +845,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         case 4: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankItem instance4 = new global::protocol.VipPayRankItem();
             ProtoReader.NoteObject(instance4, b);
             a = instance4;
@@ -855,7 +855,7 @@ public sealed partial class SocketSerializer : TypeModel {
           break;
         }
         default: {
-          if ((object)a == null) {
+          if (a == null) {
             protocol.VipPayRankItem instance5 = new global::protocol.VipPayRankItem();
             ProtoReader.NoteObject(instance5, b);
             a = instance5;
@@ -866,7 +866,7 @@ public sealed partial class SocketSerializer : TypeModel {
       }
       continue;
     }
-    if ((object)a == null) {
+    if (a == null) {
       protocol.VipPayRankItem instance6 = new global::protocol.VipPayRankItem();
       ProtoReader.NoteObject(instance6, b);
       a = instance6;

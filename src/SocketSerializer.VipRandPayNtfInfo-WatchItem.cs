@@ -14,7 +14,7 @@ public sealed partial class SocketSerializer : TypeModel
   {
   // Only the exact type is accepted. A subclass throws here rather than being written without its
   // extra members.
-  if((object)((object) value).GetType() != (object)typeof(protocol.VipRandPayNtfInfo)) ThrowUnexpectedSubtype(typeof(protocol.VipRandPayNtfInfo), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.VipRandPayNtfInfo)) ThrowUnexpectedSubtype(typeof(protocol.VipRandPayNtfInfo), value.GetType());
     int _1val = value.product_id;
     // Zero is the default and is not written. A reader that never sees field 1 leaves product_id
     // as the new object holds it. Every scalar field in this file follows the same rule.
@@ -81,23 +81,23 @@ public sealed partial class SocketSerializer : TypeModel
       // The object is created on the first field seen and registered with NoteObject for the
       // reader's reference tracking. Each case repeats this because fields may arrive in any
       // order.
-      if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
           value.product_id = reader.ReadInt32();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
           value.base_diamond = reader.ReadInt32();
           break;
         case 3:
-      if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
           value.base_price = reader.ReadInt32();
           break;
         case 4:
-      if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
           value.double_cost_id = reader.ReadInt32();
           break;
         case 5:
-      if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
           List<int> _5val = value.rand_vals ?? new List<int>();
           // A length-delimited field 5 is the packed form. The writer above never emits it, but it
           // is accepted so that packed repeated ints can still be read.
@@ -118,19 +118,19 @@ public sealed partial class SocketSerializer : TypeModel
           }
           break;
         case 6:
-      if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
           string _6val = reader.ReadString();
           // A null result leaves the current order_id in place.
           if(_6val != null) value.order_id = _6val;
           break;
         default:
-      if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
           // Unrecognised field numbers are kept as extension data instead of failing the read.
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
   // A message with no fields still yields a new instance, so Read never returns null.
-  if((object)value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.VipRandPayNtfInfo(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -139,7 +139,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.VIPWealInfo value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.VIPWealInfo)) ThrowUnexpectedSubtype(typeof(protocol.VIPWealInfo), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.VIPWealInfo)) ThrowUnexpectedSubtype(typeof(protocol.VIPWealInfo), value.GetType());
     int _1val = value.max_vip_level;
     if(_1val != default(int))
     {
@@ -172,23 +172,23 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         case 1:
-      if((object)value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(value, reader); }
           value.max_vip_level = reader.ReadInt32();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(value, reader); }
           value.today_recieved = reader.ReadInt32();
           break;
         case 3:
-      if((object)value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(value, reader); }
           value.today_level = reader.ReadInt32();
           break;
         default:
-      if((object)value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.VIPWealInfo(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -197,7 +197,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.Void value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.Void)) ThrowUnexpectedSubtype(typeof(protocol.Void), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.Void)) ThrowUnexpectedSubtype(typeof(protocol.Void), value.GetType());
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }
 
@@ -210,11 +210,11 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         default:
-      if((object)value == null) { value = new protocol.Void(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.Void(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.Void(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.Void(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -223,7 +223,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.WaitingRoomInfo value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.WaitingRoomInfo)) ThrowUnexpectedSubtype(typeof(protocol.WaitingRoomInfo), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.WaitingRoomInfo)) ThrowUnexpectedSubtype(typeof(protocol.WaitingRoomInfo), value.GetType());
     long _1val = value.room_id;
     if(_1val != default(long))
     {
@@ -286,31 +286,31 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         case 1:
-      if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
           value.room_id = reader.ReadInt64();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
           value.match_id = reader.ReadInt32();
           break;
         case 3:
-      if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
           value.status = reader.ReadInt32();
           break;
         case 4:
-      if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
           // This must match the writer's SignedVariant for field 4. Without this hint, the
           // zigzag-encoded number is taken as a plain varint.
           reader.Hint(WireType.SignedVariant);
           value.leader_id = reader.ReadInt64();
           break;
         case 5:
-      if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
           string _5val = reader.ReadString();
           if(_5val != null) value.leader_nickname = _5val;
           break;
         case 6:
-      if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
           List<protocol.MatchmakingMemberInfo> _6val = value.members_info ?? new List<protocol.MatchmakingMemberInfo>();
           // This is the same pattern as the repeated ints above: the first field-6 header is
           // already read, and directly following ones are taken here.
@@ -324,11 +324,11 @@ public sealed partial class SocketSerializer : TypeModel
           } while(reader.TryReadFieldHeader(6));
           break;
         default:
-      if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.WaitingRoomInfo(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -337,7 +337,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.Warning value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.Warning)) ThrowUnexpectedSubtype(typeof(protocol.Warning), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.Warning)) ThrowUnexpectedSubtype(typeof(protocol.Warning), value.GetType());
     int _1val = value.code;
     if(_1val != default(int))
     {
@@ -364,20 +364,20 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         case 1:
-      if((object)value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(value, reader); }
           value.code = reader.ReadInt32();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(value, reader); }
           string _2val = reader.ReadString();
           if(_2val != null) value.info = _2val;
           break;
         default:
-      if((object)value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.Warning(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -386,7 +386,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.WatcherInfo value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.WatcherInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatcherInfo), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.WatcherInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatcherInfo), value.GetType());
     long _1val = value.user_id;
     if(_1val != default(long))
     {
@@ -416,24 +416,24 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         case 1:
-      if((object)value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(value, reader); }
           value.user_id = reader.ReadInt64();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(value, reader); }
           string _2val = reader.ReadString();
           if(_2val != null) value.nickname = _2val;
           break;
         case 3:
-      if((object)value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(value, reader); }
           value.head_icon = reader.ReadInt32();
           break;
         default:
-      if((object)value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.WatcherInfo(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -442,7 +442,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.WatcherSeedData value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.WatcherSeedData)) ThrowUnexpectedSubtype(typeof(protocol.WatcherSeedData), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.WatcherSeedData)) ThrowUnexpectedSubtype(typeof(protocol.WatcherSeedData), value.GetType());
     long _1val = value.player_guid;
     if(_1val != default(long))
     {
@@ -478,27 +478,27 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         case 1:
-      if((object)value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(value, reader); }
           value.player_guid = reader.ReadInt64();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(value, reader); }
           value.seat_index = reader.ReadInt32();
           break;
         case 3:
-      if((object)value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(value, reader); }
           value.buddy_id = reader.ReadInt32();
           break;
         case 4:
-      if((object)value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(value, reader); }
           value.fashion_id = reader.ReadInt32();
           break;
         default:
-      if((object)value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.WatcherSeedData(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -507,7 +507,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.WatchFrameInfo value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.WatchFrameInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatchFrameInfo), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.WatchFrameInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatchFrameInfo), value.GetType());
     long _1val = value.room_id;
     if(_1val != default(long))
     {
@@ -539,26 +539,26 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         case 1:
-      if((object)value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(value, reader); }
           value.room_id = reader.ReadInt64();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(value, reader); }
           value.frame_no = reader.ReadInt32();
           break;
         case 3:
-      if((object)value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(value, reader); }
           // AppendBytes adds to whatever value.data already holds, so several field-3 entries end
           // up joined into one array.
           byte[] _3val = ProtoReader.AppendBytes(value.data, reader);
           if(_3val != null) value.data = _3val;
           break;
         default:
-      if((object)value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.WatchFrameInfo(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -568,7 +568,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.WatchInfo value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.WatchInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatchInfo), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.WatchInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatchInfo), value.GetType());
     long _1val = value.player_id;
     if(_1val != default(long))
     {
@@ -604,15 +604,15 @@ public sealed partial class SocketSerializer : TypeModel
       switch(num)
       {
         case 1:
-      if((object)value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(value, reader); }
           value.player_id = reader.ReadInt64();
           break;
         case 2:
-      if((object)value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(value, reader); }
           value.room_id = reader.ReadInt64();
           break;
         case 3:
-      if((object)value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(value, reader); }
           // This follows the same do-while member pattern as WaitingRoomInfo, keyed to field 3.
           List<protocol.MatchmakingMemberInfo> _3val = value.member_infos ?? new List<protocol.MatchmakingMemberInfo>();
           do {
@@ -624,11 +624,11 @@ public sealed partial class SocketSerializer : TypeModel
           } while(reader.TryReadFieldHeader(3));
           break;
         default:
-      if((object)value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(((object) value), reader); }
+      if(value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(value, reader); }
           reader.AppendExtensionData((IExtensible) value);
           break;
       }
-  if((object)value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(((object) value), reader); }
+  if(value == null) { value = new protocol.WatchInfo(); ProtoReader.NoteObject(value, reader); }
     return value;
   }
 
@@ -637,7 +637,7 @@ public sealed partial class SocketSerializer : TypeModel
   /// </summary>
   private static void Write(protocol.WatchItem value, ProtoWriter writer)
   {
-  if((object)((object) value).GetType() != (object)typeof(protocol.WatchItem)) ThrowUnexpectedSubtype(typeof(protocol.WatchItem), ((object) value).GetType());
+  if(value.GetType() != typeof(protocol.WatchItem)) ThrowUnexpectedSubtype(typeof(protocol.WatchItem), value.GetType());
     int _1val = value.template_id;
     if(_1val != default(int))
     {

@@ -59,9 +59,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.WatchItems instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.WatchItems))
+        if (instance.GetType() != typeof(protocol.WatchItems))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WatchItems), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WatchItems), instance.GetType());
         }
         // A null list and an empty list both write no bytes, so a reader cannot tell them apart.
         if ((instance.watch_items != null))
@@ -147,9 +147,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     
     private static void Write(protocol.Wce2SyncBattleSeedNtf instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.Wce2SyncBattleSeedNtf))
+        if (instance.GetType() != typeof(protocol.Wce2SyncBattleSeedNtf))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wce2SyncBattleSeedNtf), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wce2SyncBattleSeedNtf), instance.GetType());
         }
         if ((instance.battle_seed != null))
         {
@@ -260,9 +260,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.Wce2SyncStopVerifyRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.Wce2SyncStopVerifyRequest))
+        if (instance.GetType() != typeof(protocol.Wce2SyncStopVerifyRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wce2SyncStopVerifyRequest), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wce2SyncStopVerifyRequest), instance.GetType());
         }
         long num770 = instance.player_id;
         if ((num770 != 0L))
@@ -349,9 +349,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.WelcomePlayerActivityTaskInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.WelcomePlayerActivityTaskInfo))
+        if (instance.GetType() != typeof(protocol.WelcomePlayerActivityTaskInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WelcomePlayerActivityTaskInfo), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WelcomePlayerActivityTaskInfo), instance.GetType());
         }
         int num776 = instance.task_id;
         if ((num776 != 0))
@@ -458,9 +458,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.Wga2SyncFrameNtf instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.Wga2SyncFrameNtf))
+        if (instance.GetType() != typeof(protocol.Wga2SyncFrameNtf))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncFrameNtf), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncFrameNtf), instance.GetType());
         }
         if ((instance.frames != null))
         {
@@ -531,9 +531,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     
     private static void Write(protocol.Wga2SyncRegisterRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.Wga2SyncRegisterRequest))
+        if (instance.GetType() != typeof(protocol.Wga2SyncRegisterRequest))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterRequest), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterRequest), instance.GetType());
         }
         int num833 = instance.watch_gate_id;
         if ((num833 != 0))
@@ -632,9 +632,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.Wga2SyncRegisterResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.Wga2SyncRegisterResponse))
+        if (instance.GetType() != typeof(protocol.Wga2SyncRegisterResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterResponse), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterResponse), instance.GetType());
         }
         int num837 = instance.sync_svr_id;
         if ((num837 != 0))
@@ -689,9 +689,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.WingInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.WingInfo))
+        if (instance.GetType() != typeof(protocol.WingInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WingInfo), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WingInfo), instance.GetType());
         }
         long num839 = instance.id;
         if ((num839 != 0L))
@@ -894,9 +894,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.WingSkillDetailInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.WingSkillDetailInfo))
+        if (instance.GetType() != typeof(protocol.WingSkillDetailInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WingSkillDetailInfo), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WingSkillDetailInfo), instance.GetType());
         }
         if ((instance.wing_skill_items != null))
         {
@@ -962,9 +962,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
     /// </summary>
     private static void Write(protocol.WinStreak instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(protocol.WinStreak))
+        if (instance.GetType() != typeof(protocol.WinStreak))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WinStreak), ((object)(instance)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WinStreak), instance.GetType());
         }
         int num861 = instance.type;
         if ((num861 != 0))

@@ -58,7 +58,7 @@
         {
             // The type must match exactly. A subclass could carry members this writer does not
             // emit, so it is rejected instead of being written partially.
-            if (((object)(obj.GetType())!= (object)(typeof(protocol.WorldBossBossInfo))))
+            if ((obj.GetType()!= typeof(protocol.WorldBossBossInfo)))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WorldBossBossInfo), obj.GetType());
             { int val = obj.boss_id;
                 // Zero is never written, so a zero and an absent field look the same on the wire,
@@ -124,7 +124,7 @@
 
         private static void Write(protocol.WorldBossInfo obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)(obj.GetType())!= (object)(typeof(protocol.WorldBossInfo))))
+            if ((obj.GetType()!= typeof(protocol.WorldBossInfo)))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WorldBossInfo), obj.GetType());
             { int val = obj.battle_times;
                 if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -204,7 +204,7 @@
 
         private static void Write(protocol.WorldBossScoreInfo obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)(obj.GetType())!= (object)(typeof(protocol.WorldBossScoreInfo))))
+            if ((obj.GetType()!= typeof(protocol.WorldBossScoreInfo)))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WorldBossScoreInfo), obj.GetType());
             { int val = obj.boss_damage_percent;
                 if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -309,7 +309,7 @@
 
         private static void Write(protocol.ZoneVipPay obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)(obj.GetType())!= (object)(typeof(protocol.ZoneVipPay))))
+            if ((obj.GetType()!= typeof(protocol.ZoneVipPay)))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ZoneVipPay), obj.GetType());
             { int val = obj.pay_id;
                 if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
