@@ -7,7 +7,7 @@ private static void Write(protocol.PlayerSeedData obj, global::ProtoBuf.ProtoWri
 {
 // Only the exact type is accepted, because a subclass could carry members this writer would
 // silently drop.
-if(object.ReferenceEquals(obj.GetType(), typeof(protocol.PlayerSeedData))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerSeedData), obj.GetType()); }
+if(obj.GetType() != typeof(protocol.PlayerSeedData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerSeedData), obj.GetType()); }
 long playerGuid = obj.player_guid;
  // A negative value written as plain Variant takes the full 10 bytes.
  if(playerGuid != 0)
@@ -525,7 +525,7 @@ private static void Write(protocol.PlayerShowInfoItem obj, global::ProtoBuf.Prot
 {
 // Only the exact type is accepted, and defaults are skipped as in the PlayerSeedData writer, under
 // this message's own field numbers.
-if(object.ReferenceEquals(obj.GetType(), typeof(protocol.PlayerShowInfoItem))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerShowInfoItem), obj.GetType()); }
+if(obj.GetType() != typeof(protocol.PlayerShowInfoItem)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.PlayerShowInfoItem), obj.GetType()); }
 long userId = obj.user_id;
  if(userId != 0)
   {

@@ -81,10 +81,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				case 8:
 				// The current value is passed in, so a repeated field 8 merges into the existing
 				// object instead of replacing it. A null result keeps the existing value.
-				var _member8 = instance.master_show_info;
-				SubItemToken _token8 = ProtoReader.StartSubItem(source);
-				var _value8 = global::SocketSerializer.Read(_member8, source);
-				ProtoReader.EndSubItem(_token8, source);
+				var masterShowInfo = instance.master_show_info;
+				SubItemToken token = ProtoReader.StartSubItem(source);
+				var _value8 = global::SocketSerializer.Read(masterShowInfo, source);
+				ProtoReader.EndSubItem(token, source);
 				var _result8 = _value8;
 				if(_result8 != null)
 				{
@@ -130,13 +130,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if(val != null)
 			{
 				var list = val;
-				foreach(var arg2 in list)
+				foreach(var item in list)
 				{
 					// Each element is written as its own length-prefixed field 2 record, not as
 					// one packed block.
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(arg2, dest);
-					global::SocketSerializer.Write(arg2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					global::SocketSerializer.Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -177,11 +177,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 					do
 					{
 						var oldItems = _member2;
-						SubItemToken _token2 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null makes each element a fresh object rather than a merge into
 						// an existing one.
 						var _value2 = global::SocketSerializer.Read((protocol.TeamBuddy)null, source);
-						ProtoReader.EndSubItem(_token2, source);
+						ProtoReader.EndSubItem(token, source);
 						oldItems.Add(_value2);
 					}
 					while(source.TryReadFieldHeader(nextField));
@@ -275,11 +275,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if(val != null)
 			{
 				var list = val;
-				foreach(var arg2 in list)
+				foreach(var item in list)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(arg2, dest);
-					global::SocketSerializer.Write(arg2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					global::SocketSerializer.Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -315,9 +315,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 					do
 					{
 						var oldItems = _member2;
-						SubItemToken _token2 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						var _value2 = global::SocketSerializer.Read((protocol.PlayPeriodActivityItemInfo)null, source);
-						ProtoReader.EndSubItem(_token2, source);
+						ProtoReader.EndSubItem(token, source);
 						oldItems.Add(_value2);
 					}
 					while(source.TryReadFieldHeader(nextField));
@@ -614,11 +614,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if(val != null)
 			{
 				var list = val;
-				foreach(var arg2 in list)
+				foreach(var item in list)
 				{
 					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(arg2, dest);
-					global::SocketSerializer.Write(arg2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					global::SocketSerializer.Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -648,9 +648,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 					do
 					{
 						var oldItems = _member1;
-						SubItemToken _token1 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						var _value1 = global::SocketSerializer.Read((protocol.PrizeShowItem)null, source);
-						ProtoReader.EndSubItem(_token1, source);
+						ProtoReader.EndSubItem(token, source);
 						oldItems.Add(_value1);
 					}
 					while(source.TryReadFieldHeader(nextField));
@@ -742,11 +742,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if(val != null)
 			{
 				var list = val;
-				foreach(var arg2 in list)
+				foreach(var item in list)
 				{
 					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(arg2, dest);
-					global::SocketSerializer.Write(arg2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					global::SocketSerializer.Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -758,11 +758,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if(val != null)
 			{
 				var list = val;
-				foreach(var arg2 in list)
+				foreach(var item in list)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(arg2, dest);
-					global::SocketSerializer.Write(arg2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					global::SocketSerializer.Write(item, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -792,9 +792,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 					do
 					{
 						var oldItems = _member1;
-						SubItemToken _token1 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						var _value1 = global::SocketSerializer.Read((protocol.PrizeShowItem)null, source);
-						ProtoReader.EndSubItem(_token1, source);
+						ProtoReader.EndSubItem(token, source);
 						oldItems.Add(_value1);
 					}
 					while(source.TryReadFieldHeader(nextField));
@@ -808,9 +808,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 					do
 					{
 						var oldItems = _member2;
-						SubItemToken _token2 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						var _value2 = global::SocketSerializer.Read((protocol.ConvertItem)null, source);
-						ProtoReader.EndSubItem(_token2, source);
+						ProtoReader.EndSubItem(token, source);
 						oldItems.Add(_value2);
 					}
 					while(source.TryReadFieldHeader(nextField));

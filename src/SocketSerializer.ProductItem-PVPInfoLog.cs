@@ -80,8 +80,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                                                                                                 obj = created;
                                                                                                                                           }
-                                                                                                                                          int num2 = reader.ReadInt32();
-                                                                                                                                          obj.is_free = num2;
+                                                                                                                                          obj.is_free = reader.ReadInt32();
                                                                                                                                     }
                                                                                                                                     else
                                                                                                                                     {
@@ -108,8 +107,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                     // The two time fields are 64-bit on the wire.
                                                                                                                                     // Reading them with ReadInt32 would fail or truncate
                                                                                                                                     // values above 2147483647.
-                                                                                                                                    long num3 = reader.ReadInt64();
-                                                                                                                                    obj.end_time = num3;
+                                                                                                                                    obj.end_time = reader.ReadInt64();
                                                                                                                               }
                                                                                                                         }
                                                                                                                         else
@@ -120,8 +118,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                                                                                     obj = created;
                                                                                                                               }
-                                                                                                                              long num4 = reader.ReadInt64();
-                                                                                                                              obj.start_time = num4;
+                                                                                                                              obj.start_time = reader.ReadInt64();
                                                                                                                         }
                                                                                                                   }
                                                                                                                   else
@@ -132,8 +129,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                                                                               obj = created;
                                                                                                                         }
-                                                                                                                        int num2 = reader.ReadInt32();
-                                                                                                                        obj.mall_id = num2;
+                                                                                                                        obj.mall_id = reader.ReadInt32();
                                                                                                                   }
                                                                                                             }
                                                                                                             else
@@ -144,8 +140,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                                                                         obj = created;
                                                                                                                   }
-                                                                                                                  int num2 = reader.ReadInt32();
-                                                                                                                  obj.group_index = num2;
+                                                                                                                  obj.group_index = reader.ReadInt32();
                                                                                                             }
                                                                                                       }
                                                                                                       else
@@ -156,8 +151,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                   ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                                                                   obj = created;
                                                                                                             }
-                                                                                                            int num2 = reader.ReadInt32();
-                                                                                                            obj.sub_id = num2;
+                                                                                                            obj.sub_id = reader.ReadInt32();
                                                                                                       }
                                                                                                 }
                                                                                                 else
@@ -266,8 +260,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                                     obj = created;
                                                                               }
-                                                                              int num2 = reader.ReadInt32();
-                                                                              obj.is_big = num2;
+                                                                              obj.is_big = reader.ReadInt32();
                                                                         }
                                                                   }
                                                                   else
@@ -305,8 +298,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                         obj = created;
                                                                   }
-                                                                  int num2 = reader.ReadInt32();
-                                                                  obj.reset_type = num2;
+                                                                  obj.reset_type = reader.ReadInt32();
                                                             }
                                                       }
                                                       else
@@ -317,8 +309,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                                   ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                   obj = created;
                                                             }
-                                                            int num2 = reader.ReadInt32();
-                                                            obj.discount = num2;
+                                                            obj.discount = reader.ReadInt32();
                                                       }
                                                 }
                                                 else
@@ -329,8 +320,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                             obj = created;
                                                       }
-                                                      int num2 = reader.ReadInt32();
-                                                      obj.return_ratio = num2;
+                                                      obj.return_ratio = reader.ReadInt32();
                                                 }
                                           }
                                           else
@@ -341,8 +331,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                       ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                       obj = created;
                                                 }
-                                                int num2 = reader.ReadInt32();
-                                                obj.max_buy_times = num2;
+                                                obj.max_buy_times = reader.ReadInt32();
                                           }
                                     }
                                     else
@@ -394,8 +383,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                               }
-                              int num2 = reader.ReadInt32();
-                              obj.product_id = num2;
+                              obj.product_id = reader.ReadInt32();
                         }
                   }
                   else
@@ -406,8 +394,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.seat_id = num2;
+                        obj.seat_id = reader.ReadInt32();
                   }
             }
             // An empty message, or one with no fields at all, still yields a non-null object, so
@@ -441,11 +428,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                   ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
-            int num2 = obj.count;
-            if (num2 != 0)
+            int count = obj.count;
+            if (count != 0)
             {
                   ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                  ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                  ProtoBuf.ProtoWriter.WriteInt32(count, writer);
             }
             // Unknown fields captured by Read are appended after the known ones. Field order on
             // the wire does not affect how the Read methods here decode it.
@@ -480,8 +467,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                               }
-                              int num2 = reader.ReadInt32();
-                              obj.count = num2;
+                              obj.count = reader.ReadInt32();
                         }
                   }
                   else
@@ -492,8 +478,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.template_id = num2;
+                        obj.template_id = reader.ReadInt32();
                   }
             }
             // Returns a new instance when the sub-item held no fields.
@@ -523,7 +508,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             string str_value = obj.str_value;
             // Both null and empty strings are omitted. After a round trip, an empty str_value
             // comes back as the new object's default and not necessarily as "".
-            if (str_value != null && !(str_value == ""))
+            if (str_value != null && str_value != "")
             {
                   ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                   ProtoBuf.ProtoWriter.WriteString(str_value, writer);
@@ -569,8 +554,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                           ProtoBuf.ProtoReader.NoteObject(created, reader);
                                           obj = created;
                                     }
-                                    long num2 = reader.ReadInt64();
-                                    obj.int_value = num2;
+                                    obj.int_value = reader.ReadInt64();
                               }
                         }
                         else
@@ -597,8 +581,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        int num3 = reader.ReadInt32();
-                        obj.ID = num3;
+                        obj.ID = reader.ReadInt32();
                   }
             }
             if (obj == null)
@@ -662,8 +645,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                               }
-                              int num2 = reader.ReadInt32();
-                              obj.has_get = num2;
+                              obj.has_get = reader.ReadInt32();
                         }
                   }
                   else
@@ -674,8 +656,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.index = num2;
+                        obj.index = reader.ReadInt32();
                   }
             }
             if (obj == null)
@@ -828,8 +809,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                           ProtoBuf.ProtoReader.NoteObject(created, reader);
                                           obj = created;
                                     }
-                                    int num2 = reader.ReadInt32();
-                                    obj.lottery_count = num2;
+                                    obj.lottery_count = reader.ReadInt32();
                               }
                         }
                         else
@@ -840,8 +820,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                               }
-                              int num2 = reader.ReadInt32();
-                              obj.lottery_state = num2;
+                              obj.lottery_state = reader.ReadInt32();
                         }
                   }
                   else
@@ -852,8 +831,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.id = num2;
+                        obj.id = reader.ReadInt32();
                   }
             }
             if (obj == null)
@@ -915,8 +893,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                               }
-                              int num2 = reader.ReadInt32();
-                              obj.value = num2;
+                              obj.value = reader.ReadInt32();
                         }
                   }
                   else
@@ -927,8 +904,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.id = num2;
+                        obj.id = reader.ReadInt32();
                   }
             }
             if (obj == null)
@@ -991,8 +967,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                               }
-                              long num2 = reader.ReadInt64();
-                              obj.value = num2;
+                              obj.value = reader.ReadInt64();
                         }
                   }
                   else
@@ -1003,8 +978,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        long num3 = reader.ReadInt64();
-                        obj.key = num3;
+                        obj.key = reader.ReadInt64();
                   }
             }
             if (obj == null)
@@ -1085,8 +1059,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                 obj = created;
                                           }
-                                          long num2 = reader.ReadInt64();
-                                          obj.end_hp = num2;
+                                          obj.end_hp = reader.ReadInt64();
                                     }
                               }
                               else
@@ -1097,8 +1070,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                           ProtoBuf.ProtoReader.NoteObject(created, reader);
                                           obj = created;
                                     }
-                                    int num3 = reader.ReadInt32();
-                                    obj.active_time = num3;
+                                    obj.active_time = reader.ReadInt32();
                               }
                         }
                         else
@@ -1109,8 +1081,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                               }
-                              int num3 = reader.ReadInt32();
-                              obj.live_time = num3;
+                              obj.live_time = reader.ReadInt32();
                         }
                   }
                   else
@@ -1121,8 +1092,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject(created, reader);
                               obj = created;
                         }
-                        int num3 = reader.ReadInt32();
-                        obj.buddy_id = num3;
+                        obj.buddy_id = reader.ReadInt32();
                   }
             }
             if (obj == null)

@@ -410,10 +410,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.RankItemExtra_Guild(), source);
-                        string text2 = source.ReadString();
+                        string leaderName = source.ReadString();
                         // A null string leaves the leader_name already held in place.
-                        if (text2 != null)
-                            obj.leader_name = text2;
+                        if (leaderName != null)
+                            obj.leader_name = leaderName;
                         break;
                     }
                 case 8:
@@ -528,8 +528,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new protocol.RankItemExtra_HeroesWar(), source);
-                    bool flag = source.ReadBoolean();
-                    obj.is_robot = flag;
+                    obj.is_robot = source.ReadBoolean();
                     break;
                 case 3:
                     if (obj == null)

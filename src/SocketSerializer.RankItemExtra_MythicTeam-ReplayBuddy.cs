@@ -381,7 +381,7 @@ public sealed partial class SocketSerializer
         string rewards = instance.rewards;
         // An empty string is skipped just like null, so both round-trip to the same missing field
         // 2.
-        if(rewards != null && (!((string)rewards == "")))
+        if(rewards != null && rewards != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(rewards, writer);
@@ -523,7 +523,7 @@ public sealed partial class SocketSerializer
         }
         string nickName = instance.nick_name;
         // The same null/empty skip applies to nick_name and server_name.
-        if(nickName != null && (!((string)nickName == "")))
+        if(nickName != null && nickName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(nickName, writer);
@@ -535,7 +535,7 @@ public sealed partial class SocketSerializer
             ProtoBuf.ProtoWriter.WriteInt32(curEntity, writer);
         }
         string serverName = instance.server_name;
-        if(serverName != null && (!((string)serverName == "")))
+        if(serverName != null && serverName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(serverName, writer);
@@ -682,10 +682,10 @@ public sealed partial class SocketSerializer
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    string text2 = reader.ReadString();
-                    if(text2 != null)
+                    string serverName = reader.ReadString();
+                    if(serverName != null)
                     {
-                        instance.server_name = text2;
+                        instance.server_name = serverName;
                     }
                     continue;
                 }
@@ -746,8 +746,7 @@ public sealed partial class SocketSerializer
                         instance = created;
                     }
                     // Any non-zero varint is read as true.
-                    bool flag = reader.ReadBoolean();
-                    instance.is_online = flag;
+                    instance.is_online = reader.ReadBoolean();
                     continue;
                 }
             }

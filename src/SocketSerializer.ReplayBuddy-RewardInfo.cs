@@ -179,11 +179,11 @@ public sealed partial class SocketSerializer : TypeModel
 					value = new protocol.ReplayInfo();
 					ProtoReader.NoteObject(value, source);
 				}
-				string tmp3 = source.ReadString();
+				string roomName = source.ReadString();
 				// A null result leaves any earlier value in place. When a field repeats, the last
 				// non-null string wins.
-				if (tmp3 != null)
-					value.room_name = tmp3;
+				if (roomName != null)
+					value.room_name = roomName;
 			}
 			continue;
 		case 4:
@@ -201,9 +201,9 @@ public sealed partial class SocketSerializer : TypeModel
 					value = new protocol.ReplayInfo();
 					ProtoReader.NoteObject(value, source);
 				}
-				string tmp4 = source.ReadString();
-				if (tmp4 != null)
-					value.client_version = tmp4;
+				string clientVersion = source.ReadString();
+				if (clientVersion != null)
+					value.client_version = clientVersion;
 			}
 			continue;
 		case 6:
@@ -238,11 +238,11 @@ public sealed partial class SocketSerializer : TypeModel
 			// pass. Any other header is left for the outer loop.
 			do {
 				List<protocol.ReplayPlayer> obj8 = list8;
-				SubItemToken token8 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				// Each element starts from null, so every player is a fresh instance read inside
 				// its own sub-item bounds.
 				protocol.ReplayPlayer tmp8 = Read(default(protocol.ReplayPlayer), source);
-				ProtoReader.EndSubItem(token8, source);
+				ProtoReader.EndSubItem(token, source);
 				obj8.Add(tmp8);
 			} while (source.TryReadFieldHeader(field));
 			continue;
@@ -373,9 +373,9 @@ public sealed partial class SocketSerializer : TypeModel
 					value = new protocol.ReplayPlayer();
 					ProtoReader.NoteObject(value, source);
 				}
-				string tmp3 = source.ReadString();
-				if (tmp3 != null)
-					value.nick_name = tmp3;
+				string nickName = source.ReadString();
+				if (nickName != null)
+					value.nick_name = nickName;
 			}
 			continue;
 		case 3:
@@ -425,9 +425,9 @@ public sealed partial class SocketSerializer : TypeModel
 			// list is read.
 			do {
 				List<protocol.ReplayBuddy> obj7 = list7;
-				SubItemToken token7 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				protocol.ReplayBuddy tmp7 = Read(default(protocol.ReplayBuddy), source);
-				ProtoReader.EndSubItem(token7, source);
+				ProtoReader.EndSubItem(token, source);
 				obj7.Add(tmp7);
 			} while (source.TryReadFieldHeader(field));
 			continue;

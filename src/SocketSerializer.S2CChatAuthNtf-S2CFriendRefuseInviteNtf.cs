@@ -17,38 +17,38 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CChatAuthNtf), type);
         }
-        uint num1 = obj.verify_code;
+        uint verifyCode = obj.verify_code;
         // A zero verify_code is omitted. The reader therefore cannot tell zero apart from a
         // missing field.
-        if (num1 != default(uint))
+        if (verifyCode != default(uint))
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num1, writer);
+            ProtoWriter.WriteUInt32(verifyCode, writer);
         }
-        string text1 = obj.channel;
+        string channel = obj.channel;
         // Null and empty channel are both left out, so either one is read back as whatever the
         // target object held before.
-        if (text1 != null)
+        if (channel != null)
         {
-            if ((text1 == "") == false)
+            if (channel != "")
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                ProtoWriter.WriteString(text1, writer);
+                ProtoWriter.WriteString(channel, writer);
             }
         }
-        long num2 = obj.passport;
+        long passport = obj.passport;
         // As a plain Variant int64, a negative passport always takes ten bytes, while 300 takes
         // two.
-        if (num2 != default(long))
+        if (passport != default(long))
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(passport, writer);
         }
-        long num3 = obj.passport_ex;
-        if (num3 != default(long))
+        long passportEx = obj.passport_ex;
+        if (passportEx != default(long))
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num3, writer);
+            ProtoWriter.WriteInt64(passportEx, writer);
         }
         // Unknown fields captured by Read are appended after the known fields, so a round trip
         // keeps them.
@@ -78,8 +78,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
                     }
-                    uint num1 = reader.ReadUInt32();
-                    obj.verify_code = num1;
+                    obj.verify_code = reader.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -90,10 +89,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj2, reader);
                         obj = obj2;
                     }
-                    string text1 = reader.ReadString();
-                    if (text1 != null)
+                    string channel = reader.ReadString();
+                    if (channel != null)
                     {
-                        obj.channel = text1;
+                        obj.channel = channel;
                     }
                     continue;
                 }
@@ -105,8 +104,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj3, reader);
                         obj = obj3;
                     }
-                    long num2 = reader.ReadInt64();
-                    obj.passport = num2;
+                    obj.passport = reader.ReadInt64();
                     continue;
                 }
                 case 4:
@@ -117,8 +115,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj4, reader);
                         obj = obj4;
                     }
-                    long num3 = reader.ReadInt64();
-                    obj.passport_ex = num3;
+                    obj.passport_ex = reader.ReadInt64();
                     continue;
                 }
             }
@@ -164,11 +161,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // A zero claim_point is omitted, like the other numeric defaults.
-        int num1 = obj.claim_point;
-        if (num1 != default(int))
+        int claimPoint = obj.claim_point;
+        if (claimPoint != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(claimPoint, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -188,7 +185,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         obj = obj2;
                     }
                     System.Collections.Generic.List<protocol.CollectionFragment> list1 = obj.fragments;
-                    if ((list1 != null) == false)
+                    if (list1 == null)
                     {
                         list1 = new System.Collections.Generic.List<protocol.CollectionFragment>();
                     }
@@ -218,8 +215,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj3, reader);
                         obj = obj3;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.claim_point = num2;
+                    obj.claim_point = reader.ReadInt32();
                     continue;
                 }
             }
@@ -379,24 +375,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CCopyProgressNtf), type);
         }
-        int num1 = obj.copy_id;
-        if (num1 != default(int))
+        int copyId = obj.copy_id;
+        if (copyId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(copyId, writer);
         }
-        int num2 = obj.progress;
-        if (num2 != default(int))
+        int progress = obj.progress;
+        if (progress != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(progress, writer);
         }
-        bool flag = obj.is_loop;
+        bool isLoop = obj.is_loop;
         // A boolean is written only when true, so false and absent decode alike.
-        if (flag)
+        if (isLoop)
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isLoop, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -415,8 +411,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.copy_id = num2;
+                    obj.copy_id = reader.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -427,8 +422,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj2, reader);
                         obj = obj2;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.progress = num2;
+                    obj.progress = reader.ReadInt32();
                     continue;
                 }
                 case 3:
@@ -439,8 +433,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj3, reader);
                         obj = obj3;
                     }
-                    bool flag = reader.ReadBoolean();
-                    obj.is_loop = flag;
+                    obj.is_loop = reader.ReadBoolean();
                     continue;
                 }
             }
@@ -472,11 +465,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CDemonUpdateNtf), type);
         }
         // An op of zero is omitted like any other default int.
-        int num1 = obj.op;
-        if (num1 != default(int))
+        int op = obj.op;
+        if (op != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(op, writer);
         }
         if (obj.demon_list != null)
         {
@@ -517,8 +510,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.op = num2;
+                    obj.op = reader.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -530,7 +522,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         obj = obj2;
                     }
                     System.Collections.Generic.List<protocol.DemonInfo> list1 = obj.demon_list;
-                    if ((list1 != null) == false)
+                    if (list1 == null)
                     {
                         list1 = new System.Collections.Generic.List<protocol.DemonInfo>();
                     }
@@ -557,7 +549,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         obj = obj3;
                     }
                     System.Collections.Generic.List<long> list3 = obj.guid_list;
-                    if ((list3 != null) == false)
+                    if (list3 == null)
                     {
                         list3 = new System.Collections.Generic.List<long>();
                     }
@@ -614,23 +606,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // Fields 1 to 3 are each omitted when zero, so a zero town_server_id, verify_code or line
         // is never on the wire.
-        int num1 = obj.town_server_id;
-        if (num1 != default(int))
+        int townServerId = obj.town_server_id;
+        if (townServerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(townServerId, writer);
         }
-        uint num2 = obj.verify_code;
-        if (num2 != default(uint))
+        uint verifyCode = obj.verify_code;
+        if (verifyCode != default(uint))
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num2, writer);
+            ProtoWriter.WriteUInt32(verifyCode, writer);
         }
-        int num3 = obj.line;
-        if (num3 != default(int))
+        int line = obj.line;
+        if (line != default(int))
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num3, writer);
+            ProtoWriter.WriteInt32(line, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -649,8 +641,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.town_server_id = num2;
+                    obj.town_server_id = reader.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -661,8 +652,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj2, reader);
                         obj = obj2;
                     }
-                    uint num2 = reader.ReadUInt32();
-                    obj.verify_code = num2;
+                    obj.verify_code = reader.ReadUInt32();
                     continue;
                 }
                 case 3:
@@ -673,8 +663,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj3, reader);
                         obj = obj3;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.line = num2;
+                    obj.line = reader.ReadInt32();
                     continue;
                 }
             }
@@ -703,11 +692,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // An objId of zero produces a message holding only the preserved unknown fields, or
         // nothing at all.
-        uint num1 = obj.objId;
-        if (num1 != default(uint))
+        uint objId = obj.objId;
+        if (objId != default(uint))
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num1, writer);
+            ProtoWriter.WriteUInt32(objId, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -726,8 +715,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
                     }
-                    uint num2 = reader.ReadUInt32();
-                    obj.objId = num2;
+                    obj.objId = reader.ReadUInt32();
                     continue;
                 }
             }
@@ -763,11 +751,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             Write(context, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        bool flag = obj.to_inviter;
-        if (flag)
+        bool toInviter = obj.to_inviter;
+        if (toInviter)
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(toInviter, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -809,8 +797,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // A field 2 on the wire sets to_inviter even when it is false, overwriting any
                     // earlier value in obj.
-                    bool flag = reader.ReadBoolean();
-                    obj.to_inviter = flag;
+                    obj.to_inviter = reader.ReadBoolean();
                     continue;
                 }
             }
@@ -902,24 +889,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // A zero invitee_user_id is omitted. Non-zero values, negative ones included, are
         // zigzag-encoded below.
-        long num1 = obj.invitee_user_id;
-        if (num1 != default(long))
+        long inviteeUserId = obj.invitee_user_id;
+        if (inviteeUserId != default(long))
         {
             // This is the only 64-bit field here sent as SignedVariant (zigzag) instead of
             // Variant. For example, 5 goes on the wire as 10 and -3 as 5, so small negatives stay
             // short. The reader of field 1 must also decode zigzag, or every value comes back
             // wrong.
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt64(num1, writer);
+            ProtoWriter.WriteInt64(inviteeUserId, writer);
         }
-        string text1 = obj.invitee_nickname;
-        if (text1 != null)
+        string inviteeNickname = obj.invitee_nickname;
+        if (inviteeNickname != null)
         {
             // As with channel, a null or empty nickname is not written.
-            if ((text1 == "") == false)
+            if (inviteeNickname != "")
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                ProtoWriter.WriteString(text1, writer);
+                ProtoWriter.WriteString(inviteeNickname, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);

@@ -16,8 +16,7 @@ public sealed partial class SocketSerializer: TypeModel
 				// This must agree with the sender's zigzag encoding of field 1. Reading the bytes
 				// as a plain varint gives a different number for every id.
 				reader.Hint(ProtoBuf.WireType.SignedVariant);
-				long val0 = reader.ReadInt64();
-				obj.invitee_user_id = val0;
+				obj.invitee_user_id = reader.ReadInt64();
 				break;
 			}
 			case 2: {
@@ -48,15 +47,15 @@ public sealed partial class SocketSerializer: TypeModel
 		// Only this exact type is accepted. A subclass would carry fields this writer never emits,
 		// so it throws instead of silently dropping them.
 		if (obj.GetType() != typeof (protocol.S2CFriendRemoveNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CFriendRemoveNtf), obj.GetType());
-			long val0 = obj.user_id;
+			long userId = obj.user_id;
 			// A zero value is not written at all. The reader then leaves the field at its default
 			// of 0, so the round trip still gives the same value.
-			if(val0 != 0){
+			if(userId != 0){
 				// SignedVariant is zigzag encoding, so small negative ids stay short. For example,
 				// -1 goes on the wire as 1 and 1 as 2, where a plain varint spends ten bytes on
 				// -1.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
 			}
 			// Unknown fields kept from an earlier read are written back after the known ones. A
 			// message relayed by this client therefore keeps fields it does not understand.
@@ -77,8 +76,7 @@ public sealed partial class SocketSerializer: TypeModel
 				// zigzag value is read as a plain varint, so -1 would come back as a large
 				// positive number.
 				reader.Hint(ProtoBuf.WireType.SignedVariant);
-				long val0 = reader.ReadInt64();
-				obj.user_id = val0;
+				obj.user_id = reader.ReadInt64();
 				break;
 			}
 			default: {
@@ -95,10 +93,10 @@ public sealed partial class SocketSerializer: TypeModel
 	private static void Write(protocol.S2CGameNoticeNtf obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof (protocol.S2CGameNoticeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGameNoticeNtf), obj.GetType());
-			int val0 = obj.notice_template_id;
-			if(val0 != 0){
+			int noticeTemplateId = obj.notice_template_id;
+			if(noticeTemplateId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(noticeTemplateId, writer);
 			}
 			// A null list writes nothing. An empty list writes nothing too, so the reader cannot
 			// tell the two apart.
@@ -120,8 +118,7 @@ public sealed partial class SocketSerializer: TypeModel
 		switch (fieldNumber) {
 			case 1: {
 				if(obj==null){ obj = new protocol.S2CGameNoticeNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val0 = reader.ReadInt32();
-				obj.notice_template_id = val0;
+				obj.notice_template_id = reader.ReadInt32();
 				break;
 			}
 			case 2: {
@@ -155,27 +152,27 @@ public sealed partial class SocketSerializer: TypeModel
 	private static void Write(protocol.S2CGateItemActiveResponse obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof (protocol.S2CGateItemActiveResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemActiveResponse), obj.GetType());
-			int val0 = obj.item_template_id;
-			if(val0 != 0){
+			int itemTemplateId = obj.item_template_id;
+			if(itemTemplateId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(itemTemplateId, writer);
 			}
-			long val1 = obj.exp;
-			if(val1 != 0){
+			long exp = obj.exp;
+			if(exp != 0){
 				// exp is a long written as a plain varint, not zigzag. A negative value therefore
 				// costs ten bytes, and the reader in case 2 must not hint SignedVariant.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(exp, writer);
 			}
-			protocol.PlayerProfile val2 = obj.profile;
-			if(val2 != null){
+			protocol.PlayerProfile profile = obj.profile;
+			if(profile != null){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 				// The sub-item token brackets the nested profile with its length. Every
 				// StartSubItem must be matched by EndSubItem with the same token, or the enclosing
 				// message is corrupted.
-				ProtoBuf.SubItemToken __key2 = ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
-				Write(val2, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(__key2, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
+				Write(profile, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -188,14 +185,12 @@ public sealed partial class SocketSerializer: TypeModel
 		switch (fieldNumber) {
 			case 1: {
 				if(obj==null){ obj = new protocol.S2CGateItemActiveResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val0 = reader.ReadInt32();
-				obj.item_template_id = val0;
+				obj.item_template_id = reader.ReadInt32();
 				break;
 			}
 			case 2: {
 				if(obj==null){ obj = new protocol.S2CGateItemActiveResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				long val1 = reader.ReadInt64();
-				obj.exp = val1;
+				obj.exp = reader.ReadInt64();
 				break;
 			}
 			case 3: {
@@ -206,9 +201,9 @@ public sealed partial class SocketSerializer: TypeModel
 				protocol.PlayerProfile val2 = obj.profile;
 				// StartSubItem limits reading to the length-prefixed profile. EndSubItem must
 				// follow, or the outer loop resumes inside the nested bytes.
-				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				val2 = Read(val2, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				// Only a non-null result replaces the profile.
 				if(val2 != null)obj.profile = val2;
 				break;
@@ -229,34 +224,34 @@ public sealed partial class SocketSerializer: TypeModel
 		// The exact-type check mirrors the other writers: subclasses are refused rather than
 		// partially written.
 		if (obj.GetType() != typeof (protocol.S2CGateItemEffLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemEffLevelUpResponse), obj.GetType());
-			int val0 = obj.item_template_id;
-			if(val0 != 0){
+			int itemTemplateId = obj.item_template_id;
+			if(itemTemplateId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(itemTemplateId, writer);
 			}
-			int val1 = obj.eff_template_id;
-			if(val1 != 0){
+			int effTemplateId = obj.eff_template_id;
+			if(effTemplateId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(effTemplateId, writer);
 			}
-			int val2 = obj.new_lvl;
-			if(val2 != 0){
+			int newLvl = obj.new_lvl;
+			if(newLvl != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(newLvl, writer);
 			}
-			protocol.ItemChangeInfo val3 = obj.itemchange;
-			if(val3 != null){
+			protocol.ItemChangeInfo itemchange = obj.itemchange;
+			if(itemchange != null){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken __key3 = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
-				Write(val3, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(__key3, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemchange, writer);
+				Write(itemchange, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
-			protocol.PlayerProfile val4 = obj.profile;
-			if(val4 != null){
+			protocol.PlayerProfile profile = obj.profile;
+			if(profile != null){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken __key4 = ProtoBuf.ProtoWriter.StartSubItem(val4, writer);
-				Write(val4, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(__key4, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
+				Write(profile, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -269,37 +264,34 @@ public sealed partial class SocketSerializer: TypeModel
 		switch (fieldNumber) {
 			case 1: {
 				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val0 = reader.ReadInt32();
-				obj.item_template_id = val0;
+				obj.item_template_id = reader.ReadInt32();
 				break;
 			}
 			case 2: {
 				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val1 = reader.ReadInt32();
-				obj.eff_template_id = val1;
+				obj.eff_template_id = reader.ReadInt32();
 				break;
 			}
 			case 3: {
 				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val2 = reader.ReadInt32();
-				obj.new_lvl = val2;
+				obj.new_lvl = reader.ReadInt32();
 				break;
 			}
 			case 4: {
 				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 				protocol.ItemChangeInfo val3 = obj.itemchange;
-				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				val3 = Read(val3, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				if(val3 != null)obj.itemchange = val3;
 				break;
 			}
 			case 5: {
 				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 				protocol.PlayerProfile val4 = obj.profile;
-				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				val4 = Read(val4, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				if(val4 != null)obj.profile = val4;
 				break;
 			}
@@ -317,36 +309,36 @@ public sealed partial class SocketSerializer: TypeModel
 	private static void Write(protocol.S2CGateItemLevelUpResponse obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof (protocol.S2CGateItemLevelUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemLevelUpResponse), obj.GetType());
-			int val0 = obj.gate_item_id;
-			if(val0 != 0){
+			int gateItemId = obj.gate_item_id;
+			if(gateItemId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(gateItemId, writer);
 			}
-			int val1 = obj.new_lvl;
-			if(val1 != 0){
+			int newLvl = obj.new_lvl;
+			if(newLvl != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(newLvl, writer);
 			}
-			int val2 = obj.new_exp;
-			if(val2 != 0){
+			int newExp = obj.new_exp;
+			if(newExp != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(newExp, writer);
 			}
 			// Each effect is written as its own length-delimited entry with field number 4, in
 			// list order. Null elements are passed straight to Write.
 			if(obj.effs != null)
 				foreach(var effs in obj.effs){
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken __key4 = ProtoBuf.ProtoWriter.StartSubItem(effs, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(effs, writer);
 					Write(effs, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(__key4, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
-			protocol.PlayerProfile val3 = obj.profile;
-			if(val3 != null){
+			protocol.PlayerProfile profile = obj.profile;
+			if(profile != null){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken __key5 = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
-				Write(val3, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(__key5, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
+				Write(profile, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -359,20 +351,17 @@ public sealed partial class SocketSerializer: TypeModel
 		switch (fieldNumber) {
 			case 1: {
 				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val0 = reader.ReadInt32();
-				obj.gate_item_id = val0;
+				obj.gate_item_id = reader.ReadInt32();
 				break;
 			}
 			case 2: {
 				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val1 = reader.ReadInt32();
-				obj.new_lvl = val1;
+				obj.new_lvl = reader.ReadInt32();
 				break;
 			}
 			case 3: {
 				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val2 = reader.ReadInt32();
-				obj.new_exp = val2;
+				obj.new_exp = reader.ReadInt32();
 				break;
 			}
 			case 4: {
@@ -383,11 +372,11 @@ public sealed partial class SocketSerializer: TypeModel
 				// The loop covers consecutive effect entries only. Effects interleaved with other
 				// fields come back through this case.
 				do {
-					ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Every list element is read into a fresh object via default(...), unlike the
 					// single sub-messages, which merge into the existing value.
 					protocol.ItemEffInfo val3 = Read(default(protocol.ItemEffInfo), reader);
-					ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list0.Add(val3);
 				} while(reader.TryReadFieldHeader(lastFieldNumber0));
 				break;
@@ -395,9 +384,9 @@ public sealed partial class SocketSerializer: TypeModel
 			case 5: {
 				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 				protocol.PlayerProfile val4 = obj.profile;
-				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				val4 = Read(val4, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				if(val4 != null)obj.profile = val4;
 				break;
 			}
@@ -415,36 +404,36 @@ public sealed partial class SocketSerializer: TypeModel
 	private static void Write(protocol.S2CGateItemStarUpResponse obj, ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof (protocol.S2CGateItemStarUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGateItemStarUpResponse), obj.GetType());
-			int val0 = obj.item_template_id;
-			if(val0 != 0){
+			int itemTemplateId = obj.item_template_id;
+			if(itemTemplateId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(itemTemplateId, writer);
 			}
-			int val1 = obj.new_star;
-			if(val1 != 0){
+			int newStar = obj.new_star;
+			if(newStar != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(newStar, writer);
 			}
-			protocol.ItemChangeInfo val2 = obj.itemchange;
-			if(val2 != null){
+			protocol.ItemChangeInfo itemchange = obj.itemchange;
+			if(itemchange != null){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken __key2 = ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
-				Write(val2, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(__key2, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemchange, writer);
+				Write(itemchange, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
-			protocol.PlayerProfile val3 = obj.profile;
-			if(val3 != null){
+			protocol.PlayerProfile profile = obj.profile;
+			if(profile != null){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken __key3 = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
-				Write(val3, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(__key3, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
+				Write(profile, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			// exp is field 5 but is written last, after the profile, so the fields go out in
 			// ascending number order. The reader accepts them in any order.
-			long val4 = obj.exp;
-			if(val4 != 0){
+			long exp = obj.exp;
+			if(exp != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(val4, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(exp, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -457,38 +446,35 @@ public sealed partial class SocketSerializer: TypeModel
 		switch (fieldNumber) {
 			case 1: {
 				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val0 = reader.ReadInt32();
-				obj.item_template_id = val0;
+				obj.item_template_id = reader.ReadInt32();
 				break;
 			}
 			case 2: {
 				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				int val1 = reader.ReadInt32();
-				obj.new_star = val1;
+				obj.new_star = reader.ReadInt32();
 				break;
 			}
 			case 3: {
 				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 				protocol.ItemChangeInfo val2 = obj.itemchange;
-				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				val2 = Read(val2, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				if(val2 != null)obj.itemchange = val2;
 				break;
 			}
 			case 4: {
 				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 				protocol.PlayerProfile val3 = obj.profile;
-				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				val3 = Read(val3, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				if(val3 != null)obj.profile = val3;
 				break;
 			}
 			case 5: {
 				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				long val4 = reader.ReadInt64();
-				obj.exp = val4;
+				obj.exp = reader.ReadInt64();
 				break;
 			}
 			default: {
@@ -507,10 +493,10 @@ public sealed partial class SocketSerializer: TypeModel
 		if (obj.GetType() != typeof (protocol.S2CGuildCopyBattleNtf)) TypeModel.ThrowUnexpectedSubtype(typeof (protocol.S2CGuildCopyBattleNtf), obj.GetType());
 			// The timestamp uses a plain varint, not zigzag, so the reader in case 1 reads it
 			// without a SignedVariant hint.
-			long val0 = obj.battle_end_at_;
-			if(val0 != 0){
+			long battleEndAt = obj.battle_end_at_;
+			if(battleEndAt != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(battleEndAt, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -524,8 +510,7 @@ public sealed partial class SocketSerializer: TypeModel
 			case 1: {
 				if(obj==null){ obj = new protocol.S2CGuildCopyBattleNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 				// There is no hint here because the writer sends field 1 as a plain Variant.
-				long val0 = reader.ReadInt64();
-				obj.battle_end_at_ = val0;
+				obj.battle_end_at_ = reader.ReadInt64();
 				break;
 			}
 			default: {
@@ -547,9 +532,9 @@ public sealed partial class SocketSerializer: TypeModel
 			if(obj.member_list != null)
 				foreach(var member_list in obj.member_list){
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken __key0 = ProtoBuf.ProtoWriter.StartSubItem(member_list, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(member_list, writer);
 					Write(member_list, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(__key0, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -566,10 +551,10 @@ public sealed partial class SocketSerializer: TypeModel
 				if(list0==null) list0 = new System.Collections.Generic.List<protocol.MemberInfo>();
 				int lastFieldNumber0 = reader.FieldNumber;
 				do {
-					ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each member is read into a new object, never merged with an earlier one.
 					protocol.MemberInfo val0 = Read(default(protocol.MemberInfo), reader);
-					ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list0.Add(val0);
 				} while(reader.TryReadFieldHeader(lastFieldNumber0));
 				break;
@@ -593,14 +578,14 @@ public sealed partial class SocketSerializer: TypeModel
 			if(obj.missions != null)
 				foreach(var missions in obj.missions){
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken __key0 = ProtoBuf.ProtoWriter.StartSubItem(missions, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missions, writer);
 					Write(missions, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(__key0, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
-			int val1 = obj.activation;
-			if(val1 != 0){
+			int activation = obj.activation;
+			if(activation != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(activation, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

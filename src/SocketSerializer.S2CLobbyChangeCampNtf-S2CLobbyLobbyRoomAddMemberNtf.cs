@@ -416,7 +416,7 @@ System.String roomName = obj.room_name;
 // Both null and "" are left out of the output. After a round trip, an empty name therefore comes
 // back as the type's default value rather than as "".
 if (null == roomName){}
-else if (!(roomName == ""))
+else if (roomName != "")
 {
 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 ProtoWriter.WriteString(roomName, writer);
@@ -492,7 +492,7 @@ ProtoWriter.EndSubItem(token, writer);
 }
 System.String voiceId = obj.voice_id;
 if (null == voiceId){}
-else if (!(voiceId == ""))
+else if (voiceId != "")
 {
 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 ProtoWriter.WriteString(voiceId, writer);
@@ -502,7 +502,7 @@ else
 }
 System.String channel = obj.channel;
 if (null == channel){}
-else if (!(channel == ""))
+else if (channel != "")
 {
 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 ProtoWriter.WriteString(channel, writer);
@@ -662,7 +662,7 @@ else
 }
 System.String inviterNickname = obj.inviter_nickname;
 if (null == inviterNickname){}
-else if (!(inviterNickname == ""))
+else if (inviterNickname != "")
 {
 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 ProtoWriter.WriteString(inviterNickname, writer);

@@ -285,29 +285,26 @@ public sealed partial class SocketSerializer : TypeModel
 				break;
 				case 3:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				int num2 = source.ReadInt32();
-				instance.battle_server_port = num2;
+				instance.battle_server_port = source.ReadInt32();
 				break;
 				case 4:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
 				// The hint makes ReadInt64 undo the zigzag. Without it, -1 (wire value 1) would
 				// read back as 1.
 				source.Hint(WireType.SignedVariant);
-				long num3 = source.ReadInt64();
-				instance.battle_server_room_id = num3;
+				instance.battle_server_room_id = source.ReadInt64();
 				break;
 				case 5:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
 				source.Hint(WireType.SignedVariant);
-				long num4 = source.ReadInt64();
-				instance.battle_server_room_unique_id = num4;
+				instance.battle_server_room_unique_id = source.ReadInt64();
 				break;
 				case 6:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				string text2 = source.ReadString();
-				if(text2 != null)
+				string battleServerRoomKey = source.ReadString();
+				if(battleServerRoomKey != null)
 				{
-					instance.battle_server_room_key = text2;
+					instance.battle_server_room_key = battleServerRoomKey;
 				}
 
 				break;
@@ -340,39 +337,35 @@ public sealed partial class SocketSerializer : TypeModel
 				break;
 				case 8:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				string text3 = source.ReadString();
-				if(text3 != null)
+				string syncServerHost = source.ReadString();
+				if(syncServerHost != null)
 				{
-					instance.sync_server_host = text3;
+					instance.sync_server_host = syncServerHost;
 				}
 
 				break;
 				case 9:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				int num5 = source.ReadInt32();
-				instance.sync_server_port = num5;
+				instance.sync_server_port = source.ReadInt32();
 				break;
 				case 10:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				int num6 = source.ReadInt32();
-				instance.frame_rate = num6;
+				instance.frame_rate = source.ReadInt32();
 				break;
 				case 11:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				int num7 = source.ReadInt32();
-				instance.battle_server_gate_port = num7;
+				instance.battle_server_gate_port = source.ReadInt32();
 				break;
 				case 12:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				int num8 = source.ReadInt32();
-				instance.battle_server_id = num8;
+				instance.battle_server_id = source.ReadInt32();
 				break;
 				case 13:
 				if(instance == null) { instance = new global::protocol.S2CLobbyStartFightNtf(); ProtoReader.NoteObject(instance, source); }
-				string text4 = source.ReadString();
-				if(text4 != null)
+				string syncServerArea = source.ReadString();
+				if(syncServerArea != null)
 				{
-					instance.sync_server_area = text4;
+					instance.sync_server_area = syncServerArea;
 				}
 
 				break;
@@ -478,33 +471,27 @@ public sealed partial class SocketSerializer : TypeModel
 				break;
 				case 2:
 				if(instance == null) { instance = new global::protocol.S2CLobbySwitchCampNtf(); ProtoReader.NoteObject(instance, source); }
-				long num2 = source.ReadInt64();
-				instance.user1_id = num2;
+				instance.user1_id = source.ReadInt64();
 				break;
 				case 3:
 				if(instance == null) { instance = new global::protocol.S2CLobbySwitchCampNtf(); ProtoReader.NoteObject(instance, source); }
-				int num3 = source.ReadInt32();
-				instance.user1_camp = num3;
+				instance.user1_camp = source.ReadInt32();
 				break;
 				case 4:
 				if(instance == null) { instance = new global::protocol.S2CLobbySwitchCampNtf(); ProtoReader.NoteObject(instance, source); }
-				int num4 = source.ReadInt32();
-				instance.user1_pos = num4;
+				instance.user1_pos = source.ReadInt32();
 				break;
 				case 5:
 				if(instance == null) { instance = new global::protocol.S2CLobbySwitchCampNtf(); ProtoReader.NoteObject(instance, source); }
-				long num5 = source.ReadInt64();
-				instance.user2_id = num5;
+				instance.user2_id = source.ReadInt64();
 				break;
 				case 6:
 				if(instance == null) { instance = new global::protocol.S2CLobbySwitchCampNtf(); ProtoReader.NoteObject(instance, source); }
-				int num6 = source.ReadInt32();
-				instance.user2_camp = num6;
+				instance.user2_camp = source.ReadInt32();
 				break;
 				case 7:
 				if(instance == null) { instance = new global::protocol.S2CLobbySwitchCampNtf(); ProtoReader.NoteObject(instance, source); }
-				int num7 = source.ReadInt32();
-				instance.user2_pos = num7;
+				instance.user2_pos = source.ReadInt32();
 				break;
 			default:
 				if(instance == null) { instance = new global::protocol.S2CLobbySwitchCampNtf(); ProtoReader.NoteObject(instance, source); }
@@ -607,8 +594,7 @@ public sealed partial class SocketSerializer : TypeModel
 				break;
 				case 3:
 				if(instance == null) { instance = new global::protocol.S2CMasterDesignationNtf(); ProtoReader.NoteObject(instance, source); }
-				int num2 = source.ReadInt32();
-				instance.charm_total = num2;
+				instance.charm_total = source.ReadInt32();
 				break;
 			default:
 				if(instance == null) { instance = new global::protocol.S2CMasterDesignationNtf(); ProtoReader.NoteObject(instance, source); }
@@ -634,11 +620,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteInt64(user_id, dest);
 			}
 			// Only true is written. False is the default and is omitted.
-			bool flag = instance.assist_mode;
-			if(flag)
+			bool assistMode = instance.assist_mode;
+			if(assistMode)
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(flag, dest);
+			ProtoWriter.WriteBoolean(assistMode, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -657,8 +643,7 @@ public sealed partial class SocketSerializer : TypeModel
 				break;
 				case 2:
 				if(instance == null) { instance = new global::protocol.S2CMatchmakingAssistNtf(); ProtoReader.NoteObject(instance, source); }
-				bool flag = source.ReadBoolean();
-				instance.assist_mode = flag;
+				instance.assist_mode = source.ReadBoolean();
 				break;
 			default:
 				if(instance == null) { instance = new global::protocol.S2CMatchmakingAssistNtf(); ProtoReader.NoteObject(instance, source); }

@@ -27,22 +27,22 @@ public sealed partial class SocketSerializer : TypeModel
         // Only the exact type is accepted. A subclass could carry fields this writer does not
         // know, so it throws rather than drop them.
         if(instance.GetType() != typeof(protocol.S2CMatchmakingRefuseInviteNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingRefuseInviteNtf), instance.GetType());
-        long num1 = instance.invitee_user_id;
+        long inviteeUserId = instance.invitee_user_id;
         // Zero is the default and is not written. Reading into a non-null instance therefore keeps
         // whatever invitee_user_id it already had when the sender's value was 0.
-        if(num1 != 0L)
+        if(inviteeUserId != 0L)
         {   ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num1, dest);
+            ProtoWriter.WriteInt64(inviteeUserId, dest);
         }
-        int num2 = instance.reason;
-        if(num2 != 0)
+        int reason = instance.reason;
+        if(reason != 0)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(reason, dest);
         }
-        int num3 = instance.matchmaking_id;
-        if(num3 != 0)
+        int matchmakingId = instance.matchmaking_id;
+        if(matchmakingId != 0)
         {   ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
+            ProtoWriter.WriteInt32(matchmakingId, dest);
         }
         // Unknown fields collected on read are written back after the known ones, so they survive
         // a round trip.
@@ -76,16 +76,16 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CMatchmakingStartMatchNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CMatchmakingStartMatchNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingStartMatchNtf), instance.GetType());
-        int num1 = instance.matchmaking_id;
-        if(num1 != 0)
+        int matchmakingId = instance.matchmaking_id;
+        if(matchmakingId != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(matchmakingId, dest);
         }
-        bool num2 = instance.start_now;
+        bool startNow = instance.start_now;
         // false is the default and is omitted; only true reaches the wire.
-        if(num2)
+        if(startNow)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(num2, dest);
+            ProtoWriter.WriteBoolean(startNow, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -120,10 +120,10 @@ public sealed partial class SocketSerializer : TypeModel
             Write(subvalue, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        int num2 = instance.matchmaking_id;
-        if(num2 != 0)
+        int matchmakingId = instance.matchmaking_id;
+        if(matchmakingId != 0)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(matchmakingId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -152,15 +152,15 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CMatchmakingWaitingRoomRemoveMemberNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CMatchmakingWaitingRoomRemoveMemberNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CMatchmakingWaitingRoomRemoveMemberNtf), instance.GetType());
-        long num1 = instance.user_id;
-        if(num1 != 0L)
+        long userId = instance.user_id;
+        if(userId != 0L)
         {   ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num1, dest);
+            ProtoWriter.WriteInt64(userId, dest);
         }
-        int num2 = instance.matchmaking_id;
-        if(num2 != 0)
+        int matchmakingId = instance.matchmaking_id;
+        if(matchmakingId != 0)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(matchmakingId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -236,18 +236,18 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CMemberAddNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CMemberAddNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CMemberAddNtf), instance.GetType());
-        string str1 = instance.nickname;
+        string nickname = instance.nickname;
         // Null and empty strings are both omitted, so a reader cannot tell them apart; an absent
         // field leaves nickname as it was.
-        if (str1 != null && !(str1 == ""))
+        if (nickname != null && nickname != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(nickname, dest);
         }
-        long num2 = instance.guild_id;
-        if(num2 != 0L)
+        long guildId = instance.guild_id;
+        if(guildId != 0L)
         {   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num2, dest);
+            ProtoWriter.WriteInt64(guildId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -320,11 +320,11 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CNetDelayLogNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CNetDelayLogNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CNetDelayLogNtf), instance.GetType());
-        int num1 = instance.OnOrOff;
+        int onOrOff = instance.OnOrOff;
         // An OnOrOff of 0 is omitted, so a reader sees it only as an absent field.
-        if(num1 != 0)
+        if(onOrOff != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(onOrOff, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -391,10 +391,10 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CNewVisitedTownNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CNewVisitedTownNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CNewVisitedTownNtf), instance.GetType());
-        int num1 = instance.town_id;
-        if(num1 != 0)
+        int townId = instance.town_id;
+        if(townId != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(townId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -419,17 +419,17 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(protocol.S2CNoticeNtf instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(protocol.S2CNoticeNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.S2CNoticeNtf), instance.GetType());
-        int num1 = instance.notice_id;
-        if(num1 != 0)
+        int noticeId = instance.notice_id;
+        if(noticeId != 0)
         {   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(noticeId, dest);
         }
-        string str2 = instance.msg;
+        string msg = instance.msg;
         // Null and empty msg are both omitted, as with nickname.
-        if (str2 != null && !(str2 == ""))
+        if (msg != null && msg != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(str2, dest);
+            ProtoWriter.WriteString(msg, dest);
         }
         List<protocol.NoticeLanguageItem> list = instance.language_items;
         // A null list and an empty list both produce no field 3.

@@ -63,11 +63,11 @@ public sealed partial class SocketSerializer : TypeModel
                         // Each element is length-delimited. StartSubItem limits the nested Read to
                         // that length and EndSubItem restores the outer limit, so the two calls
                         // must stay paired around the Read.
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         // Null is passed so that each element is built as a fresh object and never
                         // shares state with the previous one.
                         protocol.NoticeLanguageItem item3 = Read((protocol.NoticeLanguageItem)null, source);
-                        ProtoReader.EndSubItem(token3, source);
+                        ProtoReader.EndSubItem(token, source);
                         read3 . Add(item3);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -156,11 +156,11 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2COpenServerFundDirectBuyNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     // The current profile, which may be null, is handed to the nested reader. The
                     // field is replaced only when that reader returns non-null.
                     var readValue = Read(value.profile, source);
-                    ProtoReader.EndSubItem(token1, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (readValue != null) value.profile = readValue;
                     break;
                 case 2:
@@ -277,9 +277,9 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CPeriodMissionListNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    SubItemToken token3 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     var readValue = Read(value.activationInfo, source);
-                    ProtoReader.EndSubItem(token3, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (readValue != null) value.activationInfo = readValue;
                     break;
                 default:
@@ -331,9 +331,9 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CPeriodMissionStatusNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     var readValue = Read(value.mission, source);
-                    ProtoReader.EndSubItem(token1, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (readValue != null) value.mission = readValue;
                     break;
                 default:
@@ -391,9 +391,9 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CPickDropItemNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     var readValue = Read(value.profile, source);
-                    ProtoReader.EndSubItem(token1, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (readValue != null) value.profile = readValue;
                     break;
                 case 2:
@@ -455,9 +455,9 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CPlayerProfileNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     var readValue = Read(value.profile, source);
-                    ProtoReader.EndSubItem(token1, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (readValue != null) value.profile = readValue;
                     break;
                 default:
@@ -488,7 +488,7 @@ public sealed partial class SocketSerializer : TypeModel
         if (value.GetType() != typeof(global::protocol.S2CQuitGuildNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CQuitGuildNtf), value.GetType());
         // Null and empty nick names are both left off the wire. After a round trip an empty name
         // therefore cannot be told apart from one that was never set.
-        if(value.nick_name != null && !(global::System.String.Empty.Equals(value.nick_name)))
+        if(value.nick_name != null && value.nick_name != "")
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(value.nick_name, dest);
@@ -591,9 +591,9 @@ public sealed partial class SocketSerializer : TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        SubItemToken token1 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         protocol.RecentTeamer item1 = Read((protocol.RecentTeamer)null, source);
-                        ProtoReader.EndSubItem(token1, source);
+                        ProtoReader.EndSubItem(token, source);
                         fooRead1 . Add(item1);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -701,7 +701,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.S2CRefuseApplyNtf value, ProtoWriter dest)
     {
         if (value.GetType() != typeof(global::protocol.S2CRefuseApplyNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRefuseApplyNtf), value.GetType());
-        if(value.nick_name != null && !(global::System.String.Empty.Equals(value.nick_name)))
+        if(value.nick_name != null && value.nick_name != "")
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(value.nick_name, dest);

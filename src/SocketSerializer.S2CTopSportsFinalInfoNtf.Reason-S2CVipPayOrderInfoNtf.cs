@@ -412,11 +412,11 @@ public sealed partial class SocketSerializer : TypeModel
           global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo> tmp2 = tmp74;
           // Each member is a length-prefixed sub-message. StartSubItem and EndSubItem bound the
           // inner Read to that length, so it cannot read into the next field.
-          SubItemToken tmp = ProtoReader.StartSubItem(source);
+          SubItemToken token = ProtoReader.StartSubItem(source);
           // Passing null makes the inner Read build a fresh object for every entry, so no two list
           // items share an instance.
           global::protocol.MatchmakingMemberInfo item = Read((global::protocol.MatchmakingMemberInfo)null, source);
-          ProtoReader.EndSubItem(tmp, source);
+          ProtoReader.EndSubItem(token, source);
           tmp2.Add(item);
         } while(source.TryReadFieldHeader(_p5));
         break;
@@ -548,9 +548,9 @@ public sealed partial class SocketSerializer : TypeModel
         do
         {
           global::System.Collections.Generic.List<global::protocol.VipCardInfo> tmp2 = tmp37;
-          SubItemToken tmp = ProtoReader.StartSubItem(source);
+          SubItemToken token = ProtoReader.StartSubItem(source);
           global::protocol.VipCardInfo item = Read((global::protocol.VipCardInfo)null, source);
-          ProtoReader.EndSubItem(tmp, source);
+          ProtoReader.EndSubItem(token, source);
           tmp2.Add(item);
         } while(source.TryReadFieldHeader(_p1));
         break;

@@ -116,11 +116,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.SeasonTreasureDataTask(), reader);
 				}
-				string text2 = reader.ReadString();
+				string name = reader.ReadString();
 				// The existing value is kept if the read yields null.
-				if (text2 != null)
+				if (name != null)
 				{
-					obj.name = text2;
+					obj.name = name;
 				}
 				continue;
 			}
@@ -130,10 +130,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.SeasonTreasureDataTask(), reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string description = reader.ReadString();
+				if (description != null)
 				{
-					obj.description = text5;
+					obj.description = description;
 				}
 				continue;
 			}
@@ -143,10 +143,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.SeasonTreasureDataTask(), reader);
 				}
-				string text3 = reader.ReadString();
-				if (text3 != null)
+				string reward = reader.ReadString();
+				if (reward != null)
 				{
-					obj.reward = text3;
+					obj.reward = reward;
 				}
 				continue;
 			}
@@ -156,10 +156,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.SeasonTreasureDataTask(), reader);
 				}
-				string text4 = reader.ReadString();
-				if (text4 != null)
+				string condition = reader.ReadString();
+				if (condition != null)
 				{
-					obj.condition = text4;
+					obj.condition = condition;
 				}
 				continue;
 			}
@@ -385,10 +385,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.SeasonTreasureDirectBuy(), reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string rewardGain = reader.ReadString();
+				if (rewardGain != null)
 				{
-					obj.reward_gain = text2;
+					obj.reward_gain = rewardGain;
 				}
 				continue;
 			}

@@ -13,7 +13,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact ServiceActivity type is accepted. A subclass throws here instead of being
         // written without its extra state. A null argument fails at GetType with a
         // NullReferenceException, so callers must always pass an instance.
-        if(((object?)a).GetType() != typeof(global::protocol.ServiceActivity)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.ServiceActivity), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.ServiceActivity)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.ServiceActivity), a.GetType());
         {
             var s_service_activity_open_time = a.service_activity_open_time;
             // Zero is never written. A reader sees no field 1 and leaves
@@ -103,7 +103,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Same exact-type rule as ServiceActivity: subtypes throw, and a null argument fails at
         // GetType.
-        if(((object?)a).GetType() != typeof(global::protocol.ServiceActivityInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.ServiceActivityInfo), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.ServiceActivityInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.ServiceActivityInfo), a.GetType());
         {
             var s_service_activity_id = a.service_activity_id;
             if(s_service_activity_id != default(int))
@@ -160,7 +160,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.SettingsInfo? a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object?)a).GetType() != typeof(global::protocol.SettingsInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SettingsInfo), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.SettingsInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SettingsInfo), a.GetType());
         {
             var s_id = a.id;
             if(s_id != default(int))
@@ -208,7 +208,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protocol.SharePromotionActivityConfig? a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object?)a).GetType() != typeof(global::protocol.SharePromotionActivityConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityConfig), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.SharePromotionActivityConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityConfig), a.GetType());
         {
             var s_id = a.id;
             if(s_id != default(int))
@@ -394,7 +394,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.SharePromotionActivityInfo? a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object?)a).GetType() != typeof(global::protocol.SharePromotionActivityInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityInfo), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.SharePromotionActivityInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityInfo), a.GetType());
         {
             var s_share_activity_id = a.share_activity_id;
             if(s_share_activity_id != default(int))
@@ -453,7 +453,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.SharePromotionActivitySubTabConfig? a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object?)a).GetType() != typeof(global::protocol.SharePromotionActivitySubTabConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivitySubTabConfig), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.SharePromotionActivitySubTabConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivitySubTabConfig), a.GetType());
         {
             var s_sub_tab_id = a.sub_tab_id;
             if(s_sub_tab_id != default(int))
@@ -524,7 +524,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.SharePromotionActivityTaskConfig? a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object?)a).GetType() != typeof(global::protocol.SharePromotionActivityTaskConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityTaskConfig), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.SharePromotionActivityTaskConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityTaskConfig), a.GetType());
         {
             var s_task_id = a.task_id;
             if(s_task_id != default(int))
@@ -582,7 +582,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.SharePromotionActivityTaskInfo? a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object?)a).GetType() != typeof(global::protocol.SharePromotionActivityTaskInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityTaskInfo), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.SharePromotionActivityTaskInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.SharePromotionActivityTaskInfo), a.GetType());
         {
             var s_task_id = a.task_id;
             if(s_task_id != default(int))
@@ -638,7 +638,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protocol.ShowConditionItem? a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object?)a).GetType() != typeof(global::protocol.ShowConditionItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.ShowConditionItem), ((object?)a).GetType());
+        if(a.GetType() != typeof(global::protocol.ShowConditionItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.ShowConditionItem), a.GetType());
         {
             var s_condition_type = a.condition_type;
             if(s_condition_type != default(int))

@@ -181,8 +181,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         instance = new protocol.SignInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    bool flag = reader.ReadBoolean();
-                    instance.today_signed = flag;
+                    instance.today_signed = reader.ReadBoolean();
                     break;
                 }
                 default:
@@ -444,8 +443,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         instance = new protocol.SkillInfoLog();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    long num4 = reader.ReadInt64();
-                    instance.all_damage = num4;
+                    instance.all_damage = reader.ReadInt64();
                     break;
                 }
                 default:
@@ -927,9 +925,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             string str;
             if ((str = str13) != "")
             {
-                // 0x10 is field 16. From field 16 on, the tag needs two varint bytes instead of
+                // From field 16 on, the tag needs two varint bytes instead of
                 // one.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(0x10, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(str, writer);
             }
         }

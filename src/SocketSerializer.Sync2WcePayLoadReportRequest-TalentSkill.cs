@@ -22,17 +22,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// A percentage such as 57 takes one byte; a negative int is sign-extended on the wire and
 		// takes ten.
-		int num2 = obj.cpu_percent;
-		if (num2 != 0)
+		int cpuPercent = obj.cpu_percent;
+		if (cpuPercent != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(cpuPercent, writer);
 		}
-		int num3 = obj.mem_percent;
-		if (num3 != 0)
+		int memPercent = obj.mem_percent;
+		if (memPercent != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(memPercent, writer);
 		}
 		// Unknown fields captured on read are written back after the known ones, so fields from a
 		// newer schema survive a read-modify-write round trip.
@@ -130,11 +130,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(host, writer);
 		}
-		int num2 = obj.port;
-		if (num2 != 0)
+		int port = obj.port;
+		if (port != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(port, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -252,21 +252,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			// length prefix. A null list and an empty list both write nothing, so a reader cannot
 			// tell them apart. Elements must be non-null, since the nested Write calls GetType on
 			// each one.
-			foreach (protocol.CheckSum obj2 in list)
+			foreach (protocol.CheckSum item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem frame the nested message with its length prefix, so
 				// they must stay paired around the nested Write.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, writer);
-				Write(obj2, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int num2 = obj.is_end;
-		if (num2 != 0)
+		int isEnd = obj.is_end;
+		if (isEnd != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(isEnd, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -367,17 +367,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		if (vel != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(vel, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(vel, writer);
 			Write(vel, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		protocol.Vect3 acc = obj.acc;
 		if (acc != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-			ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(acc, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(acc, writer);
 			Write(acc, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		bool bSliding = obj.bSliding;
 		// Only true is written; false is the absent default and reads back as the target's current
@@ -585,11 +585,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			System.Collections.Generic.List<protocol.TownPlayerItem> list = items;
 			// Same unpacked layout as other repeated fields: one field-1 header per item, nothing
 			// written for an empty or null list, and every item must be non-null.
-			foreach (protocol.TownPlayerItem obj2 in list)
+			foreach (protocol.TownPlayerItem item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, writer);
-				Write(obj2, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}

@@ -16,7 +16,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 var __pbn__talent_skill = instance.talent_skill;
                 // Each element gets its own field-1 header and length prefix. A null list and an
                 // empty list both write nothing, so the receiver cannot tell them apart.
-                if (true) foreach(var i in __pbn__talent_skill) {
+                foreach(var i in __pbn__talent_skill) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     // StartSubItem and EndSubItem frame the element as a length-delimited
                     // sub-message. They must stay paired around exactly one Write.
@@ -208,7 +208,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         do {
             if (null != instance.buddy) {
                 var __pbn__buddy = instance.buddy;
-                if (true) foreach(var i in __pbn__buddy) {
+                foreach(var i in __pbn__buddy) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     var token = ProtoWriter.StartSubItem(i, dest);
                     Write(i, dest);
@@ -303,7 +303,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         do {
             if (null != instance.scores) {
                 var __pbn__scores = instance.scores;
-                if (true) foreach(var i in __pbn__scores) {
+                foreach(var i in __pbn__scores) {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                     var token = ProtoWriter.StartSubItem(i, dest);
                     Write(i, dest);
@@ -480,7 +480,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         do {
             if (null != instance.prize_show_profile) {
                 var __pbn__prize_show_profile = instance.prize_show_profile;
-                if (true) foreach(var i in __pbn__prize_show_profile) {
+                foreach(var i in __pbn__prize_show_profile) {
                     // Fields 15, 16 and 17 all carry PrizeShowItem. Only the field number keeps
                     // the profile, item and bonus lists apart, so these numbers must not be
                     // swapped.
@@ -494,7 +494,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         do {
             if (null != instance.prize_show_item) {
                 var __pbn__prize_show_item = instance.prize_show_item;
-                if (true) foreach(var i in __pbn__prize_show_item) {
+                foreach(var i in __pbn__prize_show_item) {
                     ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
                     var token = ProtoWriter.StartSubItem(i, dest);
                     Write(i, dest);
@@ -505,7 +505,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         do {
             if (null != instance.team_bonus) {
                 var __pbn__team_bonus = instance.team_bonus;
-                if (true) foreach(var i in __pbn__team_bonus) {
+                foreach(var i in __pbn__team_bonus) {
                     ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
                     var token = ProtoWriter.StartSubItem(i, dest);
                     Write(i, dest);

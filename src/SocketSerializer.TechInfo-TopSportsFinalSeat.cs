@@ -380,21 +380,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteInt64(lVal, writer);
 		}
 		{
-			string val1 = obj.player_name;
+			string playerName = obj.player_name;
 			// Both null and empty names are omitted, so an empty name reads back as whatever the
 			// property held before, not as an empty string.
-			if (val1 != null && val1 != "")
+			if (playerName != null && playerName != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(val1, writer);
+				ProtoBuf.ProtoWriter.WriteString(playerName, writer);
 			}
 		}
 		{
-			protocol.MasterShowInfo val1 = obj.master_show_info;
-			if (val1 != null) {
+			protocol.MasterShowInfo masterShowInfo = obj.master_show_info;
+			if (masterShowInfo != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				var token = ProtoBuf.ProtoWriter.StartSubItem(val1, writer);
-				Write(val1, writer);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(masterShowInfo, writer);
+				Write(masterShowInfo, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -427,11 +427,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 					obj.player_id = reader.ReadInt64(); break;
 				case 2: if(obj==null){protocol.TopSportsFinalPlayer __newItem = new protocol.TopSportsFinalPlayer();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;}
 					{
-						string val1 = reader.ReadString();
+						string playerName = reader.ReadString();
 						// A name is only assigned when the reader returns one, leaving the
 						// existing value otherwise.
-						if (val1 != null)
-							obj.player_name = val1;
+						if (playerName != null)
+							obj.player_name = playerName;
 					}
 					break;
 				case 3: if(obj==null){protocol.TopSportsFinalPlayer __newItem = new protocol.TopSportsFinalPlayer();ProtoBuf.ProtoReader.NoteObject(__newItem, reader);obj=__newItem;}

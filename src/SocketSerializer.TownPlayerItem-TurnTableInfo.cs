@@ -544,7 +544,7 @@ public sealed partial class SocketSerializer : TypeModel
             // Both null and "" are omitted from the wire, so a reader always sees an absent field
             // and keeps its default. An empty name therefore cannot be told apart from an unset
             // one.
-            if (!(name == ""))
+            if (name != "")
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 ProtoWriter.WriteString(name, writer);
@@ -553,7 +553,7 @@ public sealed partial class SocketSerializer : TypeModel
         string server_info = owner.server_info;
         if (server_info != null)
         {
-            if (!(server_info == ""))
+            if (server_info != "")
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(server_info, writer);
@@ -737,7 +737,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             // The time fields are sent as strings; this code does no parsing or format check, and
             // "" is treated like null and left off the wire.
-            if (!(start_time == ""))
+            if (start_time != "")
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(start_time, writer);
@@ -746,7 +746,7 @@ public sealed partial class SocketSerializer : TypeModel
         string end_time = owner.end_time;
         if (end_time != null)
         {
-            if (!(end_time == ""))
+            if (end_time != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 ProtoWriter.WriteString(end_time, writer);
@@ -841,7 +841,7 @@ public sealed partial class SocketSerializer : TypeModel
         string pre_show_time = owner.pre_show_time;
         if (pre_show_time != null)
         {
-            if (!(pre_show_time == ""))
+            if (pre_show_time != "")
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
                 ProtoWriter.WriteString(pre_show_time, writer);

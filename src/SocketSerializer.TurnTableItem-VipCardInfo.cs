@@ -115,7 +115,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if(nickname != null) {
             // Null and empty are both omitted, so an empty nickname reads back as whatever the
             // default value is on a new object.
-            if(!((nickname == "" | (nickname == null)))) {
+            if(nickname != null && nickname != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(nickname, writer);
             }
@@ -245,7 +245,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         string reward;
         reward = obj.reward;
         if(reward != null) {
-            if(!((reward == "" | (reward == null)))) {
+            if(reward != null && reward != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(reward, writer);
             }
@@ -326,7 +326,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         string reward;
         reward = obj.reward;
         if(reward != null) {
-            if(!((reward == "" | (reward == null)))) {
+            if(reward != null && reward != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(reward, writer);
             }
@@ -816,7 +816,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         string name;
         name = obj.name;
         if(name != null) {
-            if(!((name == "" | (name == null)))) {
+            if(name != null && name != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
@@ -848,7 +848,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         string sortList;
         sortList = obj.sort_list;
         if(sortList != null) {
-            if(!((sortList == "" | (sortList == null)))) {
+            if(sortList != null && sortList != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(sortList, writer);
             }

@@ -15,36 +15,36 @@ public sealed partial class SocketSerializer : TypeModel
   // Only the exact type is accepted. A subclass throws here rather than being written without its
   // extra members.
   if(value.GetType() != typeof(protocol.VipRandPayNtfInfo)) ThrowUnexpectedSubtype(typeof(protocol.VipRandPayNtfInfo), value.GetType());
-    int _1val = value.product_id;
+    int productId = value.product_id;
     // Zero is the default and is not written. A reader that never sees field 1 leaves product_id
     // as the new object holds it. Every scalar field in this file follows the same rule.
-    if(_1val != default(int))
+    if(productId != default(int))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_1val, writer);
+      ProtoWriter.WriteInt32(productId, writer);
     }
-    int _2val = value.base_diamond;
-    if(_2val != default(int))
+    int baseDiamond = value.base_diamond;
+    if(baseDiamond != default(int))
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_2val, writer);
+      ProtoWriter.WriteInt32(baseDiamond, writer);
     }
-    int _3val = value.base_price;
-    if(_3val != default(int))
+    int basePrice = value.base_price;
+    if(basePrice != default(int))
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_3val, writer);
+      ProtoWriter.WriteInt32(basePrice, writer);
     }
-    int _4val = value.double_cost_id;
-    if(_4val != default(int))
+    int doubleCostId = value.double_cost_id;
+    if(doubleCostId != default(int))
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_4val, writer);
+      ProtoWriter.WriteInt32(doubleCostId, writer);
     }
-    List<int> _5val = value.rand_vals;
-    if(_5val != null)
+    List<int> randVals = value.rand_vals;
+    if(randVals != null)
     {
-      List<int> list = _5val;
+      List<int> list = randVals;
       foreach(int val in list)
       {
         // Each element gets its own field header, so [3, 7] becomes two field-5 entries. An empty
@@ -53,12 +53,12 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoWriter.WriteInt32(val, writer);
       }
     }
-    string _6val = value.order_id;
+    string orderId = value.order_id;
     // An empty string is skipped like null, so the wire cannot tell "" from an unset order_id.
-    if(_6val != null && _6val != "")
+    if(orderId != null && orderId != "")
     {
       ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-      ProtoWriter.WriteString(_6val, writer);
+      ProtoWriter.WriteString(orderId, writer);
     }
     // Unknown fields captured by the reader's default branch are written back here, so fields this
     // build does not know survive a read followed by a write.
@@ -103,9 +103,9 @@ public sealed partial class SocketSerializer : TypeModel
           // is accepted so that packed repeated ints can still be read.
           if(reader.WireType == WireType.String)
           {
-            SubItemToken _5token = ProtoReader.StartSubItem(reader);
+            SubItemToken token = ProtoReader.StartSubItem(reader);
             while (ProtoReader.HasSubValue(WireType.Variant, reader)) _5val.Add(reader.ReadInt32());
-            ProtoReader.EndSubItem(_5token, reader);
+            ProtoReader.EndSubItem(token, reader);
           }
           else
           {
@@ -140,23 +140,23 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.VIPWealInfo value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.VIPWealInfo)) ThrowUnexpectedSubtype(typeof(protocol.VIPWealInfo), value.GetType());
-    int _1val = value.max_vip_level;
-    if(_1val != default(int))
+    int maxVipLevel = value.max_vip_level;
+    if(maxVipLevel != default(int))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_1val, writer);
+      ProtoWriter.WriteInt32(maxVipLevel, writer);
     }
-    int _2val = value.today_recieved;
-    if(_2val != default(int))
+    int todayRecieved = value.today_recieved;
+    if(todayRecieved != default(int))
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_2val, writer);
+      ProtoWriter.WriteInt32(todayRecieved, writer);
     }
-    int _3val = value.today_level;
-    if(_3val != default(int))
+    int todayLevel = value.today_level;
+    if(todayLevel != default(int))
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_3val, writer);
+      ProtoWriter.WriteInt32(todayLevel, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }
@@ -224,44 +224,44 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.WaitingRoomInfo value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.WaitingRoomInfo)) ThrowUnexpectedSubtype(typeof(protocol.WaitingRoomInfo), value.GetType());
-    long _1val = value.room_id;
-    if(_1val != default(long))
+    long roomId = value.room_id;
+    if(roomId != default(long))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // room_id is a plain varint, so a negative value would take ten bytes on the wire.
-      ProtoWriter.WriteInt64(_1val, writer);
+      ProtoWriter.WriteInt64(roomId, writer);
     }
-    int _2val = value.match_id;
-    if(_2val != default(int))
+    int matchId = value.match_id;
+    if(matchId != default(int))
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_2val, writer);
+      ProtoWriter.WriteInt32(matchId, writer);
     }
-    int _3val = value.status;
-    if(_3val != default(int))
+    int status = value.status;
+    if(status != default(int))
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_3val, writer);
+      ProtoWriter.WriteInt32(status, writer);
     }
-    long _4val = value.leader_id;
-    if(_4val != default(long))
+    long leaderId = value.leader_id;
+    if(leaderId != default(long))
     {
       // Unlike room_id, leader_id is written as a zigzag SignedVariant, so -1 takes one byte
       // (encoded as 1) instead of ten. The reader's Hint for field 4 must stay SignedVariant too,
       // or the number is misread; for example, a leader_id of 1 would read back as 2.
       ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
-      ProtoWriter.WriteInt64(_4val, writer);
+      ProtoWriter.WriteInt64(leaderId, writer);
     }
-    string _5val = value.leader_nickname;
-    if(_5val != null && _5val != "")
+    string leaderNickname = value.leader_nickname;
+    if(leaderNickname != null && leaderNickname != "")
     {
       ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-      ProtoWriter.WriteString(_5val, writer);
+      ProtoWriter.WriteString(leaderNickname, writer);
     }
-    List<protocol.MatchmakingMemberInfo> _6val = value.members_info;
-    if(_6val != null)
+    List<protocol.MatchmakingMemberInfo> membersInfo = value.members_info;
+    if(membersInfo != null)
     {
-      List<protocol.MatchmakingMemberInfo> list = _6val;
+      List<protocol.MatchmakingMemberInfo> list = membersInfo;
       foreach(protocol.MatchmakingMemberInfo obj in list)
       {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
@@ -338,17 +338,17 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.Warning value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.Warning)) ThrowUnexpectedSubtype(typeof(protocol.Warning), value.GetType());
-    int _1val = value.code;
-    if(_1val != default(int))
+    int code = value.code;
+    if(code != default(int))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_1val, writer);
+      ProtoWriter.WriteInt32(code, writer);
     }
-    string _2val = value.info;
-    if(_2val != null && _2val != "")
+    string info = value.info;
+    if(info != null && info != "")
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(_2val, writer);
+      ProtoWriter.WriteString(info, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }
@@ -387,23 +387,23 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.WatcherInfo value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.WatcherInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatcherInfo), value.GetType());
-    long _1val = value.user_id;
-    if(_1val != default(long))
+    long userId = value.user_id;
+    if(userId != default(long))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_1val, writer);
+      ProtoWriter.WriteInt64(userId, writer);
     }
-    string _2val = value.nickname;
-    if(_2val != null && _2val != "")
+    string nickname = value.nickname;
+    if(nickname != null && nickname != "")
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(_2val, writer);
+      ProtoWriter.WriteString(nickname, writer);
     }
-    int _3val = value.head_icon;
-    if(_3val != default(int))
+    int headIcon = value.head_icon;
+    if(headIcon != default(int))
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_3val, writer);
+      ProtoWriter.WriteInt32(headIcon, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }
@@ -443,29 +443,29 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.WatcherSeedData value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.WatcherSeedData)) ThrowUnexpectedSubtype(typeof(protocol.WatcherSeedData), value.GetType());
-    long _1val = value.player_guid;
-    if(_1val != default(long))
+    long playerGuid = value.player_guid;
+    if(playerGuid != default(long))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_1val, writer);
+      ProtoWriter.WriteInt64(playerGuid, writer);
     }
-    int _2val = value.seat_index;
-    if(_2val != default(int))
+    int seatIndex = value.seat_index;
+    if(seatIndex != default(int))
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_2val, writer);
+      ProtoWriter.WriteInt32(seatIndex, writer);
     }
-    int _3val = value.buddy_id;
-    if(_3val != default(int))
+    int buddyId = value.buddy_id;
+    if(buddyId != default(int))
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_3val, writer);
+      ProtoWriter.WriteInt32(buddyId, writer);
     }
-    int _4val = value.fashion_id;
-    if(_4val != default(int))
+    int fashionId = value.fashion_id;
+    if(fashionId != default(int))
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_4val, writer);
+      ProtoWriter.WriteInt32(fashionId, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }
@@ -508,25 +508,25 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.WatchFrameInfo value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.WatchFrameInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatchFrameInfo), value.GetType());
-    long _1val = value.room_id;
-    if(_1val != default(long))
+    long roomId = value.room_id;
+    if(roomId != default(long))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_1val, writer);
+      ProtoWriter.WriteInt64(roomId, writer);
     }
-    int _2val = value.frame_no;
-    if(_2val != default(int))
+    int frameNo = value.frame_no;
+    if(frameNo != default(int))
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_2val, writer);
+      ProtoWriter.WriteInt32(frameNo, writer);
     }
-    byte[] _3val = value.data;
+    byte[] data = value.data;
     // A null array is skipped, but an empty one is still written as a zero-length field. Strings
     // differ: there, "" is skipped.
-    if(_3val != null)
+    if(data != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      ProtoWriter.WriteBytes(_3val, writer);
+      ProtoWriter.WriteBytes(data, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }
@@ -569,22 +569,22 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.WatchInfo value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.WatchInfo)) ThrowUnexpectedSubtype(typeof(protocol.WatchInfo), value.GetType());
-    long _1val = value.player_id;
-    if(_1val != default(long))
+    long playerId = value.player_id;
+    if(playerId != default(long))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_1val, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
     }
-    long _2val = value.room_id;
-    if(_2val != default(long))
+    long roomId = value.room_id;
+    if(roomId != default(long))
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_2val, writer);
+      ProtoWriter.WriteInt64(roomId, writer);
     }
-    List<protocol.MatchmakingMemberInfo> _3val = value.member_infos;
-    if(_3val != null)
+    List<protocol.MatchmakingMemberInfo> memberInfos = value.member_infos;
+    if(memberInfos != null)
     {
-      List<protocol.MatchmakingMemberInfo> list = _3val;
+      List<protocol.MatchmakingMemberInfo> list = memberInfos;
       foreach(protocol.MatchmakingMemberInfo obj in list)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -638,11 +638,11 @@ public sealed partial class SocketSerializer : TypeModel
   private static void Write(protocol.WatchItem value, ProtoWriter writer)
   {
   if(value.GetType() != typeof(protocol.WatchItem)) ThrowUnexpectedSubtype(typeof(protocol.WatchItem), value.GetType());
-    int _1val = value.template_id;
-    if(_1val != default(int))
+    int templateId = value.template_id;
+    if(templateId != default(int))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(_1val, writer);
+      ProtoWriter.WriteInt32(templateId, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }

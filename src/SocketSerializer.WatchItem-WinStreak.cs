@@ -25,8 +25,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num762 = source.ReadInt32();
-                    instance.template_id = num762;
+                    instance.template_id = source.ReadInt32();
                     break;
                 default: 
                     if (instance == null)
@@ -66,18 +65,18 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         // A null list and an empty list both write no bytes, so a reader cannot tell them apart.
         if ((instance.watch_items != null))
         {
-            System.Collections.Generic.List<protocol.WatchItem> list39 = instance.watch_items;
+            System.Collections.Generic.List<protocol.WatchItem> watchItems = instance.watch_items;
             // Each element is written as its own field 1 with a length-delimited header, not
             // packed, so there is one header per item. Elements must be non-null, because Write
             // reads each one's runtime type first.
-            foreach (protocol.WatchItem obj in list39)
+            foreach (protocol.WatchItem obj in watchItems)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem must stay paired around the nested Write. The token
                 // lets the writer fill in the length prefix once the nested body's size is known.
-                ProtoBuf.SubItemToken token763 = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
                 Write(obj, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token763, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Unknown fields kept from a read are written last, after the known fields. A protobuf
@@ -114,13 +113,13 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     int num763 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<protocol.WatchItem> list40 = instance.watch_items;
-                        ProtoBuf.SubItemToken token764 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        System.Collections.Generic.List<protocol.WatchItem> watchItems = instance.watch_items;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // null is passed, so every item is read into a fresh object and no two
                         // items share state.
                         protocol.WatchItem newObj = Read((protocol.WatchItem)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token764, source);
-                        list40.Add(newObj);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        watchItems.Add(newObj);
                     }
                     while (source.TryReadFieldHeader(num763));
                     break;
@@ -153,27 +152,27 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         }
         if ((instance.battle_seed != null))
         {
-            protocol.BattleSeedData value765 = instance.battle_seed;
+            protocol.BattleSeedData battleSeed = instance.battle_seed;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token766 = ProtoBuf.ProtoWriter.StartSubItem(value765, dest);
-            Write(value765, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token766, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(battleSeed, dest);
+            Write(battleSeed, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        int num766 = instance.battle_server_id;
-        if ((num766 != 0))
+        int battleServerId = instance.battle_server_id;
+        if ((battleServerId != 0))
         {
             // battle_server_id uses SignedVariant (zigzag), so small negative numbers stay short.
             // For example, -1 is sent as 1, 1 as 2, -2 as 3 and 3 as 6. The reader must apply the
             // matching Hint or it gets these doubled numbers back.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num766, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(battleServerId, dest);
         }
         // room_id is sent as a plain Variant, so a negative value takes the full 10 bytes.
-        long num767 = instance.room_id;
-        if ((num767 != 0L))
+        long roomId = instance.room_id;
+        if ((roomId != 0L))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num767, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(roomId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -200,9 +199,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     // The current battle_seed is passed in, so repeated field-1 occurrences merge
                     // into one object instead of replacing it.
                     protocol.BattleSeedData subItem120 = instance.battle_seed;
-                    ProtoBuf.SubItemToken token767 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     protocol.BattleSeedData value177 = Read(subItem120, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token767, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // If the nested Read returns null, the previous reference is kept.
                     if ((value177 != null))
                     {
@@ -220,8 +219,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     // Write decodes correctly. Wire 6 reads back as 3 and wire 1 as -1. Without
                     // the hint the raw zigzag number would be stored.
                     source.Hint(ProtoBuf.WireType.SignedVariant);
-                    int num768 = source.ReadInt32();
-                    instance.battle_server_id = num768;
+                    instance.battle_server_id = source.ReadInt32();
                     break;
                 case 3: 
                     if (instance == null)
@@ -230,8 +228,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    long num769 = source.ReadInt64();
-                    instance.room_id = num769;
+                    instance.room_id = source.ReadInt64();
                     break;
                 default: 
                     if (instance == null)
@@ -264,23 +261,23 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wce2SyncStopVerifyRequest), instance.GetType());
         }
-        long num770 = instance.player_id;
-        if ((num770 != 0L))
+        long playerId = instance.player_id;
+        if ((playerId != 0L))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num770, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
         }
-        long num771 = instance.room_id;
-        if ((num771 != 0L))
+        long roomId = instance.room_id;
+        if ((roomId != 0L))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num771, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(roomId, dest);
         }
-        int num772 = instance.frame_no;
-        if ((num772 != 0))
+        int frameNo = instance.frame_no;
+        if ((frameNo != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num772, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(frameNo, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -299,8 +296,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    long num773 = source.ReadInt64();
-                    instance.player_id = num773;
+                    instance.player_id = source.ReadInt64();
                     break;
                 case 2: 
                     if (instance == null)
@@ -309,8 +305,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    long num774 = source.ReadInt64();
-                    instance.room_id = num774;
+                    instance.room_id = source.ReadInt64();
                     break;
                 case 3: 
                     if (instance == null)
@@ -319,8 +314,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num775 = source.ReadInt32();
-                    instance.frame_no = num775;
+                    instance.frame_no = source.ReadInt32();
                     break;
                 default: 
                     if (instance == null)
@@ -353,29 +347,29 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WelcomePlayerActivityTaskInfo), instance.GetType());
         }
-        int num776 = instance.task_id;
-        if ((num776 != 0))
+        int taskId = instance.task_id;
+        if ((taskId != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num776, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
         }
-        int num777 = instance.finish_count;
-        if ((num777 != 0))
+        int finishCount = instance.finish_count;
+        if ((finishCount != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num777, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(finishCount, dest);
         }
-        int num778 = instance.progress;
-        if ((num778 != 0))
+        int progress = instance.progress;
+        if ((progress != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num778, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(progress, dest);
         }
-        int num779 = instance.day_id;
-        if ((num779 != 0))
+        int dayId = instance.day_id;
+        if ((dayId != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num779, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dayId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -398,8 +392,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num780 = source.ReadInt32();
-                    instance.task_id = num780;
+                    instance.task_id = source.ReadInt32();
                     break;
                 case 2: 
                     if (instance == null)
@@ -408,8 +401,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num781 = source.ReadInt32();
-                    instance.finish_count = num781;
+                    instance.finish_count = source.ReadInt32();
                     break;
                 case 3: 
                     if (instance == null)
@@ -418,8 +410,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num782 = source.ReadInt32();
-                    instance.progress = num782;
+                    instance.progress = source.ReadInt32();
                     break;
                 case 4: 
                     if (instance == null)
@@ -428,8 +419,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num783 = source.ReadInt32();
-                    instance.day_id = num783;
+                    instance.day_id = source.ReadInt32();
                     break;
                 default: 
                     if (instance == null)
@@ -464,13 +454,13 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         }
         if ((instance.frames != null))
         {
-            System.Collections.Generic.List<protocol.WatchFrameInfo> list41 = instance.frames;
-            foreach (protocol.WatchFrameInfo obj in list41)
+            System.Collections.Generic.List<protocol.WatchFrameInfo> frames = instance.frames;
+            foreach (protocol.WatchFrameInfo obj in frames)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token830 = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
                 Write(obj, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token830, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -500,11 +490,11 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     int num831 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<protocol.WatchFrameInfo> list42 = instance.frames;
-                        ProtoBuf.SubItemToken token832 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        System.Collections.Generic.List<protocol.WatchFrameInfo> frames = instance.frames;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         protocol.WatchFrameInfo newObj = Read((protocol.WatchFrameInfo)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token832, source);
-                        list42.Add(newObj);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        frames.Add(newObj);
                     }
                     while (source.TryReadFieldHeader(num831));
                     break;
@@ -535,27 +525,26 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterRequest), instance.GetType());
         }
-        int num833 = instance.watch_gate_id;
-        if ((num833 != 0))
+        int watchGateId = instance.watch_gate_id;
+        if ((watchGateId != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num833, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(watchGateId, dest);
         }
-        string value178 = instance.host;
+        string host = instance.host;
         // A null host and an empty host are both omitted, so after a round trip an empty host
         // looks the same as one that was never set.
-        if ((((value178 != null) 
-                    && !(("" == value178)))))
+        if (host != null && host != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value178, dest);
+            ProtoBuf.ProtoWriter.WriteString(host, dest);
         }
-        int num834 = instance.port;
-        if ((num834 != 0))
+        int port = instance.port;
+        if ((port != 0))
         {
             // port is a plain Variant; 0 is omitted, as is any other zero field here.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num834, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(port, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -577,8 +566,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     // This pairs with the SignedVariant used by Write for watch_gate_id. Without
                     // it, a gate id of 5 sent as 10 would read back as 10.
                     source.Hint(ProtoBuf.WireType.SignedVariant);
-                    int num835 = source.ReadInt32();
-                    instance.watch_gate_id = num835;
+                    instance.watch_gate_id = source.ReadInt32();
                     break;
                 case 2: 
                     if (instance == null)
@@ -589,10 +577,10 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     }
                     // host changes only when field 2 is present and the result is non-null.
                     // Otherwise it keeps whatever value it had before.
-                    string value179 = source.ReadString();
-                    if ((value179 != null))
+                    string host = source.ReadString();
+                    if ((host != null))
                     {
-                        instance.host = value179;
+                        instance.host = host;
                     }
                     break;
                 case 3: 
@@ -602,8 +590,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num836 = source.ReadInt32();
-                    instance.port = num836;
+                    instance.port = source.ReadInt32();
                     break;
                 default: 
                     if (instance == null)
@@ -636,11 +623,11 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.Wga2SyncRegisterResponse), instance.GetType());
         }
-        int num837 = instance.sync_svr_id;
-        if ((num837 != 0))
+        int syncSvrId = instance.sync_svr_id;
+        if ((syncSvrId != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num837, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(syncSvrId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -659,8 +646,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num838 = source.ReadInt32();
-                    instance.sync_svr_id = num838;
+                    instance.sync_svr_id = source.ReadInt32();
                     break;
                 default: 
                     if (instance == null)
@@ -693,65 +679,65 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WingInfo), instance.GetType());
         }
-        long num839 = instance.id;
-        if ((num839 != 0L))
+        long id = instance.id;
+        if ((id != 0L))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num839, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         }
-        int num840 = instance.template_id;
-        if ((num840 != 0))
+        int templateId = instance.template_id;
+        if ((templateId != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num840, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(templateId, dest);
         }
-        long num841 = instance.buddy_id;
-        if ((num841 != 0L))
+        long buddyId = instance.buddy_id;
+        if ((buddyId != 0L))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num841, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(buddyId, dest);
         }
-        int num842 = instance.improve_level;
-        if ((num842 != 0))
+        int improveLevel = instance.improve_level;
+        if ((improveLevel != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num842, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(improveLevel, dest);
         }
-        int num843 = instance.star_level;
-        if ((num843 != 0))
+        int starLevel = instance.star_level;
+        if ((starLevel != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num843, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(starLevel, dest);
         }
-        int num844 = instance.energy;
-        if ((num844 != 0))
+        int energy = instance.energy;
+        if ((energy != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num844, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(energy, dest);
         }
-        int num845 = instance.hide;
-        if ((num845 != 0))
+        int hide = instance.hide;
+        if ((hide != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num845, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(hide, dest);
         }
-        int num846 = instance.count;
-        if ((num846 != 0))
+        int count = instance.count;
+        if ((count != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num846, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
-        int num847 = instance.skill_id;
-        if ((num847 != 0))
+        int skillId = instance.skill_id;
+        if ((skillId != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num847, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
         }
-        int num848 = instance.skill_level;
-        if ((num848 != 0))
+        int skillLevel = instance.skill_level;
+        if ((skillLevel != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num848, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(skillLevel, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -774,8 +760,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    long num849 = source.ReadInt64();
-                    instance.id = num849;
+                    instance.id = source.ReadInt64();
                     break;
                 case 2: 
                     if (instance == null)
@@ -784,8 +769,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num850 = source.ReadInt32();
-                    instance.template_id = num850;
+                    instance.template_id = source.ReadInt32();
                     break;
                 case 3: 
                     if (instance == null)
@@ -794,8 +778,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    long num851 = source.ReadInt64();
-                    instance.buddy_id = num851;
+                    instance.buddy_id = source.ReadInt64();
                     break;
                 case 4: 
                     if (instance == null)
@@ -804,8 +787,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num852 = source.ReadInt32();
-                    instance.improve_level = num852;
+                    instance.improve_level = source.ReadInt32();
                     break;
                 case 5: 
                     if (instance == null)
@@ -814,8 +796,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num853 = source.ReadInt32();
-                    instance.star_level = num853;
+                    instance.star_level = source.ReadInt32();
                     break;
                 case 6: 
                     if (instance == null)
@@ -824,8 +805,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num854 = source.ReadInt32();
-                    instance.energy = num854;
+                    instance.energy = source.ReadInt32();
                     break;
                 case 7: 
                     if (instance == null)
@@ -834,8 +814,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num855 = source.ReadInt32();
-                    instance.hide = num855;
+                    instance.hide = source.ReadInt32();
                     break;
                 case 8: 
                     if (instance == null)
@@ -844,8 +823,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num856 = source.ReadInt32();
-                    instance.count = num856;
+                    instance.count = source.ReadInt32();
                     break;
                 case 9: 
                     if (instance == null)
@@ -854,8 +832,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num857 = source.ReadInt32();
-                    instance.skill_id = num857;
+                    instance.skill_id = source.ReadInt32();
                     break;
                 case 10: 
                     if (instance == null)
@@ -864,8 +841,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                         instance = newInstance;
                     }
-                    int num858 = source.ReadInt32();
-                    instance.skill_level = num858;
+                    instance.skill_level = source.ReadInt32();
                     break;
                 default: 
                     if (instance == null)
@@ -901,11 +877,11 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         if ((instance.wing_skill_items != null))
         {
             // wing_skill_items is written as a single nested message, not as a repeated field.
-            protocol.SkillItem value180 = instance.wing_skill_items;
+            protocol.SkillItem wingSkillItems = instance.wing_skill_items;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token859 = ProtoBuf.ProtoWriter.StartSubItem(value180, dest);
-            Write(value180, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token859, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(wingSkillItems, dest);
+            Write(wingSkillItems, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -927,9 +903,9 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     // The existing SkillItem is passed in, so repeated field-2 entries merge into
                     // it instead of replacing it.
                     protocol.SkillItem subItem121 = instance.wing_skill_items;
-                    ProtoBuf.SubItemToken token860 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     protocol.SkillItem value181 = Read(subItem121, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token860, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if ((value181 != null))
                     {
                         instance.wing_skill_items = value181;
@@ -966,17 +942,17 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.WinStreak), instance.GetType());
         }
-        int num861 = instance.type;
-        if ((num861 != 0))
+        int type = instance.type;
+        if ((type != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num861, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
-        int num862 = instance.times;
-        if ((num862 != 0))
+        int times = instance.times;
+        if ((times != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num862, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(times, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
