@@ -83,12 +83,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				// object instead of replacing it. A null result keeps the existing value.
 				var masterShowInfo = instance.master_show_info;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				var _value8 = global::SocketSerializer.Read(masterShowInfo, source);
+				var readValue = global::SocketSerializer.Read(masterShowInfo, source);
 				ProtoReader.EndSubItem(token, source);
-				var _result8 = _value8;
-				if(_result8 != null)
+				if(readValue != null)
 				{
-					instance.master_show_info = _result8;
+					instance.master_show_info = readValue;
 				}
 				continue;
 			}
@@ -167,8 +166,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				}
 				continue;
 				case 2:
-				var _member2 = instance.team_list;
-				if(_member2 == null) _member2 = new List<protocol.TeamBuddy>();
+				var teamBuddies = instance.team_list;
+				if(teamBuddies == null) teamBuddies = new List<protocol.TeamBuddy>();
 				{
 					// Consecutive records with the same field number are read in one pass. The
 					// loop stops at the first header with another number, and the outer loop then
@@ -176,13 +175,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 					int nextField = source.FieldNumber;
 					do
 					{
-						var oldItems = _member2;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null makes each element a fresh object rather than a merge into
 						// an existing one.
-						var _value2 = global::SocketSerializer.Read((protocol.TeamBuddy)null, source);
+						var item = global::SocketSerializer.Read((protocol.TeamBuddy)null, source);
 						ProtoReader.EndSubItem(token, source);
-						oldItems.Add(_value2);
+						teamBuddies.Add(item);
 					}
 					while(source.TryReadFieldHeader(nextField));
 				}
@@ -308,17 +306,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				}
 				continue;
 				case 2:
-				var _member2 = instance.play_list;
-				if(_member2 == null) _member2 = new List<protocol.PlayPeriodActivityItemInfo>();
+				var playList = instance.play_list;
+				if(playList == null) playList = new List<protocol.PlayPeriodActivityItemInfo>();
 				{
 					int nextField = source.FieldNumber;
 					do
 					{
-						var oldItems = _member2;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						var _value2 = global::SocketSerializer.Read((protocol.PlayPeriodActivityItemInfo)null, source);
+						var item = global::SocketSerializer.Read((protocol.PlayPeriodActivityItemInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
-						oldItems.Add(_value2);
+						playList.Add(item);
 					}
 					while(source.TryReadFieldHeader(nextField));
 				}
@@ -641,17 +638,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				source.AppendExtensionData(instance);
 				continue;
 				case 1:
-				var _member1 = instance.prize_show_item;
-				if(_member1 == null) _member1 = new List<protocol.PrizeShowItem>();
+				var prizeShowItems = instance.prize_show_item;
+				if(prizeShowItems == null) prizeShowItems = new List<protocol.PrizeShowItem>();
 				{
 					int nextField = source.FieldNumber;
 					do
 					{
-						var oldItems = _member1;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						var _value1 = global::SocketSerializer.Read((protocol.PrizeShowItem)null, source);
+						var item = global::SocketSerializer.Read((protocol.PrizeShowItem)null, source);
 						ProtoReader.EndSubItem(token, source);
-						oldItems.Add(_value1);
+						prizeShowItems.Add(item);
 					}
 					while(source.TryReadFieldHeader(nextField));
 				}
@@ -785,33 +781,31 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				source.AppendExtensionData(instance);
 				continue;
 				case 1:
-				var _member1 = instance.prize_show_item;
-				if(_member1 == null) _member1 = new List<protocol.PrizeShowItem>();
+				var prizeShowItems = instance.prize_show_item;
+				if(prizeShowItems == null) prizeShowItems = new List<protocol.PrizeShowItem>();
 				{
 					int nextField = source.FieldNumber;
 					do
 					{
-						var oldItems = _member1;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						var _value1 = global::SocketSerializer.Read((protocol.PrizeShowItem)null, source);
+						var item = global::SocketSerializer.Read((protocol.PrizeShowItem)null, source);
 						ProtoReader.EndSubItem(token, source);
-						oldItems.Add(_value1);
+						prizeShowItems.Add(item);
 					}
 					while(source.TryReadFieldHeader(nextField));
 				}
 				continue;
 				case 2:
-				var _member2 = instance.show_convert_items;
-				if(_member2 == null) _member2 = new List<protocol.ConvertItem>();
+				var showConvertItems = instance.show_convert_items;
+				if(showConvertItems == null) showConvertItems = new List<protocol.ConvertItem>();
 				{
 					int nextField = source.FieldNumber;
 					do
 					{
-						var oldItems = _member2;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						var _value2 = global::SocketSerializer.Read((protocol.ConvertItem)null, source);
+						var item = global::SocketSerializer.Read((protocol.ConvertItem)null, source);
 						ProtoReader.EndSubItem(token, source);
-						oldItems.Add(_value2);
+						showConvertItems.Add(item);
 					}
 					while(source.TryReadFieldHeader(nextField));
 				}

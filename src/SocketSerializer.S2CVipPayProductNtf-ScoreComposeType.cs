@@ -157,7 +157,7 @@ public sealed partial class SocketSerializer : TypeModel {
           instance = obj;
         }
         List<global::protocol.MonthCardInfo> card_list = instance.card_list;
-        // A new list is only a local here and is never assigned back to a.card_list, so when the
+        // A new list is only a local here and is never assigned back to instance.card_list, so when the
         // field was null the decoded items do not reach the object.
         if (card_list == null) {
           card_list = new List<global::protocol.MonthCardInfo>();
