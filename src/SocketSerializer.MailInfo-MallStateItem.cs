@@ -29,9 +29,9 @@ using ProtoBuf.Meta;
                         // it first.
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The hint switches the next Int64 read to zigzag decoding, so guid is a
                         // signed varint on the wire. Without it, -1 (zigzag 1) would decode as 1
@@ -43,9 +43,9 @@ using ProtoBuf.Meta;
                     case 2:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // A plain varint is read into Int32 with no zigzag step, so a negative
                         // value here arrives as a 10-byte varint.
@@ -54,67 +54,67 @@ using ProtoBuf.Meta;
                     case 3:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.status = source.ReadInt32();
                         break;
                     case 4:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.begin = source.ReadInt32();
                         break;
                     case 5:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.mtype = source.ReadInt32();
                         break;
                     case 6:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.expired = source.ReadInt32();
                         break;
                     case 7:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // ReadString is only assigned when non-null, so an existing title is never
                         // cleared to null by this read.
-                        string __title = source.ReadString();
-                        if (__title != null) instance.title = __title;
+                        string title = source.ReadString();
+                        if (title != null) instance.title = title;
                         break;
                     case 8:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string __msg = source.ReadString();
-                        if (__msg != null) instance.msg = __msg;
+                        string msg = source.ReadString();
+                        if (msg != null) instance.msg = msg;
                         break;
                     case 9:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Each element of the repeated field is its own length-prefixed sub-item.
                         var mailPrize = instance.mail_prize;
@@ -139,9 +139,9 @@ using ProtoBuf.Meta;
                     case 10:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // ReadBoolean treats any non-zero varint as true.
                         instance.already_read = source.ReadBoolean();
@@ -149,9 +149,9 @@ using ProtoBuf.Meta;
                     case 11:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.already_get = source.ReadBoolean();
                         break;
@@ -161,9 +161,9 @@ using ProtoBuf.Meta;
                     default:
                         if(instance == null)
                         {
-                            global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MailInfo created = new global::protocol.MailInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -173,9 +173,9 @@ using ProtoBuf.Meta;
             // here, which means the method never returns null.
             if(instance == null)
             {
-                global::protocol.MailInfo __newInstance = new global::protocol.MailInfo();
-                ProtoReader.NoteObject(__newInstance, source);
-                instance = __newInstance;
+                global::protocol.MailInfo created = new global::protocol.MailInfo();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -222,27 +222,27 @@ using ProtoBuf.Meta;
                     case 1:
                         if(instance == null)
                         {
-                            global::protocol.MallBuyGiftItem __newInstance = new global::protocol.MallBuyGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallBuyGiftItem created = new global::protocol.MallBuyGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.times = source.ReadInt32();
                         break;
                     case 2:
                         if(instance == null)
                         {
-                            global::protocol.MallBuyGiftItem __newInstance = new global::protocol.MallBuyGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallBuyGiftItem created = new global::protocol.MallBuyGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.is_rewarded = source.ReadInt32();
                         break;
                     default:
                         if(instance == null)
                         {
-                            global::protocol.MallBuyGiftItem __newInstance = new global::protocol.MallBuyGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallBuyGiftItem created = new global::protocol.MallBuyGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -250,9 +250,9 @@ using ProtoBuf.Meta;
             }
             if(instance == null)
             {
-                global::protocol.MallBuyGiftItem __newInstance = new global::protocol.MallBuyGiftItem();
-                ProtoReader.NoteObject(__newInstance, source);
-                instance = __newInstance;
+                global::protocol.MallBuyGiftItem created = new global::protocol.MallBuyGiftItem();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -305,18 +305,18 @@ using ProtoBuf.Meta;
                     case 1:
                         if(instance == null)
                         {
-                            global::protocol.MallBuyInfoItem __newInstance = new global::protocol.MallBuyInfoItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallBuyInfoItem created = new global::protocol.MallBuyInfoItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.mall_id = source.ReadInt32();
                         break;
                     case 3:
                         if(instance == null)
                         {
-                            global::protocol.MallBuyInfoItem __newInstance = new global::protocol.MallBuyInfoItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallBuyInfoItem created = new global::protocol.MallBuyInfoItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         var giftInfo = instance.gift_info;
                         if (giftInfo == null) giftInfo = new List<global::protocol.MallBuyGiftItem>();
@@ -332,9 +332,9 @@ using ProtoBuf.Meta;
                     default:
                         if(instance == null)
                         {
-                            global::protocol.MallBuyInfoItem __newInstance = new global::protocol.MallBuyInfoItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallBuyInfoItem created = new global::protocol.MallBuyInfoItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -342,9 +342,9 @@ using ProtoBuf.Meta;
             }
             if(instance == null)
             {
-                global::protocol.MallBuyInfoItem __newInstance = new global::protocol.MallBuyInfoItem();
-                ProtoReader.NoteObject(__newInstance, source);
-                instance = __newInstance;
+                global::protocol.MallBuyInfoItem created = new global::protocol.MallBuyInfoItem();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -487,46 +487,46 @@ using ProtoBuf.Meta;
                     case 1:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.mall_id = source.ReadInt32();
                         break;
                     case 2:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string __mall_name = source.ReadString();
-                        if (__mall_name != null) instance.mall_name = __mall_name;
+                        string mall_name = source.ReadString();
+                        if (mall_name != null) instance.mall_name = mall_name;
                         break;
                     case 3:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.mall_type = source.ReadInt32();
                         break;
                     case 4:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.show_sort_id = source.ReadInt32();
                         break;
                     case 5:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Elements are appended in wire order, and each one starts from a null
                         // instance.
@@ -544,47 +544,47 @@ using ProtoBuf.Meta;
                     case 6:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.start_time = source.ReadInt64();
                         break;
                     case 7:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.end_time = source.ReadInt64();
                         break;
                     case 8:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string __picture = source.ReadString();
-                        if (__picture != null) instance.picture = __picture;
+                        string picture = source.ReadString();
+                        if (picture != null) instance.picture = picture;
                         break;
                     case 9:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string __templt = source.ReadString();
-                        if (__templt != null) instance.templt = __templt;
+                        string templt = source.ReadString();
+                        if (templt != null) instance.templt = templt;
                         break;
                     case 10:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         var submalls = instance.submalls;
                         if (submalls == null) submalls = new List<global::protocol.SubMallConfigInfo>();
@@ -600,57 +600,57 @@ using ProtoBuf.Meta;
                     case 11:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.is_show = source.ReadInt32();
                         break;
                     case 12:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.only_entrance = source.ReadInt32();
                         break;
                     case 13:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.is_product_sort = source.ReadInt32();
                         break;
                     case 14:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The existing red_point is passed in so that a repeated or split field 14
                         // merges into the same object instead of replacing it.
-                        var __key = instance.red_point;
-                        global::ProtoBuf.SubItemToken __token_red_point = ProtoReader.StartSubItem(source);
-                        var __value = Read(__key, source);
-                        ProtoReader.EndSubItem(__token_red_point, source);
+                        var existing = instance.red_point;
+                        global::ProtoBuf.SubItemToken red_pointToken = ProtoReader.StartSubItem(source);
+                        var red_point = Read(existing, source);
+                        ProtoReader.EndSubItem(red_pointToken, source);
                         // The field is assigned only when the reader produced a different,
                         // non-null object, which happens when red_point was null before. If the
                         // existing object was merged into, it is already in place.
-                        if ((__value != __key) && (__value != null))
+                        if ((red_point != existing) && (red_point != null))
                         {
-                            instance.red_point = __value;
+                            instance.red_point = red_point;
                         }
                         break;
                     case 30:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         var gifts = instance.gifts;
                         if (gifts == null) gifts = new List<global::protocol.MallGiftItem>();
@@ -666,9 +666,9 @@ using ProtoBuf.Meta;
                     default:
                         if(instance == null)
                         {
-                            global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -676,9 +676,9 @@ using ProtoBuf.Meta;
             }
             if(instance == null)
             {
-                global::protocol.MallConfigInfo __newInstance = new global::protocol.MallConfigInfo();
-                ProtoReader.NoteObject(__newInstance, source);
-                instance = __newInstance;
+                global::protocol.MallConfigInfo created = new global::protocol.MallConfigInfo();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -733,36 +733,36 @@ using ProtoBuf.Meta;
                     case 1:
                         if(instance == null)
                         {
-                            global::protocol.MallGiftItem __newInstance = new global::protocol.MallGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallGiftItem created = new global::protocol.MallGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.times = source.ReadInt32();
                         break;
                     case 2:
                         if(instance == null)
                         {
-                            global::protocol.MallGiftItem __newInstance = new global::protocol.MallGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallGiftItem created = new global::protocol.MallGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.is_big = source.ReadInt32();
                         break;
                     case 3:
                         if(instance == null)
                         {
-                            global::protocol.MallGiftItem __newInstance = new global::protocol.MallGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallGiftItem created = new global::protocol.MallGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.index = source.ReadInt32();
                         break;
                     case 4:
                         if(instance == null)
                         {
-                            global::protocol.MallGiftItem __newInstance = new global::protocol.MallGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallGiftItem created = new global::protocol.MallGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         var rewards = instance.rewards;
                         if (rewards == null) rewards = new List<global::protocol.ProductRewardItem>();
@@ -778,9 +778,9 @@ using ProtoBuf.Meta;
                     default:
                         if(instance == null)
                         {
-                            global::protocol.MallGiftItem __newInstance = new global::protocol.MallGiftItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallGiftItem created = new global::protocol.MallGiftItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -788,9 +788,9 @@ using ProtoBuf.Meta;
             }
             if(instance == null)
             {
-                global::protocol.MallGiftItem __newInstance = new global::protocol.MallGiftItem();
-                ProtoReader.NoteObject(__newInstance, source);
-                instance = __newInstance;
+                global::protocol.MallGiftItem created = new global::protocol.MallGiftItem();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -835,18 +835,18 @@ using ProtoBuf.Meta;
                     case 1:
                         if(instance == null)
                         {
-                            global::protocol.MallResetConditionItem __newInstance = new global::protocol.MallResetConditionItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallResetConditionItem created = new global::protocol.MallResetConditionItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.reset_type = source.ReadInt32();
                         break;
                     case 2:
                         if(instance == null)
                         {
-                            global::protocol.MallResetConditionItem __newInstance = new global::protocol.MallResetConditionItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallResetConditionItem created = new global::protocol.MallResetConditionItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         var resetParam = instance.reset_param;
                         if (resetParam == null) resetParam = new List<int>();
@@ -878,9 +878,9 @@ using ProtoBuf.Meta;
                     default:
                         if(instance == null)
                         {
-                            global::protocol.MallResetConditionItem __newInstance = new global::protocol.MallResetConditionItem();
-                            ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::protocol.MallResetConditionItem created = new global::protocol.MallResetConditionItem();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -888,9 +888,9 @@ using ProtoBuf.Meta;
             }
             if(instance == null)
             {
-                global::protocol.MallResetConditionItem __newInstance = new global::protocol.MallResetConditionItem();
-                ProtoReader.NoteObject(__newInstance, source);
-                instance = __newInstance;
+                global::protocol.MallResetConditionItem created = new global::protocol.MallResetConditionItem();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
