@@ -285,9 +285,9 @@ public sealed partial class SocketSerializer : TypeModel
         // any member is set, which reference tracking needs.
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.unsyc_start_frame = field_value;
@@ -297,9 +297,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.net_lag_second = field_value;
@@ -309,9 +309,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.net_lag_count = field_value;
@@ -321,9 +321,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.per_lag_second = field_value;
@@ -333,9 +333,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.per_lag_count = field_value;
@@ -345,9 +345,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.net_drop_rate = field_value;
@@ -357,9 +357,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.max_frame_ping = field_value;
@@ -369,9 +369,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.min_frame_ping = field_value;
@@ -381,9 +381,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.avg_frame_ping = field_value;
@@ -393,9 +393,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.mid_frame_ping = field_value;
@@ -405,9 +405,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.max_battle_ping = field_value;
@@ -417,9 +417,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.min_battle_ping = field_value;
@@ -429,9 +429,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.avg_battle_ping = field_value;
@@ -441,9 +441,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.mid_battle_ping = field_value;
@@ -453,9 +453,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.max_social_ping = field_value;
@@ -465,9 +465,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.min_social_ping = field_value;
@@ -477,9 +477,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.avg_social_ping = field_value;
@@ -489,9 +489,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.mid_social_ping = field_value;
@@ -501,9 +501,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.max_logic_ping = field_value;
@@ -513,9 +513,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.min_logic_ping = field_value;
@@ -525,9 +525,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.avg_logic_ping = field_value;
@@ -537,9 +537,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.mid_logic_ping = field_value;
@@ -549,9 +549,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.max_fps = field_value;
@@ -561,9 +561,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.min_fps = field_value;
@@ -573,9 +573,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.avg_fps = field_value;
@@ -585,9 +585,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.mid_fps = field_value;
@@ -597,9 +597,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         ulong field_value = reader.ReadUInt64();
         obj.room_id = field_value;
@@ -609,9 +609,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         int field_value = reader.ReadInt32();
         obj.copy_id = field_value;
@@ -621,9 +621,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         string field_value = reader.ReadString();
         // A null result leaves the existing value in place rather than clearing it.
@@ -637,9 +637,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_command = field_value;
@@ -649,9 +649,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_behit = field_value;
@@ -661,9 +661,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_attack = field_value;
@@ -673,9 +673,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_protect = field_value;
@@ -685,9 +685,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_god = field_value;
@@ -697,9 +697,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_steady = field_value;
@@ -709,9 +709,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_model = field_value;
@@ -721,9 +721,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_entitystate = field_value;
@@ -733,9 +733,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.fail_reason_weigth_transform = field_value;
@@ -745,9 +745,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.local_predict_fail_rate = field_value;
@@ -757,9 +757,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.local_skill_rollback_rate = field_value;
@@ -769,9 +769,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         float field_value = reader.ReadSingle();
         obj.other_rollback_rate = field_value;
@@ -781,9 +781,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         string field_value = reader.ReadString();
         if (field_value != null)
@@ -796,9 +796,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         long field_value = reader.ReadInt64();
         obj.player_id = field_value;
@@ -808,9 +808,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         long field_value = reader.ReadInt64();
         obj.event_time = field_value;
@@ -820,9 +820,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         string field_value = reader.ReadString();
         if (field_value != null)
@@ -835,9 +835,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         string field_value = reader.ReadString();
         if (field_value != null)
@@ -853,9 +853,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         reader.AppendExtensionData(obj);
         break;
@@ -865,9 +865,9 @@ public sealed partial class SocketSerializer : TypeModel
         // method never returns null.
         if(obj == null)
         {
-            global::protocol.FrameLogItem s_1 = new global::protocol.FrameLogItem();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FrameLogItem created = new global::protocol.FrameLogItem();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -897,9 +897,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FreeFight1V1Info s_1 = new global::protocol.FreeFight1V1Info();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FreeFight1V1Info created = new global::protocol.FreeFight1V1Info();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         string field_value = reader.ReadString();
         // A null result keeps the current open_time rather than clearing it.
@@ -913,9 +913,9 @@ public sealed partial class SocketSerializer : TypeModel
         {
         if(obj == null)
         {
-            global::protocol.FreeFight1V1Info s_1 = new global::protocol.FreeFight1V1Info();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FreeFight1V1Info created = new global::protocol.FreeFight1V1Info();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         reader.AppendExtensionData(obj);
         break;
@@ -924,9 +924,9 @@ public sealed partial class SocketSerializer : TypeModel
         // This guarantees a non-null result even when no field was read.
         if(obj == null)
         {
-            global::protocol.FreeFight1V1Info s_1 = new global::protocol.FreeFight1V1Info();
-            ProtoReader.NoteObject(s_1, reader);
-            obj = s_1;
+            global::protocol.FreeFight1V1Info created = new global::protocol.FreeFight1V1Info();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

@@ -20,11 +20,11 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
+                    protocol.LobbyRoomUnitInfo created;
                     // NoteObject registers the new instance with the reader as soon as it exists,
                     // before any of its fields are read.
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 // room_id is read as a plain varint with no signed hint, so a negative id occupies
                 // the full 10 bytes on the wire.
@@ -36,9 +36,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.match_id = intValue;
@@ -48,9 +48,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.status = intValue;
@@ -60,9 +60,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 // Field 4 is zigzag-encoded, unlike fields 1 and 8. The hint makes the next
                 // ReadInt64 decode it that way, so wire 1 becomes -1, wire 2 becomes 1 and wire 3
@@ -77,9 +77,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 string text = source.ReadString();
                 // A null string leaves the current leader_nickname in place rather than clearing
@@ -94,9 +94,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 List<protocol.MatchmakingMemberInfo> list = value.members_info;
                 if (list == null)
@@ -129,9 +129,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.fight_score_limit = intValue;
@@ -141,9 +141,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 long longValue = source.ReadInt64();
                 value.create_time = longValue;
@@ -153,9 +153,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.level = intValue;
@@ -165,9 +165,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.force_limit_on = intValue;
@@ -177,9 +177,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.can_watch = intValue;
@@ -189,9 +189,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 string text = source.ReadString();
                 if (text != null)
@@ -204,9 +204,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.is_locked = intValue;
@@ -216,9 +216,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 string text = source.ReadString();
                 if (text != null)
@@ -231,9 +231,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.watcher_nubmer = intValue;
@@ -243,9 +243,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.heat_nubmer = intValue;
@@ -255,9 +255,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.rank = intValue;
@@ -267,9 +267,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 // Field 18 uses the same zigzag hint as field 4, so a wire value of 4 reads back
                 // as 2. Without the hint the plain varint 4 would come through unchanged and
@@ -283,9 +283,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 bool flag = source.ReadBoolean();
                 value.is_match_create = flag;
@@ -295,9 +295,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LobbyRoomUnitInfo @object;
-                    ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                    value = @object;
+                    protocol.LobbyRoomUnitInfo created;
+                    ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                    value = created;
                 }
                 int intValue = source.ReadInt32();
                 value.only_invite = intValue;
@@ -308,9 +308,9 @@ public sealed partial class SocketSerializer : TypeModel
             // only of unknown fields still yields an instance that carries them.
             if (value == null)
             {
-                protocol.LobbyRoomUnitInfo @object;
-                ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-                value = @object;
+                protocol.LobbyRoomUnitInfo created;
+                ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+                value = created;
             }
             source.AppendExtensionData(value);
         }
@@ -318,9 +318,9 @@ public sealed partial class SocketSerializer : TypeModel
         // passed in and simply gets filled.
         if (value == null)
         {
-            protocol.LobbyRoomUnitInfo @object;
-            ProtoReader.NoteObject(@object = new protocol.LobbyRoomUnitInfo(), source);
-            value = @object;
+            protocol.LobbyRoomUnitInfo created;
+            ProtoReader.NoteObject(created = new protocol.LobbyRoomUnitInfo(), source);
+            value = created;
         }
         return value;
     }
@@ -373,9 +373,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LoopLoginConfig @object;
-                    ProtoReader.NoteObject(@object = new protocol.LoopLoginConfig(), source);
-                    value = @object;
+                    protocol.LoopLoginConfig created;
+                    ProtoReader.NoteObject(created = new protocol.LoopLoginConfig(), source);
+                    value = created;
                 }
                 List<string> list = value.rewards;
                 if (list == null)
@@ -396,9 +396,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    protocol.LoopLoginConfig @object;
-                    ProtoReader.NoteObject(@object = new protocol.LoopLoginConfig(), source);
-                    value = @object;
+                    protocol.LoopLoginConfig created;
+                    ProtoReader.NoteObject(created = new protocol.LoopLoginConfig(), source);
+                    value = created;
                 }
                 string text = source.ReadString();
                 if (text != null)
@@ -409,17 +409,17 @@ public sealed partial class SocketSerializer : TypeModel
             }
             if (value == null)
             {
-                protocol.LoopLoginConfig @object;
-                ProtoReader.NoteObject(@object = new protocol.LoopLoginConfig(), source);
-                value = @object;
+                protocol.LoopLoginConfig created;
+                ProtoReader.NoteObject(created = new protocol.LoopLoginConfig(), source);
+                value = created;
             }
             source.AppendExtensionData(value);
         }
         if (value == null)
         {
-            protocol.LoopLoginConfig @object;
-            ProtoReader.NoteObject(@object = new protocol.LoopLoginConfig(), source);
-            value = @object;
+            protocol.LoopLoginConfig created;
+            ProtoReader.NoteObject(created = new protocol.LoopLoginConfig(), source);
+            value = created;
         }
         return value;
     }
