@@ -35,12 +35,12 @@ public sealed partial class SocketSerializer : TypeModel
                                 {
                                     if (inst == null)
                                     {
-                                        global::protocol.NewAdvanceRoutineActivityConfig c9 = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                        global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
                                         // NoteObject registers the new object with the reader
                                         // before any field is set. Every creation branch in these
                                         // readers repeats this step.
-                                        global::ProtoBuf.ProtoReader.NoteObject(c9, reader);
-                                        inst = c9;
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                        inst = created;
                                     }
                                     // Unrecognised fields are kept on the instance so the writer
                                     // can emit them again. Without this call, fields this model
@@ -51,9 +51,9 @@ public sealed partial class SocketSerializer : TypeModel
                                 {
                                     if (inst == null)
                                     {
-                                        global::protocol.NewAdvanceRoutineActivityConfig c8 = new global::protocol.NewAdvanceRoutineActivityConfig();
-                                        global::ProtoBuf.ProtoReader.NoteObject(c8, reader);
-                                        inst = c8;
+                                        global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                        inst = created;
                                     }
                                     List<global::protocol.AdvanceRoutineActivitySubTabConfig> list = inst.sub_tabs;
                                     if (list == null)
@@ -74,10 +74,10 @@ public sealed partial class SocketSerializer : TypeModel
                                         // Casting null picks the element overload and makes each
                                         // entry a new object instead of merging into an existing
                                         // one.
-                                        global::protocol.AdvanceRoutineActivitySubTabConfig c6 = Read((global::protocol.AdvanceRoutineActivitySubTabConfig)null, reader);
+                                        global::protocol.AdvanceRoutineActivitySubTabConfig item = Read((global::protocol.AdvanceRoutineActivitySubTabConfig)null, reader);
                                         global::ProtoBuf.ProtoReader.EndSubItem(token6, reader);
                                         // Entries are added in the order they appear on the wire.
-                                        list.Add(c6);
+                                        list.Add(item);
                                     }
                                     while (reader.TryReadFieldHeader(num5));
                                 }
@@ -86,28 +86,27 @@ public sealed partial class SocketSerializer : TypeModel
                             {
                                 if (inst == null)
                                 {
-                                    global::protocol.NewAdvanceRoutineActivityConfig c7 = new global::protocol.NewAdvanceRoutineActivityConfig();
-                                    global::ProtoBuf.ProtoReader.NoteObject(c7, reader);
-                                    inst = c7;
+                                    global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                    inst = created;
                                 }
-                                int c3 = reader.ReadInt32();
-                                inst.seq_id = c3;
+                                inst.seq_id = reader.ReadInt32();
                             }
                         }
                         else
                         {
                             if (inst == null)
                             {
-                                global::protocol.NewAdvanceRoutineActivityConfig c6 = new global::protocol.NewAdvanceRoutineActivityConfig();
-                                global::ProtoBuf.ProtoReader.NoteObject(c6, reader);
-                                inst = c6;
+                                global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                inst = created;
                             }
-                            string c2 = reader.ReadString();
+                            string de_mo_url = reader.ReadString();
                             // A null result leaves any existing value in place instead of clearing
                             // it.
-                            if (c2 != null)
+                            if (de_mo_url != null)
                             {
-                                inst.de_mo_url = c2;
+                                inst.de_mo_url = de_mo_url;
                             }
                         }
                     }
@@ -115,14 +114,14 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.NewAdvanceRoutineActivityConfig c5 = new global::protocol.NewAdvanceRoutineActivityConfig();
-                            global::ProtoBuf.ProtoReader.NoteObject(c5, reader);
-                            inst = c5;
+                            global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
-                        string c1 = reader.ReadString();
-                        if (c1 != null)
+                        string desc = reader.ReadString();
+                        if (desc != null)
                         {
-                            inst.desc = c1;
+                            inst.desc = desc;
                         }
                     }
                 }
@@ -130,14 +129,14 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     if (inst == null)
                     {
-                        global::protocol.NewAdvanceRoutineActivityConfig c4 = new global::protocol.NewAdvanceRoutineActivityConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject(c4, reader);
-                        inst = c4;
+                        global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
-                    string c = reader.ReadString();
-                    if (c != null)
+                    string tab_name = reader.ReadString();
+                    if (tab_name != null)
                     {
-                        inst.tab_name = c;
+                        inst.tab_name = tab_name;
                     }
                 }
             }
@@ -145,21 +144,20 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (inst == null)
                 {
-                    global::protocol.NewAdvanceRoutineActivityConfig c3 = new global::protocol.NewAdvanceRoutineActivityConfig();
-                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                    inst = c3;
+                    global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c0 = reader.ReadInt32();
-                inst.id = c0;
+                inst.id = reader.ReadInt32();
             }
         }
         // A message with no fields, for example a zero-length sub-item, still yields a new
         // instance. A caller passing null therefore never gets null back.
         if (inst == null)
         {
-            global::protocol.NewAdvanceRoutineActivityConfig c2 = new global::protocol.NewAdvanceRoutineActivityConfig();
-            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
-            inst = c2;
+            global::protocol.NewAdvanceRoutineActivityConfig created = new global::protocol.NewAdvanceRoutineActivityConfig();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -196,8 +194,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-            List<global::protocol.MissionInfo> c0 = list;
-            foreach (global::protocol.MissionInfo current in c0)
+            foreach (global::protocol.MissionInfo current in list)
             {
                 // Each element gets its own header with the length-delimited wire type, so the
                 // repeated field is not packed. The reader's TryReadFieldHeader loop consumes
@@ -240,9 +237,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.NewAdvanceRoutineActivityInfo c3 = new global::protocol.NewAdvanceRoutineActivityInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                            inst = c3;
+                            global::protocol.NewAdvanceRoutineActivityInfo created = new global::protocol.NewAdvanceRoutineActivityInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         reader.AppendExtensionData(inst);
                     }
@@ -250,21 +247,20 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.NewAdvanceRoutineActivityInfo c2 = new global::protocol.NewAdvanceRoutineActivityInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
-                            inst = c2;
+                            global::protocol.NewAdvanceRoutineActivityInfo created = new global::protocol.NewAdvanceRoutineActivityInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
-                        int c1 = reader.ReadInt32();
-                        inst.status = c1;
+                        inst.status = reader.ReadInt32();
                     }
                 }
                 else
                 {
                     if (inst == null)
                     {
-                        global::protocol.NewAdvanceRoutineActivityInfo c1 = new global::protocol.NewAdvanceRoutineActivityInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                        inst = c1;
+                        global::protocol.NewAdvanceRoutineActivityInfo created = new global::protocol.NewAdvanceRoutineActivityInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
                     List<global::protocol.MissionInfo> list = inst.tasks;
                     if (list == null)
@@ -277,9 +273,9 @@ public sealed partial class SocketSerializer : TypeModel
                         global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The null cast selects the MissionInfo reader, and each task becomes a
                         // fresh object.
-                        global::protocol.MissionInfo c3 = Read((global::protocol.MissionInfo)null, reader);
+                        global::protocol.MissionInfo item = Read((global::protocol.MissionInfo)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-                        list.Add(c3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(num3));
                 }
@@ -288,19 +284,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (inst == null)
                 {
-                    global::protocol.NewAdvanceRoutineActivityInfo c0 = new global::protocol.NewAdvanceRoutineActivityInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(c0, reader);
-                    inst = c0;
+                    global::protocol.NewAdvanceRoutineActivityInfo created = new global::protocol.NewAdvanceRoutineActivityInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c5 = reader.ReadInt32();
-                inst.advance_routine_activity_id = c5;
+                inst.advance_routine_activity_id = reader.ReadInt32();
             }
         }
         if (inst == null)
         {
-            global::protocol.NewAdvanceRoutineActivityInfo c = new global::protocol.NewAdvanceRoutineActivityInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
-            inst = c;
+            global::protocol.NewAdvanceRoutineActivityInfo created = new global::protocol.NewAdvanceRoutineActivityInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -379,9 +374,9 @@ public sealed partial class SocketSerializer : TypeModel
                                 {
                                     if (inst == null)
                                     {
-                                        global::protocol.NightmareTeamCopyInfo c8 = new global::protocol.NightmareTeamCopyInfo();
-                                        global::ProtoBuf.ProtoReader.NoteObject(c8, reader);
-                                        inst = c8;
+                                        global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                        inst = created;
                                     }
                                     reader.AppendExtensionData(inst);
                                 }
@@ -389,81 +384,75 @@ public sealed partial class SocketSerializer : TypeModel
                                 {
                                     if (inst == null)
                                     {
-                                        global::protocol.NightmareTeamCopyInfo c7 = new global::protocol.NightmareTeamCopyInfo();
-                                        global::ProtoBuf.ProtoReader.NoteObject(c7, reader);
-                                        inst = c7;
+                                        global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                        inst = created;
                                     }
                                     // The flag is only set when field 6 is present. When the field
                                     // is missing, the value the constructor gives stays in place.
-                                    bool c4 = reader.ReadBoolean();
-                                    inst.three_star_reward_received = c4;
+                                    inst.three_star_reward_received = reader.ReadBoolean();
                                 }
                             }
                             else
                             {
                                 if (inst == null)
                                 {
-                                    global::protocol.NightmareTeamCopyInfo c6 = new global::protocol.NightmareTeamCopyInfo();
-                                    global::ProtoBuf.ProtoReader.NoteObject(c6, reader);
-                                    inst = c6;
+                                    global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+                                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                    inst = created;
                                 }
-                                int c3 = reader.ReadInt32();
-                                inst.reset_times = c3;
+                                inst.reset_times = reader.ReadInt32();
                             }
                         }
                         else
                         {
                             if (inst == null)
                             {
-                                global::protocol.NightmareTeamCopyInfo c5 = new global::protocol.NightmareTeamCopyInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(c5, reader);
-                                inst = c5;
+                                global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                inst = created;
                             }
-                            int c2 = reader.ReadInt32();
-                            inst.wipeout_times = c2;
+                            inst.wipeout_times = reader.ReadInt32();
                         }
                     }
                     else
                     {
                         if (inst == null)
                         {
-                            global::protocol.NightmareTeamCopyInfo c4 = new global::protocol.NightmareTeamCopyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(c4, reader);
-                            inst = c4;
+                            global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
-                        int c1 = reader.ReadInt32();
-                        inst.star = c1;
+                        inst.star = reader.ReadInt32();
                     }
                 }
                 else
                 {
                     if (inst == null)
                     {
-                        global::protocol.NightmareTeamCopyInfo c3 = new global::protocol.NightmareTeamCopyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                        inst = c3;
+                        global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
-                    int c0 = reader.ReadInt32();
-                    inst.battle_times = c0;
+                    inst.battle_times = reader.ReadInt32();
                 }
             }
             else
             {
                 if (inst == null)
                 {
-                    global::protocol.NightmareTeamCopyInfo c2 = new global::protocol.NightmareTeamCopyInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
-                    inst = c2;
+                    global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c5 = reader.ReadInt32();
-                inst.copy_id = c5;
+                inst.copy_id = reader.ReadInt32();
             }
         }
         if (inst == null)
         {
-            global::protocol.NightmareTeamCopyInfo c = new global::protocol.NightmareTeamCopyInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
-            inst = c;
+            global::protocol.NightmareTeamCopyInfo created = new global::protocol.NightmareTeamCopyInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -497,8 +486,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-            List<global::protocol.NightmareTeamCopyInfo> c0 = list;
-            foreach (global::protocol.NightmareTeamCopyInfo current in c0)
+            foreach (global::protocol.NightmareTeamCopyInfo current in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
@@ -529,9 +517,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.NightmareTeamInfo c3 = new global::protocol.NightmareTeamInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                            inst = c3;
+                            global::protocol.NightmareTeamInfo created = new global::protocol.NightmareTeamInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         reader.AppendExtensionData(inst);
                     }
@@ -539,9 +527,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.NightmareTeamInfo c2 = new global::protocol.NightmareTeamInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
-                            inst = c2;
+                            global::protocol.NightmareTeamInfo created = new global::protocol.NightmareTeamInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         List<global::protocol.NightmareTeamCopyInfo> list = inst.copy_info;
                         if (list == null)
@@ -554,9 +542,9 @@ public sealed partial class SocketSerializer : TypeModel
                             global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // A fresh copy record is created per entry, since the overload is
                             // called with null.
-                            global::protocol.NightmareTeamCopyInfo c2 = Read((global::protocol.NightmareTeamCopyInfo)null, reader);
+                            global::protocol.NightmareTeamCopyInfo item = Read((global::protocol.NightmareTeamCopyInfo)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-                            list.Add(c2);
+                            list.Add(item);
                         }
                         while (reader.TryReadFieldHeader(num3));
                     }
@@ -565,31 +553,29 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     if (inst == null)
                     {
-                        global::protocol.NightmareTeamInfo c1 = new global::protocol.NightmareTeamInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                        inst = c1;
+                        global::protocol.NightmareTeamInfo created = new global::protocol.NightmareTeamInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
-                    int c0 = reader.ReadInt32();
-                    inst.open_count = c0;
+                    inst.open_count = reader.ReadInt32();
                 }
             }
             else
             {
                 if (inst == null)
                 {
-                    global::protocol.NightmareTeamInfo c4 = new global::protocol.NightmareTeamInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(c4, reader);
-                    inst = c4;
+                    global::protocol.NightmareTeamInfo created = new global::protocol.NightmareTeamInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c5 = reader.ReadInt32();
-                inst.group_id = c5;
+                inst.group_id = reader.ReadInt32();
             }
         }
         if (inst == null)
         {
-            global::protocol.NightmareTeamInfo c = new global::protocol.NightmareTeamInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
-            inst = c;
+            global::protocol.NightmareTeamInfo created = new global::protocol.NightmareTeamInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -636,9 +622,9 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     if (inst == null)
                     {
-                        global::protocol.NoticeLanguageItem c3 = new global::protocol.NoticeLanguageItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                        inst = c3;
+                        global::protocol.NoticeLanguageItem created = new global::protocol.NoticeLanguageItem();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
                     reader.AppendExtensionData(inst);
                 }
@@ -646,14 +632,14 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     if (inst == null)
                     {
-                        global::protocol.NoticeLanguageItem c2 = new global::protocol.NoticeLanguageItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
-                        inst = c2;
+                        global::protocol.NoticeLanguageItem created = new global::protocol.NoticeLanguageItem();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
-                    string c0 = reader.ReadString();
-                    if (c0 != null)
+                    string content = reader.ReadString();
+                    if (content != null)
                     {
-                        inst.content = c0;
+                        inst.content = content;
                     }
                 }
             }
@@ -661,19 +647,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (inst == null)
                 {
-                    global::protocol.NoticeLanguageItem c1 = new global::protocol.NoticeLanguageItem();
-                    global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                    inst = c1;
+                    global::protocol.NoticeLanguageItem created = new global::protocol.NoticeLanguageItem();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c4 = reader.ReadInt32();
-                inst.language_id = c4;
+                inst.language_id = reader.ReadInt32();
             }
         }
         if (inst == null)
         {
-            global::protocol.NoticeLanguageItem c = new global::protocol.NoticeLanguageItem();
-            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
-            inst = c;
+            global::protocol.NoticeLanguageItem created = new global::protocol.NoticeLanguageItem();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -708,8 +693,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-            List<global::protocol.Npc.MenuInfo> c0 = list;
-            foreach (global::protocol.Npc.MenuInfo current in c0)
+            foreach (global::protocol.Npc.MenuInfo current in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
@@ -739,9 +723,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.Npc c3 = new global::protocol.Npc();
-                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                            inst = c3;
+                            global::protocol.Npc created = new global::protocol.Npc();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         reader.AppendExtensionData(inst);
                     }
@@ -749,9 +733,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.Npc c2 = new global::protocol.Npc();
-                            global::ProtoBuf.ProtoReader.NoteObject(c2, reader);
-                            inst = c2;
+                            global::protocol.Npc created = new global::protocol.Npc();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         List<global::protocol.Npc.MenuInfo> list = inst.menu_list;
                         if (list == null)
@@ -764,9 +748,9 @@ public sealed partial class SocketSerializer : TypeModel
                             global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // The explicit cast is needed to choose the Npc.MenuInfo overload,
                             // because a bare null would match several Read overloads.
-                            global::protocol.Npc.MenuInfo c2 = Read((global::protocol.Npc.MenuInfo)null, reader);
+                            global::protocol.Npc.MenuInfo item = Read((global::protocol.Npc.MenuInfo)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-                            list.Add(c2);
+                            list.Add(item);
                         }
                         while (reader.TryReadFieldHeader(num3));
                     }
@@ -775,14 +759,14 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     if (inst == null)
                     {
-                        global::protocol.Npc c1 = new global::protocol.Npc();
-                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                        inst = c1;
+                        global::protocol.Npc created = new global::protocol.Npc();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
-                    string c0 = reader.ReadString();
-                    if (c0 != null)
+                    string condition = reader.ReadString();
+                    if (condition != null)
                     {
-                        inst.condition = c0;
+                        inst.condition = condition;
                     }
                 }
             }
@@ -790,19 +774,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (inst == null)
                 {
-                    global::protocol.Npc c3 = new global::protocol.Npc();
-                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                    inst = c3;
+                    global::protocol.Npc created = new global::protocol.Npc();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c4 = reader.ReadInt32();
-                inst.id = c4;
+                inst.id = reader.ReadInt32();
             }
         }
         if (inst == null)
         {
-            global::protocol.Npc c = new global::protocol.Npc();
-            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
-            inst = c;
+            global::protocol.Npc created = new global::protocol.Npc();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -856,9 +839,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.Npc.MenuInfo c3 = new global::protocol.Npc.MenuInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                            inst = c3;
+                            global::protocol.Npc.MenuInfo created = new global::protocol.Npc.MenuInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         reader.AppendExtensionData(inst);
                     }
@@ -866,26 +849,25 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.Npc.MenuInfo c1 = new global::protocol.Npc.MenuInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                            inst = c1;
+                            global::protocol.Npc.MenuInfo created = new global::protocol.Npc.MenuInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
-                        int c0 = reader.ReadInt32();
-                        inst.open_times = c0;
+                        inst.open_times = reader.ReadInt32();
                     }
                 }
                 else
                 {
                     if (inst == null)
                     {
-                        global::protocol.Npc.MenuInfo c1 = new global::protocol.Npc.MenuInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                        inst = c1;
+                        global::protocol.Npc.MenuInfo created = new global::protocol.Npc.MenuInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
-                    string c0 = reader.ReadString();
-                    if (c0 != null)
+                    string condition = reader.ReadString();
+                    if (condition != null)
                     {
-                        inst.condition = c0;
+                        inst.condition = condition;
                     }
                 }
             }
@@ -893,19 +875,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (inst == null)
                 {
-                    global::protocol.Npc.MenuInfo c3 = new global::protocol.Npc.MenuInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                    inst = c3;
+                    global::protocol.Npc.MenuInfo created = new global::protocol.Npc.MenuInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c4 = reader.ReadInt32();
-                inst.id = c4;
+                inst.id = reader.ReadInt32();
             }
         }
         if (inst == null)
         {
-            global::protocol.Npc.MenuInfo c = new global::protocol.Npc.MenuInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
-            inst = c;
+            global::protocol.Npc.MenuInfo created = new global::protocol.Npc.MenuInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -959,9 +940,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.OneActOpenTimeItem c3 = new global::protocol.OneActOpenTimeItem();
-                            global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                            inst = c3;
+                            global::protocol.OneActOpenTimeItem created = new global::protocol.OneActOpenTimeItem();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         reader.AppendExtensionData(inst);
                     }
@@ -969,28 +950,27 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (inst == null)
                         {
-                            global::protocol.OneActOpenTimeItem c1 = new global::protocol.OneActOpenTimeItem();
-                            global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                            inst = c1;
+                            global::protocol.OneActOpenTimeItem created = new global::protocol.OneActOpenTimeItem();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            inst = created;
                         }
                         // Because the writer omits false, closed is set here only when the sender
                         // wrote true.
-                        bool c0 = reader.ReadBoolean();
-                        inst.closed = c0;
+                        inst.closed = reader.ReadBoolean();
                     }
                 }
                 else
                 {
                     if (inst == null)
                     {
-                        global::protocol.OneActOpenTimeItem c1 = new global::protocol.OneActOpenTimeItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(c1, reader);
-                        inst = c1;
+                        global::protocol.OneActOpenTimeItem created = new global::protocol.OneActOpenTimeItem();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        inst = created;
                     }
-                    string c0 = reader.ReadString();
-                    if (c0 != null)
+                    string openTime = reader.ReadString();
+                    if (openTime != null)
                     {
-                        inst.openTime = c0;
+                        inst.openTime = openTime;
                     }
                 }
             }
@@ -998,19 +978,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (inst == null)
                 {
-                    global::protocol.OneActOpenTimeItem c3 = new global::protocol.OneActOpenTimeItem();
-                    global::ProtoBuf.ProtoReader.NoteObject(c3, reader);
-                    inst = c3;
+                    global::protocol.OneActOpenTimeItem created = new global::protocol.OneActOpenTimeItem();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    inst = created;
                 }
-                int c4 = reader.ReadInt32();
-                inst.actId = c4;
+                inst.actId = reader.ReadInt32();
             }
         }
         if (inst == null)
         {
-            global::protocol.OneActOpenTimeItem c = new global::protocol.OneActOpenTimeItem();
-            global::ProtoBuf.ProtoReader.NoteObject(c, reader);
-            inst = c;
+            global::protocol.OneActOpenTimeItem created = new global::protocol.OneActOpenTimeItem();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            inst = created;
         }
         
         return inst;
@@ -1040,8 +1019,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         else
         {
-            List<global::protocol.InvadeBuddyInfo> c0 = list;
-            foreach (global::protocol.InvadeBuddyInfo current in c0)
+            foreach (global::protocol.InvadeBuddyInfo current in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
