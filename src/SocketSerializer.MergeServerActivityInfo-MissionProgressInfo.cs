@@ -124,9 +124,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 2:
 				if(instance == null) { instance = new protocol.MergeServerActivitySubTabConfig(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				{
-					string __x = source.ReadString();
+					string sub_tab_name = source.ReadString();
 					// The result is checked so that a null never replaces the current value.
-					if(__x != null) instance.sub_tab_name = __x;
+					if(sub_tab_name != null) instance.sub_tab_name = sub_tab_name;
 				}
 				break;
 			case 3:
@@ -149,8 +149,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 5:
 				if(instance == null) { instance = new protocol.MergeServerActivitySubTabConfig(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				{
-					string __x = source.ReadString();
-					if(__x != null) instance.atlas = __x;
+					string atlas = source.ReadString();
+					if(atlas != null) instance.atlas = atlas;
 				}
 				break;
 			default:
@@ -251,15 +251,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 4:
 				if(instance == null) { instance = new protocol.MergeServerActivityTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				{
-					string __x = source.ReadString();
-					if(__x != null) instance.task_condition = __x;
+					string task_condition = source.ReadString();
+					if(task_condition != null) instance.task_condition = task_condition;
 				}
 				break;
 			case 5:
 				if(instance == null) { instance = new protocol.MergeServerActivityTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				{
-					string __x = source.ReadString();
-					if(__x != null) instance.task_desc = __x;
+					string task_desc = source.ReadString();
+					if(task_desc != null) instance.task_desc = task_desc;
 				}
 				break;
 			case 6:
@@ -269,8 +269,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 7:
 				if(instance == null) { instance = new protocol.MergeServerActivityTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				{
-					string __x = source.ReadString();
-					if(__x != null) instance.task_reward = __x;
+					string task_reward = source.ReadString();
+					if(task_reward != null) instance.task_reward = task_reward;
 				}
 				break;
 			default:
@@ -378,8 +378,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 2:
 				if(instance == null) { instance = new protocol.MessageItem(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 				{
-					string __x = source.ReadString();
-					if(__x != null) instance.message = __x;
+					string message = source.ReadString();
+					if(message != null) instance.message = message;
 				}
 				break;
 			default:
@@ -549,12 +549,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					// The current progress object is passed in, so a repeated field-2 entry merges
 					// into the same object instead of replacing it.
-					var __x = instance.progress;
+					var current = instance.progress;
 					var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					var __y = Read(__x, source);
+					var progress = Read(current, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// If the nested read returns null, the current progress is kept.
-					if(__y != null) instance.progress = __y;
+					if(progress != null) instance.progress = progress;
 				}
 				break;
 			case 3:
