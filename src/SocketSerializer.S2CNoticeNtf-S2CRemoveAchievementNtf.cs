@@ -42,9 +42,9 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CNoticeNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    string read2 = source.ReadString();
+                    string msg = source.ReadString();
                     // Only a non-null result replaces msg.
-                    if (read2 != null) value.msg = read2;
+                    if (msg != null) value.msg = msg;
                     break;
                 case 3:
                     if (value == null)
@@ -52,8 +52,8 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CNoticeNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    List<protocol.NoticeLanguageItem> read3 = value.language_items;
-                    if (read3 == null) read3 = new List<protocol.NoticeLanguageItem>();
+                    List<protocol.NoticeLanguageItem> list = value.language_items;
+                    if (list == null) list = new List<protocol.NoticeLanguageItem>();
                     // The current field number is kept so that the do-while reads every
                     // consecutive element of this field in one pass. A header for any other field
                     // is not consumed and goes back to the outer switch.
@@ -66,9 +66,9 @@ public sealed partial class SocketSerializer : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // Null is passed so that each element is built as a fresh object and never
                         // shares state with the previous one.
-                        protocol.NoticeLanguageItem item3 = Read((protocol.NoticeLanguageItem)null, source);
+                        protocol.NoticeLanguageItem item = Read((protocol.NoticeLanguageItem)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        read3 . Add(item3);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
@@ -125,13 +125,13 @@ public sealed partial class SocketSerializer : TypeModel
         {
             // Each prize item becomes its own field 3 entry in list order. A null or empty list
             // writes nothing, and the reader appends entries in the order they arrive.
-            List<protocol.PrizeShowItem> fooItems = value.prize_show_item;
-            for (int i0 = 0; i0 < fooItems.Count; i0++)
+            List<protocol.PrizeShowItem> list = value.prize_show_item;
+            for (int i = 0; i < list.Count; i++)
             {
-                protocol.PrizeShowItem fooItem = fooItems[i0];
+                protocol.PrizeShowItem item = list[i];
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                SubItemToken writeToken = ProtoWriter.StartSubItem(fooItem, dest);
-                Write(fooItem, dest);
+                SubItemToken writeToken = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(writeToken, dest);
             }
         }
@@ -170,9 +170,9 @@ public sealed partial class SocketSerializer : TypeModel
                         ProtoReader.NoteObject(value, source);
                     }
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    var readValue0 = Read(value.itemchange, source);
+                    var itemchange = Read(value.itemchange, source);
                     ProtoReader.EndSubItem(token2, source);
-                    if (readValue0 != null) value.itemchange = readValue0;
+                    if (itemchange != null) value.itemchange = itemchange;
                     break;
                 case 3:
                     if (value == null)
@@ -180,15 +180,15 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2COpenServerFundDirectBuyNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    List<protocol.PrizeShowItem> read3 = value.prize_show_item;
-                    if (read3 == null) read3 = new List<protocol.PrizeShowItem>();
+                    List<protocol.PrizeShowItem> list = value.prize_show_item;
+                    if (list == null) list = new List<protocol.PrizeShowItem>();
                     fieldNumber = source.FieldNumber;
                     do
                     {
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
-                        protocol.PrizeShowItem item3 = Read((protocol.PrizeShowItem)null, source);
+                        protocol.PrizeShowItem item = Read((protocol.PrizeShowItem)null, source);
                         ProtoReader.EndSubItem(token3, source);
-                        read3 . Add(item3);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
@@ -220,13 +220,13 @@ public sealed partial class SocketSerializer : TypeModel
         if (value.GetType() != typeof(global::protocol.S2CPeriodMissionListNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CPeriodMissionListNtf), value.GetType());
             if (value.missions != null)
             {
-                List<protocol.MissionInfo> fooItems = value.missions;
-                for (int i0 = 0; i0 < fooItems.Count; i0++)
+                List<protocol.MissionInfo> list = value.missions;
+                for (int i = 0; i < list.Count; i++)
                 {
-                    protocol.MissionInfo fooItem = fooItems[i0];
+                    protocol.MissionInfo item = list[i];
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    SubItemToken writeToken = ProtoWriter.StartSubItem(fooItem, dest);
-                    Write(fooItem, dest);
+                    SubItemToken writeToken = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
                     ProtoWriter.EndSubItem(writeToken, dest);
                 }
             }
@@ -258,15 +258,15 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CPeriodMissionListNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    List<protocol.MissionInfo> fooRead1 = value.missions;
-                    if (fooRead1 == null) fooRead1 = new List<protocol.MissionInfo>();
+                    List<protocol.MissionInfo> list = value.missions;
+                    if (list == null) list = new List<protocol.MissionInfo>();
                     fieldNumber = source.FieldNumber;
                     do
                     {
                         SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        protocol.MissionInfo item1 = Read((protocol.MissionInfo)null, source);
+                        protocol.MissionInfo item = Read((protocol.MissionInfo)null, source);
                         ProtoReader.EndSubItem(token1, source);
-                        fooRead1 . Add(item1);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 // There is no case for field 2. A field 2 arriving here falls into default, is
@@ -403,9 +403,9 @@ public sealed partial class SocketSerializer : TypeModel
                         ProtoReader.NoteObject(value, source);
                     }
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    var readValue0 = Read(value.drop_item, source);
+                    var dropItem = Read(value.drop_item, source);
                     ProtoReader.EndSubItem(token2, source);
-                    if (readValue0 != null) value.drop_item = readValue0;
+                    if (dropItem != null) value.drop_item = dropItem;
                     break;
                 default:
                 {
@@ -518,8 +518,8 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CQuitGuildNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    string read2a = source.ReadString();
-                    if (read2a != null) value.nick_name = read2a;
+                    string nickName = source.ReadString();
+                    if (nickName != null) value.nick_name = nickName;
                     break;
                 case 2:
                     if (value == null)
@@ -561,13 +561,13 @@ public sealed partial class SocketSerializer : TypeModel
         if (value.GetType() != typeof(global::protocol.S2CRecentTeamersResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CRecentTeamersResponse), value.GetType());
             if (value.recent_teamers != null)
             {
-                List<protocol.RecentTeamer> fooItems = value.recent_teamers;
-                for (int i0 = 0; i0 < fooItems.Count; i0++)
+                List<protocol.RecentTeamer> list = value.recent_teamers;
+                for (int i = 0; i < list.Count; i++)
                 {
-                    protocol.RecentTeamer fooItem = fooItems[i0];
+                    protocol.RecentTeamer item = list[i];
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    SubItemToken writeToken = ProtoWriter.StartSubItem(fooItem, dest);
-                    Write(fooItem, dest);
+                    SubItemToken writeToken = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
                     ProtoWriter.EndSubItem(writeToken, dest);
                 }
             }
@@ -586,15 +586,15 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CRecentTeamersResponse();
                         ProtoReader.NoteObject(value, source);
                     }
-                    List<protocol.RecentTeamer> fooRead1 = value.recent_teamers;
-                    if (fooRead1 == null) fooRead1 = new List<protocol.RecentTeamer>();
+                    List<protocol.RecentTeamer> list = value.recent_teamers;
+                    if (list == null) list = new List<protocol.RecentTeamer>();
                     fieldNumber = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        protocol.RecentTeamer item1 = Read((protocol.RecentTeamer)null, source);
+                        protocol.RecentTeamer item = Read((protocol.RecentTeamer)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        fooRead1 . Add(item1);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
@@ -721,8 +721,8 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CRefuseApplyNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    string read2a = source.ReadString();
-                    if (read2a != null) value.nick_name = read2a;
+                    string nickName = source.ReadString();
+                    if (nickName != null) value.nick_name = nickName;
                     break;
                 default:
                 {
@@ -754,12 +754,12 @@ public sealed partial class SocketSerializer : TypeModel
             // A null or empty list writes nothing, so the reader sees no field 1.
             if (value.aids != null)
             {
-                List<int> fooItems = value.aids;
-                for (int i0 = 0; i0 < fooItems.Count; i0++)
+                List<int> list = value.aids;
+                for (int i = 0; i < list.Count; i++)
                 {
-                    int fooItem = fooItems[i0];
+                    int item = list[i];
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(fooItem, dest);
+                    ProtoWriter.WriteInt32(item, dest);
                 }
             }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -777,8 +777,8 @@ public sealed partial class SocketSerializer : TypeModel
                         value = new global::protocol.S2CRemoveAchievementNtf();
                         ProtoReader.NoteObject(value, source);
                     }
-                    List<int> read1a = value.aids;
-                    if (read1a == null) read1a = new List<int>();
+                    List<int> list = value.aids;
+                    if (list == null) list = new List<int>();
                     // The writer emits one header per id, but this reader also accepts the packed
                     // form, where all ids share one length-delimited block. Both layouts decode to
                     // the same sequence of ids.
@@ -788,7 +788,7 @@ public sealed partial class SocketSerializer : TypeModel
                         // HasSubValue stays true until the packed block's length is used up, so an
                         // empty block adds no ids.
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-                            read1a . Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token, source);
                     }
                     else
@@ -799,7 +799,7 @@ public sealed partial class SocketSerializer : TypeModel
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            read1a . Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
                 break;

@@ -86,13 +86,12 @@ public sealed partial class SocketSerializer : TypeModel
   }
   private static void Write(global::protocol.S2CTopSportsFinalInviteNtf obj, ProtoWriter writer)
   {
-    global::protocol.S2CTopSportsFinalInviteNtf __typed = obj;
     // Only the exact type is accepted. A subclass would throw here instead of silently losing the
     // members it adds.
-    if (__typed.GetType() != typeof(global::protocol.S2CTopSportsFinalInviteNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalInviteNtf), __typed.GetType());
+    if (obj.GetType() != typeof(global::protocol.S2CTopSportsFinalInviteNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalInviteNtf), obj.GetType());
     // This message has no declared fields, so the output consists only of unknown fields kept from
     // an earlier read. Usually that is zero bytes.
-    ProtoWriter.AppendExtensionData(__typed, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Every field is unknown to this type and is stored as extension data, so a later Write can
@@ -111,7 +110,7 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoReader.NoteObject(__value, source);
         value = __value;
       }
-      source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+      source.AppendExtensionData(value);
     }
     // An empty payload still yields a new instance, so callers never receive null from this
     // method.
@@ -125,9 +124,8 @@ public sealed partial class SocketSerializer : TypeModel
   }
   private static void Write(global::protocol.S2CTopSportsFinalKickNtf obj, ProtoWriter writer)
   {
-    global::protocol.S2CTopSportsFinalKickNtf __typed = obj;
-    if (__typed.GetType() != typeof(global::protocol.S2CTopSportsFinalKickNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalKickNtf), __typed.GetType());
-    ProtoWriter.AppendExtensionData(__typed, writer);
+    if (obj.GetType() != typeof(global::protocol.S2CTopSportsFinalKickNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalKickNtf), obj.GetType());
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Same pattern as the invite notice: no declared fields, everything kept as extension data, and
@@ -144,7 +142,7 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoReader.NoteObject(__value, source);
         value = __value;
       }
-      source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+      source.AppendExtensionData(value);
     }
     if (value == null)
     {
@@ -156,9 +154,8 @@ public sealed partial class SocketSerializer : TypeModel
   }
   private static void Write(global::protocol.S2CTopSportsFinalReadyNtf obj, ProtoWriter writer)
   {
-    global::protocol.S2CTopSportsFinalReadyNtf __typed = obj;
-    if (__typed.GetType() != typeof(global::protocol.S2CTopSportsFinalReadyNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalReadyNtf), __typed.GetType());
-    ProtoWriter.AppendExtensionData(__typed, writer);
+    if (obj.GetType() != typeof(global::protocol.S2CTopSportsFinalReadyNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalReadyNtf), obj.GetType());
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Same pattern as the invite notice: no declared fields, everything kept as extension data, and
@@ -175,7 +172,7 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoReader.NoteObject(__value, source);
         value = __value;
       }
-      source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+      source.AppendExtensionData(value);
     }
     if (value == null)
     {
@@ -187,76 +184,75 @@ public sealed partial class SocketSerializer : TypeModel
   }
   private static void Write(global::protocol.S2CTopSportsFinalStartNtf obj, ProtoWriter writer)
   {
-    global::protocol.S2CTopSportsFinalStartNtf __typed = obj;
-    if (__typed.GetType() != typeof(global::protocol.S2CTopSportsFinalStartNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalStartNtf), __typed.GetType());
-    int tmp33;
+    if (obj.GetType() != typeof(global::protocol.S2CTopSportsFinalStartNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTopSportsFinalStartNtf), obj.GetType());
+    int matchmakingId;
     // Zero ints, zero longs, and null or empty strings are omitted. Such values therefore decode
     // as the type's defaults, and a zero cannot be sent as a distinct value. Fields are emitted in
     // ascending number order.
-    if((tmp33 = __typed.matchmaking_id) != 0)
+    if((matchmakingId = obj.matchmaking_id) != 0)
     {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // A negative int32 is sign-extended and costs 10 bytes as a varint, so negative ids or ports
       // are much larger on the wire than small positive ones.
-      ProtoWriter.WriteInt32(tmp33, writer);
+      ProtoWriter.WriteInt32(matchmakingId, writer);
     }
-    int tmp37;
-    if((tmp37 = __typed.battle_server_id) != 0)
+    int battleServerId;
+    if((battleServerId = obj.battle_server_id) != 0)
     {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp37, writer);
+      ProtoWriter.WriteInt32(battleServerId, writer);
     }
-    long tmp41;
-    if((tmp41 = __typed.battle_server_room_id) != default(long))
+    long battleServerRoomId;
+    if((battleServerRoomId = obj.battle_server_room_id) != default(long))
     {
       // Fields 3 and 4 go out as Fixed64, always 8 bytes after the header, unlike the varint ints
       // around them. A room id of 5 takes 9 bytes here against 2 as a varint. The reader's
       // Hint(Fixed64) must match, so changing the wire type on one side only breaks decoding.
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed64, writer);
-      ProtoWriter.WriteInt64(tmp41, writer);
+      ProtoWriter.WriteInt64(battleServerRoomId, writer);
     }
-    long tmp45;
-    if((tmp45 = __typed.battle_server_room_unique_id) != default(long))
+    long battleServerRoomUniqueId;
+    if((battleServerRoomUniqueId = obj.battle_server_room_unique_id) != default(long))
     {
       ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed64, writer);
-      ProtoWriter.WriteInt64(tmp45, writer);
+      ProtoWriter.WriteInt64(battleServerRoomUniqueId, writer);
     }
-    string tmp49;
-    if((tmp49 = __typed.battle_server_room_key) != null && tmp49 != "")
+    string battleServerRoomKey;
+    if((battleServerRoomKey = obj.battle_server_room_key) != null && battleServerRoomKey != "")
     {
       ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp49, writer);
+      ProtoWriter.WriteString(battleServerRoomKey, writer);
     }
-    string tmp53;
-    if((tmp53 = __typed.sync_server_area) != null && tmp53 != "")
+    string syncServerArea;
+    if((syncServerArea = obj.sync_server_area) != null && syncServerArea != "")
     {
       ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp53, writer);
+      ProtoWriter.WriteString(syncServerArea, writer);
     }
-    string tmp57;
-    if((tmp57 = __typed.sync_server_host) != null && tmp57 != "")
+    string syncServerHost;
+    if((syncServerHost = obj.sync_server_host) != null && syncServerHost != "")
     {
       ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp57, writer);
+      ProtoWriter.WriteString(syncServerHost, writer);
     }
-    int tmp61;
-    if((tmp61 = __typed.sync_server_port) != 0)
+    int syncServerPort;
+    if((syncServerPort = obj.sync_server_port) != 0)
     {
       ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp61, writer);
+      ProtoWriter.WriteInt32(syncServerPort, writer);
     }
-    int tmp65;
-    if((tmp65 = __typed.frame_rate) != 0)
+    int frameRate;
+    if((frameRate = obj.frame_rate) != 0)
     {
       ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp65, writer);
+      ProtoWriter.WriteInt32(frameRate, writer);
     }
-    global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo> tmp70;
-    if((tmp70 = __typed.member_infos) != null)
+    global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo> memberInfos;
+    if((memberInfos = obj.member_infos) != null)
     {
       // Each element becomes its own field-10 record rather than a packed block. A null list and
       // an empty list both write nothing, so the reader cannot tell them apart.
-      List<global::protocol.MatchmakingMemberInfo>.Enumerator en = tmp70.GetEnumerator();
+      List<global::protocol.MatchmakingMemberInfo>.Enumerator en = memberInfos.GetEnumerator();
       while(en.MoveNext())
       {
         // The header must precede StartSubItem, which opens the length prefix for this element's
@@ -269,7 +265,7 @@ public sealed partial class SocketSerializer : TypeModel
     }
     // Unknown fields captured on a previous read are appended after all known fields, so a
     // re-serialized message keeps them.
-    ProtoWriter.AppendExtensionData(__typed, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// When value is non-null, the stream is merged into it. Fields absent from the payload keep
@@ -338,10 +334,10 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
+        { string text = source.ReadString();
         // Only a non-null result overwrites the field, so a value already set on a passed-in
         // object is kept in that case.
-        if(__t != null) value.battle_server_room_key = __t; }
+        if(text != null) value.battle_server_room_key = text; }
         break;
       }
       case 6:
@@ -352,8 +348,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.sync_server_area = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.sync_server_area = text; }
         break;
       }
       case 7:
@@ -364,8 +360,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.sync_server_host = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.sync_server_host = text; }
         break;
       }
       case 8:
@@ -398,18 +394,17 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo> tmp74;
-        if((tmp74 = value.member_infos) == null)
+        global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo> list;
+        if((list = value.member_infos) == null)
         {
-          tmp74 = new global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo>();
+          list = new global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo>();
         }
         // Remembers the field number so the loop below keeps consuming back-to-back field-10
         // entries. TryReadFieldHeader only advances when the next header carries the same number;
         // anything else falls back to the outer loop.
-        int _p5 = source.FieldNumber;
+        int fieldNumber = source.FieldNumber;
         do
         {
-          global::System.Collections.Generic.List<global::protocol.MatchmakingMemberInfo> tmp2 = tmp74;
           // Each member is a length-prefixed sub-message. StartSubItem and EndSubItem bound the
           // inner Read to that length, so it cannot read into the next field.
           SubItemToken token = ProtoReader.StartSubItem(source);
@@ -417,8 +412,8 @@ public sealed partial class SocketSerializer : TypeModel
           // items share an instance.
           global::protocol.MatchmakingMemberInfo item = Read((global::protocol.MatchmakingMemberInfo)null, source);
           ProtoReader.EndSubItem(token, source);
-          tmp2.Add(item);
-        } while(source.TryReadFieldHeader(_p5));
+          list.Add(item);
+        } while(source.TryReadFieldHeader(fieldNumber));
         break;
       }
       // Unrecognised field numbers are kept as extension data instead of being dropped, which lets
@@ -446,17 +441,16 @@ public sealed partial class SocketSerializer : TypeModel
   }
   private static void Write(global::protocol.S2CTowerFinishNtf obj, ProtoWriter writer)
   {
-    global::protocol.S2CTowerFinishNtf __typed = obj;
-    if (__typed.GetType() != typeof(global::protocol.S2CTowerFinishNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTowerFinishNtf), __typed.GetType());
-    int tmp33;
+    if (obj.GetType() != typeof(global::protocol.S2CTowerFinishNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CTowerFinishNtf), obj.GetType());
+    int towerId;
     // A tower_id of 0 is not written, so it reads back as the default and cannot be told apart
     // from a missing id.
-    if((tmp33 = __typed.tower_id) != 0)
+    if((towerId = obj.tower_id) != 0)
     {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp33, writer);
+      ProtoWriter.WriteInt32(towerId, writer);
     }
-    ProtoWriter.AppendExtensionData(__typed, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Same merge rule as the start notice: a passed-in object keeps any field the stream does not
@@ -502,12 +496,11 @@ public sealed partial class SocketSerializer : TypeModel
   }
   private static void Write(global::protocol.S2CVipCardInfoNtf obj, ProtoWriter writer)
   {
-    global::protocol.S2CVipCardInfoNtf __typed = obj;
-    if (__typed.GetType() != typeof(global::protocol.S2CVipCardInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CVipCardInfoNtf), __typed.GetType());
-    global::System.Collections.Generic.List<global::protocol.VipCardInfo> tmp33;
-    if((tmp33 = __typed.card_list) != null)
+    if (obj.GetType() != typeof(global::protocol.S2CVipCardInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CVipCardInfoNtf), obj.GetType());
+    global::System.Collections.Generic.List<global::protocol.VipCardInfo> cardList;
+    if((cardList = obj.card_list) != null)
     {
-      List<global::protocol.VipCardInfo>.Enumerator en = tmp33.GetEnumerator();
+      List<global::protocol.VipCardInfo>.Enumerator en = cardList.GetEnumerator();
       while(en.MoveNext())
       {
         // Same per-element, length-prefixed layout as member_infos. A null or empty card_list
@@ -518,7 +511,7 @@ public sealed partial class SocketSerializer : TypeModel
         ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoWriter.AppendExtensionData(__typed, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Merges into value when one is given. Unknown fields go to extension data.
@@ -537,22 +530,21 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        global::System.Collections.Generic.List<global::protocol.VipCardInfo> tmp37;
-        if((tmp37 = value.card_list) == null)
+        global::System.Collections.Generic.List<global::protocol.VipCardInfo> list;
+        if((list = value.card_list) == null)
         {
-          tmp37 = new global::System.Collections.Generic.List<global::protocol.VipCardInfo>();
+          list = new global::System.Collections.Generic.List<global::protocol.VipCardInfo>();
         }
         // Consumes consecutive field-1 entries in one pass; a different field number returns
         // control to the outer loop.
-        int _p1 = source.FieldNumber;
+        int fieldNumber = source.FieldNumber;
         do
         {
-          global::System.Collections.Generic.List<global::protocol.VipCardInfo> tmp2 = tmp37;
           SubItemToken token = ProtoReader.StartSubItem(source);
           global::protocol.VipCardInfo item = Read((global::protocol.VipCardInfo)null, source);
           ProtoReader.EndSubItem(token, source);
-          tmp2.Add(item);
-        } while(source.TryReadFieldHeader(_p1));
+          list.Add(item);
+        } while(source.TryReadFieldHeader(fieldNumber));
         break;
       }
       default:
@@ -578,93 +570,92 @@ public sealed partial class SocketSerializer : TypeModel
   }
   private static void Write(global::protocol.S2CVipPayOrderInfoNtf obj, ProtoWriter writer)
   {
-    global::protocol.S2CVipPayOrderInfoNtf __typed = obj;
     // Only the exact type is accepted, since derived members would not be written.
-    if (__typed.GetType() != typeof(global::protocol.S2CVipPayOrderInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CVipPayOrderInfoNtf), __typed.GetType());
-    string tmp33;
+    if (obj.GetType() != typeof(global::protocol.S2CVipPayOrderInfoNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.S2CVipPayOrderInfoNtf), obj.GetType());
+    string userId;
     // Every string field is skipped when null or empty, and every int field is skipped when 0.
     // Amounts and times are carried as opaque strings, so this layer neither parses nor checks
     // their format.
-    if((tmp33 = __typed.user_id) != null && tmp33 != "")
+    if((userId = obj.user_id) != null && userId != "")
     {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp33, writer);
+      ProtoWriter.WriteString(userId, writer);
     }
-    string tmp37;
-    if((tmp37 = __typed.order_id) != null && tmp37 != "")
+    string orderId;
+    if((orderId = obj.order_id) != null && orderId != "")
     {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp37, writer);
+      ProtoWriter.WriteString(orderId, writer);
     }
-    string tmp41;
-    if((tmp41 = __typed.currency_type) != null && tmp41 != "")
+    string currencyType;
+    if((currencyType = obj.currency_type) != null && currencyType != "")
     {
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp41, writer);
+      ProtoWriter.WriteString(currencyType, writer);
     }
-    string tmp45;
-    if((tmp45 = __typed.currency_amount) != null && tmp45 != "")
+    string currencyAmount;
+    if((currencyAmount = obj.currency_amount) != null && currencyAmount != "")
     {
       ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp45, writer);
+      ProtoWriter.WriteString(currencyAmount, writer);
     }
-    string tmp49;
-    if((tmp49 = __typed.pay_time) != null && tmp49 != "")
+    string payTime;
+    if((payTime = obj.pay_time) != null && payTime != "")
     {
       ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp49, writer);
+      ProtoWriter.WriteString(payTime, writer);
     }
-    string tmp53;
-    if((tmp53 = __typed.cost_cate) != null && tmp53 != "")
+    string costCate;
+    if((costCate = obj.cost_cate) != null && costCate != "")
     {
       ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp53, writer);
+      ProtoWriter.WriteString(costCate, writer);
     }
-    int tmp57;
+    int productId;
     // A product_id, product_count, level, server_id or virtual_currency_amount of 0 is omitted and
     // decodes as the default.
-    if((tmp57 = __typed.product_id) != 0)
+    if((productId = obj.product_id) != 0)
     {
       ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp57, writer);
+      ProtoWriter.WriteInt32(productId, writer);
     }
-    string tmp61;
-    if((tmp61 = __typed.product_name) != null && tmp61 != "")
+    string productName;
+    if((productName = obj.product_name) != null && productName != "")
     {
       ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp61, writer);
+      ProtoWriter.WriteString(productName, writer);
     }
-    int tmp65;
-    if((tmp65 = __typed.product_count) != 0)
+    int productCount;
+    if((productCount = obj.product_count) != 0)
     {
       ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp65, writer);
+      ProtoWriter.WriteInt32(productCount, writer);
     }
-    int tmp69;
-    if((tmp69 = __typed.level) != 0)
+    int level;
+    if((level = obj.level) != 0)
     {
       ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp69, writer);
+      ProtoWriter.WriteInt32(level, writer);
     }
-    int tmp73;
-    if((tmp73 = __typed.server_id) != 0)
+    int serverId;
+    if((serverId = obj.server_id) != 0)
     {
       ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp73, writer);
+      ProtoWriter.WriteInt32(serverId, writer);
     }
-    int tmp77;
-    if((tmp77 = __typed.virtual_currency_amount) != 0)
+    int virtualCurrencyAmount;
+    if((virtualCurrencyAmount = obj.virtual_currency_amount) != 0)
     {
       ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp77, writer);
+      ProtoWriter.WriteInt32(virtualCurrencyAmount, writer);
     }
-    string tmp81;
-    if((tmp81 = __typed.appstore_transaction_id) != null && tmp81 != "")
+    string appstoreTransactionId;
+    if((appstoreTransactionId = obj.appstore_transaction_id) != null && appstoreTransactionId != "")
     {
       ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
-      ProtoWriter.WriteString(tmp81, writer);
+      ProtoWriter.WriteString(appstoreTransactionId, writer);
     }
-    ProtoWriter.AppendExtensionData(__typed, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Fields 1 to 13 map one-to-one onto the write order above. A number reused for another member
@@ -684,9 +675,9 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
+        { string text = source.ReadString();
         // A null string read leaves the existing value in place.
-        if(__t != null) value.user_id = __t; }
+        if(text != null) value.user_id = text; }
         break;
       }
       case 2:
@@ -697,8 +688,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.order_id = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.order_id = text; }
         break;
       }
       case 3:
@@ -709,8 +700,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.currency_type = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.currency_type = text; }
         break;
       }
       case 4:
@@ -721,8 +712,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.currency_amount = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.currency_amount = text; }
         break;
       }
       case 5:
@@ -733,8 +724,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.pay_time = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.pay_time = text; }
         break;
       }
       case 6:
@@ -745,8 +736,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.cost_cate = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.cost_cate = text; }
         break;
       }
       case 7:
@@ -768,8 +759,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.product_name = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.product_name = text; }
         break;
       }
       case 9:
@@ -824,8 +815,8 @@ public sealed partial class SocketSerializer : TypeModel
           ProtoReader.NoteObject(__value, source);
           value = __value;
         }
-        { string __t = source.ReadString();
-        if(__t != null) value.appstore_transaction_id = __t; }
+        { string text = source.ReadString();
+        if(text != null) value.appstore_transaction_id = text; }
         break;
       }
       // Unknown field numbers are kept as extension data and re-emitted after the known fields on

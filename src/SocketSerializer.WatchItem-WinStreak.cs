@@ -110,7 +110,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     // only when the next header has the same field number. A field-1 entry that
                     // comes after another field re-enters this case and keeps appending to the
                     // same list.
-                    int num763 = source.FieldNumber;
+                    int field = source.FieldNumber;
                     do
                     {
                         System.Collections.Generic.List<protocol.WatchItem> watchItems = instance.watch_items;
@@ -121,7 +121,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         watchItems.Add(newObj);
                     }
-                    while (source.TryReadFieldHeader(num763));
+                    while (source.TryReadFieldHeader(field));
                     break;
                 default: 
                     if (instance == null)
@@ -198,14 +198,14 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     }
                     // The current battle_seed is passed in, so repeated field-1 occurrences merge
                     // into one object instead of replacing it.
-                    protocol.BattleSeedData subItem120 = instance.battle_seed;
+                    protocol.BattleSeedData battleSeed = instance.battle_seed;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.BattleSeedData value177 = Read(subItem120, source);
+                    protocol.BattleSeedData readValue = Read(battleSeed, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // If the nested Read returns null, the previous reference is kept.
-                    if ((value177 != null))
+                    if ((readValue != null))
                     {
-                        instance.battle_seed = value177;
+                        instance.battle_seed = readValue;
                     }
                     break;
                 case 2: 
@@ -487,7 +487,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     {
                         instance.frames = new System.Collections.Generic.List<protocol.WatchFrameInfo>();
                     }
-                    int num831 = source.FieldNumber;
+                    int field = source.FieldNumber;
                     do
                     {
                         System.Collections.Generic.List<protocol.WatchFrameInfo> frames = instance.frames;
@@ -496,7 +496,7 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         frames.Add(newObj);
                     }
-                    while (source.TryReadFieldHeader(num831));
+                    while (source.TryReadFieldHeader(field));
                     break;
                 default: 
                     if (instance == null)
@@ -902,13 +902,13 @@ using System; using ProtoBuf.Meta; using ProtoBuf; public sealed partial class S
                     }
                     // The existing SkillItem is passed in, so repeated field-2 entries merge into
                     // it instead of replacing it.
-                    protocol.SkillItem subItem121 = instance.wing_skill_items;
+                    protocol.SkillItem wingSkillItems = instance.wing_skill_items;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.SkillItem value181 = Read(subItem121, source);
+                    protocol.SkillItem readValue = Read(wingSkillItems, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if ((value181 != null))
+                    if ((readValue != null))
                     {
-                        instance.wing_skill_items = value181;
+                        instance.wing_skill_items = readValue;
                     }
                     break;
                 default: 
