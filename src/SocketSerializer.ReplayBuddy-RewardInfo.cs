@@ -229,21 +229,20 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoReader.NoteObject(value, source);
 			}
 			// A missing list is replaced with a new one here before elements are added.
-			List<protocol.ReplayPlayer> list8 = value.players;
-			if (list8 == null)
-				list8 = new List<protocol.ReplayPlayer>();
+			List<protocol.ReplayPlayer> list = value.players;
+			if (list == null)
+				list = new List<protocol.ReplayPlayer>();
 			field = source.FieldNumber;
 			// Repeated elements usually arrive back to back. TryReadFieldHeader consumes the next
 			// header only if it has the same field number, so a run of players is read in one
 			// pass. Any other header is left for the outer loop.
 			do {
-				List<protocol.ReplayPlayer> obj8 = list8;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				// Each element starts from null, so every player is a fresh instance read inside
 				// its own sub-item bounds.
-				protocol.ReplayPlayer tmp8 = Read(default(protocol.ReplayPlayer), source);
+				protocol.ReplayPlayer item = Read(default(protocol.ReplayPlayer), source);
 				ProtoReader.EndSubItem(token, source);
-				obj8.Add(tmp8);
+				list.Add(item);
 			} while (source.TryReadFieldHeader(field));
 			continue;
 		case 9:
@@ -301,11 +300,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num3, dest);
 		}
-	string str3;
-		if ((str3 = instance.nick_name) != default(string) && str3 != "")
+	string nickName;
+		if ((nickName = instance.nick_name) != default(string) && nickName != "")
 		{
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoWriter.WriteString(str3, dest);
+			ProtoWriter.WriteString(nickName, dest);
 		}
 	int num2;
 		if ((num2 = instance.head_icon) != default(int))

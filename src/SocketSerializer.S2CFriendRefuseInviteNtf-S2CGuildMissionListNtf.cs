@@ -21,10 +21,10 @@ public sealed partial class SocketSerializer: TypeModel
 			}
 			case 2: {
 				if(obj==null){ obj = new protocol.S2CFriendRefuseInviteNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				string val1 = reader.ReadString();
+				string nickname = reader.ReadString();
 				// If ReadString returns null, the existing nickname is kept instead of being
 				// overwritten.
-				if(val1!=null)obj.invitee_nickname = val1;
+				if(nickname!=null)obj.invitee_nickname = nickname;
 				break;
 			}
 			default: {
@@ -123,19 +123,19 @@ public sealed partial class SocketSerializer: TypeModel
 			}
 			case 2: {
 				if(obj==null){ obj = new protocol.S2CGameNoticeNtf(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				System.Collections.Generic.List<string> list0 = obj.@params;
-				if(list0==null) list0 = new System.Collections.Generic.List<string>();
+				System.Collections.Generic.List<string> list = obj.@params;
+				if(list==null) list = new System.Collections.Generic.List<string>();
 				// The field number is captured before reading because TryReadFieldHeader only
 				// consumes the next header when it carries the same number. A different number
 				// stays unread for the outer loop.
-				int lastFieldNumber0 = reader.FieldNumber;
+				int lastFieldNumber = reader.FieldNumber;
 				// The do-while reads the first entry, whose header is already consumed, then keeps
 				// going while the following headers repeat field 2. Entries of field 2 separated
 				// by other fields re-enter this case.
 				do {
-					string val1 = reader.ReadString();
-					list0.Add(val1);
-				} while(reader.TryReadFieldHeader(lastFieldNumber0));
+					string item = reader.ReadString();
+					list.Add(item);
+				} while(reader.TryReadFieldHeader(lastFieldNumber));
 				break;
 			}
 			default: {
@@ -198,14 +198,14 @@ public sealed partial class SocketSerializer: TypeModel
 				// The nested read starts from the current profile, so fields in the incoming
 				// sub-message are merged into it. Fields absent from the wire keep their old
 				// values.
-				protocol.PlayerProfile val2 = obj.profile;
+				protocol.PlayerProfile profile = obj.profile;
 				// StartSubItem limits reading to the length-prefixed profile. EndSubItem must
 				// follow, or the outer loop resumes inside the nested bytes.
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				val2 = Read(val2, reader);
+				profile = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				// Only a non-null result replaces the profile.
-				if(val2 != null)obj.profile = val2;
+				if(profile != null)obj.profile = profile;
 				break;
 			}
 			default: {
@@ -279,20 +279,20 @@ public sealed partial class SocketSerializer: TypeModel
 			}
 			case 4: {
 				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				protocol.ItemChangeInfo val3 = obj.itemchange;
+				protocol.ItemChangeInfo itemchange = obj.itemchange;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				val3 = Read(val3, reader);
+				itemchange = Read(itemchange, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				if(val3 != null)obj.itemchange = val3;
+				if(itemchange != null)obj.itemchange = itemchange;
 				break;
 			}
 			case 5: {
 				if(obj==null){ obj = new protocol.S2CGateItemEffLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				protocol.PlayerProfile val4 = obj.profile;
+				protocol.PlayerProfile profile = obj.profile;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				val4 = Read(val4, reader);
+				profile = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				if(val4 != null)obj.profile = val4;
+				if(profile != null)obj.profile = profile;
 				break;
 			}
 			default: {
@@ -366,28 +366,28 @@ public sealed partial class SocketSerializer: TypeModel
 			}
 			case 4: {
 				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				System.Collections.Generic.List<protocol.ItemEffInfo> list0 = obj.effs;
-				if(list0==null) list0 = new System.Collections.Generic.List<protocol.ItemEffInfo>();
-				int lastFieldNumber0 = reader.FieldNumber;
+				System.Collections.Generic.List<protocol.ItemEffInfo> list = obj.effs;
+				if(list==null) list = new System.Collections.Generic.List<protocol.ItemEffInfo>();
+				int lastFieldNumber = reader.FieldNumber;
 				// The loop covers consecutive effect entries only. Effects interleaved with other
 				// fields come back through this case.
 				do {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Every list element is read into a fresh object via default(...), unlike the
 					// single sub-messages, which merge into the existing value.
-					protocol.ItemEffInfo val3 = Read(default(protocol.ItemEffInfo), reader);
+					protocol.ItemEffInfo item = Read(default(protocol.ItemEffInfo), reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list0.Add(val3);
-				} while(reader.TryReadFieldHeader(lastFieldNumber0));
+					list.Add(item);
+				} while(reader.TryReadFieldHeader(lastFieldNumber));
 				break;
 			}
 			case 5: {
 				if(obj==null){ obj = new protocol.S2CGateItemLevelUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				protocol.PlayerProfile val4 = obj.profile;
+				protocol.PlayerProfile profile = obj.profile;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				val4 = Read(val4, reader);
+				profile = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				if(val4 != null)obj.profile = val4;
+				if(profile != null)obj.profile = profile;
 				break;
 			}
 			default: {
@@ -456,20 +456,20 @@ public sealed partial class SocketSerializer: TypeModel
 			}
 			case 3: {
 				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				protocol.ItemChangeInfo val2 = obj.itemchange;
+				protocol.ItemChangeInfo itemchange = obj.itemchange;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				val2 = Read(val2, reader);
+				itemchange = Read(itemchange, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				if(val2 != null)obj.itemchange = val2;
+				if(itemchange != null)obj.itemchange = itemchange;
 				break;
 			}
 			case 4: {
 				if(obj==null){ obj = new protocol.S2CGateItemStarUpResponse(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				protocol.PlayerProfile val3 = obj.profile;
+				protocol.PlayerProfile profile = obj.profile;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				val3 = Read(val3, reader);
+				profile = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				if(val3 != null)obj.profile = val3;
+				if(profile != null)obj.profile = profile;
 				break;
 			}
 			case 5: {
@@ -547,16 +547,16 @@ public sealed partial class SocketSerializer: TypeModel
 		switch (fieldNumber) {
 			case 1: {
 				if(obj==null){ obj = new protocol.S2CGuildMemberListNotify(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-				System.Collections.Generic.List<protocol.MemberInfo> list0 = obj.member_list;
-				if(list0==null) list0 = new System.Collections.Generic.List<protocol.MemberInfo>();
-				int lastFieldNumber0 = reader.FieldNumber;
+				System.Collections.Generic.List<protocol.MemberInfo> list = obj.member_list;
+				if(list==null) list = new System.Collections.Generic.List<protocol.MemberInfo>();
+				int lastFieldNumber = reader.FieldNumber;
 				do {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each member is read into a new object, never merged with an earlier one.
-					protocol.MemberInfo val0 = Read(default(protocol.MemberInfo), reader);
+					protocol.MemberInfo item = Read(default(protocol.MemberInfo), reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list0.Add(val0);
-				} while(reader.TryReadFieldHeader(lastFieldNumber0));
+					list.Add(item);
+				} while(reader.TryReadFieldHeader(lastFieldNumber));
 				break;
 			}
 			default: {

@@ -57,9 +57,9 @@ public sealed partial class SocketSerializer : TypeModel
 			// Sub-messages are length-delimited (WireType.String). StartSubItem reserves the
 			// length prefix, and EndSubItem fills it in once the nested bytes are written.
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			SubItemToken subItemToken2 = ProtoWriter.StartSubItem(info, dest);
+			SubItemToken subItemToken = ProtoWriter.StartSubItem(info, dest);
 			Write(info, dest);
-			ProtoWriter.EndSubItem(subItemToken2, dest);
+			ProtoWriter.EndSubItem(subItemToken, dest);
 			}
 			// Extension data kept by Read is written after the known fields, so unknown fields
 			// survive a read-write round trip.
@@ -76,10 +76,9 @@ public sealed partial class SocketSerializer : TypeModel
 				// object. Fields absent from the later copy keep their earlier values.
 				global::protocol.LobbyRoomUnitInfo info = instance.info;
 				SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-				global::protocol.LobbyRoomUnitInfo info2 = Read(info, source);
+				global::protocol.LobbyRoomUnitInfo lobbyRoomUnitInfo = Read(info, source);
 				// EndSubItem checks that the nested read stopped exactly at the length boundary.
 				ProtoReader.EndSubItem(subItemToken, source);
-				global::protocol.LobbyRoomUnitInfo lobbyRoomUnitInfo = info2;
 				// The field is assigned only when the nested read produced an object.
 				if(lobbyRoomUnitInfo != null)
 				{
@@ -214,9 +213,9 @@ public sealed partial class SocketSerializer : TypeModel
 			foreach (global::protocol.MatchmakingMemberInfo item in list)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-				SubItemToken subItemToken2 = ProtoWriter.StartSubItem(item, dest);
+				SubItemToken subItemToken = ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
-				ProtoWriter.EndSubItem(subItemToken2, dest);
+				ProtoWriter.EndSubItem(subItemToken, dest);
 			}
 			}
 			string sync_server_host = instance.sync_server_host;
@@ -549,9 +548,9 @@ public sealed partial class SocketSerializer : TypeModel
 			if(designation != null)
 			{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			SubItemToken subItemToken2 = ProtoWriter.StartSubItem(designation, dest);
+			SubItemToken subItemToken = ProtoWriter.StartSubItem(designation, dest);
 			Write(designation, dest);
-			ProtoWriter.EndSubItem(subItemToken2, dest);
+			ProtoWriter.EndSubItem(subItemToken, dest);
 			}
 			int charm_level = instance.charm_level;
 			if(charm_level != 0)
@@ -578,9 +577,8 @@ public sealed partial class SocketSerializer : TypeModel
 				SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 				// The existing designation is passed in, so a repeated field 1 merges into it
 				// rather than replacing it.
-				global::protocol.DesignationInfo designation2 = Read(designation, source);
+				global::protocol.DesignationInfo designationInfo = Read(designation, source);
 				ProtoReader.EndSubItem(subItemToken, source);
-				global::protocol.DesignationInfo designationInfo = designation2;
 				if(designationInfo != null)
 				{
 					instance.designation = designationInfo;
