@@ -1,12 +1,12 @@
 public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Reads a BattleAddr, merging into __instance when one is passed in. Fields may arrive in any
+    /// Reads a BattleAddr, merging into obj when one is passed in. Fields may arrive in any
     /// order, and a field repeated on the wire overwrites the earlier value. A field absent from
     /// the wire leaves the current value untouched, so a zero or empty value the sender skipped
     /// does not reset a reused instance.
     /// </summary>
-    private static protocol.BattleAddr Read(protocol.BattleAddr __instance, ProtoBuf.ProtoReader reader)
+    private static protocol.BattleAddr Read(protocol.BattleAddr obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing length-prefixed
@@ -41,11 +41,11 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                                     // before any of its fields are filled. Every branch
                                                     // repeats this so that whichever field comes first
                                                     // creates the object.
-                                                    if (__instance == null)
+                                                    if (obj == null)
                                                     {
                                                         protocol.BattleAddr instance = new protocol.BattleAddr();
                                                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                        __instance = instance;
+                                                        obj = instance;
                                                     }
                                                     // Field 10 is read in zigzag form, so the sender
                                                     // must write it as WireType.SignedVariant. If one
@@ -53,215 +53,215 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                                     // as -1, and 5 decodes as -3.
                                                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                                                     long longValue = reader.ReadInt64();
-                                                    __instance.battle_room_id = longValue;
+                                                    obj.battle_room_id = longValue;
                                                     continue;
                                                 }
                                                 // Any other field number is copied into the
                                                 // instance's extension data rather than dropped.
                                                 // This also moves the reader past the field, and
                                                 // Write appends it back after the known fields.
-                                                if (__instance == null)
+                                                if (obj == null)
                                                 {
                                                     protocol.BattleAddr instance = new protocol.BattleAddr();
                                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                    __instance = instance;
+                                                    obj = instance;
                                                 }
-                                                reader.AppendExtensionData(__instance);
+                                                reader.AppendExtensionData(obj);
                                             }
                                             else
                                             {
-                                                if (__instance == null)
+                                                if (obj == null)
                                                 {
                                                     protocol.BattleAddr instance = new protocol.BattleAddr();
                                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                    __instance = instance;
+                                                    obj = instance;
                                                 }
                                                 // A null string leaves the current sync_area as it
                                                 // was.
                                                 text = reader.ReadString();
                                                 if (text != null)
                                                 {
-                                                    __instance.sync_area = text;
+                                                    obj.sync_area = text;
                                                 }
                                             }
                                         }
                                         else
                                         {
-                                            if (__instance == null)
+                                            if (obj == null)
                                             {
                                                 protocol.BattleAddr instance = new protocol.BattleAddr();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                __instance = instance;
+                                                obj = instance;
                                             }
                                             intValue = reader.ReadInt32();
-                                            __instance.server_id = intValue;
+                                            obj.server_id = intValue;
                                         }
                                     }
                                     else
                                     {
-                                        if (__instance == null)
+                                        if (obj == null)
                                         {
                                             protocol.BattleAddr instance = new protocol.BattleAddr();
                                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                            __instance = instance;
+                                            obj = instance;
                                         }
                                         intValue = reader.ReadInt32();
-                                        __instance.frame_rate = intValue;
+                                        obj.frame_rate = intValue;
                                     }
                                 }
                                 else
                                 {
-                                    if (__instance == null)
+                                    if (obj == null)
                                     {
                                         protocol.BattleAddr instance = new protocol.BattleAddr();
                                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                        __instance = instance;
+                                        obj = instance;
                                     }
                                     intValue = reader.ReadInt32();
-                                    __instance.matchmaking_id = intValue;
+                                    obj.matchmaking_id = intValue;
                                 }
                             }
                             else
                             {
-                                if (__instance == null)
+                                if (obj == null)
                                 {
                                     protocol.BattleAddr instance = new protocol.BattleAddr();
                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                    __instance = instance;
+                                    obj = instance;
                                 }
                                 intValue = reader.ReadInt32();
-                                __instance.sync_port = intValue;
+                                obj.sync_port = intValue;
                             }
                         }
                         else
                         {
-                            if (__instance == null)
+                            if (obj == null)
                             {
                                 protocol.BattleAddr instance = new protocol.BattleAddr();
                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                __instance = instance;
+                                obj = instance;
                             }
                             text = reader.ReadString();
                             if (text != null)
                             {
-                                __instance.sync_ip = text;
+                                obj.sync_ip = text;
                             }
                         }
                     }
                     else
                     {
-                        if (__instance == null)
+                        if (obj == null)
                         {
                             protocol.BattleAddr instance = new protocol.BattleAddr();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                            __instance = instance;
+                            obj = instance;
                         }
                         text = reader.ReadString();
                         if (text != null)
                         {
-                            __instance.key = text;
+                            obj.key = text;
                         }
                     }
                 }
                 else
                 {
-                    if (__instance == null)
+                    if (obj == null)
                     {
                         protocol.BattleAddr instance = new protocol.BattleAddr();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                        __instance = instance;
+                        obj = instance;
                     }
                     intValue = reader.ReadInt32();
-                    __instance.port = intValue;
+                    obj.port = intValue;
                 }
             }
             else
             {
-                if (__instance == null)
+                if (obj == null)
                 {
                     protocol.BattleAddr instance = new protocol.BattleAddr();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                    __instance = instance;
+                    obj = instance;
                 }
                 text = reader.ReadString();
                 if (text != null)
                 {
-                    __instance.ip = text;
+                    obj.ip = text;
                 }
             }
         }
-        // An empty message still yields a new instance, so passing null for __instance never
+        // An empty message still yields a new instance, so passing null for obj never
         // returns null.
-        if (__instance == null)
+        if (obj == null)
         {
             protocol.BattleAddr instance = new protocol.BattleAddr();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-            __instance = instance;
+            obj = instance;
         }
-        return __instance;
+        return obj;
     }
     /// <summary>
     /// Writes a BattleBuddyAttr. A field holding 0 is left out, so a reader cannot tell 0 from
     /// absent and keeps its own value. The int and long fields use plain Variant, where a negative
     /// value such as damage of -1 costs ten bytes and a value below 128 costs one.
     /// </summary>
-    private static void Write(protocol.BattleBuddyAttr __instance, ProtoBuf.ProtoWriter writer)
+    private static void Write(protocol.BattleBuddyAttr obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass throws here because this writer knows only
         // the base fields and would silently drop the rest.
-        if (__instance.GetType() != typeof(protocol.BattleBuddyAttr))
+        if (obj.GetType() != typeof(protocol.BattleBuddyAttr))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleBuddyAttr), __instance.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleBuddyAttr), obj.GetType());
         }
-        int templateId = __instance.template_id;
+        int templateId = obj.template_id;
         if (templateId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(templateId, writer);
         }
-        long normalAttack = __instance.normal_attack;
+        long normalAttack = obj.normal_attack;
         if (normalAttack != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(normalAttack, writer);
         }
-        long normalDefence = __instance.normal_defence;
+        long normalDefence = obj.normal_defence;
         if (normalDefence != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(normalDefence, writer);
         }
-        long life = __instance.life;
+        long life = obj.life;
         if (life != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(life, writer);
         }
-        long skillAttack = __instance.skill_attack;
+        long skillAttack = obj.skill_attack;
         if (skillAttack != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(skillAttack, writer);
         }
-        long skillDefence = __instance.skill_defence;
+        long skillDefence = obj.skill_defence;
         if (skillDefence != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(skillDefence, writer);
         }
-        long damage = __instance.damage;
+        long damage = obj.damage;
         if (damage != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(damage, writer);
         }
-        int gateId = __instance.gate_id;
+        int gateId = obj.gate_id;
         if (gateId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gateId, writer);
         }
-        long gateDamage = __instance.gate_damage;
+        long gateDamage = obj.gate_damage;
         if (gateDamage != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
@@ -269,14 +269,14 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept by Read are written after the known ones. Protobuf readers accept
         // fields in any order, so the moved position does not change how the message decodes.
-        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
-    /// Reads a BattleBuddyAttr, merging into __instance when one is passed in. The long fields are
+    /// Reads a BattleBuddyAttr, merging into obj when one is passed in. The long fields are
     /// read without a hint, which matches the plain Variant the writer uses. A zigzag-encoded
     /// sender would be decoded wrongly, for example 1 would be read as 1 instead of -1.
     /// </summary>
-    private static protocol.BattleBuddyAttr Read(protocol.BattleBuddyAttr __instance, ProtoBuf.ProtoReader reader)
+    private static protocol.BattleBuddyAttr Read(protocol.BattleBuddyAttr obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
@@ -301,176 +301,176 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                         {
                                             if (field != 9)
                                             {
-                                                if (__instance == null)
+                                                if (obj == null)
                                                 {
                                                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                    __instance = instance;
+                                                    obj = instance;
                                                 }
                                                 // Unknown field numbers go to extension data, which
                                                 // both keeps them for re-writing and advances the
                                                 // reader past them.
-                                                reader.AppendExtensionData(__instance);
+                                                reader.AppendExtensionData(obj);
                                             }
                                             else
                                             {
-                                                if (__instance == null)
+                                                if (obj == null)
                                                 {
                                                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                    __instance = instance;
+                                                    obj = instance;
                                                 }
                                                 // Field 9 is read without a hint, like the other
                                                 // longs, and only the last occurrence on the wire is
                                                 // kept.
                                                 longValue = reader.ReadInt64();
-                                                __instance.gate_damage = longValue;
+                                                obj.gate_damage = longValue;
                                             }
                                         }
                                         else
                                         {
-                                            if (__instance == null)
+                                            if (obj == null)
                                             {
                                                 protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                __instance = instance;
+                                                obj = instance;
                                             }
                                             intValue = reader.ReadInt32();
-                                            __instance.gate_id = intValue;
+                                            obj.gate_id = intValue;
                                         }
                                     }
                                     else
                                     {
-                                        if (__instance == null)
+                                        if (obj == null)
                                         {
                                             protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                            __instance = instance;
+                                            obj = instance;
                                         }
                                         longValue = reader.ReadInt64();
-                                        __instance.damage = longValue;
+                                        obj.damage = longValue;
                                     }
                                 }
                                 else
                                 {
-                                    if (__instance == null)
+                                    if (obj == null)
                                     {
                                         protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                        __instance = instance;
+                                        obj = instance;
                                     }
                                     longValue = reader.ReadInt64();
-                                    __instance.skill_defence = longValue;
+                                    obj.skill_defence = longValue;
                                 }
                             }
                             else
                             {
-                                if (__instance == null)
+                                if (obj == null)
                                 {
                                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                    __instance = instance;
+                                    obj = instance;
                                 }
                                 longValue = reader.ReadInt64();
-                                __instance.skill_attack = longValue;
+                                obj.skill_attack = longValue;
                             }
                         }
                         else
                         {
-                            if (__instance == null)
+                            if (obj == null)
                             {
                                 protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                __instance = instance;
+                                obj = instance;
                             }
                             longValue = reader.ReadInt64();
-                            __instance.life = longValue;
+                            obj.life = longValue;
                         }
                     }
                     else
                     {
-                        if (__instance == null)
+                        if (obj == null)
                         {
                             protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                            __instance = instance;
+                            obj = instance;
                         }
                         longValue = reader.ReadInt64();
-                        __instance.normal_defence = longValue;
+                        obj.normal_defence = longValue;
                     }
                 }
                 else
                 {
-                    if (__instance == null)
+                    if (obj == null)
                     {
                         protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                        __instance = instance;
+                        obj = instance;
                     }
                     longValue = reader.ReadInt64();
-                    __instance.normal_attack = longValue;
+                    obj.normal_attack = longValue;
                 }
             }
             else
             {
-                if (__instance == null)
+                if (obj == null)
                 {
                     protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                    __instance = instance;
+                    obj = instance;
                 }
                 intValue = reader.ReadInt32();
-                __instance.template_id = intValue;
+                obj.template_id = intValue;
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if (__instance == null)
+        if (obj == null)
         {
             protocol.BattleBuddyAttr instance = new protocol.BattleBuddyAttr();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-            __instance = instance;
+            obj = instance;
         }
-        return __instance;
+        return obj;
     }
     /// <summary>
     /// Writes a BattleBuddyItem. A cur_hp of 0 is not written, so when a reader merges into an
     /// existing item, that item keeps its previous cur_hp rather than dropping to 0. The same holds
     /// for the other two fields.
     /// </summary>
-    private static void Write(protocol.BattleBuddyItem __instance, ProtoBuf.ProtoWriter writer)
+    private static void Write(protocol.BattleBuddyItem obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted, and a subclass throws here instead of losing its extra
         // fields.
-        if (__instance.GetType() != typeof(protocol.BattleBuddyItem))
+        if (obj.GetType() != typeof(protocol.BattleBuddyItem))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleBuddyItem), __instance.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleBuddyItem), obj.GetType());
         }
-        int buddyTemplateId = __instance.buddy_template_Id;
+        int buddyTemplateId = obj.buddy_template_Id;
         if (buddyTemplateId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(buddyTemplateId, writer);
         }
-        int curHp = __instance.cur_hp;
+        int curHp = obj.cur_hp;
         if (curHp != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(curHp, writer);
         }
-        int maxHp = __instance.max_hp;
+        int maxHp = obj.max_hp;
         if (maxHp != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(maxHp, writer);
         }
         // Unknown fields kept by Read are written last, after fields 1 to 3.
-        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a BattleBuddyItem. Fields 1 to 3 are plain Variant int32s. A negative value the writer
     /// sent in ten bytes is truncated back to 32 bits here, so it comes back with the same value.
     /// </summary>
-    private static protocol.BattleBuddyItem Read(protocol.BattleBuddyItem __instance, ProtoBuf.ProtoReader reader)
+    private static protocol.BattleBuddyItem Read(protocol.BattleBuddyItem obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
@@ -482,93 +482,93 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 {
                     if (field != 3)
                     {
-                        if (__instance == null)
+                        if (obj == null)
                         {
                             protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                            __instance = instance;
+                            obj = instance;
                         }
                         // Unknown field numbers are stored as extension data and written back by
                         // Write.
-                        reader.AppendExtensionData(__instance);
+                        reader.AppendExtensionData(obj);
                     }
                     else
                     {
-                        if (__instance == null)
+                        if (obj == null)
                         {
                             protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                            __instance = instance;
+                            obj = instance;
                         }
                         intValue = reader.ReadInt32();
-                        __instance.max_hp = intValue;
+                        obj.max_hp = intValue;
                     }
                 }
                 else
                 {
-                    if (__instance == null)
+                    if (obj == null)
                     {
                         protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                        __instance = instance;
+                        obj = instance;
                     }
                     intValue = reader.ReadInt32();
-                    __instance.cur_hp = intValue;
+                    obj.cur_hp = intValue;
                 }
             }
             else
             {
-                if (__instance == null)
+                if (obj == null)
                 {
                     protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                    __instance = instance;
+                    obj = instance;
                 }
                 int templateId = reader.ReadInt32();
-                __instance.buddy_template_Id = templateId;
+                obj.buddy_template_Id = templateId;
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if (__instance == null)
+        if (obj == null)
         {
             protocol.BattleBuddyItem instance = new protocol.BattleBuddyItem();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-            __instance = instance;
+            obj = instance;
         }
-        return __instance;
+        return obj;
     }
     /// <summary>
     /// Writes a BattleCommonLog. A null common_action and "" are both left out, so a reader cannot
     /// tell them apart and keeps whatever common_action it already holds. A times value of 0 is
     /// likewise omitted.
     /// </summary>
-    private static void Write(protocol.BattleCommonLog __instance, ProtoBuf.ProtoWriter writer)
+    private static void Write(protocol.BattleCommonLog obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. The nested Write calls in BattleLog reach this check,
         // so a null list element fails here on GetType.
-        if (__instance.GetType() != typeof(protocol.BattleCommonLog))
+        if (obj.GetType() != typeof(protocol.BattleCommonLog))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleCommonLog), __instance.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleCommonLog), obj.GetType());
         }
-        string text = __instance.common_action;
+        string text = obj.common_action;
         if (text != null && text != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        int times = __instance.times;
+        int times = obj.times;
         if (times != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(times, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
-    /// Reads a BattleCommonLog, merging into __instance when one is passed in. When it is reached
+    /// Reads a BattleCommonLog, merging into obj when one is passed in. When it is reached
     /// from a BattleLog list, the loop stops at the end of that element's length prefix.
     /// </summary>
-    private static protocol.BattleCommonLog Read(protocol.BattleCommonLog __instance, ProtoBuf.ProtoReader reader)
+    private static protocol.BattleCommonLog Read(protocol.BattleCommonLog obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
@@ -577,65 +577,65 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             {
                 if (field != 2)
                 {
-                    if (__instance == null)
+                    if (obj == null)
                     {
                         protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                        __instance = instance;
+                        obj = instance;
                     }
                     // Unknown field numbers are stored as extension data and written back by
                     // Write.
-                    reader.AppendExtensionData(__instance);
+                    reader.AppendExtensionData(obj);
                 }
                 else
                 {
-                    if (__instance == null)
+                    if (obj == null)
                     {
                         protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                        __instance = instance;
+                        obj = instance;
                     }
                     int times = reader.ReadInt32();
-                    __instance.times = times;
+                    obj.times = times;
                 }
             }
             else
             {
-                if (__instance == null)
+                if (obj == null)
                 {
                     protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                    __instance = instance;
+                    obj = instance;
                 }
                 string text = reader.ReadString();
                 // A null string leaves the current common_action as it was.
                 if (text != null)
                 {
-                    __instance.common_action = text;
+                    obj.common_action = text;
                 }
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if (__instance == null)
+        if (obj == null)
         {
             protocol.BattleCommonLog instance = new protocol.BattleCommonLog();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-            __instance = instance;
+            obj = instance;
         }
-        return __instance;
+        return obj;
     }
     /// <summary>
     /// Writes a BattleEnv. Field 1 is zigzag-encoded and every other scalar is plain Variant. For
     /// example, a user_id of -1 goes out as the one-byte varint 1 and 5 as 10, whereas a cur_score
     /// of -1 costs ten bytes. Zero-valued scalars are left out.
     /// </summary>
-    private static void Write(protocol.BattleEnv __instance, ProtoBuf.ProtoWriter writer)
+    private static void Write(protocol.BattleEnv obj, ProtoBuf.ProtoWriter writer)
     {
-        if (__instance.GetType() != typeof(protocol.BattleEnv))
+        if (obj.GetType() != typeof(protocol.BattleEnv))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleEnv), __instance.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleEnv), obj.GetType());
         }
-        long userId = __instance.user_id;
+        long userId = obj.user_id;
         if (userId != 0)
         {
             // This must match the SignedVariant hint in Read. Changing only one side turns a
@@ -643,31 +643,31 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
         }
-        int curDiamond = __instance.cur_diamond;
+        int curDiamond = obj.cur_diamond;
         if (curDiamond != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(curDiamond, writer);
         }
-        int curFuhuobi = __instance.cur_fuhuobi;
+        int curFuhuobi = obj.cur_fuhuobi;
         if (curFuhuobi != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(curFuhuobi, writer);
         }
-        int curReviveTimes = __instance.cur_revive_times;
+        int curReviveTimes = obj.cur_revive_times;
         if (curReviveTimes != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(curReviveTimes, writer);
         }
-        int curScore = __instance.cur_score;
+        int curScore = obj.cur_score;
         if (curScore != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(curScore, writer);
         }
-        int bossCurBedamage = __instance.boss_cur_bedamage;
+        int bossCurBedamage = obj.boss_cur_bedamage;
         if (bossCurBedamage != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
@@ -676,7 +676,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         // Each element gets its own field-7 header, which is the unpacked form. Zero entries are
         // still written, unlike the scalar fields. A null list and an empty list both write
         // nothing, so the reader cannot tell them apart.
-        System.Collections.Generic.List<int> diamonds = __instance.diamonds;
+        System.Collections.Generic.List<int> diamonds = obj.diamonds;
         if (diamonds != null)
         {
             System.Collections.Generic.List<int>.Enumerator enumerator = diamonds.GetEnumerator();
@@ -688,13 +688,13 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // Unknown fields kept by Read are written last, after the diamonds entries.
-        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
-    /// Reads a BattleEnv, merging into __instance when one is passed in. Scalars follow a
+    /// Reads a BattleEnv, merging into obj when one is passed in. Scalars follow a
     /// last-occurrence-wins rule, and the field 7 entries are collected into a list in wire order.
     /// </summary>
-    private static protocol.BattleEnv Read(protocol.BattleEnv __instance, ProtoBuf.ProtoReader reader)
+    private static protocol.BattleEnv Read(protocol.BattleEnv obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
@@ -714,26 +714,26 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                 {
                                     if (field != 7)
                                     {
-                                        if (__instance == null)
+                                        if (obj == null)
                                         {
                                             protocol.BattleEnv instance = new protocol.BattleEnv();
                                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                            __instance = instance;
+                                            obj = instance;
                                         }
-                                        reader.AppendExtensionData(__instance);
+                                        reader.AppendExtensionData(obj);
                                     }
                                     else
                                     {
-                                        if (__instance == null)
+                                        if (obj == null)
                                         {
                                             protocol.BattleEnv instance = new protocol.BattleEnv();
                                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                            __instance = instance;
+                                            obj = instance;
                                         }
                                         // Field 7 is accepted in both repeated forms: packed, as
                                         // one length-delimited block of varints, and unpacked, as
                                         // one header per value.
-                                        System.Collections.Generic.List<int> list = __instance.diamonds;
+                                        System.Collections.Generic.List<int> list = obj.diamonds;
                                         if (list == null)
                                         {
                                             list = new System.Collections.Generic.List<int>();
@@ -772,156 +772,156 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                    if (__instance == null)
+                                    if (obj == null)
                                     {
                                         protocol.BattleEnv instance = new protocol.BattleEnv();
                                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                        __instance = instance;
+                                        obj = instance;
                                     }
                                     intValue = reader.ReadInt32();
-                                    __instance.boss_cur_bedamage = intValue;
+                                    obj.boss_cur_bedamage = intValue;
                                 }
                             }
                             else
                             {
-                                if (__instance == null)
+                                if (obj == null)
                                 {
                                     protocol.BattleEnv instance = new protocol.BattleEnv();
                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                    __instance = instance;
+                                    obj = instance;
                                 }
                                 intValue = reader.ReadInt32();
-                                __instance.cur_score = intValue;
+                                obj.cur_score = intValue;
                             }
                         }
                         else
                         {
-                            if (__instance == null)
+                            if (obj == null)
                             {
                                 protocol.BattleEnv instance = new protocol.BattleEnv();
                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                __instance = instance;
+                                obj = instance;
                             }
                             intValue = reader.ReadInt32();
-                            __instance.cur_revive_times = intValue;
+                            obj.cur_revive_times = intValue;
                         }
                     }
                     else
                     {
-                        if (__instance == null)
+                        if (obj == null)
                         {
                             protocol.BattleEnv instance = new protocol.BattleEnv();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                            __instance = instance;
+                            obj = instance;
                         }
                         intValue = reader.ReadInt32();
-                        __instance.cur_fuhuobi = intValue;
+                        obj.cur_fuhuobi = intValue;
                     }
                 }
                 else
                 {
-                    if (__instance == null)
+                    if (obj == null)
                     {
                         protocol.BattleEnv instance = new protocol.BattleEnv();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                        __instance = instance;
+                        obj = instance;
                     }
                     intValue = reader.ReadInt32();
-                    __instance.cur_diamond = intValue;
+                    obj.cur_diamond = intValue;
                 }
             }
             else
             {
-                if (__instance == null)
+                if (obj == null)
                 {
                     protocol.BattleEnv instance = new protocol.BattleEnv();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                    __instance = instance;
+                    obj = instance;
                 }
                 // The zigzag hint matches the SignedVariant header the writer puts on field 1. A
                 // plain varint 1 would otherwise decode as -1.
                 reader.Hint(ProtoBuf.WireType.SignedVariant);
                 long userId = reader.ReadInt64();
-                __instance.user_id = userId;
+                obj.user_id = userId;
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if (__instance == null)
+        if (obj == null)
         {
             protocol.BattleEnv instance = new protocol.BattleEnv();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-            __instance = instance;
+            obj = instance;
         }
-        return __instance;
+        return obj;
     }
     /// <summary>
     /// Writes a BattleInfo. A null ipaddr and "" are both left out, and so is any int field equal
     /// to 0. A reader therefore keeps its own value for a port or gate_port of 0.
     /// </summary>
-    private static void Write(protocol.BattleInfo __instance, ProtoBuf.ProtoWriter writer)
+    private static void Write(protocol.BattleInfo obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted, and a subclass throws here instead of losing its extra
         // fields.
-        if (__instance.GetType() != typeof(protocol.BattleInfo))
+        if (obj.GetType() != typeof(protocol.BattleInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleInfo), __instance.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleInfo), obj.GetType());
         }
-        int groupId = __instance.groupid;
+        int groupId = obj.groupid;
         if (groupId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(groupId, writer);
         }
-        int copyId = __instance.copyid;
+        int copyId = obj.copyid;
         if (copyId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
         }
-        string text = __instance.ipaddr;
+        string text = obj.ipaddr;
         if (text != null && text != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        int port = __instance.port;
+        int port = obj.port;
         if (port != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(port, writer);
         }
-        int sceneId = __instance.sceneid;
+        int sceneId = obj.sceneid;
         if (sceneId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
         }
-        int gatePort = __instance.gate_port;
+        int gatePort = obj.gate_port;
         if (gatePort != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gatePort, writer);
         }
-        int battleServerId = __instance.battle_server_id;
+        int battleServerId = obj.battle_server_id;
         if (battleServerId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(battleServerId, writer);
         }
-        int copyLevel = __instance.copylevel;
+        int copyLevel = obj.copylevel;
         if (copyLevel != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(copyLevel, writer);
         }
         // Unknown fields kept by Read are written after fields 1 to 8.
-        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
-    /// Reads a BattleInfo, merging into __instance when one is passed in. Fields may arrive in any
+    /// Reads a BattleInfo, merging into obj when one is passed in. Fields may arrive in any
     /// order, and the last occurrence of each wins.
     /// </summary>
-    private static protocol.BattleInfo Read(protocol.BattleInfo __instance, ProtoBuf.ProtoReader reader)
+    private static protocol.BattleInfo Read(protocol.BattleInfo obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
@@ -943,139 +943,139 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                                     {
                                         if (field != 8)
                                         {
-                                            if (__instance == null)
+                                            if (obj == null)
                                             {
                                                 protocol.BattleInfo instance = new protocol.BattleInfo();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                __instance = instance;
+                                                obj = instance;
                                             }
                                             // Unknown field numbers are stored as extension data
                                             // and written back by Write.
-                                            reader.AppendExtensionData(__instance);
+                                            reader.AppendExtensionData(obj);
                                         }
                                         else
                                         {
-                                            if (__instance == null)
+                                            if (obj == null)
                                             {
                                                 protocol.BattleInfo instance = new protocol.BattleInfo();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                                __instance = instance;
+                                                obj = instance;
                                             }
                                             intValue = reader.ReadInt32();
-                                            __instance.copylevel = intValue;
+                                            obj.copylevel = intValue;
                                         }
                                     }
                                     else
                                     {
-                                        if (__instance == null)
+                                        if (obj == null)
                                         {
                                             protocol.BattleInfo instance = new protocol.BattleInfo();
                                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                            __instance = instance;
+                                            obj = instance;
                                         }
                                         intValue = reader.ReadInt32();
-                                        __instance.battle_server_id = intValue;
+                                        obj.battle_server_id = intValue;
                                     }
                                 }
                                 else
                                 {
-                                    if (__instance == null)
+                                    if (obj == null)
                                     {
                                         protocol.BattleInfo instance = new protocol.BattleInfo();
                                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                        __instance = instance;
+                                        obj = instance;
                                     }
                                     intValue = reader.ReadInt32();
-                                    __instance.gate_port = intValue;
+                                    obj.gate_port = intValue;
                                 }
                             }
                             else
                             {
-                                if (__instance == null)
+                                if (obj == null)
                                 {
                                     protocol.BattleInfo instance = new protocol.BattleInfo();
                                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                    __instance = instance;
+                                    obj = instance;
                                 }
                                 intValue = reader.ReadInt32();
-                                __instance.sceneid = intValue;
+                                obj.sceneid = intValue;
                             }
                         }
                         else
                         {
-                            if (__instance == null)
+                            if (obj == null)
                             {
                                 protocol.BattleInfo instance = new protocol.BattleInfo();
                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                                __instance = instance;
+                                obj = instance;
                             }
                             intValue = reader.ReadInt32();
-                            __instance.port = intValue;
+                            obj.port = intValue;
                         }
                     }
                     else
                     {
-                        if (__instance == null)
+                        if (obj == null)
                         {
                             protocol.BattleInfo instance = new protocol.BattleInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                            __instance = instance;
+                            obj = instance;
                         }
                         string text = reader.ReadString();
                         // A null string leaves the current ipaddr as it was.
                         if (text != null)
                         {
-                            __instance.ipaddr = text;
+                            obj.ipaddr = text;
                         }
                     }
                 }
                 else
                 {
-                    if (__instance == null)
+                    if (obj == null)
                     {
                         protocol.BattleInfo instance = new protocol.BattleInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                        __instance = instance;
+                        obj = instance;
                     }
                     intValue = reader.ReadInt32();
-                    __instance.copyid = intValue;
+                    obj.copyid = intValue;
                 }
             }
             else
             {
-                if (__instance == null)
+                if (obj == null)
                 {
                     protocol.BattleInfo instance = new protocol.BattleInfo();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
-                    __instance = instance;
+                    obj = instance;
                 }
                 int groupId = reader.ReadInt32();
-                __instance.groupid = groupId;
+                obj.groupid = groupId;
             }
         }
         // An empty message still yields a new instance, so passing null never returns null.
-        if (__instance == null)
+        if (obj == null)
         {
             protocol.BattleInfo instance = new protocol.BattleInfo();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
-            __instance = instance;
+            obj = instance;
         }
-        return __instance;
+        return obj;
     }
     /// <summary>
     /// Writes a BattleLog. Each nested message is written as a length-prefixed sub-item under
     /// WireType.String. Lists are written in field order 1 to 7 and then the single logInfo, and
     /// the reader accepts them in any order.
     /// </summary>
-    private static void Write(protocol.BattleLog __instance, ProtoBuf.ProtoWriter writer)
+    private static void Write(protocol.BattleLog obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted, and a subclass throws here instead of losing its extra
         // fields.
-        if (__instance.GetType() != typeof(protocol.BattleLog))
+        if (obj.GetType() != typeof(protocol.BattleLog))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleLog), __instance.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.BattleLog), obj.GetType());
         }
-        System.Collections.Generic.List<protocol.BattleSkillLog> battle_skill_log = __instance.battle_skill_log;
+        System.Collections.Generic.List<protocol.BattleSkillLog> battle_skill_log = obj.battle_skill_log;
         // One token variable serves every nested item because each StartSubItem is closed by its
         // EndSubItem before the next one opens. Leaving a pair unclosed would corrupt the length
         // prefix of the enclosing message.
@@ -1098,7 +1098,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         }
         // Elements of this list must not be null, because the nested Write begins with GetType on
         // the element.
-        System.Collections.Generic.List<protocol.BattleCommonLog> battle_common_log = __instance.battle_common_log;
+        System.Collections.Generic.List<protocol.BattleCommonLog> battle_common_log = obj.battle_common_log;
         if (battle_common_log != null)
         {
             System.Collections.Generic.List<protocol.BattleCommonLog>.Enumerator commonLogEnumerator = battle_common_log.GetEnumerator();
@@ -1115,7 +1115,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         }
         // Elements of this list must not be null, because the nested Write begins with GetType on
         // the element. A stat of 0 inside an element is omitted by that Write.
-        System.Collections.Generic.List<protocol.BattleBuddyAttr> battle_buddy_attr = __instance.battle_buddy_attr;
+        System.Collections.Generic.List<protocol.BattleBuddyAttr> battle_buddy_attr = obj.battle_buddy_attr;
         if (battle_buddy_attr != null)
         {
             System.Collections.Generic.List<protocol.BattleBuddyAttr>.Enumerator buddyAttrEnumerator = battle_buddy_attr.GetEnumerator();
@@ -1130,7 +1130,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Collections.Generic.List<protocol.Moba3v3Log> moba3v3_log = __instance.moba3v3_log;
+        System.Collections.Generic.List<protocol.Moba3v3Log> moba3v3_log = obj.moba3v3_log;
         if (moba3v3_log != null)
         {
             System.Collections.Generic.List<protocol.Moba3v3Log>.Enumerator mobaLogEnumerator = moba3v3_log.GetEnumerator();
@@ -1145,7 +1145,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         }
         // These ints are written unpacked, with a field-5 header per entry. Zero entries are kept,
         // while a negative camp value costs ten bytes as a plain varint.
-        System.Collections.Generic.List<int> dead_camp_list = __instance.dead_camp_list;
+        System.Collections.Generic.List<int> dead_camp_list = obj.dead_camp_list;
         if (dead_camp_list != null)
         {
             System.Collections.Generic.List<int>.Enumerator deadCampEnumerator = dead_camp_list.GetEnumerator();
@@ -1156,7 +1156,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(deadCamp, writer);
             }
         }
-        System.Collections.Generic.List<protocol.BeHurtSkillLog> be_hurt_skills = __instance.be_hurt_skills;
+        System.Collections.Generic.List<protocol.BeHurtSkillLog> be_hurt_skills = obj.be_hurt_skills;
         if (be_hurt_skills != null)
         {
             System.Collections.Generic.List<protocol.BeHurtSkillLog>.Enumerator beHurtEnumerator = be_hurt_skills.GetEnumerator();
@@ -1171,7 +1171,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Collections.Generic.List<protocol.PredictDataLog> predictDataLog = __instance.predictDataLog;
+        System.Collections.Generic.List<protocol.PredictDataLog> predictDataLog = obj.predictDataLog;
         if (predictDataLog != null)
         {
             System.Collections.Generic.List<protocol.PredictDataLog>.Enumerator predictEnumerator = predictDataLog.GetEnumerator();
@@ -1188,7 +1188,7 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
         }
         // This is a single nested message rather than a list. Field 8 is written at most once, and
         // only when logInfo is not null.
-        protocol.CopyInfoLog logInfo = __instance.logInfo;
+        protocol.CopyInfoLog logInfo = obj.logInfo;
         if (logInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
@@ -1197,6 +1197,6 @@ public sealed partial class SocketSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields kept by Read are written last, after field 8.
-        ProtoBuf.ProtoWriter.AppendExtensionData(__instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
