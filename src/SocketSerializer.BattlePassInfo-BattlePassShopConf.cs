@@ -25,58 +25,48 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 1:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    var value__ = reader.ReadInt32();
-                    instance.id = value__;
+                    instance.id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.activity_id = value__;
+                    instance.activity_id = reader.ReadInt32();
                     break;
                 case 3:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.level = value__;
+                    instance.level = reader.ReadInt32();
                     break;
                 case 4:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.exp = value__;
+                    instance.exp = reader.ReadInt32();
                     break;
                 case 5:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.quality = value__;
+                    instance.quality = reader.ReadInt32();
                     break;
                 case 6:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.common_reward_level = value__;
+                    instance.common_reward_level = reader.ReadInt32();
                     break;
                 case 7:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.extra_reward_level = value__;
+                    instance.extra_reward_level = reader.ReadInt32();
                     break;
                 case 8:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.refresh_count = value__;
+                    instance.refresh_count = reader.ReadInt32();
                     break;
                 case 9:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.last_week_remain_exp = value__;
+                    instance.last_week_remain_exp = reader.ReadInt32();
                     break;
                 case 10:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.week_total_exp = value__;
+                    instance.week_total_exp = reader.ReadInt32();
                     break;
                 case 12:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    var longList__ = instance.like_player_ids;
-                    if (longList__ == null) longList__ = new List<long>();
+                    var playerIds = instance.like_player_ids;
+                    if (playerIds == null) playerIds = new List<long>();
                     int fieldNumber;
                     // Field 12 is accepted packed or unpacked. Packed uses wire type String: one
                     // header, a length, then back-to-back varints. For the values 1 and 300 that
@@ -90,7 +80,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // field for the outer loop.
                         do
                         {
-                            longList__.Add(reader.ReadInt64());
+                            playerIds.Add(reader.ReadInt64());
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else
@@ -99,7 +89,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // Reads varints until the packed block's declared length is used up, so a
                         // zero-length block adds nothing.
                         while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                            longList__.Add(reader.ReadInt64());
+                            playerIds.Add(reader.ReadInt64());
                         // Must pair with the StartSubItem above. It returns the reader to the
                         // enclosing message's bounds before the next header is read.
                         ProtoReader.EndSubItem(token, reader);
@@ -107,49 +97,46 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 13:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    var list__ = instance.buy_infos;
-                    if (list__ == null) list__ = new List<global::protocol.PropMap>();
+                    var list = instance.buy_infos;
+                    if (list == null) list = new List<global::protocol.PropMap>();
                     fieldNumber = reader.FieldNumber;
                     // Each element is its own length-delimited record under the same field number.
                     // The loop takes a run of them, and a later non-adjacent occurrence comes back
                     // into this case and appends more.
                     do
                     {
-                        var tmp = list__;
                         var token = ProtoReader.StartSubItem(reader);
                         // Passing default builds every element from a fresh object, so elements
                         // never merge into one another.
                         var newItem = Read(default(global::protocol.PropMap), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tmp.Add(newItem);
+                        list.Add(newItem);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 case 14:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    list__ = instance.level_buy_infos;
-                    if (list__ == null) list__ = new List<global::protocol.PropMap>();
+                    list = instance.level_buy_infos;
+                    if (list == null) list = new List<global::protocol.PropMap>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var tmp = list__;
                         var token = ProtoReader.StartSubItem(reader);
                         var newItem = Read(default(global::protocol.PropMap), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tmp.Add(newItem);
+                        list.Add(newItem);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 case 15:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo(); ProtoReader.NoteObject(instance, reader); }
-                    var list__2 = instance.tasks;
-                    if (list__2 == null) list__2 = new List<global::protocol.BattlePassInfo.Task>();
+                    var tasks = instance.tasks;
+                    if (tasks == null) tasks = new List<global::protocol.BattlePassInfo.Task>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var tmp = list__2;
                         var token = ProtoReader.StartSubItem(reader);
                         var newItem = Read(default(global::protocol.BattlePassInfo.Task), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tmp.Add(newItem);
+                        tasks.Add(newItem);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
             }
@@ -218,8 +205,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 4:
                     if (instance == null) { instance = new global::protocol.BattlePassInfo.Task(); ProtoReader.NoteObject(instance, reader); }
-                    var value__ = reader.ReadInt32();
-                    instance.finish_count = value__;
+                    instance.finish_count = reader.ReadInt32();
                     break;
             }
         }
@@ -247,8 +233,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // them apart.
         if (items != null)
         {
-            var tmp = items;
-            foreach (var subItem in tmp)
+            foreach (var subItem in items)
             {
                 // Message elements are always written unpacked: a header per element, each
                 // followed by its own length prefix.
@@ -277,21 +262,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 1:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf(); ProtoReader.NoteObject(instance, reader); }
-                    var value__ = reader.ReadInt32();
-                    instance.buy_id = value__;
+                    instance.buy_id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf(); ProtoReader.NoteObject(instance, reader); }
-                    var list__ = instance.items;
-                    if (list__ == null) list__ = new List<global::protocol.BattlePassLevelBuyConf.Item>();
+                    var list = instance.items;
+                    if (list == null) list = new List<global::protocol.BattlePassLevelBuyConf.Item>();
                     var fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var tmp = list__;
                         var token = ProtoReader.StartSubItem(reader);
                         var newItem = Read(default(global::protocol.BattlePassLevelBuyConf.Item), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tmp.Add(newItem);
+                        list.Add(newItem);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
             }
@@ -363,34 +346,29 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 1:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    var value__ = reader.ReadInt32();
-                    instance.level = value__;
+                    instance.level = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.discount_buy_count = value__;
+                    instance.discount_buy_count = reader.ReadInt32();
                     break;
                 case 3:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.consume_item_id = value__;
+                    instance.consume_item_id = reader.ReadInt32();
                     break;
                 case 4:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.consume_item_count = value__;
+                    instance.consume_item_count = reader.ReadInt32();
                     break;
                 case 5:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.consume_item_discount = value__;
+                    instance.consume_item_discount = reader.ReadInt32();
                     break;
                 case 6:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelBuyConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    var value_ = reader.ReadString();
+                    var text = reader.ReadString();
                     // Only a non-null result replaces the current description.
-                    if (value_ != null) instance.discount_desc = value_;
+                    if (text != null) instance.discount_desc = text;
                     break;
             }
         }
@@ -415,8 +393,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         var items = instance.items;
         if (items != null)
         {
-            var tmp = items;
-            foreach (var subItem in tmp)
+            foreach (var subItem in items)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(subItem, writer);
@@ -443,21 +420,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 1:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelRewardConf(); ProtoReader.NoteObject(instance, reader); }
-                    var value__ = reader.ReadInt32();
-                    instance.reward_id = value__;
+                    instance.reward_id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelRewardConf(); ProtoReader.NoteObject(instance, reader); }
-                    var list__ = instance.items;
-                    if (list__ == null) list__ = new List<global::protocol.BattlePassLevelRewardConf.Item>();
+                    var list = instance.items;
+                    if (list == null) list = new List<global::protocol.BattlePassLevelRewardConf.Item>();
                     var fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var tmp = list__;
                         var token = ProtoReader.StartSubItem(reader);
                         var newItem = Read(default(global::protocol.BattlePassLevelRewardConf.Item), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tmp.Add(newItem);
+                        list.Add(newItem);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
             }
@@ -528,28 +503,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 1:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelRewardConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    var value__ = reader.ReadInt32();
-                    instance.level = value__;
+                    instance.level = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelRewardConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    var value_ = reader.ReadString();
-                    if (value_ != null) instance.common_reward = value_;
+                    var text = reader.ReadString();
+                    if (text != null) instance.common_reward = text;
                     break;
                 case 3:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelRewardConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    value_ = reader.ReadString();
-                    if (value_ != null) instance.extra_reward = value_;
+                    text = reader.ReadString();
+                    if (text != null) instance.extra_reward = text;
                     break;
                 case 4:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelRewardConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.is_highlight = value__;
+                    instance.is_highlight = reader.ReadInt32();
                     break;
                 case 5:
                     if (instance == null) { instance = new global::protocol.BattlePassLevelRewardConf.Item(); ProtoReader.NoteObject(instance, reader); }
-                    value__ = reader.ReadInt32();
-                    instance.is_show = value__;
+                    instance.is_show = reader.ReadInt32();
                     break;
             }
         }
@@ -575,8 +547,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         var items = instance.items;
         if (items != null)
         {
-            var tmp = items;
-            foreach (var subItem in tmp)
+            foreach (var subItem in items)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(subItem, writer);
@@ -603,21 +574,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 1:
                     if (instance == null) { instance = new global::protocol.BattlePassShopConf(); ProtoReader.NoteObject(instance, reader); }
-                    var value__ = reader.ReadInt32();
-                    instance.shop_id = value__;
+                    instance.shop_id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new global::protocol.BattlePassShopConf(); ProtoReader.NoteObject(instance, reader); }
-                    var list__ = instance.items;
-                    if (list__ == null) list__ = new List<global::protocol.BattlePassShopConf.Item>();
+                    var list = instance.items;
+                    if (list == null) list = new List<global::protocol.BattlePassShopConf.Item>();
                     var fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var tmp = list__;
                         var token = ProtoReader.StartSubItem(reader);
                         var newItem = Read(default(global::protocol.BattlePassShopConf.Item), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tmp.Add(newItem);
+                        list.Add(newItem);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
             }
