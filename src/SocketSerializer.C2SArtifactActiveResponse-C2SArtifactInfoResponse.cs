@@ -66,11 +66,11 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactActiveResponse __pb__tmp = new protocol.C2SArtifactActiveResponse();
+					C2SArtifactActiveResponse created = new protocol.C2SArtifactActiveResponse();
 					// The new instance is registered with the reader before any fields are filled
 					// in, so later references seen by the reader can resolve to this object.
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -78,9 +78,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactActiveResponse __pb__tmp = new protocol.C2SArtifactActiveResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactActiveResponse created = new protocol.C2SArtifactActiveResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.ArtifactInfo tmp;
 					// The current value is passed in so a repeated field 1 merges into the same
@@ -103,9 +103,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactActiveResponse __pb__tmp = new protocol.C2SArtifactActiveResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactActiveResponse created = new protocol.C2SArtifactActiveResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.PlayerProfile tmp;
 					tmp = obj.profile;
@@ -124,9 +124,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactActiveResponse __pb__tmp = new protocol.C2SArtifactActiveResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactActiveResponse created = new protocol.C2SArtifactActiveResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.MatrixInfo tmp;
 					tmp = obj.matrix;
@@ -147,9 +147,9 @@ public sealed partial class SocketSerializer : TypeModel
 		// receive null for an empty payload.
 		if(obj == null)
 		{
-			C2SArtifactActiveResponse __pb__tmp = new protocol.C2SArtifactActiveResponse();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactActiveResponse created = new protocol.C2SArtifactActiveResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -180,9 +180,9 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactBuyRequest __pb__tmp = new protocol.C2SArtifactBuyRequest();
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					C2SArtifactBuyRequest created = new protocol.C2SArtifactBuyRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -190,9 +190,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactBuyRequest __pb__tmp = new protocol.C2SArtifactBuyRequest();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactBuyRequest created = new protocol.C2SArtifactBuyRequest();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// If field 1 appears more than once, the last value wins.
 					obj.count = reader.ReadInt32();
@@ -202,9 +202,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if(obj == null)
 		{
-			C2SArtifactBuyRequest __pb__tmp = new protocol.C2SArtifactBuyRequest();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactBuyRequest created = new protocol.C2SArtifactBuyRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -262,9 +262,9 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactBuyResponse __pb__tmp = new protocol.C2SArtifactBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					C2SArtifactBuyResponse created = new protocol.C2SArtifactBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -272,9 +272,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactBuyResponse __pb__tmp = new protocol.C2SArtifactBuyResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactBuyResponse created = new protocol.C2SArtifactBuyResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.PlayerProfile tmp;
 					tmp = obj.profile;
@@ -293,9 +293,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactBuyResponse __pb__tmp = new protocol.C2SArtifactBuyResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactBuyResponse created = new protocol.C2SArtifactBuyResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.ItemChangeInfo tmp;
 					tmp = obj.itemchange;
@@ -314,9 +314,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactBuyResponse __pb__tmp = new protocol.C2SArtifactBuyResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactBuyResponse created = new protocol.C2SArtifactBuyResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					System.Collections.Generic.List<protocol.PrizeShowItem> list;
 					list = obj.prize_show_item;
@@ -343,9 +343,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if(obj == null)
 		{
-			C2SArtifactBuyResponse __pb__tmp = new protocol.C2SArtifactBuyResponse();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactBuyResponse created = new protocol.C2SArtifactBuyResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -373,9 +373,9 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactCombieRequest __pb__tmp = new protocol.C2SArtifactCombieRequest();
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					C2SArtifactCombieRequest created = new protocol.C2SArtifactCombieRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -383,9 +383,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactCombieRequest __pb__tmp = new protocol.C2SArtifactCombieRequest();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactCombieRequest created = new protocol.C2SArtifactCombieRequest();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.id = reader.ReadInt32();
 					break;
@@ -394,9 +394,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if(obj == null)
 		{
-			C2SArtifactCombieRequest __pb__tmp = new protocol.C2SArtifactCombieRequest();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactCombieRequest created = new protocol.C2SArtifactCombieRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -461,9 +461,9 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactCombieResponse __pb__tmp = new protocol.C2SArtifactCombieResponse();
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					C2SArtifactCombieResponse created = new protocol.C2SArtifactCombieResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -471,9 +471,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactCombieResponse __pb__tmp = new protocol.C2SArtifactCombieResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactCombieResponse created = new protocol.C2SArtifactCombieResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.ArtifactInfo tmp;
 					tmp = obj.artifact;
@@ -492,9 +492,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactCombieResponse __pb__tmp = new protocol.C2SArtifactCombieResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactCombieResponse created = new protocol.C2SArtifactCombieResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.PlayerProfile tmp;
 					tmp = obj.profile;
@@ -513,9 +513,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactCombieResponse __pb__tmp = new protocol.C2SArtifactCombieResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactCombieResponse created = new protocol.C2SArtifactCombieResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.ItemChangeInfo tmp;
 					tmp = obj.itemchange;
@@ -534,9 +534,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactCombieResponse __pb__tmp = new protocol.C2SArtifactCombieResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactCombieResponse created = new protocol.C2SArtifactCombieResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					System.Collections.Generic.List<protocol.PrizeShowItem> list;
 					list = obj.prize_show_item;
@@ -558,9 +558,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if(obj == null)
 		{
-			C2SArtifactCombieResponse __pb__tmp = new protocol.C2SArtifactCombieResponse();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactCombieResponse created = new protocol.C2SArtifactCombieResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -598,9 +598,9 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactGradeUpRequest __pb__tmp = new protocol.C2SArtifactGradeUpRequest();
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					C2SArtifactGradeUpRequest created = new protocol.C2SArtifactGradeUpRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -608,9 +608,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactGradeUpRequest __pb__tmp = new protocol.C2SArtifactGradeUpRequest();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactGradeUpRequest created = new protocol.C2SArtifactGradeUpRequest();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.id = reader.ReadInt32();
 					break;
@@ -619,9 +619,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactGradeUpRequest __pb__tmp = new protocol.C2SArtifactGradeUpRequest();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactGradeUpRequest created = new protocol.C2SArtifactGradeUpRequest();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.type = reader.ReadInt32();
 					break;
@@ -630,9 +630,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if(obj == null)
 		{
-			C2SArtifactGradeUpRequest __pb__tmp = new protocol.C2SArtifactGradeUpRequest();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactGradeUpRequest created = new protocol.C2SArtifactGradeUpRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -707,9 +707,9 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactGradeUpResponse __pb__tmp = new protocol.C2SArtifactGradeUpResponse();
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					C2SArtifactGradeUpResponse created = new protocol.C2SArtifactGradeUpResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -717,9 +717,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactGradeUpResponse __pb__tmp = new protocol.C2SArtifactGradeUpResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactGradeUpResponse created = new protocol.C2SArtifactGradeUpResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.ArtifactInfo tmp;
 					tmp = obj.artifact;
@@ -738,9 +738,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactGradeUpResponse __pb__tmp = new protocol.C2SArtifactGradeUpResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactGradeUpResponse created = new protocol.C2SArtifactGradeUpResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.PlayerProfile tmp;
 					tmp = obj.profile;
@@ -759,9 +759,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactGradeUpResponse __pb__tmp = new protocol.C2SArtifactGradeUpResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactGradeUpResponse created = new protocol.C2SArtifactGradeUpResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					protocol.ItemChangeInfo tmp;
 					tmp = obj.itemchange;
@@ -780,9 +780,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactGradeUpResponse __pb__tmp = new protocol.C2SArtifactGradeUpResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactGradeUpResponse created = new protocol.C2SArtifactGradeUpResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					System.Collections.Generic.List<protocol.PrizeShowItem> list;
 					list = obj.prize_show_item;
@@ -804,9 +804,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactGradeUpResponse __pb__tmp = new protocol.C2SArtifactGradeUpResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactGradeUpResponse created = new protocol.C2SArtifactGradeUpResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// A later field 5 overrides an earlier one.
 					obj.success = reader.ReadBoolean();
@@ -816,9 +816,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if(obj == null)
 		{
-			C2SArtifactGradeUpResponse __pb__tmp = new protocol.C2SArtifactGradeUpResponse();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactGradeUpResponse created = new protocol.C2SArtifactGradeUpResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -837,17 +837,17 @@ public sealed partial class SocketSerializer : TypeModel
 			// Every field is unknown to this type, so each one is kept as extension data.
 			if(obj == null)
 			{
-				C2SArtifactInfoRequest __pb__tmp = new protocol.C2SArtifactInfoRequest();
-				ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-				obj = __pb__tmp;
+				C2SArtifactInfoRequest created = new protocol.C2SArtifactInfoRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if(obj == null)
 		{
-			C2SArtifactInfoRequest __pb__tmp = new protocol.C2SArtifactInfoRequest();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactInfoRequest created = new protocol.C2SArtifactInfoRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -881,9 +881,9 @@ public sealed partial class SocketSerializer : TypeModel
 				default:
 				if(obj == null)
 				{
-					C2SArtifactInfoResponse __pb__tmp = new protocol.C2SArtifactInfoResponse();
-					ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-					obj = __pb__tmp;
+					C2SArtifactInfoResponse created = new protocol.C2SArtifactInfoResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -891,9 +891,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if(obj == null)
 					{
-						C2SArtifactInfoResponse __pb__tmp = new protocol.C2SArtifactInfoResponse();
-						ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-						obj = __pb__tmp;
+						C2SArtifactInfoResponse created = new protocol.C2SArtifactInfoResponse();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					System.Collections.Generic.List<protocol.ArtifactInfo> list;
 					list = obj.artifacts;
@@ -917,9 +917,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if(obj == null)
 		{
-			C2SArtifactInfoResponse __pb__tmp = new protocol.C2SArtifactInfoResponse();
-			ProtoBuf.ProtoReader.NoteObject(__pb__tmp, reader);
-			obj = __pb__tmp;
+			C2SArtifactInfoResponse created = new protocol.C2SArtifactInfoResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
