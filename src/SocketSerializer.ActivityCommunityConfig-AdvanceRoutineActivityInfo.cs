@@ -9,76 +9,76 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 		// Only the exact type is accepted. A derived instance is rejected because this writer
 		// knows only the base fields and would silently drop the rest.
 		if(obj.GetType() != typeof(protocol.ActivityCommunityConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ActivityCommunityConfig), obj.GetType());
-		int c;
-		string d;
-		string e;
-		string f;
-		string g;
-		int h;
-		int i;
-		int j;
-		string k;
-		string l;
-		string m;
-		c = obj.id;
+		int id;
+		string desc;
+		string icon;
+		string reward;
+		string time;
+		int is_close;
+		int act_id;
+		int sort_id;
+		string tab_name;
+		string app_name;
+		string url;
+		id = obj.id;
 		// A zero value is left off, as in proto3 defaults. A reader can't tell an explicit 0 from
 		// an absent field. A negative value is written as a ten-byte varint.
-		if(c != 0) {
+		if(id != 0) {
 			// The header is (field << 3) | wire type, so id 5 encodes as the bytes 0x08 0x05.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(c, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		d = obj.desc;
+		desc = obj.desc;
 		// Null and "" are both left off the wire. Reading back never sets the field, so either one
 		// returns as the type's own default, not as what was sent.
-		if(d != null && !string.Equals(d, "")) {
+		if(desc != null && !string.Equals(desc, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(d, writer);
+			ProtoBuf.ProtoWriter.WriteString(desc, writer);
 		}
-		e = obj.icon;
-		if(e != null && !string.Equals(e, "")) {
+		icon = obj.icon;
+		if(icon != null && !string.Equals(icon, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(e, writer);
+			ProtoBuf.ProtoWriter.WriteString(icon, writer);
 		}
-		f = obj.reward;
-		if(f != null && !string.Equals(f, "")) {
+		reward = obj.reward;
+		if(reward != null && !string.Equals(reward, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(f, writer);
+			ProtoBuf.ProtoWriter.WriteString(reward, writer);
 		}
-		g = obj.time;
-		if(g != null && !string.Equals(g, "")) {
+		time = obj.time;
+		if(time != null && !string.Equals(time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(g, writer);
+			ProtoBuf.ProtoWriter.WriteString(time, writer);
 		}
-		h = obj.is_close;
-		if(h != 0) {
+		is_close = obj.is_close;
+		if(is_close != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(h, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(is_close, writer);
 		}
-		i = obj.act_id;
-		if(i != 0) {
+		act_id = obj.act_id;
+		if(act_id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(i, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(act_id, writer);
 		}
-		j = obj.sort_id;
-		if(j != 0) {
+		sort_id = obj.sort_id;
+		if(sort_id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(j, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(sort_id, writer);
 		}
-		k = obj.tab_name;
-		if(k != null && !string.Equals(k, "")) {
+		tab_name = obj.tab_name;
+		if(tab_name != null && !string.Equals(tab_name, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(k, writer);
+			ProtoBuf.ProtoWriter.WriteString(tab_name, writer);
 		}
-		l = obj.app_name;
-		if(l != null && !string.Equals(l, "")) {
+		app_name = obj.app_name;
+		if(app_name != null && !string.Equals(app_name, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(l, writer);
+			ProtoBuf.ProtoWriter.WriteString(app_name, writer);
 		}
-		m = obj.url;
-		if(m != null && !string.Equals(m, "")) {
+		url = obj.url;
+		if(url != null && !string.Equals(url, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(m, writer);
+			ProtoBuf.ProtoWriter.WriteString(url, writer);
 		}
 		// Unknown fields kept from an earlier Read go out after the known ones, so a record from a
 		// newer peer passes through with its extra fields intact.
@@ -90,11 +90,11 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// keeps its last value.
 	/// </summary>
 	static protocol.ActivityCommunityConfig Read(protocol.ActivityCommunityConfig obj, ProtoBuf.ProtoReader reader){
-		int c;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, which
 		// ends the loop.
-		while((c = reader.ReadFieldHeader()) > 0) {
-			switch(c) {
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 				case 1: {
 					// The target is created lazily on the first field, so a caller-supplied
 					// instance is filled in place rather than replaced.
@@ -106,10 +106,9 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						// first.
 						ProtoBuf.ProtoReader.NoteObject(ActivityCommunityConfig, reader);
 					}
-					int d;
-					c = reader.ReadInt32();
-					d = c;
-					obj.id = d;
+					int id;
+					id = reader.ReadInt32();
+					obj.id = id;
 					break;
 				}
 				case 2: {
@@ -173,8 +172,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(ActivityCommunityConfig, reader);
 					}
 					int is_close;
-					c = reader.ReadInt32();
-					is_close = c;
+					is_close = reader.ReadInt32();
 					obj.is_close = is_close;
 					break;
 				}
@@ -185,8 +183,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(ActivityCommunityConfig, reader);
 					}
 					int act_id;
-					c = reader.ReadInt32();
-					act_id = c;
+					act_id = reader.ReadInt32();
 					obj.act_id = act_id;
 					break;
 				}
@@ -197,8 +194,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(ActivityCommunityConfig, reader);
 					}
 					int sort_id;
-					c = reader.ReadInt32();
-					sort_id = c;
+					sort_id = reader.ReadInt32();
 					obj.sort_id = sort_id;
 					break;
 				}
@@ -269,25 +265,25 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(protocol.ActivityCommunityItem obj, ProtoBuf.ProtoWriter writer){
 		if(obj.GetType() != typeof(protocol.ActivityCommunityItem)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ActivityCommunityItem), obj.GetType());
-		int c;
-		int d;
-		c = obj.id;
-		if(c != 0) {
+		int id;
+		int status;
+		id = obj.id;
+		if(id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(c, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		d = obj.status;
-		if(d != 0) {
+		status = obj.status;
+		if(status != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(d, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(status, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static protocol.ActivityCommunityItem Read(protocol.ActivityCommunityItem obj, ProtoBuf.ProtoReader reader){
-		int c;
-		while((c = reader.ReadFieldHeader()) > 0) {
-			switch(c) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 				case 1: {
 					if(obj == null) {
 						protocol.ActivityCommunityItem ActivityCommunityItem;
@@ -295,7 +291,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(ActivityCommunityItem, reader);
 					}
 					int id;
-					id = (c = reader.ReadInt32());
+					id = reader.ReadInt32();
 					obj.id = id;
 					break;
 				}
@@ -306,7 +302,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(ActivityCommunityItem, reader);
 					}
 					int status;
-					status = (c = reader.ReadInt32());
+					status = reader.ReadInt32();
 					obj.status = status;
 					break;
 				}
@@ -335,60 +331,60 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(protocol.ActivityOpenInfo obj, ProtoBuf.ProtoWriter writer){
 		if(obj.GetType() != typeof(protocol.ActivityOpenInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ActivityOpenInfo), obj.GetType());
-		int d;
-		int e;
-		string f;
-		string g;
-		string h;
-		List<protocol.ActivityOpenInfo.SubActivityInfo> i;
-		List<protocol.ActivityOpenInfo.SubActivityInfo>.Enumerator c;
-		d = obj.id;
-		if(d != 0) {
+		int id;
+		int type;
+		string start_time;
+		string end_time;
+		string tips_sprite;
+		List<protocol.ActivityOpenInfo.SubActivityInfo> sub_list;
+		List<protocol.ActivityOpenInfo.SubActivityInfo>.Enumerator enumerator;
+		id = obj.id;
+		if(id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(d, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		e = obj.type;
-		if(e != 0) {
+		type = obj.type;
+		if(type != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(e, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
-		f = obj.start_time;
-		if(f != null && !string.Equals(f, "")) {
+		start_time = obj.start_time;
+		if(start_time != null && !string.Equals(start_time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(f, writer);
+			ProtoBuf.ProtoWriter.WriteString(start_time, writer);
 		}
-		g = obj.end_time;
-		if(g != null && !string.Equals(g, "")) {
+		end_time = obj.end_time;
+		if(end_time != null && !string.Equals(end_time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(g, writer);
+			ProtoBuf.ProtoWriter.WriteString(end_time, writer);
 		}
-		h = obj.tips_sprite;
-		if(h != null && !string.Equals(h, "")) {
+		tips_sprite = obj.tips_sprite;
+		if(tips_sprite != null && !string.Equals(tips_sprite, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(h, writer);
+			ProtoBuf.ProtoWriter.WriteString(tips_sprite, writer);
 		}
-		i = obj.sub_list;
+		sub_list = obj.sub_list;
 		// A null list and an empty list both write nothing, and a reader cannot tell them apart.
-		if(i != null) {
+		if(sub_list != null) {
 			// The list must not change while it is being written. The enumerator throws
 			// InvalidOperationException if it does, and Dispose in finally runs on that path too.
-			c = i.GetEnumerator();
+			enumerator = sub_list.GetEnumerator();
 			try {
-				while(c.MoveNext()) {
+				while(enumerator.MoveNext()) {
 					// Each element gets its own header and a length-prefixed body. For field 6 the
 					// header byte is (6 << 3) | 2 = 50.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
 					ProtoBuf.SubItemToken token;
 					// Every StartSubItem must be matched by EndSubItem in nested order. The token
 					// is how the writer backfills the element's length.
-					token = ProtoBuf.ProtoWriter.StartSubItem(c.Current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, writer);
 					// Elements are written with the same exact-type check, so a derived element
 					// aborts the whole message partway through.
-					Write(c.Current, writer);
+					Write(enumerator.Current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			} finally {
-				c.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -398,9 +394,9 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// A record without field 6 keeps the sub-list the instance was constructed with.
 	/// </summary>
 	static protocol.ActivityOpenInfo Read(protocol.ActivityOpenInfo obj, ProtoBuf.ProtoReader reader){
-		int c;
-		while((c = reader.ReadFieldHeader()) > 0) {
-			switch(c) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 				case 1: {
 					if(obj == null) {
 						protocol.ActivityOpenInfo ActivityOpenInfo;
@@ -408,7 +404,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(ActivityOpenInfo, reader);
 					}
 					int id;
-					id = (c = reader.ReadInt32());
+					id = reader.ReadInt32();
 					obj.id = id;
 					break;
 				}
@@ -419,7 +415,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(ActivityOpenInfo, reader);
 					}
 					int type;
-					type = (c = reader.ReadInt32());
+					type = reader.ReadInt32();
 					obj.type = type;
 					break;
 				}
@@ -522,35 +518,35 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(protocol.ActivityOpenInfo.SubActivityInfo obj, ProtoBuf.ProtoWriter writer){
 		if(obj.GetType() != typeof(protocol.ActivityOpenInfo.SubActivityInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.ActivityOpenInfo.SubActivityInfo), obj.GetType());
-		int d;
-		int e;
-		int f;
-		string g;
-		string h;
-		d = obj.id;
-		if(d != 0) {
+		int id;
+		int type;
+		int template_id;
+		string start_time;
+		string end_time;
+		id = obj.id;
+		if(id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(d, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		e = obj.type;
-		if(e != 0) {
+		type = obj.type;
+		if(type != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(e, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
-		f = obj.template_id;
-		if(f != 0) {
+		template_id = obj.template_id;
+		if(template_id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(f, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(template_id, writer);
 		}
-		g = obj.start_time;
-		if(g != null && !string.Equals(g, "")) {
+		start_time = obj.start_time;
+		if(start_time != null && !string.Equals(start_time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(g, writer);
+			ProtoBuf.ProtoWriter.WriteString(start_time, writer);
 		}
-		h = obj.end_time;
-		if(h != null && !string.Equals(h, "")) {
+		end_time = obj.end_time;
+		if(end_time != null && !string.Equals(end_time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(h, writer);
+			ProtoBuf.ProtoWriter.WriteString(end_time, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -560,9 +556,9 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// all defaults.
 	/// </summary>
 	static protocol.ActivityOpenInfo.SubActivityInfo Read(protocol.ActivityOpenInfo.SubActivityInfo obj, ProtoBuf.ProtoReader reader){
-		int c;
-		while((c = reader.ReadFieldHeader()) > 0) {
-			switch(c) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 				case 1: {
 					if(obj == null) {
 						protocol.ActivityOpenInfo.SubActivityInfo SubActivityInfo;
@@ -570,7 +566,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(SubActivityInfo, reader);
 					}
 					int id;
-					id = (c = reader.ReadInt32());
+					id = reader.ReadInt32();
 					obj.id = id;
 					break;
 				}
@@ -581,7 +577,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(SubActivityInfo, reader);
 					}
 					int type;
-					type = (c = reader.ReadInt32());
+					type = reader.ReadInt32();
 					obj.type = type;
 					break;
 				}
@@ -592,7 +588,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(SubActivityInfo, reader);
 					}
 					int template_id;
-					template_id = (c = reader.ReadInt32());
+					template_id = reader.ReadInt32();
 					obj.template_id = template_id;
 					break;
 				}
@@ -647,83 +643,83 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(protocol.AdvanceRoutineActivityConfig obj, ProtoBuf.ProtoWriter writer) {
 		if(obj.GetType() != typeof(protocol.AdvanceRoutineActivityConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.AdvanceRoutineActivityConfig), obj.GetType());
-		int c;
-		string d;
-		string e;
-		string f;
-		int g;
-		string h;
-		string i;
-		int j;
-		int k;
-		string l;
-		List<protocol.AdvanceRoutineActivitySubTabConfig> m;
-		List<protocol.AdvanceRoutineActivitySubTabConfig>.Enumerator n;
-		c = obj.id;
-		if(c != 0) {
+		int id;
+		string tab_name;
+		string desc;
+		string de_mo_url;
+		int seq_id;
+		string start_time;
+		string end_time;
+		int start_level;
+		int end_level;
+		string task_end_time;
+		List<protocol.AdvanceRoutineActivitySubTabConfig> sub_tabs;
+		List<protocol.AdvanceRoutineActivitySubTabConfig>.Enumerator enumerator;
+		id = obj.id;
+		if(id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(c, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		d = obj.tab_name;
-		if(d != null && !string.Equals(d, "")) {
+		tab_name = obj.tab_name;
+		if(tab_name != null && !string.Equals(tab_name, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(d, writer);
+			ProtoBuf.ProtoWriter.WriteString(tab_name, writer);
 		}
-		e = obj.desc;
-		if(e != null && !string.Equals(e, "")) {
+		desc = obj.desc;
+		if(desc != null && !string.Equals(desc, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(e, writer);
+			ProtoBuf.ProtoWriter.WriteString(desc, writer);
 		}
-		f = obj.de_mo_url;
-		if(f != null && !string.Equals(f, "")) {
+		de_mo_url = obj.de_mo_url;
+		if(de_mo_url != null && !string.Equals(de_mo_url, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(f, writer);
+			ProtoBuf.ProtoWriter.WriteString(de_mo_url, writer);
 		}
-		g = obj.seq_id;
-		if(g != 0) {
+		seq_id = obj.seq_id;
+		if(seq_id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(g, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(seq_id, writer);
 		}
-		h = obj.start_time;
-		if(h != null && !string.Equals(h, "")) {
+		start_time = obj.start_time;
+		if(start_time != null && !string.Equals(start_time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(h, writer);
+			ProtoBuf.ProtoWriter.WriteString(start_time, writer);
 		}
-		i = obj.end_time;
-		if(i != null && !string.Equals(i, "")) {
+		end_time = obj.end_time;
+		if(end_time != null && !string.Equals(end_time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(i, writer);
+			ProtoBuf.ProtoWriter.WriteString(end_time, writer);
 		}
-		j = obj.start_level;
-		if(j != 0) {
+		start_level = obj.start_level;
+		if(start_level != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(j, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(start_level, writer);
 		}
-		k = obj.end_level;
-		if(k != 0) {
+		end_level = obj.end_level;
+		if(end_level != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(k, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(end_level, writer);
 		}
-		l = obj.task_end_time;
-		if(l != null && !string.Equals(l, "")) {
+		task_end_time = obj.task_end_time;
+		if(task_end_time != null && !string.Equals(task_end_time, "")) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(l, writer);
+			ProtoBuf.ProtoWriter.WriteString(task_end_time, writer);
 		}
-		m = obj.sub_tabs;
+		sub_tabs = obj.sub_tabs;
 		// Sub-tabs keep their list order on the wire. The reader appends them in the order they
 		// arrive.
-		if(m != null) {
-			n = m.GetEnumerator();
+		if(sub_tabs != null) {
+			enumerator = sub_tabs.GetEnumerator();
 			try {
-				while(n.MoveNext()) {
+				while(enumerator.MoveNext()) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
 					ProtoBuf.SubItemToken token;
-					token = ProtoBuf.ProtoWriter.StartSubItem(n.Current, writer);
-					Write(n.Current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, writer);
+					Write(enumerator.Current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			} finally {
-				n.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -734,9 +730,9 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// enforced here.
 	/// </summary>
 	static protocol.AdvanceRoutineActivityConfig Read(protocol.AdvanceRoutineActivityConfig obj, ProtoBuf.ProtoReader reader){
-		int c;
-		while((c = reader.ReadFieldHeader()) > 0) {
-			switch(c) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 				case 1: {
 					if(obj == null) {
 						protocol.AdvanceRoutineActivityConfig AdvanceRoutineActivityConfig;
@@ -744,8 +740,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(AdvanceRoutineActivityConfig, reader);
 					}
 					int id;
-					c = reader.ReadInt32();
-					id = c;
+					id = reader.ReadInt32();
 					obj.id = id;
 					break;
 				}
@@ -795,8 +790,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(AdvanceRoutineActivityConfig, reader);
 					}
 					int seq_id;
-					c = reader.ReadInt32();
-					seq_id = c;
+					seq_id = reader.ReadInt32();
 					obj.seq_id = seq_id;
 					break;
 				}
@@ -833,8 +827,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(AdvanceRoutineActivityConfig, reader);
 					}
 					int start_level;
-					c = reader.ReadInt32();
-					start_level = c;
+					start_level = reader.ReadInt32();
 					obj.start_level = start_level;
 					break;
 				}
@@ -845,8 +838,7 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(AdvanceRoutineActivityConfig, reader);
 					}
 					int end_level;
-					c = reader.ReadInt32();
-					end_level = c;
+					end_level = reader.ReadInt32();
 					obj.end_level = end_level;
 					break;
 				}
@@ -918,29 +910,29 @@ sealed public partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(protocol.AdvanceRoutineActivityInfo obj, ProtoBuf.ProtoWriter writer) {
 		if(obj.GetType() != typeof(protocol.AdvanceRoutineActivityInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.AdvanceRoutineActivityInfo), obj.GetType());
-		int c;
-		List<protocol.AdvanceRoutineActivityTaskInfo> d;
-		List<protocol.AdvanceRoutineActivityTaskInfo>.Enumerator e;
-		c = obj.advance_routine_activity_id;
-		if(c != 0) {
+		int advance_routine_activity_id;
+		List<protocol.AdvanceRoutineActivityTaskInfo> tasks;
+		List<protocol.AdvanceRoutineActivityTaskInfo>.Enumerator enumerator;
+		advance_routine_activity_id = obj.advance_routine_activity_id;
+		if(advance_routine_activity_id != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(c, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(advance_routine_activity_id, writer);
 		}
-		d = obj.tasks;
-		if(d != null) {
-			e = d.GetEnumerator();
+		tasks = obj.tasks;
+		if(tasks != null) {
+			enumerator = tasks.GetEnumerator();
 			try {
-				while(e.MoveNext()) {
+				while(enumerator.MoveNext()) {
 					// Each task is length-prefixed as its own sub-message. The task count is never
 					// written; it is implied by how many field-2 entries follow.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 					ProtoBuf.SubItemToken token;
-					token = ProtoBuf.ProtoWriter.StartSubItem(e.Current, writer);
-					Write(e.Current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, writer);
+					Write(enumerator.Current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			} finally {
-				e.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
