@@ -12,7 +12,7 @@ static void Write(BeAttackBuffInfoLog value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BeAttackBuffInfoLog), value.GetType());
 
 	int writeValue;
-	long writeValue2;
+	long longValue;
 	
 	writeValue = value.buff_id;
 	// A field equal to its default (0) is not written at all. A reader filling a new object sees 0
@@ -33,13 +33,13 @@ static void Write(BeAttackBuffInfoLog value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
-	writeValue2 = value.damage;
-	if (writeValue2 != 0L)
+	longValue = value.damage;
+	if (longValue != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		// damage is a 64-bit value and is written with WriteInt64. Narrowing it here and in Read
 		// would cut off totals above the int range.
-		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue2, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
 	}
 
 	// Unknown fields saved during Read are written back after the known fields, so passing a
@@ -92,13 +92,13 @@ static void Write(BeAttackInfoLog value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BeAttackInfoLog), value.GetType());
 
 	int writeValue;
-	long writeValue2;
+	long longValue;
 	
-	writeValue2 = value.player_id;
-	if (writeValue2 != 0L)
+	longValue = value.player_id;
+	if (longValue != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue2, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
 	}
 	writeValue = value.template_id;
 	if (writeValue != 0)
@@ -113,12 +113,12 @@ static void Write(BeAttackInfoLog value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
 	{
-		var tmpList = value.be_attack_skill_list;
-		if (tmpList != null)
+		var list = value.be_attack_skill_list;
+		if (list != null)
 		{
 			// Elements are written in list order, and the reader appends them in the order read,
 			// so order survives a round trip.
-			foreach (BeAttackSkillInfoLog x in tmpList)
+			foreach (BeAttackSkillInfoLog x in list)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem frame each element with its length. Each element is
@@ -158,7 +158,7 @@ static BeAttackInfoLog Read(BeAttackInfoLog value, global::ProtoBuf.ProtoReader 
 				if (value == null) { value = new global::protocol.BeAttackInfoLog(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
 				
 				{
-                    var tmpList = value.be_attack_skill_list ?? new global::System.Collections.Generic.List<BeAttackSkillInfoLog>();
+                    var list = value.be_attack_skill_list ?? new global::System.Collections.Generic.List<BeAttackSkillInfoLog>();
                     // The loop continues only while the next header repeats this field number.
                     // Each match starts one more length-delimited element, which is appended in
                     // wire order.
@@ -170,7 +170,7 @@ static BeAttackInfoLog Read(BeAttackInfoLog value, global::ProtoBuf.ProtoReader 
                         // entry, so elements never merge into one another.
                         var item = Read((BeAttackSkillInfoLog) null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        tmpList.Add(item);
+                        list.Add(item);
                     }while (source.TryReadFieldHeader(num));
                 }
 				
@@ -192,7 +192,7 @@ static void Write(BeAttackSkillInfoLog value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BeAttackSkillInfoLog), value.GetType());
 
 	int writeValue;
-	long writeValue2;
+	long longValue;
 	
 	writeValue = value.skill_id;
 	if (writeValue != 0)
@@ -206,11 +206,11 @@ static void Write(BeAttackSkillInfoLog value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
-	writeValue2 = value.damage;
-	if (writeValue2 != 0L)
+	longValue = value.damage;
+	if (longValue != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue2, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
 	}
 
 	global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -365,25 +365,25 @@ static void Write(BlackInfo value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BlackInfo), value.GetType());
 
 	int writeValue;
-	string writeValue2;
-	long writeValue3;
+	string text;
+	long longValue;
 	
-	writeValue3 = value.user_id;
-	if (writeValue3 != 0L)
+	longValue = value.user_id;
+	if (longValue != 0L)
 	{
 		// user_id is the only field here written as SignedVariant (zigzag), so a negative id stays
 		// short: -1 encodes as 1 and 1 as 2, one byte each. The Hint in Read must use the same
 		// wire type, or ids decode wrong.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue3, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
 	}
-	writeValue2 = value.nickname;
+	text = value.nickname;
 	// A null nickname and an empty one are both omitted. A reader merging into an existing object
 	// then keeps its previous nickname.
-	if (writeValue2 is object && (writeValue2.Length != 0))
+	if (text is object && (text.Length != 0))
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-		global::ProtoBuf.ProtoWriter.WriteString(writeValue2, dest);
+		global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 	}
 	writeValue = value.level;
 	if (writeValue != 0)
@@ -403,13 +403,13 @@ static void Write(BlackInfo value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
-	writeValue3 = value.last_logout_time;
-	if (writeValue3 != 0L)
+	longValue = value.last_logout_time;
+	if (longValue != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		// Unlike user_id, the time fields use plain Variant. Switching one to SignedVariant also
 		// needs a matching Hint in Read.
-		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue3, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
 	}
 	writeValue = value.status;
 	if (writeValue != 0)
@@ -435,11 +435,11 @@ static void Write(BlackInfo value, global::ProtoBuf.ProtoWriter dest)
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
 	}
-	writeValue3 = value.black_time;
-	if (writeValue3 != 0L)
+	longValue = value.black_time;
+	if (longValue != 0L)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt64(writeValue3, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
 	}
 	writeValue = value.favour_point;
 	if (writeValue != 0)
@@ -475,10 +475,10 @@ static BlackInfo Read(BlackInfo value, global::ProtoBuf.ProtoReader source)
 				break;
 			case 2:
 				if (value == null) { value = new global::protocol.BlackInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-				string t2 = source.ReadString();
+				string text = source.ReadString();
 				// Assigned only when the reader returns a string, so a null result never
 				// overwrites the current nickname.
-				if (t2 != null) value.nickname = t2;
+				if (text != null) value.nickname = text;
 				break;
 			case 3:
 				if (value == null) { value = new global::protocol.BlackInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -543,12 +543,12 @@ static void Write(Breakthrough value, global::ProtoBuf.ProtoWriter dest)
 	int writeValue;
 	
 	{
-		var tmpList = value.task_ids;
-		if (tmpList != null)
+		var list = value.task_ids;
+		if (list != null)
 		{
 			// Every element gets its own header and is written even when it is 0. Only a null or
 			// empty list writes nothing. Element order on the wire follows list order.
-			foreach (int x in tmpList)
+			foreach (int x in list)
 			{
 				writeValue = x;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -571,7 +571,7 @@ static Breakthrough Read(Breakthrough value, global::ProtoBuf.ProtoReader source
 		{
 			case 1:
 				if (value == null) { value = new global::protocol.Breakthrough(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-				var tmpList = value.task_ids ?? new global::System.Collections.Generic.List<int>();
+				var list = value.task_ids ?? new global::System.Collections.Generic.List<int>();
 				// Repeated ints are accepted in both encodings: one Variant entry per element, or
 				// a single length-delimited packed block. Write emits only the first form, but
 				// peers may send either.
@@ -580,7 +580,7 @@ static Breakthrough Read(Breakthrough value, global::ProtoBuf.ProtoReader source
 					// The first value is read for the header already consumed. The loop then keeps
 					// reading while the next header is again field 1, so a run of unpacked entries
 					// is taken in one pass.
-					int num = source.FieldNumber; do {  tmpList.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(num));
+					int num = source.FieldNumber; do {  list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(num));
 				}
 				else
 				{
@@ -590,7 +590,7 @@ static Breakthrough Read(Breakthrough value, global::ProtoBuf.ProtoReader source
 					// up. An empty block adds nothing.
 					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 					{
-						tmpList.Add(source.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}
@@ -675,10 +675,10 @@ static void Write(BriefOnSaleItems value, global::ProtoBuf.ProtoWriter dest)
 	{
 		// Each item is written as a nested, length-prefixed field 1 entry by the BriefOnSaleItem
 		// writer, in list order.
-		var tmpList = value.brief_onsale_items;
-		if (tmpList != null)
+		var list = value.brief_onsale_items;
+		if (list != null)
 		{
-			foreach (BriefOnSaleItem x in tmpList)
+			foreach (BriefOnSaleItem x in list)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
