@@ -263,28 +263,28 @@ if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), 
 // The existing child is passed in so incoming fields merge into it rather than replacing it.
 var val = obj.buddy_attrs;
 var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-var __val = Read(val, reader);
+var merged = Read(val, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
 // Read always returns an instance when given one, so this guard only matters when val was null.
-if(__val != null) obj.buddy_attrs = __val;
+if(merged != null) obj.buddy_attrs = merged;
 break;
 }
 case 3: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.buddy_skills;
 var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-var __val = Read(val, reader);
+var merged = Read(val, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-if(__val != null) obj.buddy_skills = __val;
+if(merged != null) obj.buddy_skills = merged;
 break;
 }
 case 4: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.buddy_props;
 var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-var __val = Read(val, reader);
+var merged = Read(val, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-if(__val != null) obj.buddy_props = __val;
+if(merged != null) obj.buddy_props = merged;
 break;
 }
 case 5: {
@@ -310,18 +310,18 @@ case 8: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.buddy_demon;
 var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-var __val = Read(val, reader);
+var merged = Read(val, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-if(__val != null) obj.buddy_demon = __val;
+if(merged != null) obj.buddy_demon = merged;
 break;
 }
 case 9: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyInfo(), reader);
 var val = obj.breakthrough;
 var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-var __val = Read(val, reader);
+var merged = Read(val, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-if(__val != null) obj.breakthrough = __val;
+if(merged != null) obj.breakthrough = merged;
 break;
 }
 default:
