@@ -438,27 +438,27 @@ public sealed partial class SocketSerializer : TypeModel
                                     obj = new protocol.C2GPlayerHurtInfoResponse();
                                     ProtoReader.NoteObject(obj, reader);
                               }
-                              var tmp = obj.player_hurt_info;
-                              if (tmp == null)
-                                    tmp = new List<protocol.PlayerHurt>();
+                              var list = obj.player_hurt_info;
+                              if (list == null)
+                                    list = new List<protocol.PlayerHurt>();
                               // The field number is kept so the loop below keeps reading entries
                               // while the next header repeats it. TryReadFieldHeader leaves any
                               // other header unread for the outer loop, and entries split apart by
                               // other fields come back through this case.
-                              var directionValue1 = reader.FieldNumber;
+                              var field = reader.FieldNumber;
                               do
                               {
                                     // StartSubItem reads the entry's length prefix and limits the
                                     // nested Read to that many bytes. EndSubItem must follow so
                                     // that the reader resumes right after the entry.
-                                    var tok1 = ProtoReader.StartSubItem(reader);
+                                    var tok = ProtoReader.StartSubItem(reader);
                                     // Each entry is read with no target object, so no entry is
                                     // read into the object made for another.
-                                    var newItem2 = Read((protocol.PlayerHurt)null, reader);
-                                    ProtoReader.EndSubItem(tok1, reader);
-                                    tmp.Add(newItem2);
+                                    var item = Read((protocol.PlayerHurt)null, reader);
+                                    ProtoReader.EndSubItem(tok, reader);
+                                    list.Add(item);
                               }
-                              while (reader.TryReadFieldHeader(directionValue1));
+                              while (reader.TryReadFieldHeader(field));
                               break;
                         }
                   default:
@@ -633,24 +633,24 @@ public sealed partial class SocketSerializer : TypeModel
                                     obj = new protocol.C2GPlayerReportPingResponse();
                                     ProtoReader.NoteObject(obj, reader);
                               }
-                              var tmp = obj.ping_info;
-                              if (tmp == null)
-                                    tmp = new List<protocol.PingInfo>();
+                              var list = obj.ping_info;
+                              if (list == null)
+                                    list = new List<protocol.PingInfo>();
                               // This works the same way as the hurt list: consecutive field-1
                               // entries are read here in one run, and a different header returns
                               // control to the switch.
-                              var directionValue1 = reader.FieldNumber;
+                              var field = reader.FieldNumber;
                               do
                               {
                                     // StartSubItem and EndSubItem must stay paired around the
                                     // nested Read, or the reader loses its place in the outer
                                     // message.
-                                    var tok1 = ProtoReader.StartSubItem(reader);
-                                    var newItem2 = Read((protocol.PingInfo)null, reader);
-                                    ProtoReader.EndSubItem(tok1, reader);
-                                    tmp.Add(newItem2);
+                                    var tok = ProtoReader.StartSubItem(reader);
+                                    var item = Read((protocol.PingInfo)null, reader);
+                                    ProtoReader.EndSubItem(tok, reader);
+                                    list.Add(item);
                               }
-                              while (reader.TryReadFieldHeader(directionValue1));
+                              while (reader.TryReadFieldHeader(field));
                               break;
                         }
                   case 2:
