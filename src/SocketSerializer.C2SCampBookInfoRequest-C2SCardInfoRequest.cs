@@ -135,7 +135,7 @@ public sealed partial class SocketSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCampBookUpGradeRequest), instance.GetType());
     // A zero value is skipped. On read a missing field stays at the default, so 0 round-trips as
     // absent. This means a sent 0 and an unsent field cannot be told apart.
-    if(instance.template_id != (default(int)))
+    if(instance.template_id != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.template_id, dest);
@@ -289,12 +289,12 @@ public sealed partial class SocketSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardBuyRequest), instance.GetType());
     // Both ints follow the zero-skip rule. For example, a card_type of 0 and a buy_type of 2 put
     // only field 2 on the wire.
-    if(instance.card_type != (default(int)))
+    if(instance.card_type != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.card_type, dest);
     }
-    if(instance.buy_type != (default(int)))
+    if(instance.buy_type != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.buy_type, dest);
@@ -376,7 +376,7 @@ public sealed partial class SocketSerializer : TypeModel
       }
     }
     // The response code follows the zero-skip rule, so a code of 0 never appears on the wire.
-    if(instance.response != (default(int)))
+    if(instance.response != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.response, dest);
@@ -622,12 +622,12 @@ public sealed partial class SocketSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardDrawTaskRewardRequest), instance.GetType());
     // Both ids are skipped when 0. Given the read rule, an activity_id of 0 arrives as a missing
     // field, and the reader leaves it at its default.
-    if(instance.activity_id != (default(int)))
+    if(instance.activity_id != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.activity_id, dest);
     }
-    if(instance.task_id != (default(int)))
+    if(instance.task_id != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.task_id, dest);

@@ -8,12 +8,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignChallengeLevelRewardRequest Read(protocol.C2SCampaignChallengeLevelRewardRequest instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. Valid field numbers are always positive.
-        while((num = source.ReadFieldHeader()) > 0)
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -63,15 +63,15 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // know, so it throws rather than send a partial message.
         if(instance.GetType() != typeof(protocol.C2SCampaignChallengeLevelRewardResponse))
             ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeLevelRewardResponse), instance.GetType());
-        int num;
+        int value;
         // Zero is the default and is never written. Reading leaves an absent int at 0, so zero
         // still survives the round trip. A negative value takes the full ten varint bytes.
-        if((num = instance.rewarded_level) != default(int))
+        if((value = instance.rewarded_level) != default(int))
         {
             // The header is (field << 3) | wire type. Field 1 as Varint gives 0x08, so
             // rewarded_level = 5 is written as 08 05.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         protocol.PlayerProfile profile;
         if((profile = instance.profile) != null)
@@ -103,10 +103,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignChallengeLevelRewardResponse Read(protocol.C2SCampaignChallengeLevelRewardResponse instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -186,22 +186,22 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if(instance.GetType() != typeof(protocol.C2SCampaignChallengeMissionRewardRequest))
             ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeMissionRewardRequest), instance.GetType());
-        int num;
-        if((num = instance.campaign_id) != default(int))
+        int value;
+        if((value = instance.campaign_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        if((num = instance.unit_id) != default(int))
+        if((value = instance.unit_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         // mission_id 3 as Varint has header 0x18, so mission_id = 7 is written as 18 07.
-        if((num = instance.mission_id) != default(int))
+        if((value = instance.mission_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -210,10 +210,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignChallengeMissionRewardRequest Read(protocol.C2SCampaignChallengeMissionRewardRequest instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -265,7 +265,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if(instance.GetType() != typeof(protocol.C2SCampaignChallengeMissionRewardResponse))
             ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignChallengeMissionRewardResponse), instance.GetType());
-        int num;
+        int value;
         // Each nested message is written only when present. The reader keeps existing values for
         // absent ones.
         protocol.PlayerProfile profile;
@@ -296,10 +296,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // exp goes out as field 4 Varint with header 0x20. For example, exp = 150 is written as 20
         // 96 01.
-        if((num = instance.exp) != default(int))
+        if((value = instance.exp) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -309,10 +309,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignChallengeMissionRewardResponse Read(protocol.C2SCampaignChallengeMissionRewardResponse instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                 {
@@ -420,10 +420,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignFundBuyDeluxeResponse Read(protocol.C2SCampaignFundBuyDeluxeResponse instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                 {
@@ -470,16 +470,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if(instance.GetType() != typeof(protocol.C2SCampaignFundInfoRequest))
             ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignFundInfoRequest), instance.GetType());
-        int num;
-        if((num = instance.campaign_id) != default(int))
+        int value;
+        if((value = instance.campaign_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        if((num = instance.unit_id) != default(int))
+        if((value = instance.unit_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -488,10 +488,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignFundInfoRequest Read(protocol.C2SCampaignFundInfoRequest instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -559,10 +559,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignFundInfoResponse Read(protocol.C2SCampaignFundInfoResponse instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                 {
@@ -625,16 +625,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if(instance.GetType() != typeof(protocol.C2SCampaignFundRewardRequest))
             ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignFundRewardRequest), instance.GetType());
-        int num;
-        if((num = instance.campaign_id) != default(int))
+        int value;
+        if((value = instance.campaign_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        if((num = instance.unit_id) != default(int))
+        if((value = instance.unit_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -644,10 +644,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignFundRewardRequest Read(protocol.C2SCampaignFundRewardRequest instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -722,10 +722,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.C2SCampaignFundRewardResponse Read(protocol.C2SCampaignFundRewardResponse instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                 {
@@ -805,18 +805,18 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if(instance.GetType() != typeof(protocol.C2SCampaignLoginInfoRequest))
             ThrowUnexpectedSubtype(typeof(protocol.C2SCampaignLoginInfoRequest), instance.GetType());
-        int num;
+        int value;
         // campaign_id = 300 is written as 08 AC 02: the low seven bits with the continue bit set,
         // then the rest.
-        if((num = instance.campaign_id) != default(int))
+        if((value = instance.campaign_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        if((num = instance.unit_id) != default(int))
+        if((value = instance.unit_id) != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

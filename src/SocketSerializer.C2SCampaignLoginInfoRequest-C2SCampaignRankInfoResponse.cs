@@ -9,7 +9,6 @@ public sealed partial class SocketSerializer : TypeModel
     {
         // Handles field numbers 1 and 2. Any other field number is kept as extension data.
         int field;
-        int tmp;
         // ReadFieldHeader returns 0 at the end of the stream or the end of the enclosing sub-item,
         // which ends the loop. Field numbers are always positive, so 0 cannot be mistaken for a
         // field.
@@ -23,13 +22,11 @@ public sealed partial class SocketSerializer : TypeModel
                     // registers the new object with the reader before any field is stored, which
                     // lets reference tracking resolve it.
                     if (instance == null) { instance = new C2SCampaignLoginInfoRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.campaign_id = tmp;
+                    instance.campaign_id = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignLoginInfoRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.unit_id = tmp;
+                    instance.unit_id = source.ReadInt32();
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignLoginInfoRequest(); ProtoReader.NoteObject(instance, source); }
@@ -50,7 +47,7 @@ public sealed partial class SocketSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass would have fields this writer does not know
         // about and would lose them silently, so it throws instead.
-        if (((object)instance).GetType() != typeof(C2SCampaignLoginInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignLoginInfoResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(C2SCampaignLoginInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignLoginInfoResponse), instance.GetType());
         SubItemToken token;
         // A null child is left out entirely. On read the property then keeps whatever value the
         // target instance already had.
@@ -96,18 +93,18 @@ public sealed partial class SocketSerializer : TypeModel
                     token = ProtoReader.StartSubItem(source);
                     // The current child is passed in, so if field 1 appears twice in the stream
                     // the second occurrence merges into the first instead of replacing it.
-                    CampaignLoginConf tmp2 = Read(instance.conf, source);
+                    CampaignLoginConf conf = Read(instance.conf, source);
                     ProtoReader.EndSubItem(token, source);
                     // Read never returns null, so this check only guards the assignment. An
                     // existing conf is kept when the nested read reuses it.
-                    if (tmp2 != null) instance.conf = tmp2;
+                    if (conf != null) instance.conf = conf;
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignLoginInfoResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    CampaignLoginInfo tmp3 = Read(instance.info, source);
+                    CampaignLoginInfo info = Read(instance.info, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp3 != null) instance.info = tmp3;
+                    if (info != null) instance.info = info;
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignLoginInfoResponse(); ProtoReader.NoteObject(instance, source); }
@@ -121,33 +118,33 @@ public sealed partial class SocketSerializer : TypeModel
 
     private static void Write(C2SCampaignLoginRewardRequest instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignLoginRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignLoginRewardRequest), ((object)instance).GetType());
-        int tmp;
-        tmp = instance.campaign_id;
+        if (instance.GetType() != typeof(C2SCampaignLoginRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignLoginRewardRequest), instance.GetType());
+        int value;
+        value = instance.campaign_id;
         // Zero is the proto3-style default and is not written. For example, campaign_id = 7 is
         // written as 0x08 0x07 (header (1 << 3) | 0, then the varint), while campaign_id = 0
         // writes nothing. When reading into a fresh instance the field stays 0, so the round trip
         // matches. When merging into an existing instance, an omitted zero leaves the old value in
         // place.
-        if (tmp != default(int))
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Negative values are encoded as 64-bit varints, so -1 takes ten bytes on the wire.
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        tmp = instance.unit_id;
-        if (tmp != default(int))
+        value = instance.unit_id;
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        tmp = instance.mission_id;
-        if (tmp != default(int))
+        value = instance.mission_id;
+        if (value != default(int))
         {
             // Field numbers here must match the cases in the matching Read. Renumbering only one
             // side sends the value into extension data on the other side.
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -158,25 +155,21 @@ public sealed partial class SocketSerializer : TypeModel
     private static C2SCampaignLoginRewardRequest Read(C2SCampaignLoginRewardRequest instance, ProtoReader source)
     {
         int field;
-        int tmp;
         while ((field = source.ReadFieldHeader()) > 0)
         {
             switch (field)
             {
                 case 1:
                     if (instance == null) { instance = new C2SCampaignLoginRewardRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.campaign_id = tmp;
+                    instance.campaign_id = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignLoginRewardRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.unit_id = tmp;
+                    instance.unit_id = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null) { instance = new C2SCampaignLoginRewardRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.mission_id = tmp;
+                    instance.mission_id = source.ReadInt32();
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignLoginRewardRequest(); ProtoReader.NoteObject(instance, source); }
@@ -193,7 +186,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(C2SCampaignLoginRewardResponse instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignLoginRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignLoginRewardResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(C2SCampaignLoginRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignLoginRewardResponse), instance.GetType());
         SubItemToken token;
         if (instance.profile != null)
         {
@@ -233,25 +226,25 @@ public sealed partial class SocketSerializer : TypeModel
                 case 1:
                     if (instance == null) { instance = new C2SCampaignLoginRewardResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    PlayerProfile tmp2 = Read(instance.profile, source);
+                    PlayerProfile profile = Read(instance.profile, source);
                     ProtoReader.EndSubItem(token, source);
                     // The returned object is assigned only when it is not null, so an existing
                     // profile is never cleared by a read.
-                    if (tmp2 != null) instance.profile = tmp2;
+                    if (profile != null) instance.profile = profile;
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignLoginRewardResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    PrizeShowItemsInfo tmp3 = Read(instance.prize_show_item, source);
+                    PrizeShowItemsInfo prizeShowItem = Read(instance.prize_show_item, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp3 != null) instance.prize_show_item = tmp3;
+                    if (prizeShowItem != null) instance.prize_show_item = prizeShowItem;
                     break;
                 case 3:
                     if (instance == null) { instance = new C2SCampaignLoginRewardResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    MissionInfo tmp4 = Read(instance.mission, source);
+                    MissionInfo mission = Read(instance.mission, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp4 != null) instance.mission = tmp4;
+                    if (mission != null) instance.mission = mission;
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignLoginRewardResponse(); ProtoReader.NoteObject(instance, source); }
@@ -269,19 +262,19 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(C2SCampaignOnlineInfoRequest instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignOnlineInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineInfoRequest), ((object)instance).GetType());
-        int tmp;
-        tmp = instance.campaign_id;
-        if (tmp != default(int))
+        if (instance.GetType() != typeof(C2SCampaignOnlineInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineInfoRequest), instance.GetType());
+        int value;
+        value = instance.campaign_id;
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        tmp = instance.unit_id;
-        if (tmp != default(int))
+        value = instance.unit_id;
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -292,20 +285,17 @@ public sealed partial class SocketSerializer : TypeModel
     private static C2SCampaignOnlineInfoRequest Read(C2SCampaignOnlineInfoRequest instance, ProtoReader source)
     {
         int field;
-        int tmp;
         while ((field = source.ReadFieldHeader()) > 0)
         {
             switch (field)
             {
                 case 1:
                     if (instance == null) { instance = new C2SCampaignOnlineInfoRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.campaign_id = tmp;
+                    instance.campaign_id = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignOnlineInfoRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.unit_id = tmp;
+                    instance.unit_id = source.ReadInt32();
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignOnlineInfoRequest(); ProtoReader.NoteObject(instance, source); }
@@ -322,7 +312,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(C2SCampaignOnlineInfoResponse instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignOnlineInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineInfoResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(C2SCampaignOnlineInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineInfoResponse), instance.GetType());
         SubItemToken token;
         if (instance.conf != null)
         {
@@ -355,16 +345,16 @@ public sealed partial class SocketSerializer : TypeModel
                 case 1:
                     if (instance == null) { instance = new C2SCampaignOnlineInfoResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    CampaignOnlineConf tmp2 = Read(instance.conf, source);
+                    CampaignOnlineConf conf = Read(instance.conf, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp2 != null) instance.conf = tmp2;
+                    if (conf != null) instance.conf = conf;
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignOnlineInfoResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    CampaignOnlineInfo tmp3 = Read(instance.info, source);
+                    CampaignOnlineInfo info = Read(instance.info, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp3 != null) instance.info = tmp3;
+                    if (info != null) instance.info = info;
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignOnlineInfoResponse(); ProtoReader.NoteObject(instance, source); }
@@ -381,19 +371,19 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(C2SCampaignOnlineRewardRequest instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignOnlineRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineRewardRequest), ((object)instance).GetType());
-        int tmp;
-        tmp = instance.campaign_id;
-        if (tmp != default(int))
+        if (instance.GetType() != typeof(C2SCampaignOnlineRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineRewardRequest), instance.GetType());
+        int value;
+        value = instance.campaign_id;
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        tmp = instance.unit_id;
-        if (tmp != default(int))
+        value = instance.unit_id;
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -404,20 +394,17 @@ public sealed partial class SocketSerializer : TypeModel
     private static C2SCampaignOnlineRewardRequest Read(C2SCampaignOnlineRewardRequest instance, ProtoReader source)
     {
         int field;
-        int tmp;
         while ((field = source.ReadFieldHeader()) > 0)
         {
             switch (field)
             {
                 case 1:
                     if (instance == null) { instance = new C2SCampaignOnlineRewardRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.campaign_id = tmp;
+                    instance.campaign_id = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignOnlineRewardRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.unit_id = tmp;
+                    instance.unit_id = source.ReadInt32();
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignOnlineRewardRequest(); ProtoReader.NoteObject(instance, source); }
@@ -436,7 +423,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(C2SCampaignOnlineRewardResponse instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignOnlineRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineRewardResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(C2SCampaignOnlineRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignOnlineRewardResponse), instance.GetType());
         SubItemToken token;
         if (instance.info != null)
         {
@@ -478,23 +465,23 @@ public sealed partial class SocketSerializer : TypeModel
                 case 1:
                     if (instance == null) { instance = new C2SCampaignOnlineRewardResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    CampaignOnlineInfo tmp2 = Read(instance.info, source);
+                    CampaignOnlineInfo info = Read(instance.info, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp2 != null) instance.info = tmp2;
+                    if (info != null) instance.info = info;
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignOnlineRewardResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    PlayerProfile tmp3 = Read(instance.profile, source);
+                    PlayerProfile profile = Read(instance.profile, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp3 != null) instance.profile = tmp3;
+                    if (profile != null) instance.profile = profile;
                     break;
                 case 3:
                     if (instance == null) { instance = new C2SCampaignOnlineRewardResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    PrizeShowItemsInfo tmp4 = Read(instance.prize_show_item, source);
+                    PrizeShowItemsInfo prizeShowItem = Read(instance.prize_show_item, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp4 != null) instance.prize_show_item = tmp4;
+                    if (prizeShowItem != null) instance.prize_show_item = prizeShowItem;
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignOnlineRewardResponse(); ProtoReader.NoteObject(instance, source); }
@@ -511,39 +498,36 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(C2SCampaignRankInfoRequest instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignRankInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignRankInfoRequest), ((object)instance).GetType());
-        int tmp;
-        tmp = instance.campaign_id;
-        if (tmp != default(int))
+        if (instance.GetType() != typeof(C2SCampaignRankInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignRankInfoRequest), instance.GetType());
+        int value;
+        value = instance.campaign_id;
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        tmp = instance.unit_id;
-        if (tmp != default(int))
+        value = instance.unit_id;
+        if (value != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static C2SCampaignRankInfoRequest Read(C2SCampaignRankInfoRequest instance, ProtoReader source)
     {
         int field;
-        int tmp;
         while ((field = source.ReadFieldHeader()) > 0)
         {
             switch (field)
             {
                 case 1:
                     if (instance == null) { instance = new C2SCampaignRankInfoRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.campaign_id = tmp;
+                    instance.campaign_id = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignRankInfoRequest(); ProtoReader.NoteObject(instance, source); }
-                    tmp = source.ReadInt32();
-                    instance.unit_id = tmp;
+                    instance.unit_id = source.ReadInt32();
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignRankInfoRequest(); ProtoReader.NoteObject(instance, source); }
@@ -560,7 +544,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// </summary>
     private static void Write(C2SCampaignRankInfoResponse instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(C2SCampaignRankInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignRankInfoResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(C2SCampaignRankInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(C2SCampaignRankInfoResponse), instance.GetType());
         SubItemToken token;
         if (instance.conf != null)
         {
@@ -593,16 +577,16 @@ public sealed partial class SocketSerializer : TypeModel
                 case 1:
                     if (instance == null) { instance = new C2SCampaignRankInfoResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    CampaignRankConf tmp2 = Read(instance.conf, source);
+                    CampaignRankConf conf = Read(instance.conf, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp2 != null) instance.conf = tmp2;
+                    if (conf != null) instance.conf = conf;
                     break;
                 case 2:
                     if (instance == null) { instance = new C2SCampaignRankInfoResponse(); ProtoReader.NoteObject(instance, source); }
                     token = ProtoReader.StartSubItem(source);
-                    CampaignRankInfo tmp3 = Read(instance.info, source);
+                    CampaignRankInfo info = Read(instance.info, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (tmp3 != null) instance.info = tmp3;
+                    if (info != null) instance.info = info;
                     break;
                 default:
                     if (instance == null) { instance = new C2SCampaignRankInfoResponse(); ProtoReader.NoteObject(instance, source); }

@@ -36,7 +36,7 @@ public sealed partial class SocketSerializer : TypeModel
 			// Unknown fields that were kept on read are written here, after the known ones. A
 			// round trip keeps their bytes but can move them behind the known fields. Readers
 			// match fields by number, so this order does not matter to them.
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignRankRewardRequest Read(global::protocol.C2SCampaignRankRewardRequest message, ProtoReader reader)
 		{
@@ -47,9 +47,7 @@ public sealed partial class SocketSerializer : TypeModel
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int value;
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					// The message is created only when the first field arrives, so a caller that
 					// passes an existing instance has that instance filled in place instead of
@@ -69,9 +67,7 @@ public sealed partial class SocketSerializer : TypeModel
 					message.campaign_id = value;
 					continue;
 				}
-				if (field != 2)
-				{
-				} else
+				if (field == 2)
 				{
 					if (message == null)
 					{
@@ -91,7 +87,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				// A field number not handled above, such as one added by a newer peer, is kept as
 				// raw bytes on the message, so writing it again passes it through unchanged.
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			// Empty input, or a stream with no field headers left, still returns a fresh default
 			// instance and never null, so callers need no null check.
@@ -132,7 +128,7 @@ public sealed partial class SocketSerializer : TypeModel
 				Write(prizeShowItem, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignRankRewardResponse Read(global::protocol.C2SCampaignRankRewardResponse message, ProtoReader reader)
 		{
@@ -144,9 +140,7 @@ public sealed partial class SocketSerializer : TypeModel
 				// out to the unknown-field handling below.
 				if (field != 1)
 				{
-					if (field != 2)
-					{
-					} else
+					if (field == 2)
 					{
 						if (message == null)
 						{
@@ -199,7 +193,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -221,16 +215,14 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(campaignId, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignRankTopInfoRequest Read(global::protocol.C2SCampaignRankTopInfoRequest message, ProtoReader reader)
 		{
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -249,7 +241,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -278,7 +270,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignRankTopInfoResponse Read(global::protocol.C2SCampaignRankTopInfoResponse message, ProtoReader reader)
 		{
@@ -286,9 +278,7 @@ public sealed partial class SocketSerializer : TypeModel
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -328,7 +318,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -350,16 +340,14 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(group, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignScheduleRequest Read(global::protocol.C2SCampaignScheduleRequest message, ProtoReader reader)
 		{
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -378,7 +366,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -405,7 +393,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignScheduleResponse Read(global::protocol.C2SCampaignScheduleResponse message, ProtoReader reader)
 		{
@@ -413,9 +401,7 @@ public sealed partial class SocketSerializer : TypeModel
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -449,7 +435,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -479,7 +465,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(unitId, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignStoreConfRequest Read(global::protocol.C2SCampaignStoreConfRequest message, ProtoReader reader)
 		{
@@ -487,9 +473,7 @@ public sealed partial class SocketSerializer : TypeModel
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int value;
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -501,9 +485,7 @@ public sealed partial class SocketSerializer : TypeModel
 					message.campaign_id = value;
 					continue;
 				}
-				if (field != 2)
-				{
-				} else
+				if (field == 2)
 				{
 					if (message == null)
 					{
@@ -521,7 +503,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -545,16 +527,14 @@ public sealed partial class SocketSerializer : TypeModel
 				Write(conf, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignStoreConfResponse Read(global::protocol.C2SCampaignStoreConfResponse message, ProtoReader reader)
 		{
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -582,7 +562,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -609,7 +589,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(unitId, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignTaskInfoRequest Read(global::protocol.C2SCampaignTaskInfoRequest message, ProtoReader reader)
 		{
@@ -617,9 +597,7 @@ public sealed partial class SocketSerializer : TypeModel
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int value;
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -631,9 +609,7 @@ public sealed partial class SocketSerializer : TypeModel
 					message.campaign_id = value;
 					continue;
 				}
-				if (field != 2)
-				{
-				} else
+				if (field == 2)
 				{
 					if (message == null)
 					{
@@ -651,7 +627,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -685,7 +661,7 @@ public sealed partial class SocketSerializer : TypeModel
 				Write(info, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignTaskInfoResponse Read(global::protocol.C2SCampaignTaskInfoResponse message, ProtoReader reader)
 		{
@@ -695,9 +671,7 @@ public sealed partial class SocketSerializer : TypeModel
 				SubItemToken token;
 				if (field != 1)
 				{
-					if (field != 2)
-					{
-					} else
+					if (field == 2)
 					{
 						if (message == null)
 						{
@@ -745,7 +719,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -780,7 +754,7 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(missionId, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 		private static global::protocol.C2SCampaignTaskRewardRequest Read(global::protocol.C2SCampaignTaskRewardRequest message, ProtoReader reader)
 		{
@@ -788,9 +762,7 @@ public sealed partial class SocketSerializer : TypeModel
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int value;
-				if (field != 1)
-				{
-				} else
+				if (field == 1)
 				{
 					if (message == null)
 					{
@@ -802,9 +774,7 @@ public sealed partial class SocketSerializer : TypeModel
 					message.campaign_id = value;
 					continue;
 				}
-				if (field != 2)
-				{
-				} else
+				if (field == 2)
 				{
 					if (message == null)
 					{
@@ -818,9 +788,7 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				// Each field test falls through to the next when it does not match. An
 				// unrecognized number ends up stored as extension data.
-				if (field != 3)
-				{
-				} else
+				if (field == 3)
 				{
 					if (message == null)
 					{
@@ -838,7 +806,7 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 			}
 			if (message == null)
 			{
@@ -883,6 +851,6 @@ public sealed partial class SocketSerializer : TypeModel
 				Write(mission, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+			ProtoWriter.AppendExtensionData(message, writer);
 		}
 }

@@ -2,14 +2,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	{
 		private static protocol.C2SCampaignTaskRewardResponse Read(protocol.C2SCampaignTaskRewardResponse instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of this message's bytes, or at the end of the
 			// sub-item the caller opened. Fields may arrive in any order and may repeat.
-			while ((num = source.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				ProtoBuf.SubItemToken token;
 				protocol.PlayerProfile value;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						// The message is created lazily, only when the first field is seen.
@@ -45,11 +45,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PrizeShowItemsInfo value1 = Read(instance.prize_show_item, source);
+						protocol.PrizeShowItemsInfo prizeShowItem = Read(instance.prize_show_item, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value1 != null)
+						if (prizeShowItem != null)
 						{
-							instance.prize_show_item = value1;
+							instance.prize_show_item = prizeShowItem;
 						}
 						break;
 					case 3:
@@ -60,11 +60,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.MissionInfo value2 = Read(instance.mission, source);
+						protocol.MissionInfo mission = Read(instance.mission, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value2 != null)
+						if (mission != null)
 						{
-							instance.mission = value2;
+							instance.mission = mission;
 						}
 						break;
 					// Unknown field numbers are stored as extension data instead of being dropped.
@@ -103,27 +103,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, actual);
 			}
-			int num = instance.campaign_id;
+			int campaignId = instance.campaign_id;
 			// A zero int is the default and is left off the wire. A reader that sees no field 1
 			// keeps the default of 0, so the value round-trips while the message stays smaller.
-			if (num != default(int))
+			if (campaignId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// WriteInt32 writes a varint. A negative value is sign-extended and takes ten
 				// bytes, while positive values up to 127 take one.
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(campaignId, dest);
 			}
-			int num1 = instance.unit_id;
-			if (num1 != default(int))
+			int unitId = instance.unit_id;
+			if (unitId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
 			}
-			int num2 = instance.count;
-			if (num2 != default(int))
+			int count = instance.count;
+			if (count != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 			}
 			// Extension data is written last, after the known fields, so unrecognized fields read
 			// earlier are sent back out.
@@ -131,11 +131,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		}
 		private static protocol.C2SCampaignTurnDrawRequest Read(protocol.C2SCampaignTurnDrawRequest instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				int intValue;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (instance == null)
@@ -213,43 +213,43 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				Write(value, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			protocol.PlayerProfile value0 = instance.profile;
-			if (value0 != null)
+			protocol.PlayerProfile profile = instance.profile;
+			if (profile != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token;
-				token = ProtoBuf.ProtoWriter.StartSubItem(value0, dest);
-				Write(value0, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+				Write(profile, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			protocol.PrizeShowItemsInfo value1 = instance.prize_show_item;
-			if (value1 != null)
+			protocol.PrizeShowItemsInfo prizeShowItem = instance.prize_show_item;
+			if (prizeShowItem != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token;
-				token = ProtoBuf.ProtoWriter.StartSubItem(value1, dest);
-				Write(value1, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(prizeShowItem, dest);
+				Write(prizeShowItem, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			protocol.CampaignTurnDrawItemInfo value2 = instance.draw_item_info;
-			if (value2 != null)
+			protocol.CampaignTurnDrawItemInfo drawItemInfo = instance.draw_item_info;
+			if (drawItemInfo != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token;
-				token = ProtoBuf.ProtoWriter.StartSubItem(value2, dest);
-				Write(value2, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(drawItemInfo, dest);
+				Write(drawItemInfo, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static protocol.C2SCampaignTurnDrawResponse Read(protocol.C2SCampaignTurnDrawResponse instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				ProtoBuf.SubItemToken token;
 				protocol.CampaignTurnInfo value;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (instance == null)
@@ -276,11 +276,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PlayerProfile value0 = Read(instance.profile, source);
+						protocol.PlayerProfile profile = Read(instance.profile, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value0 != null)
+						if (profile != null)
 						{
-							instance.profile = value0;
+							instance.profile = profile;
 						}
 						break;
 					case 3:
@@ -291,11 +291,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PrizeShowItemsInfo value1 = Read(instance.prize_show_item, source);
+						protocol.PrizeShowItemsInfo prizeShowItem = Read(instance.prize_show_item, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value1 != null)
+						if (prizeShowItem != null)
 						{
-							instance.prize_show_item = value1;
+							instance.prize_show_item = prizeShowItem;
 						}
 						break;
 					case 4:
@@ -306,11 +306,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.CampaignTurnDrawItemInfo value2 = Read(instance.draw_item_info, source);
+						protocol.CampaignTurnDrawItemInfo drawItemInfo = Read(instance.draw_item_info, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value2 != null)
+						if (drawItemInfo != null)
 						{
-							instance.draw_item_info = value2;
+							instance.draw_item_info = drawItemInfo;
 						}
 						break;
 					default:
@@ -342,27 +342,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, actual);
 			}
-			int num = instance.campaign_id;
-			if (num != default(int))
+			int campaignId = instance.campaign_id;
+			if (campaignId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(campaignId, dest);
 			}
-			int num1 = instance.unit_id;
-			if (num1 != default(int))
+			int unitId = instance.unit_id;
+			if (unitId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static protocol.C2SCampaignTurnInfoRequest Read(protocol.C2SCampaignTurnInfoRequest instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				int intValue;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (instance == null)
@@ -424,25 +424,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				Write(value, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			protocol.CampaignTurnInfo value0 = instance.info;
-			if (value0 != null)
+			protocol.CampaignTurnInfo info = instance.info;
+			if (info != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token;
-				token = ProtoBuf.ProtoWriter.StartSubItem(value0, dest);
-				Write(value0, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
+				Write(info, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static protocol.C2SCampaignTurnInfoResponse Read(protocol.C2SCampaignTurnInfoResponse instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				ProtoBuf.SubItemToken token;
 				protocol.CampaignTurnConf value;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (instance == null)
@@ -468,11 +468,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.CampaignTurnInfo value0 = Read(instance.info, source);
+						protocol.CampaignTurnInfo info = Read(instance.info, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value0 != null)
+						if (info != null)
 						{
-							instance.info = value0;
+							instance.info = info;
 						}
 						break;
 					default:
@@ -504,35 +504,35 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, actual);
 			}
-			int num = instance.campaign_id;
-			if (num != default(int))
+			int campaignId = instance.campaign_id;
+			if (campaignId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(campaignId, dest);
 			}
-			int num1 = instance.unit_id;
-			if (num1 != default(int))
+			int unitId = instance.unit_id;
+			if (unitId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
 			}
 			// Here field 3 is draw_count. In the draw request, field 3 is count. The numbers are
 			// per message, so each Read must mirror its own Write.
-			int num2 = instance.draw_count;
-			if (num2 != default(int))
+			int drawCount = instance.draw_count;
+			if (drawCount != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(drawCount, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static protocol.C2SCampaignTurnRewardRequest Read(protocol.C2SCampaignTurnRewardRequest instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				int intValue;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (instance == null)
@@ -605,34 +605,34 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				Write(value, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			protocol.PlayerProfile value0 = instance.profile;
-			if (value0 != null)
+			protocol.PlayerProfile profile = instance.profile;
+			if (profile != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token;
-				token = ProtoBuf.ProtoWriter.StartSubItem(value0, dest);
-				Write(value0, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+				Write(profile, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			protocol.PrizeShowItemsInfo value1 = instance.prize_show_item;
-			if (value1 != null)
+			protocol.PrizeShowItemsInfo prizeShowItem = instance.prize_show_item;
+			if (prizeShowItem != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token;
-				token = ProtoBuf.ProtoWriter.StartSubItem(value1, dest);
-				Write(value1, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(prizeShowItem, dest);
+				Write(prizeShowItem, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static protocol.C2SCampaignTurnRewardResponse Read(protocol.C2SCampaignTurnRewardResponse instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				ProtoBuf.SubItemToken token;
 				protocol.CampaignTurnInfo value;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (instance == null)
@@ -657,11 +657,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PlayerProfile value0 = Read(instance.profile, source);
+						protocol.PlayerProfile profile = Read(instance.profile, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value0 != null)
+						if (profile != null)
 						{
-							instance.profile = value0;
+							instance.profile = profile;
 						}
 						break;
 					case 3:
@@ -672,11 +672,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PrizeShowItemsInfo value1 = Read(instance.prize_show_item, source);
+						protocol.PrizeShowItemsInfo prizeShowItem = Read(instance.prize_show_item, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value1 != null)
+						if (prizeShowItem != null)
 						{
-							instance.prize_show_item = value1;
+							instance.prize_show_item = prizeShowItem;
 						}
 						break;
 					default:
@@ -709,21 +709,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, actual);
 			}
 			// camp_id 0 is not sent, so the reader cannot tell it apart from an absent field.
-			int num = instance.camp_id;
-			if (num != default(int))
+			int campId = instance.camp_id;
+			if (campId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(campId, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static protocol.C2SCampBookActiveRequest Read(protocol.C2SCampBookActiveRequest instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				int intValue;
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (instance == null)
@@ -769,37 +769,36 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			System.Collections.Generic.List<int> list = instance.book_list;
 			if (list != null)
 			{
-				System.Collections.Generic.List<int> list0 = list;
 				// Each element gets its own field-1 header, so the list is written unpacked.
 				// Element order is kept, and duplicates and zeros are written as they stand. A
 				// null or empty list writes nothing.
-				for (int i = 0; i < list0.Count; i ++)
+				for (int i = 0; i < list.Count; i ++)
 				{
-					int value = list0[i];
+					int value = list[i];
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 				}
 			}
 			// The profile follows the book list as field 2. Write order does not affect reading,
 			// because Read dispatches on field number.
-			protocol.PlayerProfile value0 = instance.profile;
-			if (value0 != null)
+			protocol.PlayerProfile profile = instance.profile;
+			if (profile != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token;
-				token = ProtoBuf.ProtoWriter.StartSubItem(value0, dest);
-				Write(value0, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+				Write(profile, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static protocol.C2SCampBookActiveResponse Read(protocol.C2SCampBookActiveResponse instance, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
 				ProtoBuf.SubItemToken token;
-				switch (num)
+				switch (field)
 				{
 					case 1:
 						if (instance == null)
@@ -852,11 +851,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 							instance = created;
 							}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PlayerProfile value0 = Read(instance.profile, source);
+						protocol.PlayerProfile profile = Read(instance.profile, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (value0 != null)
+						if (profile != null)
 						{
-							instance.profile = value0;
+							instance.profile = profile;
 						}
 						break;
 					default:

@@ -6,7 +6,7 @@ public sealed partial class SocketSerializer : TypeModel {
   private static void Write(protocol.C2SCardInfoResponse obj, ProtoWriter writer) {
     // Only the exact type is accepted; a subclass would carry members this method does not write,
     // so it is rejected instead of being silently truncated.
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SCardInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardInfoResponse), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SCardInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardInfoResponse), obj.GetType());
     {
       global::protocol.CardInfo tmp = obj.card_info;
       if (tmp!= null)  {
@@ -113,7 +113,7 @@ public sealed partial class SocketSerializer : TypeModel {
     return obj;
   }
   private static void Write(protocol.C2SCardRewardRequest obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SCardRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardRewardRequest), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SCardRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardRewardRequest), obj.GetType());
     {
       int val = obj.card_type;
       if(val != default(int)) {
@@ -145,7 +145,7 @@ public sealed partial class SocketSerializer : TypeModel {
     return obj;
   }
   private static void Write(protocol.C2SCardRewardResponse obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SCardRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardRewardResponse), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SCardRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardRewardResponse), obj.GetType());
     {
       global::protocol.PlayerProfile tmp = obj.profile;
       if (tmp!= null)  {
@@ -269,7 +269,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// serializes to zero bytes.
   /// </summary>
   private static void Write(protocol.C2SChallengeAllInfoRequest obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SChallengeAllInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeAllInfoRequest), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SChallengeAllInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeAllInfoRequest), obj.GetType());
     ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static protocol.C2SChallengeAllInfoRequest Read(protocol.C2SChallengeAllInfoRequest obj, ProtoReader reader) {
@@ -289,7 +289,7 @@ public sealed partial class SocketSerializer : TypeModel {
     return obj;
   }
   private static void Write(protocol.C2SChallengeAllInfoResponse obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SChallengeAllInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeAllInfoResponse), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SChallengeAllInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeAllInfoResponse), obj.GetType());
     {
       int val = obj.parkour_times;
       if(val != default(int)) {
@@ -426,7 +426,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// zero.
   /// </summary>
   private static void Write(protocol.C2SChallengeBattleRequest obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SChallengeBattleRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBattleRequest), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SChallengeBattleRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBattleRequest), obj.GetType());
     {
       int val = obj.copyid;
       if(val != default(int)) {
@@ -497,7 +497,7 @@ public sealed partial class SocketSerializer : TypeModel {
     return obj;
   }
   private static void Write(protocol.C2SChallengeBattleResponse obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SChallengeBattleResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBattleResponse), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SChallengeBattleResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBattleResponse), obj.GetType());
     {
       global::protocol.PlayerProfile tmp = obj.profile;
       if (tmp!= null)  {
@@ -561,7 +561,7 @@ public sealed partial class SocketSerializer : TypeModel {
     return obj;
   }
   private static void Write(protocol.C2SChallengeBuyTimesRequest obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SChallengeBuyTimesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBuyTimesRequest), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SChallengeBuyTimesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBuyTimesRequest), obj.GetType());
     {
       int val = obj.challenge_type;
       if(val != default(int)) {
@@ -597,7 +597,7 @@ public sealed partial class SocketSerializer : TypeModel {
   /// own field number from 1 to 6.
   /// </summary>
   private static void Write(protocol.C2SChallengeBuyTimesResponse obj, ProtoWriter writer) {
-    if ((object)obj.GetType() != (object)typeof(protocol.C2SChallengeBuyTimesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBuyTimesResponse), obj.GetType());
+    if (obj.GetType() != typeof(protocol.C2SChallengeBuyTimesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBuyTimesResponse), obj.GetType());
     {
       global::protocol.PlayerProfile tmp = obj.profile;
       if (tmp!= null)  {

@@ -10,7 +10,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         // The instance is created lazily, on the first field, when the caller
                         // passed null. NoteObject registers it with the reader before any nested
@@ -27,13 +27,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     global::protocol.PlayerProfile playerProfile = SocketSerializer.Read(profile, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::protocol.PlayerProfile value = playerProfile;
-                    if ((object)value != null)
+                    if (value != null)
                     {
                         instance.profile = value;
                     }
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeBuyTimesResponse(), source);
                     }
@@ -45,13 +45,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     global::protocol.TreasureInfo treasureInfo = SocketSerializer.Read(treasure_info, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::protocol.TreasureInfo value2 = treasureInfo;
-                    if ((object)value2 != null)
+                    if (value2 != null)
                     {
                         instance.treasure_info = value2;
                     }
                     break;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeBuyTimesResponse(), source);
                     }
@@ -60,13 +60,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     global::protocol.FairylandInfo fairylandInfo = SocketSerializer.Read(fairyland_info, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::protocol.FairylandInfo value3 = fairylandInfo;
-                    if ((object)value3 != null)
+                    if (value3 != null)
                     {
                         instance.fairyland_info = value3;
                     }
                     break;
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeBuyTimesResponse(), source);
                     }
@@ -75,13 +75,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     global::protocol.MysticCanyonInfo mysticCanyonInfo = SocketSerializer.Read(mysticcanyon_info, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::protocol.MysticCanyonInfo value4 = mysticCanyonInfo;
-                    if ((object)value4 != null)
+                    if (value4 != null)
                     {
                         instance.mysticcanyon_info = value4;
                     }
                     break;
                 case 5:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeBuyTimesResponse(), source);
                     }
@@ -90,13 +90,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     global::protocol.ContestInfo contestInfo = SocketSerializer.Read(contest_info, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::protocol.ContestInfo value5 = contestInfo;
-                    if ((object)value5 != null)
+                    if (value5 != null)
                     {
                         instance.contest_info = value5;
                     }
                     break;
                 case 6:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeBuyTimesResponse(), source);
                     }
@@ -107,7 +107,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     global::protocol.WorldBossInfo worldBossInfo = SocketSerializer.Read(worldboss_info, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::protocol.WorldBossInfo value6 = worldBossInfo;
-                    if ((object)value6 != null)
+                    if (value6 != null)
                     {
                         instance.worldboss_info = value6;
                     }
@@ -116,7 +116,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 // instead of being dropped. Write appends it back after the known fields, so
                 // unknown server fields survive a read-then-write round trip.
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeBuyTimesResponse(), source);
                     }
@@ -128,7 +128,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // If the stream has no fields at all, an empty instance is still created and returned.
         // Callers never get null from this method, and every field keeps its default value.
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeBuyTimesResponse(), source);
         }
@@ -139,7 +139,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact declared type is accepted. A derived instance throws instead of being
         // written with just the base fields, which would lose the subclass data silently.
-        if ((object)instance.GetType() != typeof(global::protocol.C2SChallengePerfectRewardRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SChallengePerfectRewardRequest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SChallengePerfectRewardRequest), instance.GetType());
         }
@@ -169,7 +169,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             // data.
             if (num != 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengePerfectRewardRequest(), source);
                 }
@@ -177,7 +177,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     // The instance must exist before the value is stored. A stream that holds only
                     // field 1 still produces a new object.
@@ -189,7 +189,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 instance.copyid = num2;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengePerfectRewardRequest(), source);
         }
@@ -198,7 +198,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SChallengePerfectRewardResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::protocol.C2SChallengePerfectRewardResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SChallengePerfectRewardResponse))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SChallengePerfectRewardResponse), instance.GetType());
         }
@@ -255,7 +255,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengePerfectRewardResponse(), source);
                         }
@@ -264,7 +264,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         global::protocol.PlayerProfile playerProfile = SocketSerializer.Read(profile, source);
                         ProtoBuf.ProtoReader.EndSubItem(token5, source);
                         global::protocol.PlayerProfile value3 = playerProfile;
-                        if ((object)value3 != null)
+                        if (value3 != null)
                         {
                             instance.profile = value3;
                         }
@@ -272,7 +272,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengePerfectRewardResponse(), source);
                         }
@@ -301,7 +301,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengePerfectRewardResponse(), source);
                         }
@@ -328,7 +328,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     }
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengePerfectRewardResponse(), source);
                     }
@@ -336,7 +336,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengePerfectRewardResponse(), source);
         }
@@ -345,7 +345,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SChallengeScoreRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::protocol.C2SChallengeScoreRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SChallengeScoreRequest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SChallengeScoreRequest), instance.GetType());
         }
@@ -406,7 +406,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
@@ -415,28 +415,28 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     instance.time = source.ReadInt32();
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
                     instance.dead_buddy_count = source.ReadInt32();
                     break;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
                     instance.monster_groups = source.ReadInt32();
                     break;
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
                     instance.min_life_percent = source.ReadInt32();
                     break;
                 case 5:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
@@ -444,21 +444,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     instance.boss_sum_hp = source.ReadInt64();
                     break;
                 case 6:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
                     instance.hp_per = source.ReadInt32();
                     break;
                 case 7:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
                     instance.score_effect = source.ReadInt32();
                     break;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
                     }
@@ -466,7 +466,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreRequest(), source);
         }
@@ -475,7 +475,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SChallengeScoreResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::protocol.C2SChallengeScoreResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SChallengeScoreResponse))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SChallengeScoreResponse), instance.GetType());
         }
@@ -531,7 +531,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreResponse(), source);
                         }
@@ -540,7 +540,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         global::protocol.PlayerProfile playerProfile = SocketSerializer.Read(profile, source);
                         ProtoBuf.ProtoReader.EndSubItem(token6, source);
                         global::protocol.PlayerProfile value3 = playerProfile;
-                        if ((object)value3 != null)
+                        if (value3 != null)
                         {
                             instance.profile = value3;
                         }
@@ -548,7 +548,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreResponse(), source);
                         }
@@ -557,7 +557,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         global::protocol.ItemChangeInfo itemChangeInfo = SocketSerializer.Read(itemchange, source);
                         ProtoBuf.ProtoReader.EndSubItem(token5, source);
                         global::protocol.ItemChangeInfo value2 = itemChangeInfo;
-                        if ((object)value2 != null)
+                        if (value2 != null)
                         {
                             instance.itemchange = value2;
                         }
@@ -565,7 +565,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreResponse(), source);
                         }
@@ -576,7 +576,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         global::protocol.ScoreInfo scoreInfo = SocketSerializer.Read(response, source);
                         ProtoBuf.ProtoReader.EndSubItem(token4, source);
                         global::protocol.ScoreInfo value = scoreInfo;
-                        if ((object)value != null)
+                        if (value != null)
                         {
                             instance.response = value;
                         }
@@ -584,7 +584,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreResponse(), source);
                         }
@@ -610,7 +610,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     }
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreResponse(), source);
                     }
@@ -618,7 +618,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeScoreResponse(), source);
         }
@@ -627,7 +627,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SChallengeVisitRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::protocol.C2SChallengeVisitRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SChallengeVisitRequest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SChallengeVisitRequest), instance.GetType());
         }
@@ -649,7 +649,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (num != 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     // Unknown data can arrive before field 1. The instance is created at that
                     // point so the data can be attached.
@@ -659,7 +659,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeVisitRequest(), source);
                 }
@@ -668,7 +668,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 instance.challenge_type = num2;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeVisitRequest(), source);
         }
@@ -677,7 +677,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SChallengeVisitResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::protocol.C2SChallengeVisitResponse))
+        if (instance.GetType() != typeof(global::protocol.C2SChallengeVisitResponse))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SChallengeVisitResponse), instance.GetType());
         }
@@ -707,14 +707,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             // number is kept as extension data.
             if (num != 10)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeVisitResponse(), source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeVisitResponse(), source);
             }
@@ -752,7 +752,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 while (source.TryReadFieldHeader(fieldNumber));
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeVisitResponse(), source);
         }
@@ -761,7 +761,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::protocol.C2SChallengeWipeoutRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::protocol.C2SChallengeWipeoutRequest))
+        if (instance.GetType() != typeof(global::protocol.C2SChallengeWipeoutRequest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SChallengeWipeoutRequest), instance.GetType());
         }
@@ -797,7 +797,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeWipeoutRequest(), source);
                     }
@@ -806,21 +806,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     instance.challenge_type = source.ReadInt32();
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeWipeoutRequest(), source);
                     }
                     instance.copy_id = source.ReadInt32();
                     break;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeWipeoutRequest(), source);
                     }
                     instance.wipeout_count = source.ReadInt32();
                     break;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeWipeoutRequest(), source);
                     }
@@ -829,7 +829,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::protocol.C2SChallengeWipeoutRequest(), source);
         }

@@ -4,7 +4,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// The exact-type check rejects subclasses, because this writer knows only the fields
 		// declared here and a derived type's extra members would be silently lost.
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SChallengeWipeoutResponse)) == false)
+		if (obj.GetType() != typeof(protocol.C2SChallengeWipeoutResponse))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeWipeoutResponse), obj.GetType());
 		}
@@ -12,7 +12,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
 		protocol.PlayerProfile profile = obj.profile;
 		ProtoBuf.SubItemToken writeToken;
-		if (object.ReferenceEquals(profile, null) == false)
+		if (profile != null)
 		{
 		    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 		    writeToken = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
@@ -20,7 +20,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		    ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
 		}
 		protocol.ItemChangeInfo itemChange = obj.itemchange;
-		if (object.ReferenceEquals(itemChange, null) == false)
+		if (itemChange != null)
 		{
 		    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 		    writeToken = ProtoBuf.ProtoWriter.StartSubItem(itemChange, writer);
@@ -28,7 +28,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		    ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
 		}
 		System.Collections.Generic.List<protocol.SkillDetailInfo> skills = obj.skilllist;
-		if (object.ReferenceEquals(skills, null) == false)
+		if (skills != null)
 		{
 			System.Collections.Generic.List<protocol.SkillDetailInfo> skillList = skills;
 		    foreach (protocol.SkillDetailInfo skill in skillList)
@@ -40,7 +40,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		    }
 		}
 		System.Collections.Generic.List<protocol.PrizeShowItem> prizes = obj.prize_show_item;
-		if (object.ReferenceEquals(prizes, null) == false)
+		if (prizes != null)
 		{
 			System.Collections.Generic.List<protocol.PrizeShowItem> prizeList = prizes;
 		    foreach (protocol.PrizeShowItem prize in prizeList)
@@ -97,7 +97,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                protocol.PlayerProfile profile = readProfile;
 		                // The property is assigned only when the read produced an object, so an
 		                // existing profile is never overwritten with null.
-		                if (object.ReferenceEquals(profile, null) == false)
+		                if (profile != null)
 		                {
 		                    obj.profile = profile;
 		                }
@@ -117,7 +117,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                protocol.ItemChangeInfo readItemChange = Read(oldItemChange, reader);
 		                ProtoBuf.ProtoReader.EndSubItem(token, reader);
 		                protocol.ItemChangeInfo itemChange = readItemChange;
-		                if (object.ReferenceEquals(itemChange, null) == false)
+		                if (itemChange != null)
 		                {
 		                    obj.itemchange = itemChange;
 		                }
@@ -223,7 +223,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Same exact-type guard as the other writers; a subclass would throw here rather than
 		// serialize partially.
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SChangeCopyTypeMatrixRequest)) == false)
+		if (obj.GetType() != typeof(protocol.C2SChangeCopyTypeMatrixRequest))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChangeCopyTypeMatrixRequest), obj.GetType());
 		}
@@ -299,7 +299,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(protocol.C2SChangeCopyTypeMatrixResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SChangeCopyTypeMatrixResponse)) == false)
+		if (obj.GetType() != typeof(protocol.C2SChangeCopyTypeMatrixResponse))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChangeCopyTypeMatrixResponse), obj.GetType());
 		}
@@ -370,7 +370,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(protocol.C2SChatMessageRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SChatMessageRequest)) == false)
+		if (obj.GetType() != typeof(protocol.C2SChatMessageRequest))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChatMessageRequest), obj.GetType());
 		}
@@ -389,11 +389,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		    ProtoBuf.ProtoWriter.WriteInt32(subType, writer);
 		}
 		string channel = obj.channel;
-		if (object.ReferenceEquals(channel, null) == false)
+		if (channel != null)
 		{
 			// Both null and empty strings are omitted, so a reader sees an empty channel and a
 			// missing one as the same thing.
-			if (string.Equals(channel, "") == false)
+			if (channel != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(channel, writer);
@@ -408,25 +408,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		    ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
 		}
 		string chatMessage = obj.chat_message;
-		if (object.ReferenceEquals(chatMessage, null) == false)
+		if (chatMessage != null)
 		{
-			if (string.Equals(chatMessage, "") == false)
+			if (chatMessage != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(chatMessage, writer);
 			}
 		}
 		string voiceKey = obj.voice_key;
-		if (object.ReferenceEquals(voiceKey, null) == false)
+		if (voiceKey != null)
 		{
-			if (string.Equals(voiceKey, "") == false)
+			if (voiceKey != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(voiceKey, writer);
 			}
 		}
 		protocol.LobbyRoomUnitInfo lobbyRoomInfo = obj.lobby_room_info;
-		if (object.ReferenceEquals(lobbyRoomInfo, null) == false)
+		if (lobbyRoomInfo != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 			ProtoBuf.SubItemToken writeToken = ProtoBuf.ProtoWriter.StartSubItem(lobbyRoomInfo, writer);
@@ -474,7 +474,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		            }
 		            string value = reader.ReadString();
 		            // A null result leaves the previous value in place instead of clearing it.
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.channel = value;
 		            }
@@ -503,7 +503,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.chat_message = value;
 		            }
@@ -517,7 +517,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.voice_key = value;
 		            }
@@ -536,7 +536,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                protocol.LobbyRoomUnitInfo readInfo = Read(oldInfo, reader);
 		                ProtoBuf.ProtoReader.EndSubItem(token, reader);
 		                protocol.LobbyRoomUnitInfo value = readInfo;
-		                if (object.ReferenceEquals(value, null) == false)
+		                if (value != null)
 		                {
 		                    obj.lobby_room_info = value;
 		                }
@@ -564,7 +564,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(protocol.C2SChatMessageResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SChatMessageResponse)) == false)
+		if (obj.GetType() != typeof(protocol.C2SChatMessageResponse))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChatMessageResponse), obj.GetType());
 		}
@@ -604,7 +604,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(protocol.C2SCheckLoginRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SCheckLoginRequest)) == false)
+		if (obj.GetType() != typeof(protocol.C2SCheckLoginRequest))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCheckLoginRequest), obj.GetType());
 		}
@@ -613,27 +613,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		// Every string field in the login request follows the same rule: null and empty are both
 		// left off the wire.
 		string uid = obj.uid;
-		if (object.ReferenceEquals(uid, null) == false)
+		if (uid != null)
 		{
-			if (string.Equals(uid, "") == false)
+			if (uid != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(uid, writer);
 			}
 		}
 		string token = obj.token;
-		if (object.ReferenceEquals(token, null) == false)
+		if (token != null)
 		{
-			if (string.Equals(token, "") == false)
+			if (token != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(token, writer);
 			}
 		}
 		string channel = obj.channel;
-		if (object.ReferenceEquals(channel, null) == false)
+		if (channel != null)
 		{
-			if (string.Equals(channel, "") == false)
+			if (channel != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(channel, writer);
@@ -646,27 +646,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		    ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
 		}
 		string appKey = obj.appkey;
-		if (object.ReferenceEquals(appKey, null) == false)
+		if (appKey != null)
 		{
-			if (string.Equals(appKey, "") == false)
+			if (appKey != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(appKey, writer);
 			}
 		}
 		string idfa = obj.idfa;
-		if (object.ReferenceEquals(idfa, null) == false)
+		if (idfa != null)
 		{
-			if (string.Equals(idfa, "") == false)
+			if (idfa != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(idfa, writer);
 			}
 		}
 		string tdid = obj.tdid;
-		if (object.ReferenceEquals(tdid, null) == false)
+		if (tdid != null)
 		{
-			if (string.Equals(tdid, "") == false)
+			if (tdid != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(tdid, writer);
@@ -698,7 +698,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.uid = value;
 		            }
@@ -712,7 +712,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.token = value;
 		            }
@@ -726,7 +726,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.channel = value;
 		            }
@@ -751,7 +751,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.appkey = value;
 		            }
@@ -765,7 +765,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.idfa = value;
 		            }
@@ -779,7 +779,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.tdid = value;
 		            }
@@ -817,7 +817,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(protocol.C2SCheckLoginResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SCheckLoginResponse)) == false)
+		if (obj.GetType() != typeof(protocol.C2SCheckLoginResponse))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCheckLoginResponse), obj.GetType());
 		}
@@ -832,18 +832,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		    ProtoBuf.ProtoWriter.WriteInt32(errorCode, writer);
 		}
 		string errorMessage = obj.error_message;
-		if (object.ReferenceEquals(errorMessage, null) == false)
+		if (errorMessage != null)
 		{
-			if (string.Equals(errorMessage, "") == false)
+			if (errorMessage != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(errorMessage, writer);
 			}
 		}
 		string account = obj.account;
-		if (object.ReferenceEquals(account, null) == false)
+		if (account != null)
 		{
-			if (string.Equals(account, "") == false)
+			if (account != "")
 			{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			    ProtoBuf.ProtoWriter.WriteString(account, writer);
@@ -884,7 +884,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.error_message = value;
 		            }
@@ -898,7 +898,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		                ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		            }
 		            string value = reader.ReadString();
-		            if (object.ReferenceEquals(value, null) == false)
+		            if (value != null)
 		            {
 		                obj.account = value;
 		            }
@@ -936,7 +936,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(protocol.C2SClickBuddyRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (object.ReferenceEquals((object)obj.GetType(), typeof(protocol.C2SClickBuddyRequest)) == false)
+		if (obj.GetType() != typeof(protocol.C2SClickBuddyRequest))
 		{
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SClickBuddyRequest), obj.GetType());
 		}

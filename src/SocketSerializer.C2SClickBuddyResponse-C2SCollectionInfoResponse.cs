@@ -107,7 +107,7 @@ public sealed partial class SocketSerializer : TypeModel
 		if (str == null)
 		{
 		}
-		else if (!(str == ""))
+		else if (str != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(str, writer);

@@ -139,7 +139,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SCollectionLevelUpRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             // Only the exact type is accepted: a subclass could carry fields this writer does not
             // know, so it is rejected rather than written partially.
             if (actualType != typeof(global::protocol.C2SCollectionLevelUpRequest))
@@ -170,7 +170,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SCollectionLevelUpResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SCollectionLevelUpResponse))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SCollectionLevelUpResponse), actualType);
@@ -264,7 +264,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SCollectionRelicRewardRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SCollectionRelicRewardRequest))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SCollectionRelicRewardRequest), actualType);
@@ -290,7 +290,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SCollectionRelicRewardResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SCollectionRelicRewardResponse))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SCollectionRelicRewardResponse), actualType);
@@ -382,7 +382,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SCollectionTaskRewardRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SCollectionTaskRewardRequest))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SCollectionTaskRewardRequest), actualType);
@@ -432,7 +432,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SCollectionTaskRewardResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SCollectionTaskRewardResponse))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SCollectionTaskRewardResponse), actualType);
@@ -503,7 +503,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SContestAllInfoRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SContestAllInfoRequest))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SContestAllInfoRequest), actualType);
@@ -528,7 +528,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SContestAllInfoResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SContestAllInfoResponse))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SContestAllInfoResponse), actualType);
@@ -580,7 +580,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SContinueLoginInfoRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SContinueLoginInfoRequest))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SContinueLoginInfoRequest), actualType);
@@ -606,7 +606,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SContinueLoginInfoResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SContinueLoginInfoResponse))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SContinueLoginInfoResponse), actualType);
@@ -693,7 +693,7 @@ public sealed partial class SocketSerializer : TypeModel
     private static void Write(global::protocol.C2SContinueLoginRewardRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         {
-            Type actualType = ((object) instance).GetType();
+            Type actualType = instance.GetType();
             if (actualType != typeof(global::protocol.C2SContinueLoginRewardRequest))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SContinueLoginRewardRequest), actualType);

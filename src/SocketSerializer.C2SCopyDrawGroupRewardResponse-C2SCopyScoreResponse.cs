@@ -169,7 +169,7 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members on the wire, so
 		// it is rejected through ThrowUnexpectedSubtype before anything is written.
-		if ((object)obj.GetType() != typeof(C2SCopyInfoRequest))
+		if (obj.GetType() != typeof(C2SCopyInfoRequest))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SCopyInfoRequest), obj.GetType());
 		}
@@ -226,7 +226,7 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(C2SCopyInfoResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)obj.GetType() != typeof(C2SCopyInfoResponse))
+		if (obj.GetType() != typeof(C2SCopyInfoResponse))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SCopyInfoResponse), obj.GetType());
 		}
@@ -316,7 +316,7 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(C2SCopyResetWipeoutRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)obj.GetType() != typeof(C2SCopyResetWipeoutRequest))
+		if (obj.GetType() != typeof(C2SCopyResetWipeoutRequest))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SCopyResetWipeoutRequest), obj.GetType());
 		}
@@ -401,7 +401,7 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(C2SCopyResetWipeoutResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)obj.GetType() != typeof(C2SCopyResetWipeoutResponse))
+		if (obj.GetType() != typeof(C2SCopyResetWipeoutResponse))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SCopyResetWipeoutResponse), obj.GetType());
 		}
@@ -518,7 +518,7 @@ public sealed partial class SocketSerializer : TypeModel
 
 	private static void Write(C2SCopyScoreRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)obj.GetType() != typeof(C2SCopyScoreRequest))
+		if (obj.GetType() != typeof(C2SCopyScoreRequest))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SCopyScoreRequest), obj.GetType());
 		}
@@ -679,7 +679,7 @@ public sealed partial class SocketSerializer : TypeModel
 	/// </summary>
 	private static void Write(C2SCopyScoreResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)obj.GetType() != typeof(C2SCopyScoreResponse))
+		if (obj.GetType() != typeof(C2SCopyScoreResponse))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SCopyScoreResponse), obj.GetType());
 		}

@@ -669,7 +669,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         string tmp2 = (string)obj.prize;
         // Both null and the empty string are skipped, so a reader cannot tell them apart; either
         // way the field is simply absent.
-        if (tmp2 != null && !(tmp2 == ""))
+        if (tmp2 != null && tmp2 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(tmp2, dest);

@@ -5,8 +5,8 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(global::protocol.C2SDemonIntensifyRequest obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // handle, so it throws instead of dropping them.
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonIntensifyRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonIntensifyRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonIntensifyRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonIntensifyRequest), obj.GetType());
         }
         long num;
         // Zero is the default and is not written. When field 1 is absent the reader leaves guid at
@@ -42,7 +42,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         // Unknown fields captured during Read are written back after the known ones. A message
         // passed through this code keeps fields it does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonIntensifyRequest Read(global::protocol.C2SDemonIntensifyRequest obj, ProtoBuf.ProtoReader source) {
@@ -56,17 +56,17 @@ public sealed partial class SocketSerializer : TypeModel {
                         // The instance is created lazily, only once a field arrives. NoteObject
                         // registers it with the reader before any nested data is read, so the
                         // reader's object tracking sees it in the order it was built.
-                        if(((object)obj) == null) {
+                        if(obj == null) {
                             global::protocol.C2SDemonIntensifyRequest tmp = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             obj = tmp;
                         }
                         // Any field number not handled above is kept as raw extension data instead
                         // of being dropped, which is what lets the writer reproduce it later.
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                     }
                     else {
-                        if(((object)obj) == null) {
+                        if(obj == null) {
                             global::protocol.C2SDemonIntensifyRequest tmp0 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
                             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             obj = tmp0;
@@ -106,7 +106,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     }
                 }
                 else {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonIntensifyRequest tmp1 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
                         ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         obj = tmp1;
@@ -133,7 +133,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonIntensifyRequest tmp2 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
                     ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                     obj = tmp2;
@@ -144,7 +144,7 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         // An empty payload, or one whose fields all went to extension data, still produces a new
         // instance here. This method never returns null, even when called with null.
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonIntensifyRequest tmp3 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp3, source);
             obj = tmp3;
@@ -153,8 +153,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonIntensifyResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonIntensifyResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonIntensifyResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonIntensifyResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonIntensifyResponse), obj.GetType());
         }
         global::protocol.DemonInfo demon_info;
         // A null sub-message writes no field at all. On the reading side the property then keeps
@@ -179,7 +179,7 @@ public sealed partial class SocketSerializer : TypeModel {
             Write(itemchange, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonIntensifyResponse Read(global::protocol.C2SDemonIntensifyResponse obj, ProtoBuf.ProtoReader source) {
@@ -191,15 +191,15 @@ public sealed partial class SocketSerializer : TypeModel {
             if(num != 1) {
                 if(num != 2) {
                     if(num != 3) {
-                        if(((object)obj) == null) {
+                        if(obj == null) {
                             global::protocol.C2SDemonIntensifyResponse tmp = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             obj = tmp;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                     }
                     else {
-                        if(((object)obj) == null) {
+                        if(obj == null) {
                             global::protocol.C2SDemonIntensifyResponse tmp0 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
                             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             obj = tmp0;
@@ -220,7 +220,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     }
                 }
                 else {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonIntensifyResponse tmp1 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
                         ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         obj = tmp1;
@@ -236,7 +236,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonIntensifyResponse tmp2 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                     obj = tmp2;
@@ -251,7 +251,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonIntensifyResponse tmp3 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp3, source);
             obj = tmp3;
@@ -260,8 +260,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonLevelUpRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonLevelUpRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLevelUpRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonLevelUpRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLevelUpRequest), obj.GetType());
         }
         // Here guid is unsigned, while the intensify and lock requests use a signed guid. Both are
         // varints in field 1, so the same bytes decode as either. A value above long.MaxValue
@@ -271,22 +271,22 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonLevelUpRequest Read(global::protocol.C2SDemonLevelUpRequest obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonLevelUpRequest tmp = ((global::protocol.C2SDemonLevelUpRequest)new global::protocol.C2SDemonLevelUpRequest());
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonLevelUpRequest tmp0 = ((global::protocol.C2SDemonLevelUpRequest)new global::protocol.C2SDemonLevelUpRequest());
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
@@ -297,7 +297,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 obj.guid = guid;
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonLevelUpRequest tmp1 = ((global::protocol.C2SDemonLevelUpRequest)new global::protocol.C2SDemonLevelUpRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
@@ -306,8 +306,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonLevelUpResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonLevelUpResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLevelUpResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonLevelUpResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLevelUpResponse), obj.GetType());
         }
         global::protocol.Item demon;
         if((demon = obj.demon) != null) {
@@ -326,7 +326,7 @@ public sealed partial class SocketSerializer : TypeModel {
             Write(profile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonLevelUpResponse Read(global::protocol.C2SDemonLevelUpResponse obj, ProtoBuf.ProtoReader source) {
@@ -335,15 +335,15 @@ public sealed partial class SocketSerializer : TypeModel {
             global::ProtoBuf.SubItemToken token;
             if(num != 1) {
                 if(num != 2) {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonLevelUpResponse tmp = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                 }
                 else {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonLevelUpResponse tmp0 = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
@@ -359,7 +359,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonLevelUpResponse tmp1 = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
@@ -376,7 +376,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonLevelUpResponse tmp2 = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
@@ -385,8 +385,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonLockRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonLockRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLockRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonLockRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLockRequest), obj.GetType());
         }
         long num;
         if((num = obj.guid) != 0L) {
@@ -402,7 +402,7 @@ public sealed partial class SocketSerializer : TypeModel {
             // as a negative int64.
             ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonLockRequest Read(global::protocol.C2SDemonLockRequest obj, ProtoBuf.ProtoReader source) {
@@ -410,15 +410,15 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(num != 2) {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonLockRequest tmp = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                 }
                 else {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonLockRequest tmp0 = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
@@ -428,7 +428,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonLockRequest tmp1 = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
@@ -437,7 +437,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 obj.guid = guid;
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonLockRequest tmp2 = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
@@ -446,8 +446,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonLockResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonLockResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLockResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonLockResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonLockResponse), obj.GetType());
         }
         global::protocol.DemonInfo demon_info;
         if((demon_info = obj.demon_info) != null) {
@@ -456,22 +456,22 @@ public sealed partial class SocketSerializer : TypeModel {
             Write(demon_info, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonLockResponse Read(global::protocol.C2SDemonLockResponse obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonLockResponse tmp = ((global::protocol.C2SDemonLockResponse)new global::protocol.C2SDemonLockResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonLockResponse tmp0 = ((global::protocol.C2SDemonLockResponse)new global::protocol.C2SDemonLockResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
@@ -488,7 +488,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonLockResponse tmp1 = ((global::protocol.C2SDemonLockResponse)new global::protocol.C2SDemonLockResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
@@ -497,12 +497,12 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonOneKeyCombineRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonOneKeyCombineRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonOneKeyCombineRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonOneKeyCombineRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonOneKeyCombineRequest), obj.GetType());
         }
         // This request has no fields of its own. Only extension data is written, so a default
         // instance serializes to zero bytes.
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonOneKeyCombineRequest Read(global::protocol.C2SDemonOneKeyCombineRequest obj, ProtoBuf.ProtoReader source) {
@@ -510,14 +510,14 @@ public sealed partial class SocketSerializer : TypeModel {
         // With no known fields, every header read here goes into extension data. An empty payload
         // gives a new instance with nothing in it.
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDemonOneKeyCombineRequest tmp = ((global::protocol.C2SDemonOneKeyCombineRequest)new global::protocol.C2SDemonOneKeyCombineRequest());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonOneKeyCombineRequest tmp0 = ((global::protocol.C2SDemonOneKeyCombineRequest)new global::protocol.C2SDemonOneKeyCombineRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -526,8 +526,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonOneKeyCombineResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonOneKeyCombineResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonOneKeyCombineResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonOneKeyCombineResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonOneKeyCombineResponse), obj.GetType());
         }
         global::protocol.PrizeShowItemsInfo prize_show_item;
         if((prize_show_item = obj.prize_show_item) != null) {
@@ -536,22 +536,22 @@ public sealed partial class SocketSerializer : TypeModel {
             Write(prize_show_item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonOneKeyCombineResponse Read(global::protocol.C2SDemonOneKeyCombineResponse obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonOneKeyCombineResponse tmp = ((global::protocol.C2SDemonOneKeyCombineResponse)new global::protocol.C2SDemonOneKeyCombineResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonOneKeyCombineResponse tmp0 = ((global::protocol.C2SDemonOneKeyCombineResponse)new global::protocol.C2SDemonOneKeyCombineResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
@@ -566,7 +566,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonOneKeyCombineResponse tmp1 = ((global::protocol.C2SDemonOneKeyCombineResponse)new global::protocol.C2SDemonOneKeyCombineResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
@@ -575,30 +575,30 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonRefineRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonRefineRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonRefineRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineRequest), obj.GetType());
         }
         ulong num;
         if((num = obj.guid) != 0ul) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonRefineRequest Read(global::protocol.C2SDemonRefineRequest obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonRefineRequest tmp = ((global::protocol.C2SDemonRefineRequest)new global::protocol.C2SDemonRefineRequest());
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonRefineRequest tmp0 = ((global::protocol.C2SDemonRefineRequest)new global::protocol.C2SDemonRefineRequest());
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
@@ -607,7 +607,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 obj.guid = guid;
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonRefineRequest tmp1 = ((global::protocol.C2SDemonRefineRequest)new global::protocol.C2SDemonRefineRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
@@ -616,8 +616,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonRefineResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonRefineResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonRefineResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineResponse), obj.GetType());
         }
         global::protocol.Item demon;
         if((demon = obj.demon) != null) {
@@ -626,22 +626,22 @@ public sealed partial class SocketSerializer : TypeModel {
             Write(demon, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonRefineResponse Read(global::protocol.C2SDemonRefineResponse obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonRefineResponse tmp = ((global::protocol.C2SDemonRefineResponse)new global::protocol.C2SDemonRefineResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonRefineResponse tmp0 = ((global::protocol.C2SDemonRefineResponse)new global::protocol.C2SDemonRefineResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
@@ -656,7 +656,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonRefineResponse tmp1 = ((global::protocol.C2SDemonRefineResponse)new global::protocol.C2SDemonRefineResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
@@ -665,8 +665,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonRefineResuleRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonRefineResuleRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineResuleRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonRefineResuleRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineResuleRequest), obj.GetType());
         }
         ulong num;
         if((num = obj.guid) != 0ul) {
@@ -680,7 +680,7 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(num0, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonRefineResuleRequest Read(global::protocol.C2SDemonRefineResuleRequest obj, ProtoBuf.ProtoReader source) {
@@ -688,15 +688,15 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(num != 2) {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonRefineResuleRequest tmp = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                 }
                 else {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonRefineResuleRequest tmp0 = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
@@ -706,7 +706,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonRefineResuleRequest tmp1 = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
@@ -715,7 +715,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 obj.guid = guid;
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonRefineResuleRequest tmp2 = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
@@ -724,8 +724,8 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonRefineResuleResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonRefineResuleResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineResuleResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonRefineResuleResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonRefineResuleResponse), obj.GetType());
         }
         global::protocol.Item demon;
         if((demon = obj.demon) != null) {
@@ -741,7 +741,7 @@ public sealed partial class SocketSerializer : TypeModel {
             Write(profile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonRefineResuleResponse Read(global::protocol.C2SDemonRefineResuleResponse obj, ProtoBuf.ProtoReader source) {
@@ -749,15 +749,15 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(num != 2) {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonRefineResuleResponse tmp = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                 }
                 else {
-                    if(((object)obj) == null) {
+                    if(obj == null) {
                         global::protocol.C2SDemonRefineResuleResponse tmp0 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
@@ -773,7 +773,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
             else {
-                if(((object)obj) == null) {
+                if(obj == null) {
                     global::protocol.C2SDemonRefineResuleResponse tmp1 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
@@ -788,7 +788,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
             }
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonRefineResuleResponse tmp2 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
@@ -797,23 +797,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonShowRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonShowRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonShowRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonShowRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonShowRequest), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonShowRequest Read(global::protocol.C2SDemonShowRequest obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDemonShowRequest tmp = ((global::protocol.C2SDemonShowRequest)new global::protocol.C2SDemonShowRequest());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonShowRequest tmp0 = ((global::protocol.C2SDemonShowRequest)new global::protocol.C2SDemonShowRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -822,23 +822,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonShowResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonShowResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonShowResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonShowResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonShowResponse), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonShowResponse Read(global::protocol.C2SDemonShowResponse obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDemonShowResponse tmp = ((global::protocol.C2SDemonShowResponse)new global::protocol.C2SDemonShowResponse());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonShowResponse tmp0 = ((global::protocol.C2SDemonShowResponse)new global::protocol.C2SDemonShowResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -847,23 +847,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonStarUpRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonStarUpRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonStarUpRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonStarUpRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonStarUpRequest), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonStarUpRequest Read(global::protocol.C2SDemonStarUpRequest obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDemonStarUpRequest tmp = ((global::protocol.C2SDemonStarUpRequest)new global::protocol.C2SDemonStarUpRequest());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonStarUpRequest tmp0 = ((global::protocol.C2SDemonStarUpRequest)new global::protocol.C2SDemonStarUpRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -872,23 +872,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonStarUpResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonStarUpResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonStarUpResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonStarUpResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonStarUpResponse), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonStarUpResponse Read(global::protocol.C2SDemonStarUpResponse obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDemonStarUpResponse tmp = ((global::protocol.C2SDemonStarUpResponse)new global::protocol.C2SDemonStarUpResponse());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonStarUpResponse tmp0 = ((global::protocol.C2SDemonStarUpResponse)new global::protocol.C2SDemonStarUpResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -897,23 +897,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonTogetherRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonTogetherRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonTogetherRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonTogetherRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonTogetherRequest), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonTogetherRequest Read(global::protocol.C2SDemonTogetherRequest obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDemonTogetherRequest tmp = ((global::protocol.C2SDemonTogetherRequest)new global::protocol.C2SDemonTogetherRequest());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonTogetherRequest tmp0 = ((global::protocol.C2SDemonTogetherRequest)new global::protocol.C2SDemonTogetherRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -922,23 +922,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDemonTogetherResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDemonTogetherResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonTogetherResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDemonTogetherResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDemonTogetherResponse), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDemonTogetherResponse Read(global::protocol.C2SDemonTogetherResponse obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDemonTogetherResponse tmp = ((global::protocol.C2SDemonTogetherResponse)new global::protocol.C2SDemonTogetherResponse());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDemonTogetherResponse tmp0 = ((global::protocol.C2SDemonTogetherResponse)new global::protocol.C2SDemonTogetherResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -947,23 +947,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDirectBuyTableInfoRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDirectBuyTableInfoRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDirectBuyTableInfoRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDirectBuyTableInfoRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDirectBuyTableInfoRequest), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDirectBuyTableInfoRequest Read(global::protocol.C2SDirectBuyTableInfoRequest obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDirectBuyTableInfoRequest tmp = ((global::protocol.C2SDirectBuyTableInfoRequest)new global::protocol.C2SDirectBuyTableInfoRequest());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDirectBuyTableInfoRequest tmp0 = ((global::protocol.C2SDirectBuyTableInfoRequest)new global::protocol.C2SDirectBuyTableInfoRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -972,23 +972,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDirectBuyTableInfoResponse obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDirectBuyTableInfoResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDirectBuyTableInfoResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDirectBuyTableInfoResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDirectBuyTableInfoResponse), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDirectBuyTableInfoResponse Read(global::protocol.C2SDirectBuyTableInfoResponse obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDirectBuyTableInfoResponse tmp = ((global::protocol.C2SDirectBuyTableInfoResponse)new global::protocol.C2SDirectBuyTableInfoResponse());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDirectBuyTableInfoResponse tmp0 = ((global::protocol.C2SDirectBuyTableInfoResponse)new global::protocol.C2SDirectBuyTableInfoResponse());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
@@ -997,23 +997,23 @@ public sealed partial class SocketSerializer : TypeModel {
     }
     
     private static void Write(global::protocol.C2SDrawActiveDegreeRewardRequest obj, ProtoBuf.ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(global::protocol.C2SDrawActiveDegreeRewardRequest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDrawActiveDegreeRewardRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::protocol.C2SDrawActiveDegreeRewardRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.C2SDrawActiveDegreeRewardRequest), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static global::protocol.C2SDrawActiveDegreeRewardRequest Read(global::protocol.C2SDrawActiveDegreeRewardRequest obj, ProtoBuf.ProtoReader source) {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
-            if(((object)obj) == null) {
+            if(obj == null) {
                 global::protocol.C2SDrawActiveDegreeRewardRequest tmp = ((global::protocol.C2SDrawActiveDegreeRewardRequest)new global::protocol.C2SDrawActiveDegreeRewardRequest());
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
-        if(((object)obj) == null) {
+        if(obj == null) {
             global::protocol.C2SDrawActiveDegreeRewardRequest tmp0 = ((global::protocol.C2SDrawActiveDegreeRewardRequest)new global::protocol.C2SDrawActiveDegreeRewardRequest());
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;

@@ -49,7 +49,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           // The instance is created only once a field is actually seen. NoteObject registers it
           // with the reader so reference tracking can resolve it.
           if(instance == null) { instance = new protocol.C2SDrawActiveDegreeRewardResponse(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawActiveDegreeRewardResponse(); ProtoReader.NoteObject(instance, source); }
@@ -64,7 +64,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           ProtoReader.EndSubItem(token, source);
           protocol.PlayerProfile tmpRet2 = tmpRet;
           // A null result keeps whatever profile was already set.
-          if((object)tmpRet2 != null) instance.profile = tmpRet2;
+          if(tmpRet2 != null) instance.profile = tmpRet2;
         }
           // Inside this switch, continue and break both lead to the next ReadFieldHeader. Neither
           // one leaves the while loop.
@@ -135,7 +135,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawBindInviteLevelUpRewardRequest(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawBindInviteLevelUpRewardRequest(); ProtoReader.NoteObject(instance, source); }
@@ -190,7 +190,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawBindInviteLevelUpRewardResponse(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawBindInviteLevelUpRewardResponse(); ProtoReader.NoteObject(instance, source); }
@@ -200,7 +200,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.PlayerProfile tmpRet = Read(tmp, source);
           ProtoReader.EndSubItem(token, source);
           protocol.PlayerProfile tmpRet2 = tmpRet;
-          if((object)tmpRet2 != null) instance.profile = tmpRet2;
+          if(tmpRet2 != null) instance.profile = tmpRet2;
         }
           continue;
         case 2:
@@ -211,7 +211,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.ItemChangeInfo tmpRet3 = Read(tmp2, source);
           ProtoReader.EndSubItem(token, source);
           protocol.ItemChangeInfo tmpRet4 = tmpRet3;
-          if((object)tmpRet4 != null) instance.itemchange = tmpRet4;
+          if(tmpRet4 != null) instance.itemchange = tmpRet4;
           break;
         }
       }
@@ -240,7 +240,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawBuddyTaskRewardRequest(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawBuddyTaskRewardRequest(); ProtoReader.NoteObject(instance, source); }
@@ -305,7 +305,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawBuddyTaskRewardResponse(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawBuddyTaskRewardResponse(); ProtoReader.NoteObject(instance, source); }
@@ -315,7 +315,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.BuddyTask tmpRet = Read(tmp, source);
           ProtoReader.EndSubItem(token, source);
           protocol.BuddyTask tmpRet2 = tmpRet;
-          if((object)tmpRet2 != null) instance.buddy_task = tmpRet2;
+          if(tmpRet2 != null) instance.buddy_task = tmpRet2;
         }
           continue;
         case 2:
@@ -326,7 +326,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.PlayerProfile tmpRet3 = Read(tmp3, source);
           ProtoReader.EndSubItem(token, source);
           protocol.PlayerProfile tmpRet4 = tmpRet3;
-          if((object)tmpRet4 != null) instance.profile = tmpRet4;
+          if(tmpRet4 != null) instance.profile = tmpRet4;
         }
           continue;
         case 3:
@@ -337,7 +337,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.ItemChangeInfo tmpRet5 = Read(tmp5, source);
           ProtoReader.EndSubItem(token, source);
           protocol.ItemChangeInfo tmpRet6 = tmpRet5;
-          if((object)tmpRet6 != null) instance.itemchange = tmpRet6;
+          if(tmpRet6 != null) instance.itemchange = tmpRet6;
         }
           continue;
         case 4:
@@ -388,7 +388,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawCardRequest(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawCardRequest(); ProtoReader.NoteObject(instance, source); }
@@ -462,7 +462,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawCardResponse(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawCardResponse(); ProtoReader.NoteObject(instance, source); }
@@ -472,7 +472,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.CardDrawInfo tmpRet = Read(tmp, source);
           ProtoReader.EndSubItem(token, source);
           protocol.CardDrawInfo tmpRet2 = tmpRet;
-          if((object)tmpRet2 != null) instance.draw_info = tmpRet2;
+          if(tmpRet2 != null) instance.draw_info = tmpRet2;
         }
           continue;
         case 2:
@@ -483,7 +483,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.PlayerProfile tmpRet3 = Read(tmp3, source);
           ProtoReader.EndSubItem(token, source);
           protocol.PlayerProfile tmpRet4 = tmpRet3;
-          if((object)tmpRet4 != null) instance.profile = tmpRet4;
+          if(tmpRet4 != null) instance.profile = tmpRet4;
         }
           continue;
         case 3:
@@ -494,7 +494,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.PrizeShowItemsInfo tmpRet5 = Read(tmp5, source);
           ProtoReader.EndSubItem(token, source);
           protocol.PrizeShowItemsInfo tmpRet6 = tmpRet5;
-          if((object)tmpRet6 != null) instance.prize_show_item = tmpRet6;
+          if(tmpRet6 != null) instance.prize_show_item = tmpRet6;
           break;
         }
       }
@@ -533,7 +533,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawResourceKeepRequest(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawResourceKeepRequest(); ProtoReader.NoteObject(instance, source); }
@@ -598,7 +598,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) { instance = new protocol.C2SDrawResourceKeepResponse(); ProtoReader.NoteObject(instance, source); }
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         case 1:
           if(instance == null) { instance = new protocol.C2SDrawResourceKeepResponse(); ProtoReader.NoteObject(instance, source); }
@@ -608,7 +608,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.ResourceKeepInfo tmpRet = Read(tmp, source);
           ProtoReader.EndSubItem(token, source);
           protocol.ResourceKeepInfo tmpRet2 = tmpRet;
-          if((object)tmpRet2 != null) instance.info = tmpRet2;
+          if(tmpRet2 != null) instance.info = tmpRet2;
         }
           continue;
         case 2:
@@ -619,7 +619,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.PlayerProfile tmpRet3 = Read(tmp3, source);
           ProtoReader.EndSubItem(token, source);
           protocol.PlayerProfile tmpRet4 = tmpRet3;
-          if((object)tmpRet4 != null) instance.profile = tmpRet4;
+          if(tmpRet4 != null) instance.profile = tmpRet4;
         }
           continue;
         case 3:
@@ -630,7 +630,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           protocol.ItemChangeInfo tmpRet5 = Read(tmp5, source);
           ProtoReader.EndSubItem(token, source);
           protocol.ItemChangeInfo tmpRet6 = tmpRet5;
-          if((object)tmpRet6 != null) instance.itemchange = tmpRet6;
+          if(tmpRet6 != null) instance.itemchange = tmpRet6;
           break;
         }
       }

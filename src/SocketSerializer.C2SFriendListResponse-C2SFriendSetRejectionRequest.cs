@@ -98,7 +98,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         // The type must match exactly. ThrowUnexpectedSubtype throws instead of writing a derived
         // type as if it were this one.
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendMessageRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendMessageRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendMessageRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendMessageRequest), value.GetType());
         // Extension data goes after the known fields, so unknown fields that were read are sent
         // back unchanged.
         ProtoWriter.AppendExtensionData(value, writer);
@@ -122,7 +122,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendMessageResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendMessageResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendMessageResponse), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendMessageResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendMessageResponse), value.GetType());
         // A null list and an empty list both write no bytes, so a reader cannot tell them apart.
         List<protocol.FriendMessage> messages = value.msg;
         if (null != messages)
@@ -178,7 +178,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendRecommendRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendRecommendRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRecommendRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendRecommendRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRecommendRequest), value.GetType());
         ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SFriendRecommendRequest Read(protocol.C2SFriendRecommendRequest value, ProtoBuf.ProtoReader reader)
@@ -199,7 +199,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendRecommendResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendRecommendResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRecommendResponse), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendRecommendResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRecommendResponse), value.GetType());
         List<protocol.FriendInfo> playerInfos = value.player_infos;
         if (null != playerInfos)
         {
@@ -250,7 +250,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendRemoveBlackRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendRemoveBlackRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveBlackRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendRemoveBlackRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveBlackRequest), value.GetType());
         long userId = value.user_id;
         // Zero is the default and is skipped. Read leaves user_id at 0 when field 1 is absent, so
         // the value still round-trips.
@@ -295,7 +295,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendRemoveBlackResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendRemoveBlackResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveBlackResponse), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendRemoveBlackResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveBlackResponse), value.GetType());
         ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SFriendRemoveBlackResponse Read(protocol.C2SFriendRemoveBlackResponse value, ProtoBuf.ProtoReader reader)
@@ -316,7 +316,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendRemoveRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendRemoveRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendRemoveRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveRequest), value.GetType());
         long userId = value.user_id;
         if (0 != userId)
         {
@@ -355,7 +355,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendRemoveResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendRemoveResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveResponse), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendRemoveResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendRemoveResponse), value.GetType());
         ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SFriendRemoveResponse Read(protocol.C2SFriendRemoveResponse value, ProtoBuf.ProtoReader reader)
@@ -376,7 +376,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendReplyInviteRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendReplyInviteRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendReplyInviteRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendReplyInviteRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendReplyInviteRequest), value.GetType());
         long inviterUserId = value.inviter_user_id;
         // As with user_id, a zero inviter id is left out and reads back as 0.
         if (0 != inviterUserId)
@@ -435,7 +435,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendReplyInviteResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendReplyInviteResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendReplyInviteResponse), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendReplyInviteResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendReplyInviteResponse), value.GetType());
         ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SFriendReplyInviteResponse Read(protocol.C2SFriendReplyInviteResponse value, ProtoBuf.ProtoReader reader)
@@ -456,7 +456,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendSearchRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendSearchRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSearchRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendSearchRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSearchRequest), value.GetType());
         long userId = value.user_id;
         if (0 != userId)
         {
@@ -516,7 +516,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendSearchResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendSearchResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSearchResponse), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendSearchResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSearchResponse), value.GetType());
         // A null player_info leaves out field 1 entirely.
         protocol.FriendInfo playerInfo = value.player_info;
         if (null != playerInfo)
@@ -567,7 +567,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendSendGiftRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendSendGiftRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSendGiftRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendSendGiftRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSendGiftRequest), value.GetType());
         long userId = value.user_id;
         if (0 != userId)
         {
@@ -626,7 +626,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendSendGiftResponse value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendSendGiftResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSendGiftResponse), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendSendGiftResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSendGiftResponse), value.GetType());
         ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SFriendSendGiftResponse Read(protocol.C2SFriendSendGiftResponse value, ProtoBuf.ProtoReader reader)
@@ -647,7 +647,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protocol.C2SFriendSetRejectionRequest value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(protocol.C2SFriendSetRejectionRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSetRejectionRequest), value.GetType());
+        if (value.GetType() != typeof(protocol.C2SFriendSetRejectionRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendSetRejectionRequest), value.GetType());
         int rejection = value.rejection;
         // A rejection of 0 is not written, and the reader leaves the field at 0 when it is absent.
         if (0 != rejection)

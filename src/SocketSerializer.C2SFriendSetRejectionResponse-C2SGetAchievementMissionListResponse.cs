@@ -28,7 +28,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Unknown fields go last, after the known ones, so fields captured by Read from a newer
         // peer survive a read/write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -56,7 +56,7 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 // Unrecognised field numbers are kept on the message, not dropped, so the later
                 // Write can re-emit them.
-                reader.AppendExtensionData((IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // An empty payload ends the loop at once, yet a fresh default instance is still returned
@@ -79,7 +79,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFriendWatchInfoRequest), message.GetType());
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -94,7 +94,7 @@ public sealed partial class SocketSerializer : TypeModel
                 message = new protocol.C2SFriendWatchInfoRequest();
                 ProtoReader.NoteObject(message, reader);
             }
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
         }
         if (message == null)
         {
@@ -127,7 +127,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SFriendWatchInfoResponse Read(protocol.C2SFriendWatchInfoResponse message, ProtoReader reader)
@@ -164,7 +164,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-                reader.AppendExtensionData((IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -190,7 +190,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(itemTemplateId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGateItemActiveRequest Read(protocol.C2SGateItemActiveRequest message, ProtoReader reader)
@@ -209,7 +209,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-                reader.AppendExtensionData((IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -234,7 +234,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(templateId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGateItemActRequest Read(protocol.C2SGateItemActRequest message, ProtoReader reader)
@@ -253,7 +253,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-                reader.AppendExtensionData((IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -306,7 +306,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(isAllConvert, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGateItemActResponse Read(protocol.C2SGateItemActResponse message, ProtoReader reader)
@@ -369,7 +369,7 @@ public sealed partial class SocketSerializer : TypeModel
                     message.is_all_convert = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
             }
         }
@@ -400,7 +400,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(effTemplateId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGateItemEffLevelUpRequest Read(protocol.C2SGateItemEffLevelUpRequest message, ProtoReader reader)
@@ -422,7 +422,7 @@ public sealed partial class SocketSerializer : TypeModel
                     message.eff_template_id = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
             }
         }
@@ -460,7 +460,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGateItemLevelUpRequest Read(protocol.C2SGateItemLevelUpRequest message, ProtoReader reader)
@@ -499,7 +499,7 @@ public sealed partial class SocketSerializer : TypeModel
                     break;
                 }
                 default:
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
             }
         }
@@ -526,7 +526,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(itemTemplateId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGateItemStarUpRequest Read(protocol.C2SGateItemStarUpRequest message, ProtoReader reader)
@@ -545,7 +545,7 @@ public sealed partial class SocketSerializer : TypeModel
             }
             else
             {
-                reader.AppendExtensionData((IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -565,7 +565,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetAccessoryInfoRequest), message.GetType());
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGetAccessoryInfoRequest Read(protocol.C2SGetAccessoryInfoRequest message, ProtoReader reader)
@@ -577,7 +577,7 @@ public sealed partial class SocketSerializer : TypeModel
                 message = new protocol.C2SGetAccessoryInfoRequest();
                 ProtoReader.NoteObject(message, reader);
             }
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
         }
         if (message == null)
         {
@@ -618,7 +618,7 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(todaySmelts, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGetAccessoryInfoResponse Read(protocol.C2SGetAccessoryInfoResponse message, ProtoReader reader)
@@ -658,7 +658,7 @@ public sealed partial class SocketSerializer : TypeModel
                     message.today_smelts = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
             }
         }
@@ -679,7 +679,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetAccountBindRewardRequest), message.GetType());
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGetAccountBindRewardRequest Read(protocol.C2SGetAccountBindRewardRequest message, ProtoReader reader)
@@ -691,7 +691,7 @@ public sealed partial class SocketSerializer : TypeModel
                 message = new protocol.C2SGetAccountBindRewardRequest();
                 ProtoReader.NoteObject(message, reader);
             }
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
         }
         if (message == null)
         {
@@ -710,7 +710,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetAchievementMissionListRequest), message.GetType());
         }
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protocol.C2SGetAchievementMissionListRequest Read(protocol.C2SGetAchievementMissionListRequest message, ProtoReader reader)
@@ -722,7 +722,7 @@ public sealed partial class SocketSerializer : TypeModel
                 message = new protocol.C2SGetAchievementMissionListRequest();
                 ProtoReader.NoteObject(message, reader);
             }
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
         }
         if (message == null)
         {
@@ -765,6 +765,6 @@ public sealed partial class SocketSerializer : TypeModel
             }
         }
         // Extension data follows both lists, as it does in every other message here.
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 }

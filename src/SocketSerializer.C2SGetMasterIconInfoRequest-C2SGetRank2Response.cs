@@ -45,7 +45,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.C2SGetMasterIconInfoResponse obj, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass throws, because its extra members have no
         // field numbers in this serializer.
-        if (((object)obj).GetType() != typeof(protocol.C2SGetMasterIconInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetMasterIconInfoResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetMasterIconInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetMasterIconInfoResponse), obj.GetType());
         protocol.MasterIconInfo info = obj.info;
         if (info != null) {
             // Sub-messages use wire type String. StartSubItem and EndSubItem write the length
@@ -84,7 +84,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetMasterInfoRequest obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetMasterInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetMasterInfoRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetMasterInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetMasterInfoRequest), obj.GetType());
         long userId = obj.user_id;
         // A zero value is skipped. On read, 0 and an absent field both leave user_id at 0.
         if (userId != 0) {
@@ -126,7 +126,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetMasterInfoResponse obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetMasterInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetMasterInfoResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetMasterInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetMasterInfoResponse), obj.GetType());
         protocol.MasterInfo info = obj.info;
         if (info != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -161,7 +161,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// serializes to zero bytes.
     /// </summary>
     private static void Write(protocol.C2SGetNpcListRequest obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetNpcListRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetNpcListRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetNpcListRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetNpcListRequest), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SGetNpcListRequest Read(protocol.C2SGetNpcListRequest obj, ProtoReader reader) {
@@ -176,7 +176,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetNpcListResponse obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetNpcListResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetNpcListResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetNpcListResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetNpcListResponse), obj.GetType());
         System.Collections.Generic.List<protocol.Npc> npcList = obj.npc_list;
         if (npcList != null) {
             // Each element gets its own field 1 header rather than a packed block. A null list and
@@ -219,7 +219,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetPeriodMissionListRequest obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetPeriodMissionListRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPeriodMissionListRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetPeriodMissionListRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPeriodMissionListRequest), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SGetPeriodMissionListRequest Read(protocol.C2SGetPeriodMissionListRequest obj, ProtoReader reader) {
@@ -234,7 +234,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetPeriodMissionListResponse obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetPeriodMissionListResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPeriodMissionListResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetPeriodMissionListResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPeriodMissionListResponse), obj.GetType());
         System.Collections.Generic.List<protocol.MissionInfo> missions = obj.missions;
         if (missions != null) {
             System.Collections.Generic.List<protocol.MissionInfo>.Enumerator enumerator = missions.GetEnumerator();
@@ -291,7 +291,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetProfilesRequest obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetProfilesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetProfilesRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetProfilesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetProfilesRequest), obj.GetType());
         System.Collections.Generic.List<long> userIds = obj.user_ids;
         if (userIds != null) {
             System.Collections.Generic.List<long>.Enumerator enumerator = userIds.GetEnumerator();
@@ -331,7 +331,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetProfilesResponse obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetProfilesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetProfilesResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetProfilesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetProfilesResponse), obj.GetType());
         System.Collections.Generic.List<protocol.PlayerProfile> profiles = obj.profiles;
         if (profiles != null) {
             System.Collections.Generic.List<protocol.PlayerProfile>.Enumerator enumerator = profiles.GetEnumerator();
@@ -368,7 +368,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetPropInfoRequest obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetPropInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPropInfoRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetPropInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPropInfoRequest), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.C2SGetPropInfoRequest Read(protocol.C2SGetPropInfoRequest obj, ProtoReader reader) {
@@ -383,7 +383,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetPropInfoResponse obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetPropInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPropInfoResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetPropInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetPropInfoResponse), obj.GetType());
         // Items are written in list order, and Read appends them in the same order.
         System.Collections.Generic.List<protocol.ItemInfo> propList = obj.proplist;
         if (propList != null) {
@@ -421,7 +421,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetRank2Request obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetRank2Request)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetRank2Request), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetRank2Request)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetRank2Request), obj.GetType());
         // This request uses field numbers 1, 2 and 5. Fields 3 and 4 arriving on read go to the
         // unknown-field store.
         int rankType = obj.rank_type;
@@ -471,7 +471,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(protocol.C2SGetRank2Response obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(protocol.C2SGetRank2Response)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetRank2Response), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protocol.C2SGetRank2Response)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGetRank2Response), obj.GetType());
         // A null rank_info writes nothing for field 1, so only unknown fields, if any, are
         // emitted.
         protocol.RankInfo2 rankInfo = obj.rank_info;

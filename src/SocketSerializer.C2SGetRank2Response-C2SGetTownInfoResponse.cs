@@ -13,9 +13,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       } else {
         // The instance is registered with the reader right after creation and before any of its
         // sub-messages are read. Keep this create-then-note order when adding fields.
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetRank2Response created = new protocol.C2SGetRank2Response();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
         protocol.RankInfo2 rankInfo2_1 = value.rank_info;
@@ -36,20 +36,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       }
       // Unknown field numbers still force creation, because their raw bytes need an object to be
       // stored on.
-      if ((object) value == null) {
+      if (value == null) {
         protocol.C2SGetRank2Response created = new protocol.C2SGetRank2Response();
-        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         value = created;
       }
       // Copies the unread field verbatim into the message's extension storage. Write re-emits it,
       // so fields this code does not know survive a read-write round trip.
-      reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+      reader.AppendExtensionData(value);
     }
     // Reached when the payload had no fields at all, for example a zero-length sub-message. The
     // method never returns null.
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetRank2Response created = new protocol.C2SGetRank2Response();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -62,11 +62,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(protocol.C2SGetSaleBriefInfoRequest value, ProtoBuf.ProtoWriter writer) {
     // Only the exact type is encoded. A derived instance would lose its extra members, so it is
     // rejected with an exception rather than silently truncated.
-    if (((object) value).GetType() != typeof (protocol.C2SGetSaleBriefInfoRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleBriefInfoRequest), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetSaleBriefInfoRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleBriefInfoRequest), value.GetType());
     // This message has no known fields, so its encoding is only whatever unknown fields were
     // captured when it was read. A fresh instance writes zero bytes.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -75,16 +75,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   private static protocol.C2SGetSaleBriefInfoRequest Read(protocol.C2SGetSaleBriefInfoRequest value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object) value == null) {
+      if (value == null) {
         protocol.C2SGetSaleBriefInfoRequest created = new protocol.C2SGetSaleBriefInfoRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         value = created;
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+      reader.AppendExtensionData(value);
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetSaleBriefInfoRequest created = new protocol.C2SGetSaleBriefInfoRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -95,8 +95,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// leaves that member as it was.
   /// </summary>
   private static void Write(protocol.C2SGetSaleBriefInfoResponse value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetSaleBriefInfoResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleBriefInfoResponse), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetSaleBriefInfoResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleBriefInfoResponse), value.GetType());
     protocol.BriefOnSaleItems briefOnSaleItems = value.brief_onsale_items;
     ProtoBuf.SubItemToken token;
     if (briefOnSaleItems != null) {
@@ -105,19 +105,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
       // StartSubItem reserves room for the length prefix and EndSubItem fills it in once the
       // nested Write finishes, so nothing else may be written between them.
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) briefOnSaleItems, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(briefOnSaleItems, writer);
       SocketSerializer.Write(briefOnSaleItems, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     protocol.WatchItems watchItems = value.watch_items;
     if (watchItems != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) watchItems, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(watchItems, writer);
       SocketSerializer.Write(watchItems, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Unknown fields are written after the known ones, whatever order they arrived in.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -129,16 +129,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
         if (num != 2) {
-          if ((object) value == null) {
+          if (value == null) {
             protocol.C2SGetSaleBriefInfoResponse created = new protocol.C2SGetSaleBriefInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+          reader.AppendExtensionData(value);
         } else {
-          if ((object) value == null) {
+          if (value == null) {
             protocol.C2SGetSaleBriefInfoResponse created = new protocol.C2SGetSaleBriefInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
           }
           protocol.WatchItems watchItems1 = value.watch_items;
@@ -152,9 +152,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             value.watch_items = watchItems3;
         }
       } else {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetSaleBriefInfoResponse created = new protocol.C2SGetSaleBriefInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
         protocol.BriefOnSaleItems briefOnSaleItems1 = value.brief_onsale_items;
@@ -166,9 +166,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           value.brief_onsale_items = briefOnSaleItems3;
       }
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetSaleBriefInfoResponse created = new protocol.C2SGetSaleBriefInfoResponse();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -178,8 +178,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// template_id is the only known field and is sent as a plain int32 varint.
   /// </summary>
   private static void Write(protocol.C2SGetSaleInfoRequest value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetSaleInfoRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleInfoRequest), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetSaleInfoRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleInfoRequest), value.GetType());
     int templateId = value.template_id;
     // 0 is omitted, so the reader sees no field and keeps its own value. That is 0 on a new
     // instance, but an earlier template_id survives when merging into an existing one.
@@ -188,23 +188,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(templateId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetSaleInfoRequest Read(protocol.C2SGetSaleInfoRequest value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetSaleInfoRequest created = new protocol.C2SGetSaleInfoRequest();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+        reader.AppendExtensionData(value);
       } else {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetSaleInfoRequest created = new protocol.C2SGetSaleInfoRequest();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
         // A negative int32 arrives as a ten-byte sign-extended varint and is read back to the same
@@ -213,9 +213,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         value.template_id = int32;
       }
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetSaleInfoRequest created = new protocol.C2SGetSaleInfoRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -226,32 +226,32 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// same layout with the same field number.
   /// </summary>
   private static void Write(protocol.C2SGetSaleInfoResponse value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetSaleInfoResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleInfoResponse), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetSaleInfoResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSaleInfoResponse), value.GetType());
     protocol.OnSaleItems list = value.onsale_items;
     if (list != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) list, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list, writer);
       SocketSerializer.Write(list, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetSaleInfoResponse Read(protocol.C2SGetSaleInfoResponse value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetSaleInfoResponse created = new protocol.C2SGetSaleInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+        reader.AppendExtensionData(value);
       } else {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetSaleInfoResponse created = new protocol.C2SGetSaleInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
         protocol.OnSaleItems list = value.onsale_items;
@@ -263,9 +263,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           value.onsale_items = onSaleItems3;
       }
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetSaleInfoResponse created = new protocol.C2SGetSaleInfoResponse();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -275,24 +275,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// Empty request: only captured extension data is written.
   /// </summary>
   private static void Write(protocol.C2SGetScenarioPerformRequest value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetScenarioPerformRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetScenarioPerformRequest), ((object) value).GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    if (value.GetType() != typeof (protocol.C2SGetScenarioPerformRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetScenarioPerformRequest), value.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetScenarioPerformRequest Read(protocol.C2SGetScenarioPerformRequest value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object) value == null) {
+      if (value == null) {
         protocol.C2SGetScenarioPerformRequest created = new protocol.C2SGetScenarioPerformRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         value = created;
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+      reader.AppendExtensionData(value);
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetScenarioPerformRequest created = new protocol.C2SGetScenarioPerformRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -303,8 +303,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// 0x0A), so three entries produce three separate length-delimited records.
   /// </summary>
   private static void Write(protocol.C2SGetScenarioPerformResponse value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetScenarioPerformResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetScenarioPerformResponse), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetScenarioPerformResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetScenarioPerformResponse), value.GetType());
     System.Collections.Generic.List<protocol.ScenarioPerform> list = value.list;
     if (list != null) {
       // Uses the List enumerator, which throws InvalidOperationException if the list is changed
@@ -314,7 +314,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while (enumerator.MoveNext()) {
           protocol.ScenarioPerform current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           SocketSerializer.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -324,7 +324,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       }
     }
     // Extension data follows all repeated entries.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -335,16 +335,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetScenarioPerformResponse created = new protocol.C2SGetScenarioPerformResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+        reader.AppendExtensionData(value);
       } else {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetScenarioPerformResponse created = new protocol.C2SGetScenarioPerformResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
         System.Collections.Generic.List<protocol.ScenarioPerform> scenarioPerformList = value.list;
@@ -368,65 +368,65 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while (reader.TryReadFieldHeader(fieldNumber));
       }
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetScenarioPerformResponse created = new protocol.C2SGetScenarioPerformResponse();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
   }
 
   private static void Write(protocol.C2SGetSelfSaleInfoRequest value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetSelfSaleInfoRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSelfSaleInfoRequest), ((object) value).GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    if (value.GetType() != typeof (protocol.C2SGetSelfSaleInfoRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSelfSaleInfoRequest), value.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetSelfSaleInfoRequest Read(protocol.C2SGetSelfSaleInfoRequest value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object) value == null) {
+      if (value == null) {
         protocol.C2SGetSelfSaleInfoRequest created = new protocol.C2SGetSelfSaleInfoRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         value = created;
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+      reader.AppendExtensionData(value);
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetSelfSaleInfoRequest created = new protocol.C2SGetSelfSaleInfoRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
   }
 
   private static void Write(protocol.C2SGetSelfSaleInfoResponse value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetSelfSaleInfoResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSelfSaleInfoResponse), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetSelfSaleInfoResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetSelfSaleInfoResponse), value.GetType());
     protocol.OnSaleItems list = value.onsale_items;
     if (list != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) list, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list, writer);
       SocketSerializer.Write(list, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetSelfSaleInfoResponse Read(protocol.C2SGetSelfSaleInfoResponse value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetSelfSaleInfoResponse C2SGetSelfSaleInfoResponse = new protocol.C2SGetSelfSaleInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) C2SGetSelfSaleInfoResponse, reader);
+          ProtoBuf.ProtoReader.NoteObject(C2SGetSelfSaleInfoResponse, reader);
           value = C2SGetSelfSaleInfoResponse;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+        reader.AppendExtensionData(value);
       } else {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetSelfSaleInfoResponse C2SGetSelfSaleInfoResponse = new protocol.C2SGetSelfSaleInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) C2SGetSelfSaleInfoResponse, reader);
+          ProtoBuf.ProtoReader.NoteObject(C2SGetSelfSaleInfoResponse, reader);
           value = C2SGetSelfSaleInfoResponse;
         }
         protocol.OnSaleItems list = value.onsale_items;
@@ -438,9 +438,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           value.onsale_items = onSaleItems3;
       }
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetSelfSaleInfoResponse C2SGetSelfSaleInfoResponse = new protocol.C2SGetSelfSaleInfoResponse();
-      ProtoBuf.ProtoReader.NoteObject((object) C2SGetSelfSaleInfoResponse, reader);
+      ProtoBuf.ProtoReader.NoteObject(C2SGetSelfSaleInfoResponse, reader);
       value = C2SGetSelfSaleInfoResponse;
     }
     return value;
@@ -450,24 +450,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// Empty request: only captured extension data is written.
   /// </summary>
   private static void Write(protocol.C2SGetTopMessageRequest value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetTopMessageRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopMessageRequest), ((object) value).GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    if (value.GetType() != typeof (protocol.C2SGetTopMessageRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopMessageRequest), value.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetTopMessageRequest Read(protocol.C2SGetTopMessageRequest value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object) value == null) {
+      if (value == null) {
         protocol.C2SGetTopMessageRequest C2SGetTopMessageRequest = new protocol.C2SGetTopMessageRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) C2SGetTopMessageRequest, reader);
+        ProtoBuf.ProtoReader.NoteObject(C2SGetTopMessageRequest, reader);
         value = C2SGetTopMessageRequest;
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+      reader.AppendExtensionData(value);
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetTopMessageRequest C2SGetTopMessageRequest = new protocol.C2SGetTopMessageRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) C2SGetTopMessageRequest, reader);
+      ProtoBuf.ProtoReader.NoteObject(C2SGetTopMessageRequest, reader);
       value = C2SGetTopMessageRequest;
     }
     return value;
@@ -478,8 +478,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// kept in list order.
   /// </summary>
   private static void Write(protocol.C2SGetTopMessageResponse value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetTopMessageResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopMessageResponse), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetTopMessageResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopMessageResponse), value.GetType());
     System.Collections.Generic.List<protocol.NoticeLanguageItem> list = value.language_items;
     if (list != null) {
       System.Collections.Generic.List<protocol.NoticeLanguageItem>.Enumerator enumerator = list.GetEnumerator();
@@ -487,7 +487,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while (enumerator.MoveNext()) {
           protocol.NoticeLanguageItem current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           SocketSerializer.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -496,7 +496,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         ((System.IDisposable) enumerator).Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -507,16 +507,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetTopMessageResponse created = new protocol.C2SGetTopMessageResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+        reader.AppendExtensionData(value);
       } else {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetTopMessageResponse created = new protocol.C2SGetTopMessageResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           value = created;
         }
         System.Collections.Generic.List<protocol.NoticeLanguageItem> noticeLanguageItemList = value.language_items;
@@ -536,9 +536,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while (reader.TryReadFieldHeader(fieldNumber));
       }
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetTopMessageResponse created = new protocol.C2SGetTopMessageResponse();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -548,24 +548,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// Empty request: only captured extension data is written.
   /// </summary>
   private static void Write(protocol.C2SGetTopstoneInfoRequest value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetTopstoneInfoRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopstoneInfoRequest), ((object) value).GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    if (value.GetType() != typeof (protocol.C2SGetTopstoneInfoRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopstoneInfoRequest), value.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetTopstoneInfoRequest Read(protocol.C2SGetTopstoneInfoRequest value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object) value == null) {
+      if (value == null) {
         protocol.C2SGetTopstoneInfoRequest created = new protocol.C2SGetTopstoneInfoRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         value = created;
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+      reader.AppendExtensionData(value);
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetTopstoneInfoRequest created = new protocol.C2SGetTopstoneInfoRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -576,8 +576,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// under 10. Both are written in full, each entry with its own header.
   /// </summary>
   private static void Write(protocol.C2SGetTopstoneInfoResponse value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetTopstoneInfoResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopstoneInfoResponse), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetTopstoneInfoResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTopstoneInfoResponse), value.GetType());
     System.Collections.Generic.List<protocol.Item> topstones = value.topstones;
     if (topstones != null) {
       System.Collections.Generic.List<protocol.Item>.Enumerator enumerator = topstones.GetEnumerator();
@@ -585,7 +585,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while (enumerator.MoveNext()) {
           protocol.Item current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           SocketSerializer.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -603,7 +603,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           // Field 10 with wire type String gives the single tag byte 0x52 (10 << 3 | 2 = 82),
           // because tags below 16 still fit in one byte.
           ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           SocketSerializer.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -612,7 +612,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         ((System.IDisposable) enumerator).Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -624,16 +624,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
         if (num != 10) {
-          if ((object) value == null) {
+          if (value == null) {
             protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) C2SGetTopstoneInfoResponse, reader);
+            ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
             value = C2SGetTopstoneInfoResponse;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+          reader.AppendExtensionData(value);
         } else {
-          if ((object) value == null) {
+          if (value == null) {
             protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) C2SGetTopstoneInfoResponse, reader);
+            ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
             value = C2SGetTopstoneInfoResponse;
           }
           System.Collections.Generic.List<protocol.TopstoneInfo> topstoneInfoList = value.topstonelist;
@@ -652,9 +652,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
           while (reader.TryReadFieldHeader(fieldNumber));
         }
       } else {
-        if ((object) value == null) {
+        if (value == null) {
           protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) C2SGetTopstoneInfoResponse, reader);
+          ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
           value = C2SGetTopstoneInfoResponse;
         }
         System.Collections.Generic.List<protocol.Item> itemList = value.topstones;
@@ -671,9 +671,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         while (reader.TryReadFieldHeader(fieldNumber));
       }
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-      ProtoBuf.ProtoReader.NoteObject((object) C2SGetTopstoneInfoResponse, reader);
+      ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
       value = C2SGetTopstoneInfoResponse;
     }
     return value;
@@ -683,24 +683,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// Empty request: only captured extension data is written.
   /// </summary>
   private static void Write(protocol.C2SGetTownInfoRequest value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetTownInfoRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTownInfoRequest), ((object) value).GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    if (value.GetType() != typeof (protocol.C2SGetTownInfoRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTownInfoRequest), value.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static protocol.C2SGetTownInfoRequest Read(protocol.C2SGetTownInfoRequest value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object) value == null) {
+      if (value == null) {
         protocol.C2SGetTownInfoRequest C2SGetTownInfoRequest = new protocol.C2SGetTownInfoRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) C2SGetTownInfoRequest, reader);
+        ProtoBuf.ProtoReader.NoteObject(C2SGetTownInfoRequest, reader);
         value = C2SGetTownInfoRequest;
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+      reader.AppendExtensionData(value);
     }
-    if ((object) value == null) {
+    if (value == null) {
       protocol.C2SGetTownInfoRequest C2SGetTownInfoRequest = new protocol.C2SGetTownInfoRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) C2SGetTownInfoRequest, reader);
+      ProtoBuf.ProtoReader.NoteObject(C2SGetTownInfoRequest, reader);
       value = C2SGetTownInfoRequest;
     }
     return value;
@@ -711,8 +711,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
   /// repeated field 4.
   /// </summary>
   private static void Write(protocol.C2SGetTownInfoResponse value, ProtoBuf.ProtoWriter writer) {
-    if (((object) value).GetType() != typeof (protocol.C2SGetTownInfoResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTownInfoResponse), ((object) value).GetType());
+    if (value.GetType() != typeof (protocol.C2SGetTownInfoResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SGetTownInfoResponse), value.GetType());
     int stageId = value.stageId;
     // Zero values are omitted, so a position at x = 0 or y = 0 sends no field for that coordinate.
     // The reader must treat a missing field as 0.
@@ -751,6 +751,6 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       }
     }
     // Unknown fields captured on read are appended after field 4.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 }

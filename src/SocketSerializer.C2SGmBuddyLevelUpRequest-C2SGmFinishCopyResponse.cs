@@ -46,9 +46,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. A subclass would have fields this writer knows nothing
         // about, so it is rejected instead of being written incompletely. obj must not be null, or
         // GetType throws NullReferenceException.
-        if(((object)obj).GetType() != typeof(protocol.C2SGmBuddyLevelUpResponse))
+        if(obj.GetType() != typeof(protocol.C2SGmBuddyLevelUpResponse))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmBuddyLevelUpResponse), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmBuddyLevelUpResponse), obj.GetType());
         }
         protocol.PlayerProfile val16 = obj.profile;
         if (val16 != null)
@@ -56,7 +56,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, w);
             // StartSubItem and EndSubItem bracket the nested message so that its length prefix can
             // be written. They must stay paired and in this order around the nested Write.
-            pb::SubItemToken token = pb::ProtoWriter.StartSubItem((object)val16, w);
+            pb::SubItemToken token = pb::ProtoWriter.StartSubItem(val16, w);
             Write(val16, w);
             pb::ProtoWriter.EndSubItem(token, w);
         }
@@ -70,7 +70,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 // Every element gets its own header, here 0x12 (field 2, wire type 2), followed by
                 // a length prefix. A null list and an empty list both produce no bytes.
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, w);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem((object)obj2, w);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(obj2, w);
                 Write(obj2, w);
                 pb::ProtoWriter.EndSubItem(token, w);
             }
@@ -83,7 +83,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             {
                 protocol.SkillDetailInfo obj3 = enumerator.Current;
                 pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, w);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem((object)obj3, w);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(obj3, w);
                 Write(obj3, w);
                 pb::ProtoWriter.EndSubItem(token, w);
             }
@@ -99,7 +99,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Extension data is written after the known fields. A message read and then written again
         // keeps fields this build does not understand.
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     private static protocol.C2SGmBuddyLevelUpResponse Read(protocol.C2SGmBuddyLevelUpResponse obj, pb::ProtoReader r)
@@ -203,9 +203,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmChangeRequest obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmChangeRequest))
+        if(obj.GetType() != typeof(protocol.C2SGmChangeRequest))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmChangeRequest), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmChangeRequest), obj.GetType());
         }
         int val32 = obj.type;
         // A type of 0 is not written, so the reader sees 0 through the default.
@@ -227,7 +227,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 pb::ProtoWriter.WriteInt64(val33, w);
             }
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -297,9 +297,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmChangeResponse obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmChangeResponse))
+        if(obj.GetType() != typeof(protocol.C2SGmChangeResponse))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmChangeResponse), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmChangeResponse), obj.GetType());
         }
         int val36 = obj.type;
         if (val36 != 0)
@@ -307,7 +307,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
             pb::ProtoWriter.WriteInt32(val36, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -344,13 +344,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmClearParkourCoolingRequest obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmClearParkourCoolingRequest))
+        if(obj.GetType() != typeof(protocol.C2SGmClearParkourCoolingRequest))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmClearParkourCoolingRequest), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmClearParkourCoolingRequest), obj.GetType());
         }
         // This type has no fields of its own. Only extension data is written, so an instance
         // without any encodes as zero bytes.
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     private static protocol.C2SGmClearParkourCoolingRequest Read(protocol.C2SGmClearParkourCoolingRequest obj, pb::ProtoReader r)
@@ -377,9 +377,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmClearParkourCoolingResponse obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmClearParkourCoolingResponse))
+        if(obj.GetType() != typeof(protocol.C2SGmClearParkourCoolingResponse))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmClearParkourCoolingResponse), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmClearParkourCoolingResponse), obj.GetType());
         }
         int val18 = obj.response;
         if (val18 != 0)
@@ -387,7 +387,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
             pb::ProtoWriter.WriteInt32(val18, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -424,9 +424,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmCmdRequest obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmCmdRequest))
+        if(obj.GetType() != typeof(protocol.C2SGmCmdRequest))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdRequest), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdRequest), obj.GetType());
         }
         string val41 = obj.cmd;
         // Only null is skipped here. argName in C2SGmCmdResItem also skips an empty string.
@@ -435,7 +435,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, w);
             pb::ProtoWriter.WriteString(val41, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     private static protocol.C2SGmCmdRequest Read(protocol.C2SGmCmdRequest obj, pb::ProtoReader r)
@@ -474,9 +474,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmCmdResItem obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmCmdResItem))
+        if(obj.GetType() != typeof(protocol.C2SGmCmdResItem))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdResItem), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdResItem), obj.GetType());
         }
         string val23 = obj.argName;
         // argName is skipped when it is null and also when it is an empty string.
@@ -491,7 +491,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, w);
             pb::ProtoWriter.WriteInt32(val24, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -540,9 +540,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmCmdResponse obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmCmdResponse))
+        if(obj.GetType() != typeof(protocol.C2SGmCmdResponse))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdResponse), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdResponse), obj.GetType());
         }
         int val43 = obj.result;
         // Unlike the other int fields in this file, result is written even when it is 0. A zero
@@ -558,12 +558,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             {
                 protocol.C2SGmCmdResItem obj2 = enumerator.Current;
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, w);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem((object)obj2, w);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(obj2, w);
                 Write(obj2, w);
                 pb::ProtoWriter.EndSubItem(token, w);
             }
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -627,9 +627,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(protocol.C2SGmDressSuperEquipRequest obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmDressSuperEquipRequest))
+        if(obj.GetType() != typeof(protocol.C2SGmDressSuperEquipRequest))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmDressSuperEquipRequest), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmDressSuperEquipRequest), obj.GetType());
         }
         int val51 = obj.id;
         if (val51 != 0)
@@ -637,7 +637,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
             pb::ProtoWriter.WriteInt32(val51, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -674,9 +674,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmDressSuperEquipResponse obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmDressSuperEquipResponse))
+        if(obj.GetType() != typeof(protocol.C2SGmDressSuperEquipResponse))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmDressSuperEquipResponse), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmDressSuperEquipResponse), obj.GetType());
         }
         int val53 = obj.response;
         if (val53 != 0)
@@ -684,7 +684,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
             pb::ProtoWriter.WriteInt32(val53, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -721,10 +721,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmFinishCopyRequest obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmFinishCopyRequest))
+        if(obj.GetType() != typeof(protocol.C2SGmFinishCopyRequest))
         {
             // A subclass is refused before any byte is written.
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmFinishCopyRequest), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmFinishCopyRequest), obj.GetType());
         }
         int val54 = obj.copyid;
         if (val54 != 0)
@@ -741,7 +741,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, w);
             pb::ProtoWriter.WriteInt32(val55, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
     /// <summary>
@@ -788,9 +788,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(protocol.C2SGmFinishCopyResponse obj, pb::ProtoWriter w)
     {
-        if(((object)obj).GetType() != typeof(protocol.C2SGmFinishCopyResponse))
+        if(obj.GetType() != typeof(protocol.C2SGmFinishCopyResponse))
         {
-            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmFinishCopyResponse), ((object)obj).GetType());
+            pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmFinishCopyResponse), obj.GetType());
         }
         // Each PlayerCopyInfo is written as its own length-prefixed entry under field 1. Order in
         // the list is the order on the wire.
@@ -802,7 +802,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             {
                 protocol.PlayerCopyInfo obj2 = enumerator.Current;
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, w);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem((object)obj2, w);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(obj2, w);
                 Write(obj2, w);
                 pb::ProtoWriter.EndSubItem(token, w);
             }
@@ -818,11 +818,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if (val58 != null)
         {
             pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, w);
-            pb::SubItemToken token = pb::ProtoWriter.StartSubItem((object)val58, w);
+            pb::SubItemToken token = pb::ProtoWriter.StartSubItem(val58, w);
             Write(val58, w);
             pb::ProtoWriter.EndSubItem(token, w);
         }
-        pb::ProtoWriter.AppendExtensionData((pb::IExtensible)obj, w);
+        pb::ProtoWriter.AppendExtensionData(obj, w);
     }
 
 }

@@ -9,13 +9,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact message type is accepted. A subclass would carry members this writer
 		// knows nothing of, so it is rejected instead of being sent incomplete.
-		if (((object)instance).GetType() != typeof(protocol.C2SGroupUnlockAnimationResponse))
+		if (instance.GetType() != typeof(protocol.C2SGroupUnlockAnimationResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGroupUnlockAnimationResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGroupUnlockAnimationResponse), instance.GetType());
 		}
 		// Extension data goes last, so unknown fields follow the known ones on the wire. This type
 		// has no known fields, so the body consists only of what a previous Read kept.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -34,27 +34,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				protocol.C2SGroupUnlockAnimationResponse c2SGroupUnlockAnimationResponse = (instance = new protocol.C2SGroupUnlockAnimationResponse());
 				// The new object is registered with the reader as soon as it exists, before any
 				// field is stored on it.
-				global::ProtoBuf.ProtoReader.NoteObject((object)c2SGroupUnlockAnimationResponse, source);
+				global::ProtoBuf.ProtoReader.NoteObject(c2SGroupUnlockAnimationResponse, source);
 			}
 			// This message declares no fields, so every field that arrives is kept as extension
 			// data to be written back later.
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+			source.AppendExtensionData(instance);
 		}
 		// An empty payload, or one where no field was read, still yields a fresh instance with
 		// every field at its default.
 		if (instance == null)
 		{
 			protocol.C2SGroupUnlockAnimationResponse c2SGroupUnlockAnimationResponse = (instance = new protocol.C2SGroupUnlockAnimationResponse());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGroupUnlockAnimationResponse, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGroupUnlockAnimationResponse, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuestValidRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuestValidRequest))
+		if (instance.GetType() != typeof(protocol.C2SGuestValidRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuestValidRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuestValidRequest), instance.GetType());
 		}
 		int num = instance.age;
 		// A zero age is left out of the payload, and the reader then keeps the default 0, so the
@@ -65,7 +65,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuestValidRequest Read(protocol.C2SGuestValidRequest instance, global::ProtoBuf.ProtoReader source)
@@ -79,7 +79,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuestValidRequest c2SGuestValidRequest = (instance = new protocol.C2SGuestValidRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidRequest, source);
 				}
 				// If field 1 appears more than once, the last value read wins.
 				instance.age = source.ReadInt32();
@@ -88,27 +88,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuestValidRequest c2SGuestValidRequest = (instance = new protocol.C2SGuestValidRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidRequest, source);
 				}
 				// Unknown field numbers are stored with their wire type and bytes intact, so a
 				// newer sender's fields survive a decode and re-encode.
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuestValidRequest c2SGuestValidRequest = (instance = new protocol.C2SGuestValidRequest());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidRequest, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidRequest, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuestValidResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuestValidResponse))
+		if (instance.GetType() != typeof(protocol.C2SGuestValidResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuestValidResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuestValidResponse), instance.GetType());
 		}
 		int num = instance.today_left_sec;
 		if (num != 0)
@@ -132,7 +132,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuestValidResponse Read(protocol.C2SGuestValidResponse instance, global::ProtoBuf.ProtoReader source)
@@ -146,7 +146,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuestValidResponse c2SGuestValidResponse = (instance = new protocol.C2SGuestValidResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidResponse, source);
 				}
 				instance.today_left_sec = source.ReadInt32();
 				break;
@@ -154,7 +154,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuestValidResponse c2SGuestValidResponse = (instance = new protocol.C2SGuestValidResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidResponse, source);
 				}
 				instance.is_child = source.ReadBoolean();
 				break;
@@ -162,7 +162,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuestValidResponse c2SGuestValidResponse = (instance = new protocol.C2SGuestValidResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidResponse, source);
 				}
 				instance.account_total_pay = source.ReadInt32();
 				break;
@@ -170,25 +170,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuestValidResponse c2SGuestValidResponse = (instance = new protocol.C2SGuestValidResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidResponse, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuestValidResponse c2SGuestValidResponse = (instance = new protocol.C2SGuestValidResponse());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuestValidResponse, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuestValidResponse, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuideChangeSettingsRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuideChangeSettingsRequest))
+		if (instance.GetType() != typeof(protocol.C2SGuideChangeSettingsRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideChangeSettingsRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideChangeSettingsRequest), instance.GetType());
 		}
 		int num = instance.settings_id;
 		if (num != 0)
@@ -203,7 +203,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuideChangeSettingsRequest Read(protocol.C2SGuideChangeSettingsRequest instance, global::ProtoBuf.ProtoReader source)
@@ -217,7 +217,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideChangeSettingsRequest c2SGuideChangeSettingsRequest = (instance = new protocol.C2SGuideChangeSettingsRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideChangeSettingsRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideChangeSettingsRequest, source);
 				}
 				instance.settings_id = source.ReadInt32();
 				break;
@@ -225,7 +225,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideChangeSettingsRequest c2SGuideChangeSettingsRequest = (instance = new protocol.C2SGuideChangeSettingsRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideChangeSettingsRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideChangeSettingsRequest, source);
 				}
 				instance.value = source.ReadInt64();
 				break;
@@ -233,25 +233,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideChangeSettingsRequest c2SGuideChangeSettingsRequest = (instance = new protocol.C2SGuideChangeSettingsRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideChangeSettingsRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideChangeSettingsRequest, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuideChangeSettingsRequest c2SGuideChangeSettingsRequest = (instance = new protocol.C2SGuideChangeSettingsRequest());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideChangeSettingsRequest, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuideChangeSettingsRequest, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuideChangeSettingsResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuideChangeSettingsResponse))
+		if (instance.GetType() != typeof(protocol.C2SGuideChangeSettingsResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideChangeSettingsResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideChangeSettingsResponse), instance.GetType());
 		}
 		// A null list and an empty list both write nothing, so the reader cannot tell them apart.
 		// Every element must be non-null, because the element Write calls GetType on it.
@@ -271,7 +271,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 					// StartSubItem and EndSubItem must stay paired around the element's own Write.
 					// Together they produce the length prefix that the reader's StartSubItem
 					// relies on to find where the element ends.
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -281,7 +281,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				((System.IDisposable)enumerator).Dispose();
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuideChangeSettingsResponse Read(protocol.C2SGuideChangeSettingsResponse instance, global::ProtoBuf.ProtoReader source)
@@ -296,7 +296,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideChangeSettingsResponse c2SGuideChangeSettingsResponse = (instance = new protocol.C2SGuideChangeSettingsResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideChangeSettingsResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideChangeSettingsResponse, source);
 				}
 				System.Collections.Generic.List<protocol.SettingsInfo> info = instance.info;
 				if (info == null)
@@ -327,27 +327,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideChangeSettingsResponse c2SGuideChangeSettingsResponse = (instance = new protocol.C2SGuideChangeSettingsResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideChangeSettingsResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideChangeSettingsResponse, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuideChangeSettingsResponse c2SGuideChangeSettingsResponse = (instance = new protocol.C2SGuideChangeSettingsResponse());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideChangeSettingsResponse, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuideChangeSettingsResponse, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuideInfoRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuideInfoRequest))
+		if (instance.GetType() != typeof(protocol.C2SGuideInfoRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideInfoRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideInfoRequest), instance.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuideInfoRequest Read(protocol.C2SGuideInfoRequest instance, global::ProtoBuf.ProtoReader source)
@@ -358,23 +358,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				protocol.C2SGuideInfoRequest c2SGuideInfoRequest = (instance = new protocol.C2SGuideInfoRequest());
-				global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideInfoRequest, source);
+				global::ProtoBuf.ProtoReader.NoteObject(c2SGuideInfoRequest, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuideInfoRequest c2SGuideInfoRequest = (instance = new protocol.C2SGuideInfoRequest());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideInfoRequest, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuideInfoRequest, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuideInfoResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuideInfoResponse))
+		if (instance.GetType() != typeof(protocol.C2SGuideInfoResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideInfoResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideInfoResponse), instance.GetType());
 		}
 		System.Collections.Generic.List<protocol.GuideInfo> list = instance.response;
 		if (list != null)
@@ -386,7 +386,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					protocol.GuideInfo current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -396,7 +396,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				((System.IDisposable)enumerator).Dispose();
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuideInfoResponse Read(protocol.C2SGuideInfoResponse instance, global::ProtoBuf.ProtoReader source)
@@ -411,7 +411,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideInfoResponse c2SGuideInfoResponse = (instance = new protocol.C2SGuideInfoResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideInfoResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideInfoResponse, source);
 				}
 				System.Collections.Generic.List<protocol.GuideInfo> list = instance.response;
 				if (list == null)
@@ -433,27 +433,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideInfoResponse c2SGuideInfoResponse = (instance = new protocol.C2SGuideInfoResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideInfoResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideInfoResponse, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuideInfoResponse c2SGuideInfoResponse = (instance = new protocol.C2SGuideInfoResponse());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideInfoResponse, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuideInfoResponse, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuideSettingsInfoRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuideSettingsInfoRequest))
+		if (instance.GetType() != typeof(protocol.C2SGuideSettingsInfoRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideSettingsInfoRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideSettingsInfoRequest), instance.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuideSettingsInfoRequest Read(protocol.C2SGuideSettingsInfoRequest instance, global::ProtoBuf.ProtoReader source)
@@ -464,23 +464,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				protocol.C2SGuideSettingsInfoRequest c2SGuideSettingsInfoRequest = (instance = new protocol.C2SGuideSettingsInfoRequest());
-				global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideSettingsInfoRequest, source);
+				global::ProtoBuf.ProtoReader.NoteObject(c2SGuideSettingsInfoRequest, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuideSettingsInfoRequest c2SGuideSettingsInfoRequest = (instance = new protocol.C2SGuideSettingsInfoRequest());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideSettingsInfoRequest, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuideSettingsInfoRequest, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuideSettingsInfoResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuideSettingsInfoResponse))
+		if (instance.GetType() != typeof(protocol.C2SGuideSettingsInfoResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideSettingsInfoResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuideSettingsInfoResponse), instance.GetType());
 		}
 		System.Collections.Generic.List<protocol.SettingsInfo> info = instance.info;
 		if (info != null)
@@ -492,7 +492,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					protocol.SettingsInfo current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -502,7 +502,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				((System.IDisposable)enumerator).Dispose();
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuideSettingsInfoResponse Read(protocol.C2SGuideSettingsInfoResponse instance, global::ProtoBuf.ProtoReader source)
@@ -517,7 +517,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideSettingsInfoResponse c2SGuideSettingsInfoResponse = (instance = new protocol.C2SGuideSettingsInfoResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideSettingsInfoResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideSettingsInfoResponse, source);
 				}
 				System.Collections.Generic.List<protocol.SettingsInfo> info = instance.info;
 				if (info == null)
@@ -539,25 +539,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuideSettingsInfoResponse c2SGuideSettingsInfoResponse = (instance = new protocol.C2SGuideSettingsInfoResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideSettingsInfoResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuideSettingsInfoResponse, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuideSettingsInfoResponse c2SGuideSettingsInfoResponse = (instance = new protocol.C2SGuideSettingsInfoResponse());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuideSettingsInfoResponse, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuideSettingsInfoResponse, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuildApplyGuildRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuildApplyGuildRequest))
+		if (instance.GetType() != typeof(protocol.C2SGuildApplyGuildRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyGuildRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyGuildRequest), instance.GetType());
 		}
 		long num = instance.guild_id;
 		// guild_id uses a plain varint rather than zigzag, so a negative id costs 10 bytes. Zero
@@ -574,7 +574,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuildApplyGuildRequest Read(protocol.C2SGuildApplyGuildRequest instance, global::ProtoBuf.ProtoReader source)
@@ -588,7 +588,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyGuildRequest c2SGuildApplyGuildRequest = (instance = new protocol.C2SGuildApplyGuildRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildRequest, source);
 				}
 				instance.guild_id = source.ReadInt64();
 				break;
@@ -596,7 +596,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyGuildRequest c2SGuildApplyGuildRequest = (instance = new protocol.C2SGuildApplyGuildRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildRequest, source);
 				}
 				instance.op_type = source.ReadInt32();
 				break;
@@ -604,25 +604,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyGuildRequest c2SGuildApplyGuildRequest = (instance = new protocol.C2SGuildApplyGuildRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildRequest, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuildApplyGuildRequest c2SGuildApplyGuildRequest = (instance = new protocol.C2SGuildApplyGuildRequest());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildRequest, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildRequest, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuildApplyGuildResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuildApplyGuildResponse))
+		if (instance.GetType() != typeof(protocol.C2SGuildApplyGuildResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyGuildResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyGuildResponse), instance.GetType());
 		}
 		// Field 1 and field 2 are written in ascending order. The reader accepts them in any order
 		// and also accepts repeated runs of field 1.
@@ -636,7 +636,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					protocol.ApplyInfo current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -653,7 +653,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuildApplyGuildResponse Read(protocol.C2SGuildApplyGuildResponse instance, global::ProtoBuf.ProtoReader source)
@@ -668,7 +668,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyGuildResponse c2SGuildApplyGuildResponse = (instance = new protocol.C2SGuildApplyGuildResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildResponse, source);
 				}
 				System.Collections.Generic.List<protocol.ApplyInfo> list = instance.apply_list;
 				if (list == null)
@@ -690,7 +690,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyGuildResponse c2SGuildApplyGuildResponse = (instance = new protocol.C2SGuildApplyGuildResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildResponse, source);
 				}
 				instance.is_join = source.ReadBoolean();
 				break;
@@ -698,27 +698,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyGuildResponse c2SGuildApplyGuildResponse = (instance = new protocol.C2SGuildApplyGuildResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildResponse, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuildApplyGuildResponse c2SGuildApplyGuildResponse = (instance = new protocol.C2SGuildApplyGuildResponse());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyGuildResponse, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyGuildResponse, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuildApplyListRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuildApplyListRequest))
+		if (instance.GetType() != typeof(protocol.C2SGuildApplyListRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyListRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyListRequest), instance.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuildApplyListRequest Read(protocol.C2SGuildApplyListRequest instance, global::ProtoBuf.ProtoReader source)
@@ -729,23 +729,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				protocol.C2SGuildApplyListRequest c2SGuildApplyListRequest = (instance = new protocol.C2SGuildApplyListRequest());
-				global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyListRequest, source);
+				global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyListRequest, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuildApplyListRequest c2SGuildApplyListRequest = (instance = new protocol.C2SGuildApplyListRequest());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyListRequest, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyListRequest, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuildApplyListResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuildApplyListResponse))
+		if (instance.GetType() != typeof(protocol.C2SGuildApplyListResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyListResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildApplyListResponse), instance.GetType());
 		}
 		System.Collections.Generic.List<protocol.ApplyInfo> apply_list = instance.apply_list;
 		if (apply_list != null)
@@ -757,7 +757,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					protocol.ApplyInfo current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -767,7 +767,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				((System.IDisposable)enumerator).Dispose();
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuildApplyListResponse Read(protocol.C2SGuildApplyListResponse instance, global::ProtoBuf.ProtoReader source)
@@ -782,7 +782,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyListResponse c2SGuildApplyListResponse = (instance = new protocol.C2SGuildApplyListResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyListResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyListResponse, source);
 				}
 				System.Collections.Generic.List<protocol.ApplyInfo> apply_list = instance.apply_list;
 				if (apply_list == null)
@@ -804,25 +804,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildApplyListResponse c2SGuildApplyListResponse = (instance = new protocol.C2SGuildApplyListResponse());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyListResponse, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyListResponse, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuildApplyListResponse c2SGuildApplyListResponse = (instance = new protocol.C2SGuildApplyListResponse());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildApplyListResponse, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuildApplyListResponse, source);
 		}
 		return instance;
 	}
 
 	private static void Write(protocol.C2SGuildAppointMemberRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(protocol.C2SGuildAppointMemberRequest))
+		if (instance.GetType() != typeof(protocol.C2SGuildAppointMemberRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildAppointMemberRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildAppointMemberRequest), instance.GetType());
 		}
 		long num = instance.player_id;
 		if (num != 0L)
@@ -840,7 +840,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static protocol.C2SGuildAppointMemberRequest Read(protocol.C2SGuildAppointMemberRequest instance, global::ProtoBuf.ProtoReader source)
@@ -854,7 +854,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildAppointMemberRequest c2SGuildAppointMemberRequest = (instance = new protocol.C2SGuildAppointMemberRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildAppointMemberRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildAppointMemberRequest, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				// The Hint must come before ReadInt64. Without it, the zigzag value is read as a
@@ -866,7 +866,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildAppointMemberRequest c2SGuildAppointMemberRequest = (instance = new protocol.C2SGuildAppointMemberRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildAppointMemberRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildAppointMemberRequest, source);
 				}
 				instance.title = source.ReadInt32();
 				break;
@@ -874,16 +874,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					protocol.C2SGuildAppointMemberRequest c2SGuildAppointMemberRequest = (instance = new protocol.C2SGuildAppointMemberRequest());
-					global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildAppointMemberRequest, source);
+					global::ProtoBuf.ProtoReader.NoteObject(c2SGuildAppointMemberRequest, source);
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		if (instance == null)
 		{
 			protocol.C2SGuildAppointMemberRequest c2SGuildAppointMemberRequest = (instance = new protocol.C2SGuildAppointMemberRequest());
-			global::ProtoBuf.ProtoReader.NoteObject((object)c2SGuildAppointMemberRequest, source);
+			global::ProtoBuf.ProtoReader.NoteObject(c2SGuildAppointMemberRequest, source);
 		}
 		return instance;
 	}

@@ -14,7 +14,7 @@ public sealed partial class SocketSerializer : TypeModel
 			switch (field)
 			{
 			case 1:
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					// NoteObject registers the new instance with the reader before any field is
 					// assigned, so the reader's object tracking sees the same reference that is
@@ -26,7 +26,7 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			// Any field number not handled by the switch falls through to here. This includes
 			// numbers this type does not define and numbers added by a newer peer.
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeOpenRequest(), reader);
 			}
@@ -36,7 +36,7 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// An empty message, or one with no field headers before the end of the sub-item, still
 		// yields a fresh default instance. Callers never get null back.
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeOpenRequest(), reader);
 		}
@@ -49,9 +49,9 @@ public sealed partial class SocketSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would throw here rather than be written with
 		// its extra members silently left out.
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChallengeOpenResponse))
+		if (obj.GetType() != typeof(protocol.C2SGuildChallengeOpenResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChallengeOpenResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChallengeOpenResponse), obj.GetType());
 		}
 		// A null sub-message is left off the wire entirely. On read it stays at whatever obj
 		// already held.
@@ -90,7 +90,7 @@ public sealed partial class SocketSerializer : TypeModel
 			switch (field)
 			{
 			case 1:
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeOpenResponse(), reader);
 				}
@@ -102,13 +102,13 @@ public sealed partial class SocketSerializer : TypeModel
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				protocol.GuildChallengeInfo guildChallengeInfo2 = obj6;
 				// Assignment is guarded so a null result never overwrites an existing sub-message.
-				if ((object)guildChallengeInfo2 != null)
+				if (guildChallengeInfo2 != null)
 				{
 					obj.challenge_info = guildChallengeInfo2;
 				}
 				continue;
 			case 2:
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeOpenResponse(), reader);
 				}
@@ -116,13 +116,13 @@ public sealed partial class SocketSerializer : TypeModel
 				obj.activation = reader.ReadInt32();
 				continue;
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeOpenResponse(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeOpenResponse(), reader);
 		}
@@ -130,9 +130,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChallengeWipeoutRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChallengeWipeoutRequest))
+		if (obj.GetType() != typeof(protocol.C2SGuildChallengeWipeoutRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChallengeWipeoutRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChallengeWipeoutRequest), obj.GetType());
 		}
 		int num = obj.challenge_id;
 		if (num != 0)
@@ -150,20 +150,20 @@ public sealed partial class SocketSerializer : TypeModel
 			switch (field)
 			{
 			case 1:
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutRequest(), reader);
 				}
 				obj.challenge_id = reader.ReadInt32();
 				continue;
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutRequest(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutRequest(), reader);
 		}
@@ -171,9 +171,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChallengeWipeoutResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChallengeWipeoutResponse))
+		if (obj.GetType() != typeof(protocol.C2SGuildChallengeWipeoutResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChallengeWipeoutResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChallengeWipeoutResponse), obj.GetType());
 		}
 		// profile, challenge_info and itemchange are written independently as fields 1 to 3. Any
 		// of them may be null and is then absent on the wire.
@@ -235,7 +235,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutResponse(), reader);
 				}
@@ -244,7 +244,7 @@ public sealed partial class SocketSerializer : TypeModel
 				protocol.PlayerProfile obj6 = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token7, reader);
 				protocol.PlayerProfile playerProfile2 = obj6;
-				if ((object)playerProfile2 != null)
+				if (playerProfile2 != null)
 				{
 					obj.profile = playerProfile2;
 				}
@@ -252,7 +252,7 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			case 2:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutResponse(), reader);
 				}
@@ -261,7 +261,7 @@ public sealed partial class SocketSerializer : TypeModel
 				protocol.GuildChallengeInfo guildChallengeInfo2 = Read(challenge_info, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token6, reader);
 				protocol.GuildChallengeInfo guildChallengeInfo3 = guildChallengeInfo2;
-				if ((object)guildChallengeInfo3 != null)
+				if (guildChallengeInfo3 != null)
 				{
 					obj.challenge_info = guildChallengeInfo3;
 				}
@@ -269,7 +269,7 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			case 3:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutResponse(), reader);
 				}
@@ -278,7 +278,7 @@ public sealed partial class SocketSerializer : TypeModel
 				protocol.ItemChangeInfo obj5 = Read(itemchange, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token5, reader);
 				protocol.ItemChangeInfo itemChangeInfo2 = obj5;
-				if ((object)itemChangeInfo2 != null)
+				if (itemChangeInfo2 != null)
 				{
 					obj.itemchange = itemChangeInfo2;
 				}
@@ -286,7 +286,7 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			case 4:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutResponse(), reader);
 				}
@@ -313,20 +313,20 @@ public sealed partial class SocketSerializer : TypeModel
 				continue;
 			}
 			case 5:
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutResponse(), reader);
 				}
 				obj.activation = reader.ReadInt32();
 				continue;
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutResponse(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChallengeWipeoutResponse(), reader);
 		}
@@ -334,9 +334,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChangeAnnouncementRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChangeAnnouncementRequest))
+		if (obj.GetType() != typeof(protocol.C2SGuildChangeAnnouncementRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeAnnouncementRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeAnnouncementRequest), obj.GetType());
 		}
 		string text = obj.announcement;
 		// Null and "" both mean "not set" and are omitted. A reader therefore cannot tell an empty
@@ -357,7 +357,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeAnnouncementRequest(), reader);
 				}
@@ -371,13 +371,13 @@ public sealed partial class SocketSerializer : TypeModel
 				continue;
 			}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeAnnouncementRequest(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeAnnouncementRequest(), reader);
 		}
@@ -385,9 +385,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChangeAnnouncementResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChangeAnnouncementResponse))
+		if (obj.GetType() != typeof(protocol.C2SGuildChangeAnnouncementResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeAnnouncementResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeAnnouncementResponse), obj.GetType());
 		}
 		string text = obj.announcement;
 		if (text != null && text != "")
@@ -406,7 +406,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeAnnouncementResponse(), reader);
 				}
@@ -418,13 +418,13 @@ public sealed partial class SocketSerializer : TypeModel
 				continue;
 			}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeAnnouncementResponse(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeAnnouncementResponse(), reader);
 		}
@@ -432,9 +432,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChangeNameRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChangeNameRequest))
+		if (obj.GetType() != typeof(protocol.C2SGuildChangeNameRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeNameRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeNameRequest), obj.GetType());
 		}
 		// Same rule as for the announcement: an empty nickname is not sent.
 		string text = obj.nickname;
@@ -454,7 +454,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameRequest(), reader);
 				}
@@ -466,13 +466,13 @@ public sealed partial class SocketSerializer : TypeModel
 				continue;
 			}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameRequest(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameRequest(), reader);
 		}
@@ -480,9 +480,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChangeNameResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChangeNameResponse))
+		if (obj.GetType() != typeof(protocol.C2SGuildChangeNameResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeNameResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeNameResponse), obj.GetType());
 		}
 		// itemchange is field 1 in this response but field 3 in the wipeout response. The numbers
 		// are per message type and must match the peer's schema for each one.
@@ -524,7 +524,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameResponse(), reader);
 				}
@@ -533,7 +533,7 @@ public sealed partial class SocketSerializer : TypeModel
 				protocol.ItemChangeInfo obj4 = Read(itemchange, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token4, reader);
 				protocol.ItemChangeInfo itemChangeInfo2 = obj4;
-				if ((object)itemChangeInfo2 != null)
+				if (itemChangeInfo2 != null)
 				{
 					obj.itemchange = itemChangeInfo2;
 				}
@@ -541,7 +541,7 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			case 2:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameResponse(), reader);
 				}
@@ -550,7 +550,7 @@ public sealed partial class SocketSerializer : TypeModel
 				protocol.PlayerProfile obj3 = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 				protocol.PlayerProfile playerProfile2 = obj3;
-				if ((object)playerProfile2 != null)
+				if (playerProfile2 != null)
 				{
 					obj.profile = playerProfile2;
 				}
@@ -558,7 +558,7 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			case 3:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameResponse(), reader);
 				}
@@ -567,20 +567,20 @@ public sealed partial class SocketSerializer : TypeModel
 				protocol.GuildDetailInfo obj2 = Read(info, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 				protocol.GuildDetailInfo guildDetailInfo2 = obj2;
-				if ((object)guildDetailInfo2 != null)
+				if (guildDetailInfo2 != null)
 				{
 					obj.info = guildDetailInfo2;
 				}
 				continue;
 			}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameResponse(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameResponse(), reader);
 		}
@@ -588,9 +588,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChangeQQRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChangeQQRequest))
+		if (obj.GetType() != typeof(protocol.C2SGuildChangeQQRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeQQRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeQQRequest), obj.GetType());
 		}
 		// qq_number is carried as a string, not an integer, so leading zeros survive and the value
 		// is omitted when empty.
@@ -611,7 +611,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQRequest(), reader);
 				}
@@ -623,13 +623,13 @@ public sealed partial class SocketSerializer : TypeModel
 				continue;
 			}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQRequest(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQRequest(), reader);
 		}
@@ -637,9 +637,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildChangeQQResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildChangeQQResponse))
+		if (obj.GetType() != typeof(protocol.C2SGuildChangeQQResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeQQResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildChangeQQResponse), obj.GetType());
 		}
 		string text = obj.qq_number;
 		if (text != null && text != "")
@@ -658,7 +658,7 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQResponse(), reader);
 				}
@@ -670,13 +670,13 @@ public sealed partial class SocketSerializer : TypeModel
 				continue;
 			}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQResponse(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQResponse(), reader);
 		}
@@ -684,9 +684,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildClaimDonateCountRewardRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildClaimDonateCountRewardRequest))
+		if (obj.GetType() != typeof(protocol.C2SGuildClaimDonateCountRewardRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildClaimDonateCountRewardRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildClaimDonateCountRewardRequest), obj.GetType());
 		}
 		// count travels as field 2; this type writes no field 1. Example: count 3 becomes 0x10
 		// 0x03.
@@ -708,20 +708,20 @@ public sealed partial class SocketSerializer : TypeModel
 			// Only field 2 is recognised here. A field 1 from a peer would be kept as unknown data
 			// instead of filling count.
 			case 2:
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildClaimDonateCountRewardRequest(), reader);
 				}
 				obj.count = reader.ReadInt32();
 				continue;
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildClaimDonateCountRewardRequest(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildClaimDonateCountRewardRequest(), reader);
 		}
@@ -729,9 +729,9 @@ public sealed partial class SocketSerializer : TypeModel
 	}
 	private static void Write(protocol.C2SGuildClaimDonateCountRewardResponse obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(protocol.C2SGuildClaimDonateCountRewardResponse))
+		if (obj.GetType() != typeof(protocol.C2SGuildClaimDonateCountRewardResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildClaimDonateCountRewardResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildClaimDonateCountRewardResponse), obj.GetType());
 		}
 		if (obj.claimed_count_rewards != null)
 		{

@@ -21,7 +21,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         // NoteObject registers the new instance with the reader before any nested reads. The
         // reader needs this to track the object, so it must happen before the fields are filled
         // in.
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildClaimDonateCountRewardResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildClaimDonateCountRewardResponse(), reader);
         }
         // Both the packed and the repeated encodings of field 1 append to this same list, so
         // entries from several occurrences of the field accumulate in arrival order.
@@ -60,7 +60,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildClaimDonateCountRewardResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildClaimDonateCountRewardResponse(), reader);
         }
         protocol.PlayerProfile oldProfile;
         protocol.PlayerProfile newProfile;
@@ -80,7 +80,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildClaimDonateCountRewardResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildClaimDonateCountRewardResponse(), reader);
         }
         protocol.PrizeShowItemsInfo oldPrize;
         protocol.PrizeShowItemsInfo newPrize;
@@ -97,7 +97,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildClaimDonateCountRewardResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildClaimDonateCountRewardResponse(), reader);
         }
         // Unknown field numbers are stored as extension data, not skipped. Write methods append
         // them back, so messages from newer peers pass through unchanged.
@@ -108,7 +108,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         // receive null from a read.
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildClaimDonateCountRewardResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildClaimDonateCountRewardResponse(), reader);
         }
         return value;
     }
@@ -139,13 +139,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoRequest(), reader);
         }
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoRequest(), reader);
         }
         return value;
     }
@@ -212,7 +212,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoResponse(), reader);
         }
         System.Collections.Generic.List<protocol.GuildGroupInfo> list = value.group_list;
         if (list == null)
@@ -237,7 +237,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoResponse(), reader);
         }
         protocol.GuildCopyTimesInfo oldInfo;
         protocol.GuildCopyTimesInfo newInfo;
@@ -254,7 +254,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoResponse(), reader);
         }
         long battleEndAt;
         // Field 3 is a plain varint. A later occurrence overwrites an earlier one, the
@@ -266,7 +266,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoResponse(), reader);
         }
         protocol.GuildCopyThumbsUpInfo oldThumbsUp;
         protocol.GuildCopyThumbsUpInfo newThumbsUp;
@@ -283,14 +283,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoResponse(), reader);
         }
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
         }
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyAllInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoResponse(), reader);
         }
         return value;
     }
@@ -320,7 +320,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyInfoRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoRequest(), reader);
         }
         int groupId;
         // ReadInt32 accepts the 10-byte varint form used for negative values, so negative ids
@@ -332,14 +332,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyInfoRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoRequest(), reader);
         }
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
         }
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyInfoRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoRequest(), reader);
         }
         return value;
     }
@@ -381,7 +381,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoResponse(), reader);
         }
         protocol.GuildGroupInfo oldGroup;
         protocol.GuildGroupInfo newGroup;
@@ -398,7 +398,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoResponse(), reader);
         }
         protocol.GuildCopyTimesInfo oldInfo;
         protocol.GuildCopyTimesInfo newInfo;
@@ -415,14 +415,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoResponse(), reader);
         }
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
         }
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCopyInfoResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoResponse(), reader);
         }
         return value;
     }
@@ -477,7 +477,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildRequest(), reader);
         }
         string nickname;
         nickname = reader.ReadString();
@@ -491,7 +491,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildRequest(), reader);
         }
         int checkType;
         checkType = reader.ReadInt32();
@@ -501,7 +501,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildRequest(), reader);
         }
         int checkParam;
         checkParam = reader.ReadInt32();
@@ -511,7 +511,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildRequest(), reader);
         }
         string announcement;
         announcement = reader.ReadString();
@@ -525,14 +525,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildRequest(), reader);
         }
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
         }
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildRequest(), reader);
         }
         return value;
     }
@@ -619,7 +619,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         protocol.ItemChangeInfo oldItemChange;
         protocol.ItemChangeInfo newItemChange;
@@ -636,7 +636,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         protocol.PlayerProfile oldProfile;
         protocol.PlayerProfile newProfile;
@@ -653,7 +653,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         protocol.GuildDetailInfo oldInfo;
         protocol.GuildDetailInfo newInfo;
@@ -672,7 +672,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         string channel;
         channel = reader.ReadString();
@@ -686,7 +686,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         long passport;
         passport = reader.ReadInt64();
@@ -697,7 +697,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         long passportEx;
         passportEx = reader.ReadInt64();
@@ -707,7 +707,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         protocol.GuildCopyTimesInfo oldCopyTimes;
         protocol.GuildCopyTimesInfo newCopyTimes;
@@ -725,14 +725,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
         }
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildCreateGuildResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
         return value;
     }
@@ -762,7 +762,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildDamageRankRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankRequest(), reader);
         }
         int copyId;
         copyId = reader.ReadInt32();
@@ -772,14 +772,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildDamageRankRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankRequest(), reader);
         }
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
         }
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildDamageRankRequest())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankRequest(), reader);
         }
         return value;
     }
@@ -815,7 +815,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildDamageRankResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankResponse(), reader);
         }
         System.Collections.Generic.List<protocol.MemberInfo> list = value.damage_list;
         if (list == null)
@@ -839,7 +839,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildDamageRankResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankResponse(), reader);
         }
         // Unknown fields are kept for re-serialization.
         reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
@@ -847,7 +847,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (value == null)
         {
-        ProtoBuf.ProtoReader.NoteObject(((object) (value = new protocol.C2SGuildDamageRankResponse())), reader);
+        ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankResponse(), reader);
         }
         return value;
     }

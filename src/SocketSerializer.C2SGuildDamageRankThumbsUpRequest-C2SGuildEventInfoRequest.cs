@@ -41,7 +41,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         // Unknown fields kept while reading are written back after the known ones. This lets a
         // message pass through this code without losing fields it does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ public sealed partial class SocketSerializer : TypeModel
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDamageRankThumbsUpRequest(), reader); }
                     // Any field number not listed above is stored as extension data rather than
                     // skipped, so it survives a later Write.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -124,7 +124,7 @@ public sealed partial class SocketSerializer : TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDamageRankThumbsUpResponse Read(protocol.C2SGuildDamageRankThumbsUpResponse obj, ProtoBuf.ProtoReader reader)
@@ -184,7 +184,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDamageRankThumbsUpResponse(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -202,7 +202,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildDelateLeaderRequest), actual_obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDelateLeaderRequest Read(protocol.C2SGuildDelateLeaderRequest obj, ProtoBuf.ProtoReader reader)
@@ -216,7 +216,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDelateLeaderRequest(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -272,7 +272,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDelateLeaderResponse Read(protocol.C2SGuildDelateLeaderResponse obj, ProtoBuf.ProtoReader reader)
@@ -342,7 +342,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDelateLeaderResponse(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -369,7 +369,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDismissMemberRequest Read(protocol.C2SGuildDismissMemberRequest obj, ProtoBuf.ProtoReader reader)
@@ -393,7 +393,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDismissMemberRequest(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -409,7 +409,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildDismissMemberResponse), actual_obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDismissMemberResponse Read(protocol.C2SGuildDismissMemberResponse obj, ProtoBuf.ProtoReader reader)
@@ -422,7 +422,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDismissMemberResponse(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -438,7 +438,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildDonateInfoRequest), actual_obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDonateInfoRequest Read(protocol.C2SGuildDonateInfoRequest obj, ProtoBuf.ProtoReader reader)
@@ -451,7 +451,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDonateInfoRequest(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -516,7 +516,7 @@ public sealed partial class SocketSerializer : TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDonateInfoResponse Read(protocol.C2SGuildDonateInfoResponse obj, ProtoBuf.ProtoReader reader)
@@ -594,7 +594,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDonateInfoResponse(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -620,7 +620,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDonateRequest Read(protocol.C2SGuildDonateRequest obj, ProtoBuf.ProtoReader reader)
@@ -640,7 +640,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDonateRequest(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -713,7 +713,7 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
     private static protocol.C2SGuildDonateResponse Read(protocol.C2SGuildDonateResponse obj, ProtoBuf.ProtoReader reader)
@@ -795,7 +795,7 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                 {
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildDonateResponse(), reader); }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -815,7 +815,7 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildEventInfoRequest), actual_obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)actual_obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(actual_obj, writer);
     }
 
 }

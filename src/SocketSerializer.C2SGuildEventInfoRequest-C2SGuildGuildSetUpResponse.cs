@@ -29,7 +29,7 @@ switch (fieldNumber)
         }
         // Keeping unknown fields lets a message that carries fields this code does not know
         // survive a read followed by a write. Write emits them again through AppendExtensionData.
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -50,7 +50,7 @@ switch (fieldNumber)
     {
         // Only the exact type is accepted. A subclass could carry members this writer cannot
         // encode, so it throws instead of writing part of the object.
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildEventInfoResponse))
+        if(instance.GetType() != typeof(protocol.C2SGuildEventInfoResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildEventInfoResponse), instance.GetType());
         List<protocol.EventInfo> events = instance.events;
         // A null list and an empty list both write nothing. A reader sees no field 1 either way.
@@ -115,7 +115,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -129,7 +129,7 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildExerciseSkillInfoRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildExerciseSkillInfoRequest))
+        if(instance.GetType() != typeof(protocol.C2SGuildExerciseSkillInfoRequest))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildExerciseSkillInfoRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -147,7 +147,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -161,7 +161,7 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildExerciseSkillInfoResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildExerciseSkillInfoResponse))
+        if(instance.GetType() != typeof(protocol.C2SGuildExerciseSkillInfoResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildExerciseSkillInfoResponse), instance.GetType());
         List<protocol.ExerciseSkillInfo> info = instance.info;
         if (info != null)
@@ -213,7 +213,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -227,12 +227,12 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildGetRankRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGetRankRequest))
+        if(instance.GetType() != typeof(protocol.C2SGuildGetRankRequest))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGetRankRequest), instance.GetType());
         int page = instance.page;
         // Zero is skipped. A reader that sees no field 1 leaves page at 0, so the round trip
         // matches, but a sent 0 and an absent page are indistinguishable.
-        if(page != (int)0)
+        if(page != 0)
         {
             // The tag is (field << 3) | wire type. Field 1 as a varint gives 0x08, and field 2
             // gives 0x10.
@@ -242,7 +242,7 @@ switch (fieldNumber)
             ProtoBuf.ProtoWriter.WriteInt32(page, dest);
         }
         int type = instance.type;
-        if(type != (int)0)
+        if(type != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(type, dest);
@@ -287,7 +287,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -301,7 +301,7 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildGetRankResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGetRankResponse))
+        if(instance.GetType() != typeof(protocol.C2SGuildGetRankResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGetRankResponse), instance.GetType());
         List<protocol.GuildInfo> guild_list = instance.guild_list;
         if (guild_list != null)
@@ -319,7 +319,7 @@ switch (fieldNumber)
         // Rank is written after the list. The reader accepts fields in any order, so this order is
         // only what this writer produces.
         int rank = instance.rank;
-        if(rank != (int)0)
+        if(rank != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
@@ -373,7 +373,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -387,7 +387,7 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildGuildInfoRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGuildInfoRequest))
+        if(instance.GetType() != typeof(protocol.C2SGuildGuildInfoRequest))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGuildInfoRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -405,7 +405,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -422,7 +422,7 @@ switch (fieldNumber)
     /// </summary>
     private static void Write(protocol.C2SGuildGuildInfoResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGuildInfoResponse))
+        if(instance.GetType() != typeof(protocol.C2SGuildGuildInfoResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGuildInfoResponse), instance.GetType());
         protocol.GuildInfo info = instance.info;
         if (info != null)
@@ -435,7 +435,7 @@ switch (fieldNumber)
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         int self_title = instance.self_title;
-        if(self_title != (int)0)
+        if(self_title != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(self_title, dest);
@@ -443,13 +443,13 @@ switch (fieldNumber)
         // The same zero rule applies: a 0 timestamp or 0 quit count is not sent and reads back as
         // 0.
         int last_quit_timestamp = instance.last_quit_timestamp;
-        if(last_quit_timestamp != (int)0)
+        if(last_quit_timestamp != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(last_quit_timestamp, dest);
         }
         int quit_times = instance.quit_times;
-        if(quit_times != (int)0)
+        if(quit_times != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(quit_times, dest);
@@ -457,7 +457,7 @@ switch (fieldNumber)
         string channel = instance.channel;
         // Both null and the empty string are skipped. After a round trip, channel is not assigned
         // by the reader and keeps its initial value.
-        if (object.ReferenceEquals(channel, null) == false && object.Equals(channel, string.Empty) == false)
+        if (channel != null && channel != string.Empty)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(channel, dest);
@@ -465,13 +465,13 @@ switch (fieldNumber)
         // A 64-bit field uses WriteInt64 under the same zero-skip rule. Its varint is at most ten
         // bytes, and a negative value always takes all ten.
         long passport = instance.passport;
-        if(passport != (long)0)
+        if(passport != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(passport, dest);
         }
         long passport_ex = instance.passport_ex;
-        if(passport_ex != (long)0)
+        if(passport_ex != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(passport_ex, dest);
@@ -617,7 +617,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -632,10 +632,10 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildGuildListRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGuildListRequest))
+        if(instance.GetType() != typeof(protocol.C2SGuildGuildListRequest))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGuildListRequest), instance.GetType());
         int page = instance.page;
-        if(page != (int)0)
+        if(page != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(page, dest);
@@ -667,7 +667,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -681,7 +681,7 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildGuildListResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGuildListResponse))
+        if(instance.GetType() != typeof(protocol.C2SGuildGuildListResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGuildListResponse), instance.GetType());
         // Every guild is written under field 1 as its own length-delimited element. A null or
         // empty list sends nothing.
@@ -701,7 +701,7 @@ switch (fieldNumber)
         // All_guild_count is sent on its own and is not derived from guild_list. A count of 0 is
         // omitted.
         int all_guild_count = instance.all_guild_count;
-        if(all_guild_count != (int)0)
+        if(all_guild_count != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(all_guild_count, dest);
@@ -753,7 +753,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -767,11 +767,11 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildGuildSetUpRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGuildSetUpRequest))
+        if(instance.GetType() != typeof(protocol.C2SGuildGuildSetUpRequest))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGuildSetUpRequest), instance.GetType());
         // An icon_index of 0 is not sent, so a reader cannot tell 0 from unset.
         int icon_index = instance.icon_index;
-        if(icon_index != (int)0)
+        if(icon_index != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(icon_index, dest);
@@ -779,7 +779,7 @@ switch (fieldNumber)
         int reject_apply = instance.reject_apply;
         // A reject_apply of 0 is omitted just like the other ints. Only non-zero values reach the
         // wire.
-        if(reject_apply != (int)0)
+        if(reject_apply != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(reject_apply, dest);
@@ -824,7 +824,7 @@ switch (fieldNumber)
         ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
 }
         }
@@ -838,7 +838,7 @@ switch (fieldNumber)
     }
     private static void Write(protocol.C2SGuildGuildSetUpResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(protocol.C2SGuildGuildSetUpResponse))
+        if(instance.GetType() != typeof(protocol.C2SGuildGuildSetUpResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGuildGuildSetUpResponse), instance.GetType());
         // A null info writes nothing for field 1. Self_title follows under field 2 with the
         // zero-skip rule.
@@ -851,7 +851,7 @@ switch (fieldNumber)
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         int self_title = instance.self_title;
-        if(self_title != (int)0)
+        if(self_title != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(self_title, dest);
