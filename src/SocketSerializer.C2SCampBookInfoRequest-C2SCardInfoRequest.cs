@@ -52,12 +52,12 @@ public sealed partial class SocketSerializer : TypeModel
     // its own field-1 header. The reader above accepts this form as well as the packed form.
     if(instance.book_list != null)
     {
-      var tmp0 = instance.book_list;
-      int nodeTmp0 = 0;
-      for(; nodeTmp0 < tmp0.Count; nodeTmp0++)
+      var list = instance.book_list;
+      int i = 0;
+      for(; i < list.Count; i++)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp0[nodeTmp0], dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(list[i], dest);
       }
     }
     // Extension data is appended last, after all known fields, so unknown fields from a read are
@@ -79,9 +79,9 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            var tmpList1 = instance.book_list;
-            if (tmpList1 == null)
-              tmpList1 = new List<int>();
+            var list = instance.book_list;
+            if (list == null)
+              list = new List<int>();
             // A repeated int field can arrive in two shapes. With WireType.String it is packed:
             // one length-prefixed block of varints. Any other wire type means each value came with
             // its own field-1 header. Both branches must stay, because either form is valid input
@@ -92,22 +92,22 @@ public sealed partial class SocketSerializer : TypeModel
               // reader on. It only consumes the next header when that header repeats this same
               // field number. For example, three headers for field 1 in a row are drained here in
               // one pass, and a following field 2 is left for the outer switch.
-              int tmpLen1 = source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               do
-                tmpList1.Add(source.ReadInt32());
-              while(source.TryReadFieldHeader(tmpLen1));
+                list.Add(source.ReadInt32());
+              while(source.TryReadFieldHeader(fieldNumber));
             }
             else
             {
               // The packed block is bounded by its length prefix. HasSubValue stops at the end of
               // the block, and EndSubItem checks that the block was consumed exactly. An empty
               // packed block adds no values.
-              global::ProtoBuf.SubItemToken tokenIProto0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               {
-                tmpList1.Add(source.ReadInt32());
+                list.Add(source.ReadInt32());
               }
-              global::ProtoBuf.ProtoReader.EndSubItem(tokenIProto0, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
           }
           break;
@@ -190,23 +190,23 @@ public sealed partial class SocketSerializer : TypeModel
     if(instance.camp_book != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.camp_book, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.camp_book, dest);
       Write(instance.camp_book, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner1, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     if(instance.camp_book_buddy != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner2 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.camp_book_buddy, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.camp_book_buddy, dest);
       Write(instance.camp_book_buddy, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner2, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     if(instance.profile != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner3 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
       Write(instance.profile, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner3, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -225,16 +225,16 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // The current member value is passed in, so when the same field appears twice the
             // second occurrence merges into the first object instead of replacing it. When the
             // member is null, the nested Read creates a new object.
-            var tmpFinal = Read(instance.camp_book, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
+            var campBook = Read(instance.camp_book, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             // The member is assigned only when a non-null result comes back, so a value already
             // present is never cleared here.
-            if (tmpFinal != null)
-              instance.camp_book = tmpFinal;
+            if (campBook != null)
+              instance.camp_book = campBook;
           }
           break;
         case 2: 
@@ -244,11 +244,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var tmpFinal = Read(instance.camp_book_buddy, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.camp_book_buddy = tmpFinal;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var campBookBuddy = Read(instance.camp_book_buddy, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (campBookBuddy != null)
+              instance.camp_book_buddy = campBookBuddy;
           }
           break;
         case 3: 
@@ -258,11 +258,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var tmpFinal = Read(instance.profile, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.profile = tmpFinal;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var profile = Read(instance.profile, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (profile != null)
+              instance.profile = profile;
           }
           break;
         default:
@@ -350,29 +350,29 @@ public sealed partial class SocketSerializer : TypeModel
     if(instance.profile != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
       Write(instance.profile, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner1, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     if(instance.card_info != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner2 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.card_info, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.card_info, dest);
       Write(instance.card_info, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner2, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     // Each list element becomes its own field-3 entry with its own length prefix. Element order is
     // preserved.
     if(instance.prize_show_item != null)
     {
-      var tmp2 = instance.prize_show_item;
-      int nodeTmp2 = 0;
-      for(; nodeTmp2 < tmp2.Count; nodeTmp2++)
+      var list = instance.prize_show_item;
+      int i = 0;
+      for(; i < list.Count; i++)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken tokenInner3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2[nodeTmp2], dest);
-        Write(tmp2[nodeTmp2], dest);
-        global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner3, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+        Write(list[i], dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     // The response code follows the zero-skip rule, so a code of 0 never appears on the wire.
@@ -384,9 +384,9 @@ public sealed partial class SocketSerializer : TypeModel
     if(instance.prize_show_item_info != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner5 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.prize_show_item_info, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.prize_show_item_info, dest);
       Write(instance.prize_show_item_info, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner5, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -405,11 +405,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var tmpFinal = Read(instance.profile, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.profile = tmpFinal;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var profile = Read(instance.profile, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (profile != null)
+              instance.profile = profile;
           }
           break;
         case 2: 
@@ -419,11 +419,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var tmpFinal = Read(instance.card_info, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.card_info = tmpFinal;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var cardInfo = Read(instance.card_info, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (cardInfo != null)
+              instance.card_info = cardInfo;
           }
           break;
         case 3: 
@@ -433,22 +433,22 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            var tmpList3 = instance.prize_show_item;
-            if (tmpList3 == null)
-              tmpList3 = new List<protocol.PrizeShowItem>();
+            var list = instance.prize_show_item;
+            if (list == null)
+              list = new List<protocol.PrizeShowItem>();
             // The elements of this repeated message are always read unpacked. Each is a separate
             // length-prefixed field-3 entry, and consecutive entries are drained by
             // TryReadFieldHeader.
-            int tmpLen3 = source.FieldNumber;
+            int fieldNumber = source.FieldNumber;
             do
             {
-              global::ProtoBuf.SubItemToken tokenIProto3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Null is passed so that every element is built as a fresh object instead of merging
               // into a previous one.
-              var tmpFinal3 = Read((protocol.PrizeShowItem)null, source);
-              global::ProtoBuf.ProtoReader.EndSubItem(tokenIProto3, source);
-              tmpList3.Add(tmpFinal3);
-            } while(source.TryReadFieldHeader(tmpLen3));
+              var item = Read((protocol.PrizeShowItem)null, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              list.Add(item);
+            } while(source.TryReadFieldHeader(fieldNumber));
           }
           break;
         case 4: 
@@ -466,11 +466,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var tmpFinal = Read(instance.prize_show_item_info, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.prize_show_item_info = tmpFinal;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var prizeShowItemInfo = Read(instance.prize_show_item_info, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (prizeShowItemInfo != null)
+              instance.prize_show_item_info = prizeShowItemInfo;
           }
           break;
         default:
@@ -535,22 +535,22 @@ public sealed partial class SocketSerializer : TypeModel
     // collects a run of them in one loop.
     if(instance.draw_infos != null)
     {
-      var tmp0 = instance.draw_infos;
-      int nodeTmp0 = 0;
-      for(; nodeTmp0 < tmp0.Count; nodeTmp0++)
+      var list = instance.draw_infos;
+      int i = 0;
+      for(; i < list.Count; i++)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken tokenInner0 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp0[nodeTmp0], dest);
-        Write(tmp0[nodeTmp0], dest);
-        global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner0, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+        Write(list[i], dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     if(instance.activity_conf != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner2 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.activity_conf, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.activity_conf, dest);
       Write(instance.activity_conf, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner2, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -569,19 +569,19 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            var tmpList0 = instance.draw_infos;
-            if (tmpList0 == null)
-              tmpList0 = new List<protocol.CardDrawInfo>();
+            var list = instance.draw_infos;
+            if (list == null)
+              list = new List<protocol.CardDrawInfo>();
             // Consecutive field-1 entries are read in a single loop. If other fields come between
             // two runs of field 1, each run is handled on its own pass through the switch.
-            int tmpLen0 = source.FieldNumber;
+            int fieldNumber = source.FieldNumber;
             do
             {
-              global::ProtoBuf.SubItemToken tokenIProto0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              var tmpFinal0 = Read((protocol.CardDrawInfo)null, source);
-              global::ProtoBuf.ProtoReader.EndSubItem(tokenIProto0, source);
-              tmpList0.Add(tmpFinal0);
-            } while(source.TryReadFieldHeader(tmpLen0));
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              var item = Read((protocol.CardDrawInfo)null, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              list.Add(item);
+            } while(source.TryReadFieldHeader(fieldNumber));
           }
           break;
         case 2: 
@@ -591,11 +591,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var tmpFinal = Read(instance.activity_conf, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.activity_conf = tmpFinal;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var activityConf = Read(instance.activity_conf, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (activityConf != null)
+              instance.activity_conf = activityConf;
           }
           break;
         default:
@@ -683,18 +683,18 @@ public sealed partial class SocketSerializer : TypeModel
     if(instance.profile != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
       Write(instance.profile, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner1, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     // Here prize_show_item is a single sub-message, not a list. The same member name is repeated
     // in the buy response, so the two must not be treated as interchangeable.
     if(instance.prize_show_item != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken tokenInner2 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.prize_show_item, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.prize_show_item, dest);
       Write(instance.prize_show_item, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(tokenInner2, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -713,11 +713,11 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var tmpFinal = Read(instance.profile, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.profile = tmpFinal;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var profile = Read(instance.profile, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (profile != null)
+              instance.profile = profile;
           }
           break;
         case 2: 
@@ -727,13 +727,13 @@ public sealed partial class SocketSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           {
-            global::ProtoBuf.SubItemToken tokenFinal = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // A second field-2 entry merges into the object built by the first one, because the
             // existing value is passed in.
-            var tmpFinal = Read(instance.prize_show_item, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenFinal, source);
-            if (tmpFinal != null)
-              instance.prize_show_item = tmpFinal;
+            var prizeShowItem = Read(instance.prize_show_item, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            if (prizeShowItem != null)
+              instance.prize_show_item = prizeShowItem;
           }
           break;
         default:

@@ -8,15 +8,15 @@ public sealed partial class SocketSerializer : TypeModel {
     // so it is rejected instead of being silently truncated.
     if (obj.GetType() != typeof(protocol.C2SCardInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardInfoResponse), obj.GetType());
     {
-      global::protocol.CardInfo tmp = obj.card_info;
-      if (tmp!= null)  {
+      global::protocol.CardInfo cardInfo = obj.card_info;
+      if (cardInfo!= null)  {
         // Nested messages use the length-delimited wire type; StartSubItem and EndSubItem reserve
         // and then fill the length prefix, so each Write call must sit between that pair.
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         // A null card_info writes no field at all, and the reader then keeps whatever card_info
         // the target already holds.
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(cardInfo, writer);
+        Write(cardInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -37,11 +37,11 @@ public sealed partial class SocketSerializer : TypeModel {
       }
     }
     {
-      global::protocol.CardFlash tmp = obj.card_flash;
-      if (tmp!= null)  {
+      global::protocol.CardFlash cardFlash = obj.card_flash;
+      if (cardFlash!= null)  {
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(cardFlash, writer);
+        Write(cardFlash, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -61,13 +61,12 @@ public sealed partial class SocketSerializer : TypeModel {
           if (obj == null) ProtoReader.NoteObject(obj = new global::protocol.C2SCardInfoResponse(), reader);
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            global::protocol.CardInfo tmp = Read(obj.card_info, reader);
+            global::protocol.CardInfo cardInfo = Read(obj.card_info, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::protocol.CardInfo val = tmp;
             // A nested message is read into the existing card_info when one is present, so
             // repeated occurrences of field 1 merge into one object; the assignment only replaces
             // the reference when Read produced an object.
-            if (val != null) obj.card_info = val;
+            if (cardInfo != null) obj.card_info = cardInfo;
           }
           continue;
         }
@@ -90,10 +89,9 @@ public sealed partial class SocketSerializer : TypeModel {
           if (obj == null) ProtoReader.NoteObject(obj = new global::protocol.C2SCardInfoResponse(), reader);
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            global::protocol.CardFlash tmp = Read(obj.card_flash, reader);
+            global::protocol.CardFlash cardFlash = Read(obj.card_flash, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::protocol.CardFlash val = tmp;
-            if (val != null) obj.card_flash = val;
+            if (cardFlash != null) obj.card_flash = cardFlash;
           }
           continue;
         }
@@ -147,43 +145,43 @@ public sealed partial class SocketSerializer : TypeModel {
   private static void Write(protocol.C2SCardRewardResponse obj, ProtoWriter writer) {
     if (obj.GetType() != typeof(protocol.C2SCardRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SCardRewardResponse), obj.GetType());
     {
-      global::protocol.PlayerProfile tmp = obj.profile;
-      if (tmp!= null)  {
+      global::protocol.PlayerProfile profile = obj.profile;
+      if (profile!= null)  {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
+        Write(profile, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      global::protocol.CardInfo tmp = obj.card_info;
-      if (tmp!= null)  {
+      global::protocol.CardInfo cardInfo = obj.card_info;
+      if (cardInfo!= null)  {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(cardInfo, writer);
+        Write(cardInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      global::protocol.ItemChangeInfo tmp = obj.itemchange;
-      if (tmp!= null)  {
+      global::protocol.ItemChangeInfo itemchange = obj.itemchange;
+      if (itemchange!= null)  {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(itemchange, writer);
+        Write(itemchange, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
       // Items are written in list order, each as its own field-4 entry; a null list and an empty
       // list both produce no output.
-      List<global::protocol.PrizeShowItem> tmp = obj.prize_show_item;
-      if (tmp != null) {
-        List<global::protocol.PrizeShowItem>.Enumerator en = tmp.GetEnumerator();
+      List<global::protocol.PrizeShowItem> list = obj.prize_show_item;
+      if (list != null) {
+        List<global::protocol.PrizeShowItem>.Enumerator en = list.GetEnumerator();
         while(en.MoveNext()) {
-          global::protocol.PrizeShowItem tmp0 = en.Current;
+          global::protocol.PrizeShowItem item = en.Current;
           ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmp0, writer);
-          Write(tmp0, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+          Write(item, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
@@ -199,10 +197,9 @@ public sealed partial class SocketSerializer : TypeModel {
           if (obj == null) ProtoReader.NoteObject(obj = new global::protocol.C2SCardRewardResponse(), reader);
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            global::protocol.PlayerProfile tmp = Read(obj.profile, reader);
+            global::protocol.PlayerProfile profile = Read(obj.profile, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::protocol.PlayerProfile val = tmp;
-            if (val != null) obj.profile = val;
+            if (profile != null) obj.profile = profile;
           }
           continue;
         }
@@ -211,10 +208,9 @@ public sealed partial class SocketSerializer : TypeModel {
           if (obj == null) ProtoReader.NoteObject(obj = new global::protocol.C2SCardRewardResponse(), reader);
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            global::protocol.CardInfo tmp = Read(obj.card_info, reader);
+            global::protocol.CardInfo cardInfo = Read(obj.card_info, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::protocol.CardInfo val = tmp;
-            if (val != null) obj.card_info = val;
+            if (cardInfo != null) obj.card_info = cardInfo;
           }
           continue;
         }
@@ -223,10 +219,9 @@ public sealed partial class SocketSerializer : TypeModel {
           if (obj == null) ProtoReader.NoteObject(obj = new global::protocol.C2SCardRewardResponse(), reader);
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            global::protocol.ItemChangeInfo tmp = Read(obj.itemchange, reader);
+            global::protocol.ItemChangeInfo itemchange = Read(obj.itemchange, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::protocol.ItemChangeInfo val = tmp;
-            if (val != null) obj.itemchange = val;
+            if (itemchange != null) obj.itemchange = itemchange;
           }
           continue;
         }
@@ -236,8 +231,8 @@ public sealed partial class SocketSerializer : TypeModel {
           {
             // When the target already has a list, decoded items are appended after its existing
             // entries instead of clearing it first.
-            List<global::protocol.PrizeShowItem> tmp = obj.prize_show_item;
-            if(tmp == null) tmp = new List<global::protocol.PrizeShowItem>();
+            List<global::protocol.PrizeShowItem> list = obj.prize_show_item;
+            if(list == null) list = new List<global::protocol.PrizeShowItem>();
             // Field 4 may repeat; each occurrence holds one PrizeShowItem, so the loop keeps
             // reading while the next header is the same field number and appends every item to the
             // existing list rather than replacing it.
@@ -246,9 +241,9 @@ public sealed partial class SocketSerializer : TypeModel {
               SubItemToken token = ProtoReader.StartSubItem(reader);
               // A null instance is passed so every list entry is a fresh object; passing an
               // existing element would merge wire data into it.
-              global::protocol.PrizeShowItem tmp0 = Read((global::protocol.PrizeShowItem)null, reader);
+              global::protocol.PrizeShowItem item = Read((global::protocol.PrizeShowItem)null, reader);
               ProtoReader.EndSubItem(token, reader);
-              tmp.Add(tmp0);
+              list.Add(item);
             } while (reader.TryReadFieldHeader(expectedField));
           }
           continue;
@@ -335,9 +330,9 @@ public sealed partial class SocketSerializer : TypeModel {
       }
     }
     {
-      List<int> tmp = obj.visited_challenges;
-      if (tmp != null) {
-        List<int>.Enumerator en = tmp.GetEnumerator();
+      List<int> list = obj.visited_challenges;
+      if (list != null) {
+        List<int>.Enumerator en = list.GetEnumerator();
         while(en.MoveNext()) {
           int val = en.Current;
           // Each element gets its own field header (unpacked form), so zero values are still
@@ -394,17 +389,17 @@ public sealed partial class SocketSerializer : TypeModel {
         {
           if (obj == null) ProtoReader.NoteObject(obj = new global::protocol.C2SChallengeAllInfoResponse(), reader);
           {
-            List<int> tmp = obj.visited_challenges;
-            if(tmp == null) tmp = new List<int>();
+            List<int> list = obj.visited_challenges;
+            if(list == null) list = new List<int>();
             // visited_challenges is accepted in both encodings: unpacked as one varint per
             // field-10 header, or packed as a single length-delimited block of varints. A writer
             // that packs the list is still read correctly, even though Write always emits the
             // unpacked form.
             if (reader.WireType != WireType.String) do {
-              tmp.Add(reader.ReadInt32());
+              list.Add(reader.ReadInt32());
             } while(reader.TryReadFieldHeader(fieldNumber)); else {
               SubItemToken token = ProtoReader.StartSubItem(reader);
-              while(ProtoReader.HasSubValue(WireType.Variant, reader)) tmp.Add(reader.ReadInt32());
+              while(ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
               ProtoReader.EndSubItem(token, reader);
             }
           }
@@ -499,22 +494,22 @@ public sealed partial class SocketSerializer : TypeModel {
   private static void Write(protocol.C2SChallengeBattleResponse obj, ProtoWriter writer) {
     if (obj.GetType() != typeof(protocol.C2SChallengeBattleResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBattleResponse), obj.GetType());
     {
-      global::protocol.PlayerProfile tmp = obj.profile;
-      if (tmp!= null)  {
+      global::protocol.PlayerProfile profile = obj.profile;
+      if (profile!= null)  {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
+        Write(profile, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
       // The response field here is a nested BattleInfo message, not an integer code as in the card
       // info response, so the same name has a different wire type in the two messages.
-      global::protocol.BattleInfo tmp = obj.response;
-      if (tmp!= null)  {
+      global::protocol.BattleInfo response = obj.response;
+      if (response!= null)  {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(response, writer);
+        Write(response, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -529,10 +524,9 @@ public sealed partial class SocketSerializer : TypeModel {
           if (obj == null) ProtoReader.NoteObject(obj = new global::protocol.C2SChallengeBattleResponse(), reader);
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            global::protocol.PlayerProfile tmp = Read(obj.profile, reader);
+            global::protocol.PlayerProfile profile = Read(obj.profile, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::protocol.PlayerProfile val = tmp;
-            if (val != null) obj.profile = val;
+            if (profile != null) obj.profile = profile;
           }
           continue;
         }
@@ -542,10 +536,9 @@ public sealed partial class SocketSerializer : TypeModel {
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // Merges into an existing BattleInfo when one is already set, as with profile above.
-            global::protocol.BattleInfo tmp = Read(obj.response, reader);
+            global::protocol.BattleInfo response = Read(obj.response, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::protocol.BattleInfo val = tmp;
-            if (val != null) obj.response = val;
+            if (response != null) obj.response = response;
           }
           continue;
         }
@@ -599,56 +592,56 @@ public sealed partial class SocketSerializer : TypeModel {
   private static void Write(protocol.C2SChallengeBuyTimesResponse obj, ProtoWriter writer) {
     if (obj.GetType() != typeof(protocol.C2SChallengeBuyTimesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SChallengeBuyTimesResponse), obj.GetType());
     {
-      global::protocol.PlayerProfile tmp = obj.profile;
-      if (tmp!= null)  {
+      global::protocol.PlayerProfile profile = obj.profile;
+      if (profile!= null)  {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
+        Write(profile, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      global::protocol.TreasureInfo tmp = obj.treasure_info;
-      if (tmp!= null)  {
+      global::protocol.TreasureInfo treasureInfo = obj.treasure_info;
+      if (treasureInfo!= null)  {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(treasureInfo, writer);
+        Write(treasureInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      global::protocol.FairylandInfo tmp = obj.fairyland_info;
-      if (tmp!= null)  {
+      global::protocol.FairylandInfo fairylandInfo = obj.fairyland_info;
+      if (fairylandInfo!= null)  {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(fairylandInfo, writer);
+        Write(fairylandInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      global::protocol.MysticCanyonInfo tmp = obj.mysticcanyon_info;
-      if (tmp!= null)  {
+      global::protocol.MysticCanyonInfo mysticcanyonInfo = obj.mysticcanyon_info;
+      if (mysticcanyonInfo!= null)  {
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(mysticcanyonInfo, writer);
+        Write(mysticcanyonInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      global::protocol.ContestInfo tmp = obj.contest_info;
-      if (tmp!= null)  {
+      global::protocol.ContestInfo contestInfo = obj.contest_info;
+      if (contestInfo!= null)  {
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(contestInfo, writer);
+        Write(contestInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      global::protocol.WorldBossInfo tmp = obj.worldboss_info;
-      if (tmp!= null)  {
+      global::protocol.WorldBossInfo worldbossInfo = obj.worldboss_info;
+      if (worldbossInfo!= null)  {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(worldbossInfo, writer);
+        Write(worldbossInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }

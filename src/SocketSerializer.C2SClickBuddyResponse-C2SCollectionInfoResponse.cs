@@ -52,9 +52,9 @@ public sealed partial class SocketSerializer : TypeModel
 				// first.
 				if (message == null)
 				{
-					protocol.C2SClickBuddyResponse cS2ClickBuddyResponse = new protocol.C2SClickBuddyResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2ClickBuddyResponse, reader);
-					message = cS2ClickBuddyResponse;
+					protocol.C2SClickBuddyResponse created = new protocol.C2SClickBuddyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				// The current buddy is passed to the nested Read so that a repeated field 1 merges
 				// into the same object instead of replacing it.
@@ -78,9 +78,9 @@ public sealed partial class SocketSerializer : TypeModel
 			// extension data so that a later Write can send them back unchanged.
 			if (message == null)
 			{
-				protocol.C2SClickBuddyResponse cS2ClickBuddyResponse1 = new protocol.C2SClickBuddyResponse();
-				ProtoBuf.ProtoReader.NoteObject(cS2ClickBuddyResponse1, reader);
-				message = cS2ClickBuddyResponse1;
+				protocol.C2SClickBuddyResponse created = new protocol.C2SClickBuddyResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				message = created;
 			}
 			reader.AppendExtensionData(message);
 		}
@@ -88,9 +88,9 @@ public sealed partial class SocketSerializer : TypeModel
 		// from this method.
 		if (message == null)
 		{
-			protocol.C2SClickBuddyResponse cS2ClickBuddyResponse2 = new protocol.C2SClickBuddyResponse();
-			ProtoBuf.ProtoReader.NoteObject(cS2ClickBuddyResponse2, reader);
-			message = cS2ClickBuddyResponse2;
+			protocol.C2SClickBuddyResponse created = new protocol.C2SClickBuddyResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -128,9 +128,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SClientActionLogRequest cS2ClientActionLogRequest = new protocol.C2SClientActionLogRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2ClientActionLogRequest, reader);
-					message = cS2ClientActionLogRequest;
+					protocol.C2SClientActionLogRequest created = new protocol.C2SClientActionLogRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				// A string is assigned only when it is non-null, which means an existing content
 				// value is never cleared by the read.
@@ -143,9 +143,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SClientActionLogRequest cS2ClientActionLogRequest1 = new protocol.C2SClientActionLogRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2ClientActionLogRequest1, reader);
-					message = cS2ClientActionLogRequest1;
+					protocol.C2SClientActionLogRequest created = new protocol.C2SClientActionLogRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -153,9 +153,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SClientActionLogRequest cS2ClientActionLogRequest2 = new protocol.C2SClientActionLogRequest();
-			ProtoBuf.ProtoReader.NoteObject(cS2ClientActionLogRequest2, reader);
-			message = cS2ClientActionLogRequest2;
+			protocol.C2SClientActionLogRequest created = new protocol.C2SClientActionLogRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -180,17 +180,17 @@ public sealed partial class SocketSerializer : TypeModel
 			// extension data on a lazily created instance.
 			if (message == null)
 			{
-				protocol.C2SClientActionLogResponse cS2ClientActionLogResponse = new protocol.C2SClientActionLogResponse();
-				ProtoBuf.ProtoReader.NoteObject(cS2ClientActionLogResponse, reader);
-				message = cS2ClientActionLogResponse;
+				protocol.C2SClientActionLogResponse created = new protocol.C2SClientActionLogResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				message = created;
 			}
 			reader.AppendExtensionData(message);
 		}
 		if (message == null)
 		{
-			protocol.C2SClientActionLogResponse cS2ClientActionLogResponse1 = new protocol.C2SClientActionLogResponse();
-			ProtoBuf.ProtoReader.NoteObject(cS2ClientActionLogResponse1, reader);
-			message = cS2ClientActionLogResponse1;
+			protocol.C2SClientActionLogResponse created = new protocol.C2SClientActionLogResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -232,9 +232,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SClientLogRequest cS2ClientLogRequest = new protocol.C2SClientLogRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2ClientLogRequest, reader);
-					message = cS2ClientLogRequest;
+					protocol.C2SClientLogRequest created = new protocol.C2SClientLogRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				// New strings are appended to an existing ui_log list, so reading into a populated
 				// message accumulates entries rather than replacing them.
@@ -262,9 +262,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SClientLogRequest cS2ClientLogRequest1 = new protocol.C2SClientLogRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2ClientLogRequest1, reader);
-					message = cS2ClientLogRequest1;
+					protocol.C2SClientLogRequest created = new protocol.C2SClientLogRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -272,9 +272,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SClientLogRequest cS2ClientLogRequest2 = new protocol.C2SClientLogRequest();
-			ProtoBuf.ProtoReader.NoteObject(cS2ClientLogRequest2, reader);
-			message = cS2ClientLogRequest2;
+			protocol.C2SClientLogRequest created = new protocol.C2SClientLogRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -299,17 +299,17 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			if (message == null)
 			{
-				protocol.C2SClientLogResponse cS2ClientLogResponse = new protocol.C2SClientLogResponse();
-				ProtoBuf.ProtoReader.NoteObject(cS2ClientLogResponse, reader);
-				message = cS2ClientLogResponse;
+				protocol.C2SClientLogResponse created = new protocol.C2SClientLogResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				message = created;
 			}
 			reader.AppendExtensionData(message);
 		}
 		if (message == null)
 		{
-			protocol.C2SClientLogResponse cS2ClientLogResponse1 = new protocol.C2SClientLogResponse();
-			ProtoBuf.ProtoReader.NoteObject(cS2ClientLogResponse1, reader);
-			message = cS2ClientLogResponse1;
+			protocol.C2SClientLogResponse created = new protocol.C2SClientLogResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -346,9 +346,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateBuddyRequest cS2CollectionActivateBuddyRequest = new protocol.C2SCollectionActivateBuddyRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyRequest, reader);
-					message = cS2CollectionActivateBuddyRequest;
+					protocol.C2SCollectionActivateBuddyRequest created = new protocol.C2SCollectionActivateBuddyRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				// Later occurrences of field 1 overwrite earlier ones, so the last value on the
 				// wire wins.
@@ -357,9 +357,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateBuddyRequest cS2CollectionActivateBuddyRequest1 = new protocol.C2SCollectionActivateBuddyRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyRequest1, reader);
-					message = cS2CollectionActivateBuddyRequest1;
+					protocol.C2SCollectionActivateBuddyRequest created = new protocol.C2SCollectionActivateBuddyRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -367,9 +367,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SCollectionActivateBuddyRequest cS2CollectionActivateBuddyRequest2 = new protocol.C2SCollectionActivateBuddyRequest();
-			ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyRequest2, reader);
-			message = cS2CollectionActivateBuddyRequest2;
+			protocol.C2SCollectionActivateBuddyRequest created = new protocol.C2SCollectionActivateBuddyRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -433,9 +433,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateBuddyResponse cS2CollectionActivateBuddyResponse = new protocol.C2SCollectionActivateBuddyResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyResponse, reader);
-					message = cS2CollectionActivateBuddyResponse;
+					protocol.C2SCollectionActivateBuddyResponse created = new protocol.C2SCollectionActivateBuddyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				protocol.CollectionBuddyInfo buddy = message.buddy;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -452,9 +452,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 2:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateBuddyResponse cS2CollectionActivateBuddyResponse1 = new protocol.C2SCollectionActivateBuddyResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyResponse1, reader);
-					message = cS2CollectionActivateBuddyResponse1;
+					protocol.C2SCollectionActivateBuddyResponse created = new protocol.C2SCollectionActivateBuddyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				protocol.PlayerProfile profile = message.profile;
 				ProtoBuf.SubItemToken protoBufToken = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -469,9 +469,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 3:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateBuddyResponse cS2CollectionActivateBuddyResponse2 = new protocol.C2SCollectionActivateBuddyResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyResponse2, reader);
-					message = cS2CollectionActivateBuddyResponse2;
+					protocol.C2SCollectionActivateBuddyResponse created = new protocol.C2SCollectionActivateBuddyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				protocol.PrizeShowItemsInfo prizeShowItemsInfo = message.prize_show_item;
 				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -486,9 +486,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateBuddyResponse cS2CollectionActivateBuddyResponse3 = new protocol.C2SCollectionActivateBuddyResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyResponse3, reader);
-					message = cS2CollectionActivateBuddyResponse3;
+					protocol.C2SCollectionActivateBuddyResponse created = new protocol.C2SCollectionActivateBuddyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -496,9 +496,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SCollectionActivateBuddyResponse cS2CollectionActivateBuddyResponse4 = new protocol.C2SCollectionActivateBuddyResponse();
-			ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateBuddyResponse4, reader);
-			message = cS2CollectionActivateBuddyResponse4;
+			protocol.C2SCollectionActivateBuddyResponse created = new protocol.C2SCollectionActivateBuddyResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -533,9 +533,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateRelicRequest cS2CollectionActivateRelicRequest = new protocol.C2SCollectionActivateRelicRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateRelicRequest, reader);
-					message = cS2CollectionActivateRelicRequest;
+					protocol.C2SCollectionActivateRelicRequest created = new protocol.C2SCollectionActivateRelicRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				// No range check is made here. Any int32 on the wire, including zero or negative
 				// values, is stored as it is.
@@ -544,9 +544,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateRelicRequest cS2CollectionActivateRelicRequest1 = new protocol.C2SCollectionActivateRelicRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateRelicRequest1, reader);
-					message = cS2CollectionActivateRelicRequest1;
+					protocol.C2SCollectionActivateRelicRequest created = new protocol.C2SCollectionActivateRelicRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -554,9 +554,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SCollectionActivateRelicRequest cS2CollectionActivateRelicRequest2 = new protocol.C2SCollectionActivateRelicRequest();
-			ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateRelicRequest2, reader);
-			message = cS2CollectionActivateRelicRequest2;
+			protocol.C2SCollectionActivateRelicRequest created = new protocol.C2SCollectionActivateRelicRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -606,9 +606,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateRelicResponse cS2CollectionActivateRelicResponse = new protocol.C2SCollectionActivateRelicResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateRelicResponse, reader);
-					message = cS2CollectionActivateRelicResponse;
+					protocol.C2SCollectionActivateRelicResponse created = new protocol.C2SCollectionActivateRelicResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				protocol.CollectionRelicInfo relic = message.relic;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -623,9 +623,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 2:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateRelicResponse cS2CollectionActivateRelicResponse1 = new protocol.C2SCollectionActivateRelicResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateRelicResponse1, reader);
-					message = cS2CollectionActivateRelicResponse1;
+					protocol.C2SCollectionActivateRelicResponse created = new protocol.C2SCollectionActivateRelicResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				protocol.PlayerProfile profile = message.profile;
 				ProtoBuf.SubItemToken protoBufToken = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -640,9 +640,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateRelicResponse cS2CollectionActivateRelicResponse2 = new protocol.C2SCollectionActivateRelicResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateRelicResponse2, reader);
-					message = cS2CollectionActivateRelicResponse2;
+					protocol.C2SCollectionActivateRelicResponse created = new protocol.C2SCollectionActivateRelicResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -650,9 +650,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SCollectionActivateRelicResponse cS2CollectionActivateRelicResponse3 = new protocol.C2SCollectionActivateRelicResponse();
-			ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateRelicResponse3, reader);
-			message = cS2CollectionActivateRelicResponse3;
+			protocol.C2SCollectionActivateRelicResponse created = new protocol.C2SCollectionActivateRelicResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -687,9 +687,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateTiesRequest cS2CollectionActivateTiesRequest = new protocol.C2SCollectionActivateTiesRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateTiesRequest, reader);
-					message = cS2CollectionActivateTiesRequest;
+					protocol.C2SCollectionActivateTiesRequest created = new protocol.C2SCollectionActivateTiesRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				// The last field-1 value wins if the sender repeats the field.
 				message.ties_id = reader.ReadInt32();
@@ -697,9 +697,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateTiesRequest cS2CollectionActivateTiesRequest1 = new protocol.C2SCollectionActivateTiesRequest();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateTiesRequest1, reader);
-					message = cS2CollectionActivateTiesRequest1;
+					protocol.C2SCollectionActivateTiesRequest created = new protocol.C2SCollectionActivateTiesRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -707,9 +707,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SCollectionActivateTiesRequest cS2CollectionActivateTiesRequest2 = new protocol.C2SCollectionActivateTiesRequest();
-			ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateTiesRequest2, reader);
-			message = cS2CollectionActivateTiesRequest2;
+			protocol.C2SCollectionActivateTiesRequest created = new protocol.C2SCollectionActivateTiesRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -757,9 +757,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 1:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateTiesResponse cS2CollectionActivateTiesResponse = new protocol.C2SCollectionActivateTiesResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateTiesResponse, reader);
-					message = cS2CollectionActivateTiesResponse;
+					protocol.C2SCollectionActivateTiesResponse created = new protocol.C2SCollectionActivateTiesResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				// The existing ties object is handed to the nested Read so that it is merged
 				// rather than replaced.
@@ -776,9 +776,9 @@ public sealed partial class SocketSerializer : TypeModel
 			case 2:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateTiesResponse cS2CollectionActivateTiesResponse1 = new protocol.C2SCollectionActivateTiesResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateTiesResponse1, reader);
-					message = cS2CollectionActivateTiesResponse1;
+					protocol.C2SCollectionActivateTiesResponse created = new protocol.C2SCollectionActivateTiesResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				protocol.PlayerProfile profile = message.profile;
 				ProtoBuf.SubItemToken protoBufToken = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -793,9 +793,9 @@ public sealed partial class SocketSerializer : TypeModel
 			default:
 				if (message == null)
 				{
-					protocol.C2SCollectionActivateTiesResponse cS2CollectionActivateTiesResponse2 = new protocol.C2SCollectionActivateTiesResponse();
-					ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateTiesResponse2, reader);
-					message = cS2CollectionActivateTiesResponse2;
+					protocol.C2SCollectionActivateTiesResponse created = new protocol.C2SCollectionActivateTiesResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 				continue;
@@ -803,9 +803,9 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			protocol.C2SCollectionActivateTiesResponse cS2CollectionActivateTiesResponse3 = new protocol.C2SCollectionActivateTiesResponse();
-			ProtoBuf.ProtoReader.NoteObject(cS2CollectionActivateTiesResponse3, reader);
-			message = cS2CollectionActivateTiesResponse3;
+			protocol.C2SCollectionActivateTiesResponse created = new protocol.C2SCollectionActivateTiesResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}
@@ -830,17 +830,17 @@ public sealed partial class SocketSerializer : TypeModel
 		{
 			if (message == null)
 			{
-				protocol.C2SCollectionInfoRequest cS2CollectionInfoRequest = new protocol.C2SCollectionInfoRequest();
-				ProtoBuf.ProtoReader.NoteObject(cS2CollectionInfoRequest, reader);
-				message = cS2CollectionInfoRequest;
+				protocol.C2SCollectionInfoRequest created = new protocol.C2SCollectionInfoRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				message = created;
 			}
 			reader.AppendExtensionData(message);
 		}
 		if (message == null)
 		{
-			protocol.C2SCollectionInfoRequest cS2CollectionInfoRequest1 = new protocol.C2SCollectionInfoRequest();
-			ProtoBuf.ProtoReader.NoteObject(cS2CollectionInfoRequest1, reader);
-			message = cS2CollectionInfoRequest1;
+			protocol.C2SCollectionInfoRequest created = new protocol.C2SCollectionInfoRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			message = created;
 		}
 		return message;
 	}

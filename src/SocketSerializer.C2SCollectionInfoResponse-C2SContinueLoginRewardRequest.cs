@@ -10,7 +10,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// 1 to 3 are nested messages, field 4 is a repeated message list and field 5 a repeated int
     /// list; unknown fields are kept as extension data so they survive a later write.
     /// </summary>
-    private static global::protocol.C2SCollectionInfoResponse Read(global::protocol.C2SCollectionInfoResponse _, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.C2SCollectionInfoResponse Read(global::protocol.C2SCollectionInfoResponse instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -23,50 +23,47 @@ public sealed partial class SocketSerializer : TypeModel
                         // The instance is created lazily on the first field and registered with
                         // NoteObject so the reader can resolve references to it while nested items
                         // are still being read.
-                        if (_ == null) { _ = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.CollectionBuddyInfo tagLocalValue0 = _.buddy;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.CollectionBuddyInfo current = instance.buddy;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing nested value is passed in so repeated occurrences of field
                         // 1 merge into one object instead of replacing it, which is how protocol
                         // buffers treat a repeated singular message field.
-                        global::protocol.CollectionBuddyInfo genNo0 = Read(tagLocalValue0, source);
+                        global::protocol.CollectionBuddyInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.CollectionBuddyInfo tagLocalValue = genNo0;
                         // A null result leaves the previous value in place rather than clearing
                         // it.
-                        if (tagLocalValue != null) _.buddy = tagLocalValue;
+                        if (result != null) instance.buddy = result;
                         continue;
                     }
                 case 2:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.CollectionTiesInfo tagLocalValue1 = _.ties;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.CollectionTiesInfo current = instance.ties;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.CollectionTiesInfo genNo1 = Read(tagLocalValue1, source);
+                        global::protocol.CollectionTiesInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.CollectionTiesInfo tagLocalValue = genNo1;
-                        if (tagLocalValue != null) _.ties = tagLocalValue;
+                        if (result != null) instance.ties = result;
                         continue;
                     }
                 case 3:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.CollectionRelicInfo tagLocalValue2 = _.relic;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.CollectionRelicInfo current = instance.relic;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.CollectionRelicInfo genNo2 = Read(tagLocalValue2, source);
+                        global::protocol.CollectionRelicInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.CollectionRelicInfo tagLocalValue = genNo2;
-                        if (tagLocalValue != null) _.relic = tagLocalValue;
+                        if (result != null) instance.relic = result;
                         continue;
                     }
                 case 4:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        List<global::protocol.MissionInfo> tagLocalList0 = _.missions;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        List<global::protocol.MissionInfo> list = instance.missions;
                         // When the message has no list yet a new one is made, but it is filled
                         // here and not assigned back to the message in the shown code, so the
                         // elements land on the message only when missions already held a list.
-                        if (tagLocalList0 == null) tagLocalList0 = new List<global::protocol.MissionInfo>();
+                        if (list == null) list = new List<global::protocol.MissionInfo>();
                         // The field number of the first element is kept so that TryReadFieldHeader
                         // only consumes the following header when it repeats this same field; any
                         // other field is left for the outer loop to read.
@@ -76,21 +73,21 @@ public sealed partial class SocketSerializer : TypeModel
                             tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh object; merging into an existing
                             // element would combine separate list entries.
-                            global::protocol.MissionInfo genNo4 = Read(default(global::protocol.MissionInfo), source);
+                            global::protocol.MissionInfo item = Read(default(global::protocol.MissionInfo), source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            tagLocalList0.Add(genNo4);
+                            list.Add(item);
                         }
                         while (source.TryReadFieldHeader(endFieldNumber));
                         continue;
                     }
                 case 5:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        List<int> tagLocalList1 = _.done_mission_ids;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        List<int> list = instance.done_mission_ids;
                         // As with missions, a fresh list built here is not stored back on the
                         // message in the shown code, so ids reach the message only when
                         // done_mission_ids was already non-null.
-                        if (tagLocalList1 == null) tagLocalList1 = new List<int>();
+                        if (list == null) list = new List<int>();
                         // Field 5 accepts both encodings of a repeated int: a single
                         // length-delimited packed block of varints, or one varint per field
                         // header. A reader must handle both because a sender may use either form
@@ -103,34 +100,34 @@ public sealed partial class SocketSerializer : TypeModel
                             // nothing to the list.
                             while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
-                                tagLocalList1.Add(source.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         }
                         else
                         {
-                            int _endFieldNumber_ = source.FieldNumber;
+                            int endFieldNumber = source.FieldNumber;
                             do
                             {
-                                tagLocalList1.Add(source.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(_endFieldNumber_));
+                            while (source.TryReadFieldHeader(endFieldNumber));
                         }
                         continue;
                     }
                 default:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                        if (instance == null) { instance = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // Unknown fields are stored rather than skipped so they round-trip to the
                         // wire unchanged when the message is written again.
-                        source.AppendExtensionData(_);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         }
         // An empty payload still yields a non-null, default-valued message rather than null.
-        if (_ == null) { _ = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if (instance == null) { instance = new global::protocol.C2SCollectionInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
     /// <summary>
     /// Writes a level-up request, which has no fields of its own; only the extension data captured
@@ -209,7 +206,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// Reads a level-up response with the same merge rules as the collection info reader: existing
     /// nested objects are updated in place and a null result never clears a field.
     /// </summary>
-    private static global::protocol.C2SCollectionLevelUpResponse Read(global::protocol.C2SCollectionLevelUpResponse _, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.C2SCollectionLevelUpResponse Read(global::protocol.C2SCollectionLevelUpResponse instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -219,47 +216,44 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.CollectionBuddyInfo tagLocalValue0 = _.buddy;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.CollectionBuddyInfo current = instance.buddy;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.CollectionBuddyInfo genNo0 = Read(tagLocalValue0, source);
+                        global::protocol.CollectionBuddyInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.CollectionBuddyInfo tagLocalValue = genNo0;
-                        if (tagLocalValue != null) _.buddy = tagLocalValue;
+                        if (result != null) instance.buddy = result;
                         continue;
                     }
                 case 2:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.PlayerProfile tagLocalValue1 = _.profile;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.PlayerProfile current = instance.profile;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.PlayerProfile genNo1 = Read(tagLocalValue1, source);
+                        global::protocol.PlayerProfile result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.PlayerProfile tagLocalValue = genNo1;
-                        if (tagLocalValue != null) _.profile = tagLocalValue;
+                        if (result != null) instance.profile = result;
                         continue;
                     }
                 case 3:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.PrizeShowItemsInfo tagLocalValue2 = _.prize_show_item;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.PrizeShowItemsInfo current = instance.prize_show_item;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.PrizeShowItemsInfo genNo2 = Read(tagLocalValue2, source);
+                        global::protocol.PrizeShowItemsInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.PrizeShowItemsInfo tagLocalValue = genNo2;
-                        if (tagLocalValue != null) _.prize_show_item = tagLocalValue;
+                        if (result != null) instance.prize_show_item = result;
                         continue;
                     }
                 default:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        source.AppendExtensionData(_);
+                        if (instance == null) { instance = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         }
-        if (_ == null) { _ = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if (instance == null) { instance = new global::protocol.C2SCollectionLevelUpResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
     private static void Write(global::protocol.C2SCollectionRelicRewardRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
@@ -322,7 +316,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static global::protocol.C2SCollectionRelicRewardResponse Read(global::protocol.C2SCollectionRelicRewardResponse _, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.C2SCollectionRelicRewardResponse Read(global::protocol.C2SCollectionRelicRewardResponse instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -332,47 +326,44 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.CollectionRelicInfo tagLocalValue0 = _.relic;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.CollectionRelicInfo current = instance.relic;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.CollectionRelicInfo genNo0 = Read(tagLocalValue0, source);
+                        global::protocol.CollectionRelicInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.CollectionRelicInfo tagLocalValue = genNo0;
-                        if (tagLocalValue != null) _.relic = tagLocalValue;
+                        if (result != null) instance.relic = result;
                         continue;
                     }
                 case 2:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.PlayerProfile tagLocalValue1 = _.profile;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.PlayerProfile current = instance.profile;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.PlayerProfile genNo1 = Read(tagLocalValue1, source);
+                        global::protocol.PlayerProfile result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.PlayerProfile tagLocalValue = genNo1;
-                        if (tagLocalValue != null) _.profile = tagLocalValue;
+                        if (result != null) instance.profile = result;
                         continue;
                     }
                 case 3:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.PrizeShowItemsInfo tagLocalValue2 = _.prize_show_item;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.PrizeShowItemsInfo current = instance.prize_show_item;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.PrizeShowItemsInfo genNo2 = Read(tagLocalValue2, source);
+                        global::protocol.PrizeShowItemsInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.PrizeShowItemsInfo tagLocalValue = genNo2;
-                        if (tagLocalValue != null) _.prize_show_item = tagLocalValue;
+                        if (result != null) instance.prize_show_item = result;
                         continue;
                     }
                 default:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        source.AppendExtensionData(_);
+                        if (instance == null) { instance = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         }
-        if (_ == null) { _ = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if (instance == null) { instance = new global::protocol.C2SCollectionRelicRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
     /// <summary>
     /// Writes a task reward request. A task_id of 0 is not written, following the proto3 rule that
@@ -400,7 +391,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// Reads a task reward request. A repeated field 1 simply overwrites task_id, so the last value
     /// on the wire wins.
     /// </summary>
-    private static global::protocol.C2SCollectionTaskRewardRequest Read(global::protocol.C2SCollectionTaskRewardRequest _, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.C2SCollectionTaskRewardRequest Read(global::protocol.C2SCollectionTaskRewardRequest instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -409,21 +400,21 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionTaskRewardRequest(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        int genNo0 = source.ReadInt32();
-                        _.task_id = genNo0;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionTaskRewardRequest(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        int item = source.ReadInt32();
+                        instance.task_id = item;
                         continue;
                     }
                 default:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionTaskRewardRequest(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        source.AppendExtensionData(_);
+                        if (instance == null) { instance = new global::protocol.C2SCollectionTaskRewardRequest(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         }
-        if (_ == null) { _ = new global::protocol.C2SCollectionTaskRewardRequest(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if (instance == null) { instance = new global::protocol.C2SCollectionTaskRewardRequest(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
     /// <summary>
     /// Writes a task reward response; here the profile is field 1 and the prize items field 2,
@@ -456,7 +447,7 @@ public sealed partial class SocketSerializer : TypeModel
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static global::protocol.C2SCollectionTaskRewardResponse Read(global::protocol.C2SCollectionTaskRewardResponse _, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.C2SCollectionTaskRewardResponse Read(global::protocol.C2SCollectionTaskRewardResponse instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -466,36 +457,34 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.PlayerProfile tagLocalValue0 = _.profile;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.PlayerProfile current = instance.profile;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.PlayerProfile genNo0 = Read(tagLocalValue0, source);
+                        global::protocol.PlayerProfile result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.PlayerProfile tagLocalValue = genNo0;
-                        if (tagLocalValue != null) _.profile = tagLocalValue;
+                        if (result != null) instance.profile = result;
                         continue;
                     }
                 case 2:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.PrizeShowItemsInfo tagLocalValue1 = _.prize_show_item;
+                        if (instance == null) { instance = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.PrizeShowItemsInfo current = instance.prize_show_item;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.PrizeShowItemsInfo genNo1 = Read(tagLocalValue1, source);
+                        global::protocol.PrizeShowItemsInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.PrizeShowItemsInfo tagLocalValue = genNo1;
-                        if (tagLocalValue != null) _.prize_show_item = tagLocalValue;
+                        if (result != null) instance.prize_show_item = result;
                         continue;
                     }
                 default:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        source.AppendExtensionData(_);
+                        if (instance == null) { instance = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         }
-        if (_ == null) { _ = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if (instance == null) { instance = new global::protocol.C2SCollectionTaskRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
     /// <summary>
     /// Writes a contest info request, which carries no fields and only echoes extension data.
@@ -547,7 +536,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// <summary>
     /// Reads a contest info response, merging a repeated field 1 into the existing ContestInfo.
     /// </summary>
-    private static global::protocol.C2SContestAllInfoResponse Read(global::protocol.C2SContestAllInfoResponse _, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.C2SContestAllInfoResponse Read(global::protocol.C2SContestAllInfoResponse instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -557,25 +546,24 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SContestAllInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.ContestInfo tagLocalValue0 = _.info;
+                        if (instance == null) { instance = new global::protocol.C2SContestAllInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.ContestInfo current = instance.info;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.ContestInfo genNo0 = Read(tagLocalValue0, source);
+                        global::protocol.ContestInfo result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.ContestInfo tagLocalValue = genNo0;
-                        if (tagLocalValue != null) _.info = tagLocalValue;
+                        if (result != null) instance.info = result;
                         continue;
                     }
                 default:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SContestAllInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        source.AppendExtensionData(_);
+                        if (instance == null) { instance = new global::protocol.C2SContestAllInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         }
-        if (_ == null) { _ = new global::protocol.C2SContestAllInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if (instance == null) { instance = new global::protocol.C2SContestAllInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
     private static void Write(global::protocol.C2SContinueLoginInfoRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
@@ -640,7 +628,7 @@ public sealed partial class SocketSerializer : TypeModel
     /// Reads a consecutive-login info response; for fields 2 and 3 a later occurrence overwrites an
     /// earlier one rather than merging.
     /// </summary>
-    private static global::protocol.C2SContinueLoginInfoResponse Read(global::protocol.C2SContinueLoginInfoResponse _, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.C2SContinueLoginInfoResponse Read(global::protocol.C2SContinueLoginInfoResponse instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -650,41 +638,40 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        global::protocol.ContinueLoginConfig tagLocalValue0 = _.config;
+                        if (instance == null) { instance = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        global::protocol.ContinueLoginConfig current = instance.config;
                         tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.ContinueLoginConfig genNo0 = Read(tagLocalValue0, source);
+                        global::protocol.ContinueLoginConfig result = Read(current, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        global::protocol.ContinueLoginConfig tagLocalValue = genNo0;
-                        if (tagLocalValue != null) _.config = tagLocalValue;
+                        if (result != null) instance.config = result;
                         continue;
                     }
                 case 2:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                        if (instance == null) { instance = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // ReadBoolean reads the value as a varint, so field 2 must arrive with the
                         // varint wire type the writer uses.
-                        bool genNo1 = source.ReadBoolean();
-                        _.today_reward = genNo1;
+                        bool item = source.ReadBoolean();
+                        instance.today_reward = item;
                         continue;
                     }
                 case 3:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        int genNo2 = source.ReadInt32();
-                        _.continue_login_days = genNo2;
+                        if (instance == null) { instance = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        int item = source.ReadInt32();
+                        instance.continue_login_days = item;
                         continue;
                     }
                 default:
                     {
-                        if (_ == null) { _ = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        source.AppendExtensionData(_);
+                        if (instance == null) { instance = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         }
-        if (_ == null) { _ = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if (instance == null) { instance = new global::protocol.C2SContinueLoginInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
     /// <summary>
     /// Writes a consecutive-login reward request, which has no fields; its encoding is just the
