@@ -57,7 +57,7 @@ public sealed partial class SocketSerializer : TypeModel {
                         // registers it with the reader before any nested data is read, so the
                         // reader's object tracking sees it in the order it was built.
                         if(obj == null) {
-                            global::protocol.C2SDemonIntensifyRequest tmp = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
+                            global::protocol.C2SDemonIntensifyRequest tmp = new global::protocol.C2SDemonIntensifyRequest();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             obj = tmp;
                         }
@@ -67,7 +67,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     }
                     else {
                         if(obj == null) {
-                            global::protocol.C2SDemonIntensifyRequest tmp0 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
+                            global::protocol.C2SDemonIntensifyRequest tmp0 = new global::protocol.C2SDemonIntensifyRequest();
                             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             obj = tmp0;
                         }
@@ -107,7 +107,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 else {
                     if(obj == null) {
-                        global::protocol.C2SDemonIntensifyRequest tmp1 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
+                        global::protocol.C2SDemonIntensifyRequest tmp1 = new global::protocol.C2SDemonIntensifyRequest();
                         ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         obj = tmp1;
                     }
@@ -117,7 +117,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     }
                     // The field number is kept so the do/while can take consecutive field-2
                     // headers without going back to the outer loop.
-                    int num0 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
                         // Every element is a length-delimited sub-message. The token from
                         // StartSubItem must reach the matching EndSubItem, which checks that the
@@ -129,12 +129,12 @@ public sealed partial class SocketSerializer : TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
                         item_list.Add(item);
                     }
-                    while(source.TryReadFieldHeader(num0));
+                    while(source.TryReadFieldHeader(fieldNumber));
                 }
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonIntensifyRequest tmp2 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
+                    global::protocol.C2SDemonIntensifyRequest tmp2 = new global::protocol.C2SDemonIntensifyRequest();
                     ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                     obj = tmp2;
                 }
@@ -145,7 +145,7 @@ public sealed partial class SocketSerializer : TypeModel {
         // An empty payload, or one whose fields all went to extension data, still produces a new
         // instance here. This method never returns null, even when called with null.
         if(obj == null) {
-            global::protocol.C2SDemonIntensifyRequest tmp3 = ((global::protocol.C2SDemonIntensifyRequest)new global::protocol.C2SDemonIntensifyRequest());
+            global::protocol.C2SDemonIntensifyRequest tmp3 = new global::protocol.C2SDemonIntensifyRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp3, source);
             obj = tmp3;
         }
@@ -192,7 +192,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 if(num != 2) {
                     if(num != 3) {
                         if(obj == null) {
-                            global::protocol.C2SDemonIntensifyResponse tmp = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
+                            global::protocol.C2SDemonIntensifyResponse tmp = new global::protocol.C2SDemonIntensifyResponse();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             obj = tmp;
                         }
@@ -200,7 +200,7 @@ public sealed partial class SocketSerializer : TypeModel {
                     }
                     else {
                         if(obj == null) {
-                            global::protocol.C2SDemonIntensifyResponse tmp0 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
+                            global::protocol.C2SDemonIntensifyResponse tmp0 = new global::protocol.C2SDemonIntensifyResponse();
                             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             obj = tmp0;
                         }
@@ -209,50 +209,47 @@ public sealed partial class SocketSerializer : TypeModel {
                         // The current value is passed in, so a repeated occurrence of field 3
                         // merges into the instance already present. This follows the protobuf rule
                         // that a repeated singular message field combines with the earlier one.
-                        global::protocol.ItemChangeInfo miss0 = Read(itemchange, source);
+                        global::protocol.ItemChangeInfo result = Read(itemchange, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        global::protocol.ItemChangeInfo found0;
                         // The property is replaced only when Read returns a non-null result;
                         // otherwise the existing value stays in place.
-                        if((found0 = miss0) != null) {
-                            obj.itemchange = found0;
+                        if(result != null) {
+                            obj.itemchange = result;
                         }
                     }
                 }
                 else {
                     if(obj == null) {
-                        global::protocol.C2SDemonIntensifyResponse tmp1 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
+                        global::protocol.C2SDemonIntensifyResponse tmp1 = new global::protocol.C2SDemonIntensifyResponse();
                         ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         obj = tmp1;
                     }
                     global::protocol.PlayerProfile profile = obj.profile;
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::protocol.PlayerProfile miss1 = Read(profile, source);
+                    global::protocol.PlayerProfile result = Read(profile, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::protocol.PlayerProfile found1;
-                    if((found1 = miss1) != null) {
-                        obj.profile = found1;
+                    if(result != null) {
+                        obj.profile = result;
                     }
                 }
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonIntensifyResponse tmp2 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
+                    global::protocol.C2SDemonIntensifyResponse tmp2 = new global::protocol.C2SDemonIntensifyResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                     obj = tmp2;
                 }
                 global::protocol.DemonInfo demon_info = obj.demon_info;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                global::protocol.DemonInfo miss2 = Read(demon_info, source);
+                global::protocol.DemonInfo result = Read(demon_info, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::protocol.DemonInfo found2;
-                if((found2 = miss2) != null) {
-                    obj.demon_info = found2;
+                if(result != null) {
+                    obj.demon_info = result;
                 }
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonIntensifyResponse tmp3 = ((global::protocol.C2SDemonIntensifyResponse)new global::protocol.C2SDemonIntensifyResponse());
+            global::protocol.C2SDemonIntensifyResponse tmp3 = new global::protocol.C2SDemonIntensifyResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp3, source);
             obj = tmp3;
         }
@@ -279,7 +276,7 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(obj == null) {
-                    global::protocol.C2SDemonLevelUpRequest tmp = ((global::protocol.C2SDemonLevelUpRequest)new global::protocol.C2SDemonLevelUpRequest());
+                    global::protocol.C2SDemonLevelUpRequest tmp = new global::protocol.C2SDemonLevelUpRequest();
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
@@ -287,7 +284,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonLevelUpRequest tmp0 = ((global::protocol.C2SDemonLevelUpRequest)new global::protocol.C2SDemonLevelUpRequest());
+                    global::protocol.C2SDemonLevelUpRequest tmp0 = new global::protocol.C2SDemonLevelUpRequest();
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
                 }
@@ -298,7 +295,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonLevelUpRequest tmp1 = ((global::protocol.C2SDemonLevelUpRequest)new global::protocol.C2SDemonLevelUpRequest());
+            global::protocol.C2SDemonLevelUpRequest tmp1 = new global::protocol.C2SDemonLevelUpRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
         }
@@ -336,7 +333,7 @@ public sealed partial class SocketSerializer : TypeModel {
             if(num != 1) {
                 if(num != 2) {
                     if(obj == null) {
-                        global::protocol.C2SDemonLevelUpResponse tmp = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
+                        global::protocol.C2SDemonLevelUpResponse tmp = new global::protocol.C2SDemonLevelUpResponse();
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
@@ -344,23 +341,22 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 else {
                     if(obj == null) {
-                        global::protocol.C2SDemonLevelUpResponse tmp0 = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
+                        global::protocol.C2SDemonLevelUpResponse tmp0 = new global::protocol.C2SDemonLevelUpResponse();
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
                     }
                     global::protocol.PlayerProfile profile = obj.profile;
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::protocol.PlayerProfile miss0 = Read(profile, source);
+                    global::protocol.PlayerProfile result = Read(profile, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::protocol.PlayerProfile found0;
-                    if((found0 = miss0) != null) {
-                        obj.profile = found0;
+                    if(result != null) {
+                        obj.profile = result;
                     }
                 }
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonLevelUpResponse tmp1 = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
+                    global::protocol.C2SDemonLevelUpResponse tmp1 = new global::protocol.C2SDemonLevelUpResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
                 }
@@ -368,16 +364,15 @@ public sealed partial class SocketSerializer : TypeModel {
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
                 // The existing demon is passed in so that repeated occurrences of field 1 merge. A
                 // fresh Item is built only when none is present yet.
-                global::protocol.Item miss1 = Read(demon, source);
+                global::protocol.Item result = Read(demon, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::protocol.Item found1;
-                if((found1 = miss1) != null) {
-                    obj.demon = found1;
+                if(result != null) {
+                    obj.demon = result;
                 }
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonLevelUpResponse tmp2 = ((global::protocol.C2SDemonLevelUpResponse)new global::protocol.C2SDemonLevelUpResponse());
+            global::protocol.C2SDemonLevelUpResponse tmp2 = new global::protocol.C2SDemonLevelUpResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
         }
@@ -393,14 +388,14 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         }
-        int num0;
+        int op;
         // An op of 0 is omitted, so the receiver sees 0 whether it was sent as 0 or not sent at
         // all.
-        if((num0 = obj.op) != 0) {
+        if((op = obj.op) != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 sign-extends a negative op, so on the wire it takes ten bytes, the same
             // as a negative int64.
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(op, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -411,7 +406,7 @@ public sealed partial class SocketSerializer : TypeModel {
             if(num != 1) {
                 if(num != 2) {
                     if(obj == null) {
-                        global::protocol.C2SDemonLockRequest tmp = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
+                        global::protocol.C2SDemonLockRequest tmp = new global::protocol.C2SDemonLockRequest();
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
@@ -419,17 +414,16 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 else {
                     if(obj == null) {
-                        global::protocol.C2SDemonLockRequest tmp0 = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
+                        global::protocol.C2SDemonLockRequest tmp0 = new global::protocol.C2SDemonLockRequest();
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
                     }
-                    int num0 = source.ReadInt32();
-                    obj.op = num0;
+                    obj.op = source.ReadInt32();
                 }
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonLockRequest tmp1 = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
+                    global::protocol.C2SDemonLockRequest tmp1 = new global::protocol.C2SDemonLockRequest();
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
                 }
@@ -438,7 +432,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonLockRequest tmp2 = ((global::protocol.C2SDemonLockRequest)new global::protocol.C2SDemonLockRequest());
+            global::protocol.C2SDemonLockRequest tmp2 = new global::protocol.C2SDemonLockRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
         }
@@ -464,7 +458,7 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(obj == null) {
-                    global::protocol.C2SDemonLockResponse tmp = ((global::protocol.C2SDemonLockResponse)new global::protocol.C2SDemonLockResponse());
+                    global::protocol.C2SDemonLockResponse tmp = new global::protocol.C2SDemonLockResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
@@ -472,7 +466,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonLockResponse tmp0 = ((global::protocol.C2SDemonLockResponse)new global::protocol.C2SDemonLockResponse());
+                    global::protocol.C2SDemonLockResponse tmp0 = new global::protocol.C2SDemonLockResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
                 }
@@ -480,16 +474,15 @@ public sealed partial class SocketSerializer : TypeModel {
                 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 // As in the other responses, a repeated field 1 merges into the DemonInfo already
                 // held, and the property changes only on a non-null result.
-                global::protocol.DemonInfo miss0 = Read(demon_info, source);
+                global::protocol.DemonInfo result = Read(demon_info, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::protocol.DemonInfo found0;
-                if((found0 = miss0) != null) {
-                    obj.demon_info = found0;
+                if(result != null) {
+                    obj.demon_info = result;
                 }
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonLockResponse tmp1 = ((global::protocol.C2SDemonLockResponse)new global::protocol.C2SDemonLockResponse());
+            global::protocol.C2SDemonLockResponse tmp1 = new global::protocol.C2SDemonLockResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
         }
@@ -511,14 +504,14 @@ public sealed partial class SocketSerializer : TypeModel {
         // gives a new instance with nothing in it.
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDemonOneKeyCombineRequest tmp = ((global::protocol.C2SDemonOneKeyCombineRequest)new global::protocol.C2SDemonOneKeyCombineRequest());
+                global::protocol.C2SDemonOneKeyCombineRequest tmp = new global::protocol.C2SDemonOneKeyCombineRequest();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDemonOneKeyCombineRequest tmp0 = ((global::protocol.C2SDemonOneKeyCombineRequest)new global::protocol.C2SDemonOneKeyCombineRequest());
+            global::protocol.C2SDemonOneKeyCombineRequest tmp0 = new global::protocol.C2SDemonOneKeyCombineRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -544,7 +537,7 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(obj == null) {
-                    global::protocol.C2SDemonOneKeyCombineResponse tmp = ((global::protocol.C2SDemonOneKeyCombineResponse)new global::protocol.C2SDemonOneKeyCombineResponse());
+                    global::protocol.C2SDemonOneKeyCombineResponse tmp = new global::protocol.C2SDemonOneKeyCombineResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
@@ -552,22 +545,21 @@ public sealed partial class SocketSerializer : TypeModel {
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonOneKeyCombineResponse tmp0 = ((global::protocol.C2SDemonOneKeyCombineResponse)new global::protocol.C2SDemonOneKeyCombineResponse());
+                    global::protocol.C2SDemonOneKeyCombineResponse tmp0 = new global::protocol.C2SDemonOneKeyCombineResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
                 }
                 global::protocol.PrizeShowItemsInfo prize_show_item = obj.prize_show_item;
                 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                global::protocol.PrizeShowItemsInfo miss0 = Read(prize_show_item, source);
+                global::protocol.PrizeShowItemsInfo result = Read(prize_show_item, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::protocol.PrizeShowItemsInfo found0;
-                if((found0 = miss0) != null) {
-                    obj.prize_show_item = found0;
+                if(result != null) {
+                    obj.prize_show_item = result;
                 }
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonOneKeyCombineResponse tmp1 = ((global::protocol.C2SDemonOneKeyCombineResponse)new global::protocol.C2SDemonOneKeyCombineResponse());
+            global::protocol.C2SDemonOneKeyCombineResponse tmp1 = new global::protocol.C2SDemonOneKeyCombineResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
         }
@@ -591,7 +583,7 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(obj == null) {
-                    global::protocol.C2SDemonRefineRequest tmp = ((global::protocol.C2SDemonRefineRequest)new global::protocol.C2SDemonRefineRequest());
+                    global::protocol.C2SDemonRefineRequest tmp = new global::protocol.C2SDemonRefineRequest();
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
@@ -599,7 +591,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonRefineRequest tmp0 = ((global::protocol.C2SDemonRefineRequest)new global::protocol.C2SDemonRefineRequest());
+                    global::protocol.C2SDemonRefineRequest tmp0 = new global::protocol.C2SDemonRefineRequest();
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
                 }
@@ -608,7 +600,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonRefineRequest tmp1 = ((global::protocol.C2SDemonRefineRequest)new global::protocol.C2SDemonRefineRequest());
+            global::protocol.C2SDemonRefineRequest tmp1 = new global::protocol.C2SDemonRefineRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
         }
@@ -634,7 +626,7 @@ public sealed partial class SocketSerializer : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             if(num != 1) {
                 if(obj == null) {
-                    global::protocol.C2SDemonRefineResponse tmp = ((global::protocol.C2SDemonRefineResponse)new global::protocol.C2SDemonRefineResponse());
+                    global::protocol.C2SDemonRefineResponse tmp = new global::protocol.C2SDemonRefineResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
@@ -642,22 +634,21 @@ public sealed partial class SocketSerializer : TypeModel {
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonRefineResponse tmp0 = ((global::protocol.C2SDemonRefineResponse)new global::protocol.C2SDemonRefineResponse());
+                    global::protocol.C2SDemonRefineResponse tmp0 = new global::protocol.C2SDemonRefineResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     obj = tmp0;
                 }
                 global::protocol.Item demon = obj.demon;
                 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                global::protocol.Item miss0 = Read(demon, source);
+                global::protocol.Item result = Read(demon, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::protocol.Item found0;
-                if((found0 = miss0) != null) {
-                    obj.demon = found0;
+                if(result != null) {
+                    obj.demon = result;
                 }
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonRefineResponse tmp1 = ((global::protocol.C2SDemonRefineResponse)new global::protocol.C2SDemonRefineResponse());
+            global::protocol.C2SDemonRefineResponse tmp1 = new global::protocol.C2SDemonRefineResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
         }
@@ -673,12 +664,12 @@ public sealed partial class SocketSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        bool num0;
+        bool save = obj.save;
         // Only true is written; an absent field 2 reads back as false. A true value encodes as the
         // two bytes 0x10 0x01: header (2 << 3) | 0, then 1.
-        if((num0 = obj.save) != false) {
+        if(save) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(num0, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(save, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -689,7 +680,7 @@ public sealed partial class SocketSerializer : TypeModel {
             if(num != 1) {
                 if(num != 2) {
                     if(obj == null) {
-                        global::protocol.C2SDemonRefineResuleRequest tmp = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
+                        global::protocol.C2SDemonRefineResuleRequest tmp = new global::protocol.C2SDemonRefineResuleRequest();
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
@@ -697,7 +688,7 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 else {
                     if(obj == null) {
-                        global::protocol.C2SDemonRefineResuleRequest tmp0 = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
+                        global::protocol.C2SDemonRefineResuleRequest tmp0 = new global::protocol.C2SDemonRefineResuleRequest();
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
                     }
@@ -707,7 +698,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonRefineResuleRequest tmp1 = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
+                    global::protocol.C2SDemonRefineResuleRequest tmp1 = new global::protocol.C2SDemonRefineResuleRequest();
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
                 }
@@ -716,7 +707,7 @@ public sealed partial class SocketSerializer : TypeModel {
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonRefineResuleRequest tmp2 = ((global::protocol.C2SDemonRefineResuleRequest)new global::protocol.C2SDemonRefineResuleRequest());
+            global::protocol.C2SDemonRefineResuleRequest tmp2 = new global::protocol.C2SDemonRefineResuleRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
         }
@@ -750,7 +741,7 @@ public sealed partial class SocketSerializer : TypeModel {
             if(num != 1) {
                 if(num != 2) {
                     if(obj == null) {
-                        global::protocol.C2SDemonRefineResuleResponse tmp = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+                        global::protocol.C2SDemonRefineResuleResponse tmp = new global::protocol.C2SDemonRefineResuleResponse();
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
@@ -758,38 +749,36 @@ public sealed partial class SocketSerializer : TypeModel {
                 }
                 else {
                     if(obj == null) {
-                        global::protocol.C2SDemonRefineResuleResponse tmp0 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+                        global::protocol.C2SDemonRefineResuleResponse tmp0 = new global::protocol.C2SDemonRefineResuleResponse();
                         ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         obj = tmp0;
                     }
                     global::protocol.PlayerProfile profile = obj.profile;
                     global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::protocol.PlayerProfile miss1 = Read(profile, source);
+                    global::protocol.PlayerProfile result = Read(profile, source);
                     ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                    global::protocol.PlayerProfile found1;
-                    if((found1 = miss1) != null) {
-                        obj.profile = found1;
+                    if(result != null) {
+                        obj.profile = result;
                     }
                 }
             }
             else {
                 if(obj == null) {
-                    global::protocol.C2SDemonRefineResuleResponse tmp1 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+                    global::protocol.C2SDemonRefineResuleResponse tmp1 = new global::protocol.C2SDemonRefineResuleResponse();
                     ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     obj = tmp1;
                 }
                 global::protocol.Item demon = obj.demon;
                 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                global::protocol.Item miss0 = Read(demon, source);
+                global::protocol.Item result = Read(demon, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::protocol.Item found0;
-                if((found0 = miss0) != null) {
-                    obj.demon = found0;
+                if(result != null) {
+                    obj.demon = result;
                 }
             }
         }
         if(obj == null) {
-            global::protocol.C2SDemonRefineResuleResponse tmp2 = ((global::protocol.C2SDemonRefineResuleResponse)new global::protocol.C2SDemonRefineResuleResponse());
+            global::protocol.C2SDemonRefineResuleResponse tmp2 = new global::protocol.C2SDemonRefineResuleResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp2, source);
             obj = tmp2;
         }
@@ -807,14 +796,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDemonShowRequest tmp = ((global::protocol.C2SDemonShowRequest)new global::protocol.C2SDemonShowRequest());
+                global::protocol.C2SDemonShowRequest tmp = new global::protocol.C2SDemonShowRequest();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDemonShowRequest tmp0 = ((global::protocol.C2SDemonShowRequest)new global::protocol.C2SDemonShowRequest());
+            global::protocol.C2SDemonShowRequest tmp0 = new global::protocol.C2SDemonShowRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -832,14 +821,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDemonShowResponse tmp = ((global::protocol.C2SDemonShowResponse)new global::protocol.C2SDemonShowResponse());
+                global::protocol.C2SDemonShowResponse tmp = new global::protocol.C2SDemonShowResponse();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDemonShowResponse tmp0 = ((global::protocol.C2SDemonShowResponse)new global::protocol.C2SDemonShowResponse());
+            global::protocol.C2SDemonShowResponse tmp0 = new global::protocol.C2SDemonShowResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -857,14 +846,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDemonStarUpRequest tmp = ((global::protocol.C2SDemonStarUpRequest)new global::protocol.C2SDemonStarUpRequest());
+                global::protocol.C2SDemonStarUpRequest tmp = new global::protocol.C2SDemonStarUpRequest();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDemonStarUpRequest tmp0 = ((global::protocol.C2SDemonStarUpRequest)new global::protocol.C2SDemonStarUpRequest());
+            global::protocol.C2SDemonStarUpRequest tmp0 = new global::protocol.C2SDemonStarUpRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -882,14 +871,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDemonStarUpResponse tmp = ((global::protocol.C2SDemonStarUpResponse)new global::protocol.C2SDemonStarUpResponse());
+                global::protocol.C2SDemonStarUpResponse tmp = new global::protocol.C2SDemonStarUpResponse();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDemonStarUpResponse tmp0 = ((global::protocol.C2SDemonStarUpResponse)new global::protocol.C2SDemonStarUpResponse());
+            global::protocol.C2SDemonStarUpResponse tmp0 = new global::protocol.C2SDemonStarUpResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -907,14 +896,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDemonTogetherRequest tmp = ((global::protocol.C2SDemonTogetherRequest)new global::protocol.C2SDemonTogetherRequest());
+                global::protocol.C2SDemonTogetherRequest tmp = new global::protocol.C2SDemonTogetherRequest();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDemonTogetherRequest tmp0 = ((global::protocol.C2SDemonTogetherRequest)new global::protocol.C2SDemonTogetherRequest());
+            global::protocol.C2SDemonTogetherRequest tmp0 = new global::protocol.C2SDemonTogetherRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -932,14 +921,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDemonTogetherResponse tmp = ((global::protocol.C2SDemonTogetherResponse)new global::protocol.C2SDemonTogetherResponse());
+                global::protocol.C2SDemonTogetherResponse tmp = new global::protocol.C2SDemonTogetherResponse();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDemonTogetherResponse tmp0 = ((global::protocol.C2SDemonTogetherResponse)new global::protocol.C2SDemonTogetherResponse());
+            global::protocol.C2SDemonTogetherResponse tmp0 = new global::protocol.C2SDemonTogetherResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -957,14 +946,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDirectBuyTableInfoRequest tmp = ((global::protocol.C2SDirectBuyTableInfoRequest)new global::protocol.C2SDirectBuyTableInfoRequest());
+                global::protocol.C2SDirectBuyTableInfoRequest tmp = new global::protocol.C2SDirectBuyTableInfoRequest();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDirectBuyTableInfoRequest tmp0 = ((global::protocol.C2SDirectBuyTableInfoRequest)new global::protocol.C2SDirectBuyTableInfoRequest());
+            global::protocol.C2SDirectBuyTableInfoRequest tmp0 = new global::protocol.C2SDirectBuyTableInfoRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -982,14 +971,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDirectBuyTableInfoResponse tmp = ((global::protocol.C2SDirectBuyTableInfoResponse)new global::protocol.C2SDirectBuyTableInfoResponse());
+                global::protocol.C2SDirectBuyTableInfoResponse tmp = new global::protocol.C2SDirectBuyTableInfoResponse();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDirectBuyTableInfoResponse tmp0 = ((global::protocol.C2SDirectBuyTableInfoResponse)new global::protocol.C2SDirectBuyTableInfoResponse());
+            global::protocol.C2SDirectBuyTableInfoResponse tmp0 = new global::protocol.C2SDirectBuyTableInfoResponse();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }
@@ -1007,14 +996,14 @@ public sealed partial class SocketSerializer : TypeModel {
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             if(obj == null) {
-                global::protocol.C2SDrawActiveDegreeRewardRequest tmp = ((global::protocol.C2SDrawActiveDegreeRewardRequest)new global::protocol.C2SDrawActiveDegreeRewardRequest());
+                global::protocol.C2SDrawActiveDegreeRewardRequest tmp = new global::protocol.C2SDrawActiveDegreeRewardRequest();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 obj = tmp;
             }
             source.AppendExtensionData(obj);
         }
         if(obj == null) {
-            global::protocol.C2SDrawActiveDegreeRewardRequest tmp0 = ((global::protocol.C2SDrawActiveDegreeRewardRequest)new global::protocol.C2SDrawActiveDegreeRewardRequest());
+            global::protocol.C2SDrawActiveDegreeRewardRequest tmp0 = new global::protocol.C2SDrawActiveDegreeRewardRequest();
             ProtoBuf.ProtoReader.NoteObject(tmp0, source);
             obj = tmp0;
         }

@@ -26,62 +26,60 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 // after the loop and never returns null.
                 if (obj == null)
                 {
-                    protocol.C2SFashionExchangeResponse __newInstance3 = new protocol.C2SFashionExchangeResponse();
+                    protocol.C2SFashionExchangeResponse created = new protocol.C2SFashionExchangeResponse();
                     // NoteObject registers the new instance with the reader before any child is
                     // read. This keeps reference tracking in protobuf-net consistent if a child
                     // refers back to it.
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                    obj = __newInstance3;
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 // The existing profile is passed in, so a second occurrence of field 1 merges into
                 // it rather than replacing it.
-                protocol.PlayerProfile __current3 = obj.profile;
+                protocol.PlayerProfile current = obj.profile;
                 // StartSubItem limits the reader to the length prefix of this sub-message.
                 // EndSubItem must pair with it, or the outer loop would read inside the child.
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                protocol.PlayerProfile __val4 = SocketSerializer.Read(__current3, reader);
+                protocol.PlayerProfile result = SocketSerializer.Read(current, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                protocol.PlayerProfile sub = __val4;
                 // A null result leaves the current value untouched rather than clearing it.
-                if (sub != null)
+                if (result != null)
                 {
-                    obj.profile = sub;
+                    obj.profile = result;
                 }
             }
             else if (field == 2)
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionExchangeResponse __newInstance5 = new protocol.C2SFashionExchangeResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance5, reader);
-                    obj = __newInstance5;
+                    protocol.C2SFashionExchangeResponse created = new protocol.C2SFashionExchangeResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                protocol.ItemChangeInfo __current6 = obj.itemchange;
+                protocol.ItemChangeInfo current = obj.itemchange;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                protocol.ItemChangeInfo __val7 = SocketSerializer.Read(__current6, reader);
+                protocol.ItemChangeInfo result = SocketSerializer.Read(current, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                protocol.ItemChangeInfo sub1 = __val7;
-                if (sub1 != null)
+                if (result != null)
                 {
-                    obj.itemchange = sub1;
+                    obj.itemchange = result;
                 }
             }
             else if (field == 3)
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionExchangeResponse __newInstance8 = new protocol.C2SFashionExchangeResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance8, reader);
-                    obj = __newInstance8;
+                    protocol.C2SFashionExchangeResponse created = new protocol.C2SFashionExchangeResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                System.Collections.Generic.List<protocol.PrizeShowItem> __currentlist9 = obj.prize_show_item;
+                System.Collections.Generic.List<protocol.PrizeShowItem> list = obj.prize_show_item;
 
-                if (__currentlist9 == null)
+                if (list == null)
                 {
-                    __currentlist9 = new System.Collections.Generic.List<protocol.PrizeShowItem>();
+                    list = new System.Collections.Generic.List<protocol.PrizeShowItem>();
                 }
 
                 // FieldNumber is captured so that the do/while consumes every consecutive entry
@@ -90,13 +88,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 int sublistField = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.PrizeShowItem> __tmplist10 = __currentlist9;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Each list element is read into a fresh instance, passed as null, so elements
                     // never merge with each other.
-                    protocol.PrizeShowItem __elemval11 = SocketSerializer.Read((protocol.PrizeShowItem)null, reader);
+                    protocol.PrizeShowItem item = SocketSerializer.Read((protocol.PrizeShowItem)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    __tmplist10.Add(__elemval11);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(sublistField));
             }
@@ -104,9 +101,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionExchangeResponse __newInstance12 = new protocol.C2SFashionExchangeResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance12, reader);
-                    obj = __newInstance12;
+                    protocol.C2SFashionExchangeResponse created = new protocol.C2SFashionExchangeResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 // Unrecognised fields are stored as extension data, so a message with newer fields
@@ -118,9 +115,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // With no fields at all, the result is a default instance, never null.
         if (obj == null)
         {
-            protocol.C2SFashionExchangeResponse __newInstance13 = new protocol.C2SFashionExchangeResponse();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance13, reader);
-            obj = __newInstance13;
+            protocol.C2SFashionExchangeResponse created = new protocol.C2SFashionExchangeResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -138,13 +135,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFashionPieceExchangeRequest), obj.GetType());
         }
 
-        int val0 = obj.id;
+        int id = obj.id;
         // Zero is the protobuf default and is left off the wire, so a reader sees 0 either way. A
         // negative id is written as a 10-byte varint.
-        if (val0 != 0)
+        if (id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
 
         // Extension data kept from an earlier read is written after the known fields.
@@ -163,21 +160,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceExchangeRequest __newInstance3 = new protocol.C2SFashionPieceExchangeRequest();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                    obj = __newInstance3;
+                    protocol.C2SFashionPieceExchangeRequest created = new protocol.C2SFashionPieceExchangeRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                int __val4 = reader.ReadInt32();
-                obj.id = __val4;
+                obj.id = reader.ReadInt32();
             }
             else
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceExchangeRequest __newInstance5 = new protocol.C2SFashionPieceExchangeRequest();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance5, reader);
-                    obj = __newInstance5;
+                    protocol.C2SFashionPieceExchangeRequest created = new protocol.C2SFashionPieceExchangeRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -186,9 +182,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFashionPieceExchangeRequest __newInstance6 = new protocol.C2SFashionPieceExchangeRequest();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance6, reader);
-            obj = __newInstance6;
+            protocol.C2SFashionPieceExchangeRequest created = new protocol.C2SFashionPieceExchangeRequest();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -205,39 +201,38 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFashionPieceExchangeResponse), obj.GetType());
         }
 
-        protocol.PlayerProfile val0 = obj.profile;
+        protocol.PlayerProfile profile = obj.profile;
         // A null sub-message is omitted entirely. The reader then leaves the property at whatever
         // the target instance holds.
-        if (val0 != null)
+        if (profile != null)
         {
             // Sub-messages use the length-delimited wire type. StartSubItem and EndSubItem write
             // the length prefix once the body size is known.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val0, writer);
-            SocketSerializer.Write(val0, writer);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
+            SocketSerializer.Write(profile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        protocol.ItemChangeInfo val1 = obj.itemchange;
-        if (val1 != null)
+        protocol.ItemChangeInfo itemchange = obj.itemchange;
+        if (itemchange != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val1, writer);
-            SocketSerializer.Write(val1, writer);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemchange, writer);
+            SocketSerializer.Write(itemchange, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        System.Collections.Generic.List<protocol.PrizeShowItem> val2 = obj.prize_show_item;
-        if (val2 != null)
+        System.Collections.Generic.List<protocol.PrizeShowItem> prizeShowItem = obj.prize_show_item;
+        if (prizeShowItem != null)
         {
-            System.Collections.Generic.List<protocol.PrizeShowItem> __value6 = val2;
             // Each element gets its own field header, since message lists are not packed. An empty
             // list writes nothing, the same as null.
-            foreach (protocol.PrizeShowItem __item5 in __value6)
+            foreach (protocol.PrizeShowItem item in prizeShowItem)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__item5, writer);
-                SocketSerializer.Write(__item5, writer);
+                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                SocketSerializer.Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -259,64 +254,61 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceExchangeResponse __newInstance3 = new protocol.C2SFashionPieceExchangeResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                    obj = __newInstance3;
+                    protocol.C2SFashionPieceExchangeResponse created = new protocol.C2SFashionPieceExchangeResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                protocol.PlayerProfile __current3 = obj.profile;
+                protocol.PlayerProfile current = obj.profile;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                protocol.PlayerProfile __val4 = SocketSerializer.Read(__current3, reader);
+                protocol.PlayerProfile result = SocketSerializer.Read(current, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                protocol.PlayerProfile sub = __val4;
-                if (sub != null)
+                if (result != null)
                 {
-                    obj.profile = sub;
+                    obj.profile = result;
                 }
             }
             else if (field == 2)
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceExchangeResponse __newInstance5 = new protocol.C2SFashionPieceExchangeResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance5, reader);
-                    obj = __newInstance5;
+                    protocol.C2SFashionPieceExchangeResponse created = new protocol.C2SFashionPieceExchangeResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                protocol.ItemChangeInfo __current6 = obj.itemchange;
+                protocol.ItemChangeInfo current = obj.itemchange;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                protocol.ItemChangeInfo __val7 = SocketSerializer.Read(__current6, reader);
+                protocol.ItemChangeInfo result = SocketSerializer.Read(current, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                protocol.ItemChangeInfo sub1 = __val7;
-                if (sub1 != null)
+                if (result != null)
                 {
-                    obj.itemchange = sub1;
+                    obj.itemchange = result;
                 }
             }
             else if (field == 3)
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceExchangeResponse __newInstance8 = new protocol.C2SFashionPieceExchangeResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance8, reader);
-                    obj = __newInstance8;
+                    protocol.C2SFashionPieceExchangeResponse created = new protocol.C2SFashionPieceExchangeResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                System.Collections.Generic.List<protocol.PrizeShowItem> __currentlist9 = obj.prize_show_item;
+                System.Collections.Generic.List<protocol.PrizeShowItem> list = obj.prize_show_item;
 
-                if (__currentlist9 == null)
+                if (list == null)
                 {
-                    __currentlist9 = new System.Collections.Generic.List<protocol.PrizeShowItem>();
+                    list = new System.Collections.Generic.List<protocol.PrizeShowItem>();
                 }
 
                 int sublistField = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.PrizeShowItem> __tmplist10 = __currentlist9;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    protocol.PrizeShowItem __elemval11 = SocketSerializer.Read((protocol.PrizeShowItem)null, reader);
+                    protocol.PrizeShowItem item = SocketSerializer.Read((protocol.PrizeShowItem)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    __tmplist10.Add(__elemval11);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(sublistField));
             }
@@ -324,9 +316,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceExchangeResponse __newInstance12 = new protocol.C2SFashionPieceExchangeResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance12, reader);
-                    obj = __newInstance12;
+                    protocol.C2SFashionPieceExchangeResponse created = new protocol.C2SFashionPieceExchangeResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -335,9 +327,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFashionPieceExchangeResponse __newInstance13 = new protocol.C2SFashionPieceExchangeResponse();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance13, reader);
-            obj = __newInstance13;
+            protocol.C2SFashionPieceExchangeResponse created = new protocol.C2SFashionPieceExchangeResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -367,9 +359,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                protocol.C2SFashionPieceStoreRequest __newInstance3 = new protocol.C2SFashionPieceStoreRequest();
-                ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                obj = __newInstance3;
+                protocol.C2SFashionPieceStoreRequest created = new protocol.C2SFashionPieceStoreRequest();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
 
             reader.AppendExtensionData(obj);
@@ -377,9 +369,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFashionPieceStoreRequest __newInstance4 = new protocol.C2SFashionPieceStoreRequest();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance4, reader);
-            obj = __newInstance4;
+            protocol.C2SFashionPieceStoreRequest created = new protocol.C2SFashionPieceStoreRequest();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -396,26 +388,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFashionPieceStoreResponse), obj.GetType());
         }
 
-        System.Collections.Generic.List<protocol.FashionPieceStoreItem> val0 = obj.items;
-        if (val0 != null)
+        System.Collections.Generic.List<protocol.FashionPieceStoreItem> items = obj.items;
+        if (items != null)
         {
-            System.Collections.Generic.List<protocol.FashionPieceStoreItem> __value3 = val0;
-            foreach (protocol.FashionPieceStoreItem __item2 in __value3)
+            foreach (protocol.FashionPieceStoreItem item in items)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__item2, writer);
-                SocketSerializer.Write(__item2, writer);
+                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                SocketSerializer.Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
-        long val1 = obj.timestamp;
+        long timestamp = obj.timestamp;
         // A timestamp of 0 is not written and reads back as 0, so 0 cannot be told apart from an
         // absent value.
-        if (val1 != 0L)
+        if (timestamp != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(timestamp, writer);
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -434,26 +425,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceStoreResponse __newInstance3 = new protocol.C2SFashionPieceStoreResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                    obj = __newInstance3;
+                    protocol.C2SFashionPieceStoreResponse created = new protocol.C2SFashionPieceStoreResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                System.Collections.Generic.List<protocol.FashionPieceStoreItem> __currentlist3 = obj.items;
+                System.Collections.Generic.List<protocol.FashionPieceStoreItem> list = obj.items;
 
-                if (__currentlist3 == null)
+                if (list == null)
                 {
-                    __currentlist3 = new System.Collections.Generic.List<protocol.FashionPieceStoreItem>();
+                    list = new System.Collections.Generic.List<protocol.FashionPieceStoreItem>();
                 }
 
                 int sublistField = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.FashionPieceStoreItem> __tmplist4 = __currentlist3;
                     SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    protocol.FashionPieceStoreItem __elemval5 = SocketSerializer.Read((protocol.FashionPieceStoreItem)null, reader);
+                    protocol.FashionPieceStoreItem item = SocketSerializer.Read((protocol.FashionPieceStoreItem)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    __tmplist4.Add(__elemval5);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(sublistField));
             }
@@ -461,23 +451,22 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceStoreResponse __newInstance6 = new protocol.C2SFashionPieceStoreResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance6, reader);
-                    obj = __newInstance6;
+                    protocol.C2SFashionPieceStoreResponse created = new protocol.C2SFashionPieceStoreResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 // Read as a 64-bit varint to match WriteInt64, so values beyond the Int32 range
                 // survive.
-                long __val7 = reader.ReadInt64();
-                obj.timestamp = __val7;
+                obj.timestamp = reader.ReadInt64();
             }
             else
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionPieceStoreResponse __newInstance8 = new protocol.C2SFashionPieceStoreResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance8, reader);
-                    obj = __newInstance8;
+                    protocol.C2SFashionPieceStoreResponse created = new protocol.C2SFashionPieceStoreResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -486,9 +475,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFashionPieceStoreResponse __newInstance9 = new protocol.C2SFashionPieceStoreResponse();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance9, reader);
-            obj = __newInstance9;
+            protocol.C2SFashionPieceStoreResponse created = new protocol.C2SFashionPieceStoreResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -517,9 +506,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                protocol.C2SFashionStoreRequest __newInstance3 = new protocol.C2SFashionStoreRequest();
-                ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                obj = __newInstance3;
+                protocol.C2SFashionStoreRequest created = new protocol.C2SFashionStoreRequest();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
 
             reader.AppendExtensionData(obj);
@@ -527,9 +516,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFashionStoreRequest __newInstance4 = new protocol.C2SFashionStoreRequest();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance4, reader);
-            obj = __newInstance4;
+            protocol.C2SFashionStoreRequest created = new protocol.C2SFashionStoreRequest();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -545,15 +534,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFashionStoreResponse), obj.GetType());
         }
 
-        System.Collections.Generic.List<protocol.FashionStoreItem> val0 = obj.items;
-        if (val0 != null)
+        System.Collections.Generic.List<protocol.FashionStoreItem> items = obj.items;
+        if (items != null)
         {
-            System.Collections.Generic.List<protocol.FashionStoreItem> __value3 = val0;
-            foreach (protocol.FashionStoreItem __item2 in __value3)
+            foreach (protocol.FashionStoreItem item in items)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__item2, writer);
-                SocketSerializer.Write(__item2, writer);
+                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                SocketSerializer.Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -574,26 +562,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionStoreResponse __newInstance3 = new protocol.C2SFashionStoreResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                    obj = __newInstance3;
+                    protocol.C2SFashionStoreResponse created = new protocol.C2SFashionStoreResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                System.Collections.Generic.List<protocol.FashionStoreItem> __currentlist3 = obj.items;
+                System.Collections.Generic.List<protocol.FashionStoreItem> list = obj.items;
 
-                if (__currentlist3 == null)
+                if (list == null)
                 {
-                    __currentlist3 = new System.Collections.Generic.List<protocol.FashionStoreItem>();
+                    list = new System.Collections.Generic.List<protocol.FashionStoreItem>();
                 }
 
                 int sublistField = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.FashionStoreItem> __tmplist4 = __currentlist3;
                     SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    protocol.FashionStoreItem __elemval5 = SocketSerializer.Read((protocol.FashionStoreItem)null, reader);
+                    protocol.FashionStoreItem item = SocketSerializer.Read((protocol.FashionStoreItem)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    __tmplist4.Add(__elemval5);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(sublistField));
             }
@@ -601,9 +588,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFashionStoreResponse __newInstance6 = new protocol.C2SFashionStoreResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance6, reader);
-                    obj = __newInstance6;
+                    protocol.C2SFashionStoreResponse created = new protocol.C2SFashionStoreResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -612,9 +599,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFashionStoreResponse __newInstance7 = new protocol.C2SFashionStoreResponse();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance7, reader);
-            obj = __newInstance7;
+            protocol.C2SFashionStoreResponse created = new protocol.C2SFashionStoreResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -643,9 +630,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                protocol.C2SFestivalActivityInfoRequest __newInstance3 = new protocol.C2SFestivalActivityInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                obj = __newInstance3;
+                protocol.C2SFestivalActivityInfoRequest created = new protocol.C2SFestivalActivityInfoRequest();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
 
             reader.AppendExtensionData(obj);
@@ -653,9 +640,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFestivalActivityInfoRequest __newInstance4 = new protocol.C2SFestivalActivityInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance4, reader);
-            obj = __newInstance4;
+            protocol.C2SFestivalActivityInfoRequest created = new protocol.C2SFestivalActivityInfoRequest();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -672,28 +659,26 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFestivalActivityInfoResponse), obj.GetType());
         }
 
-        System.Collections.Generic.List<protocol.FestivalActivityConfig> val0 = obj.config;
-        if (val0 != null)
+        System.Collections.Generic.List<protocol.FestivalActivityConfig> config = obj.config;
+        if (config != null)
         {
-            System.Collections.Generic.List<protocol.FestivalActivityConfig> __value3 = val0;
-            foreach (protocol.FestivalActivityConfig __item2 in __value3)
+            foreach (protocol.FestivalActivityConfig item in config)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__item2, writer);
-                SocketSerializer.Write(__item2, writer);
+                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                SocketSerializer.Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
-        System.Collections.Generic.List<protocol.FestivalActivityInfo> val1 = obj.festival_activity_infos;
-        if (val1 != null)
+        System.Collections.Generic.List<protocol.FestivalActivityInfo> festivalActivityInfos = obj.festival_activity_infos;
+        if (festivalActivityInfos != null)
         {
-            System.Collections.Generic.List<protocol.FestivalActivityInfo> __value5 = val1;
-            foreach (protocol.FestivalActivityInfo __item4 in __value5)
+            foreach (protocol.FestivalActivityInfo item in festivalActivityInfos)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__item4, writer);
-                SocketSerializer.Write(__item4, writer);
+                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                SocketSerializer.Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -717,26 +702,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFestivalActivityInfoResponse __newInstance3 = new protocol.C2SFestivalActivityInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                    obj = __newInstance3;
+                    protocol.C2SFestivalActivityInfoResponse created = new protocol.C2SFestivalActivityInfoResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                System.Collections.Generic.List<protocol.FestivalActivityConfig> __currentlist4 = obj.config;
+                System.Collections.Generic.List<protocol.FestivalActivityConfig> list = obj.config;
 
-                if (__currentlist4 == null)
+                if (list == null)
                 {
-                    __currentlist4 = new System.Collections.Generic.List<protocol.FestivalActivityConfig>();
+                    list = new System.Collections.Generic.List<protocol.FestivalActivityConfig>();
                 }
 
                 int sublistField = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.FestivalActivityConfig> __tmplist5 = __currentlist4;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    protocol.FestivalActivityConfig __elemval6 = SocketSerializer.Read((protocol.FestivalActivityConfig)null, reader);
+                    protocol.FestivalActivityConfig item = SocketSerializer.Read((protocol.FestivalActivityConfig)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    __tmplist5.Add(__elemval6);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(sublistField));
             }
@@ -744,26 +728,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFestivalActivityInfoResponse __newInstance7 = new protocol.C2SFestivalActivityInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance7, reader);
-                    obj = __newInstance7;
+                    protocol.C2SFestivalActivityInfoResponse created = new protocol.C2SFestivalActivityInfoResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                System.Collections.Generic.List<protocol.FestivalActivityInfo> __currentlist8 = obj.festival_activity_infos;
+                System.Collections.Generic.List<protocol.FestivalActivityInfo> list = obj.festival_activity_infos;
 
-                if (__currentlist8 == null)
+                if (list == null)
                 {
-                    __currentlist8 = new System.Collections.Generic.List<protocol.FestivalActivityInfo>();
+                    list = new System.Collections.Generic.List<protocol.FestivalActivityInfo>();
                 }
 
                 int sublistField = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<protocol.FestivalActivityInfo> __tmplist9 = __currentlist8;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    protocol.FestivalActivityInfo __elemval10 = SocketSerializer.Read((protocol.FestivalActivityInfo)null, reader);
+                    protocol.FestivalActivityInfo item = SocketSerializer.Read((protocol.FestivalActivityInfo)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    __tmplist9.Add(__elemval10);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(sublistField));
             }
@@ -771,9 +754,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.C2SFestivalActivityInfoResponse __newInstance11 = new protocol.C2SFestivalActivityInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance11, reader);
-                    obj = __newInstance11;
+                    protocol.C2SFestivalActivityInfoResponse created = new protocol.C2SFestivalActivityInfoResponse();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -782,9 +765,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFestivalActivityInfoResponse __newInstance12 = new protocol.C2SFestivalActivityInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance12, reader);
-            obj = __newInstance12;
+            protocol.C2SFestivalActivityInfoResponse created = new protocol.C2SFestivalActivityInfoResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -801,34 +784,34 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFestivalActivityRewardRequest), obj.GetType());
         }
 
-        int val0 = obj.festival_activity_id;
+        int festivalActivityId = obj.festival_activity_id;
         // Zero values are skipped as protobuf defaults. A count of 0 and an absent count both read
         // back as 0.
-        if (val0 != 0)
+        if (festivalActivityId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(festivalActivityId, writer);
         }
 
-        int val1 = obj.task_id;
-        if (val1 != 0)
+        int taskId = obj.task_id;
+        if (taskId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(taskId, writer);
         }
 
-        int val2 = obj.count;
-        if (val2 != 0)
+        int count = obj.count;
+        if (count != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(count, writer);
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
-    /// Reads a C2SFestivalActivityRewardRequest. __val4 is reused as scratch for all three int
+    /// Reads a C2SFestivalActivityRewardRequest. result is reused as scratch for all three int
     /// fields.
     /// </summary>
     private static protocol.C2SFestivalActivityRewardRequest Read(protocol.C2SFestivalActivityRewardRequest obj, ProtoBuf.ProtoReader reader)
@@ -836,50 +819,50 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         int field = 0;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            int __val4;
+            int result;
             if (field == 1)
             {
                 if (obj == null)
                 {
-                    protocol.C2SFestivalActivityRewardRequest __newInstance3 = new protocol.C2SFestivalActivityRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance3, reader);
-                    obj = __newInstance3;
+                    protocol.C2SFestivalActivityRewardRequest created = new protocol.C2SFestivalActivityRewardRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                __val4 = reader.ReadInt32();
-                obj.festival_activity_id = __val4;
+                result = reader.ReadInt32();
+                obj.festival_activity_id = result;
             }
             else if (field == 2)
             {
                 if (obj == null)
                 {
-                    protocol.C2SFestivalActivityRewardRequest __newInstance5 = new protocol.C2SFestivalActivityRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance5, reader);
-                    obj = __newInstance5;
+                    protocol.C2SFestivalActivityRewardRequest created = new protocol.C2SFestivalActivityRewardRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                __val4 = reader.ReadInt32();
-                obj.task_id = __val4;
+                result = reader.ReadInt32();
+                obj.task_id = result;
             }
             else if (field == 3)
             {
                 if (obj == null)
                 {
-                    protocol.C2SFestivalActivityRewardRequest __newInstance6 = new protocol.C2SFestivalActivityRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance6, reader);
-                    obj = __newInstance6;
+                    protocol.C2SFestivalActivityRewardRequest created = new protocol.C2SFestivalActivityRewardRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
-                __val4 = reader.ReadInt32();
-                obj.count = __val4;
+                result = reader.ReadInt32();
+                obj.count = result;
             }
             else
             {
                 if (obj == null)
                 {
-                    protocol.C2SFestivalActivityRewardRequest __newInstance7 = new protocol.C2SFestivalActivityRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject(__newInstance7, reader);
-                    obj = __newInstance7;
+                    protocol.C2SFestivalActivityRewardRequest created = new protocol.C2SFestivalActivityRewardRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -888,9 +871,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            protocol.C2SFestivalActivityRewardRequest __newInstance8 = new protocol.C2SFestivalActivityRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject(__newInstance8, reader);
-            obj = __newInstance8;
+            protocol.C2SFestivalActivityRewardRequest created = new protocol.C2SFestivalActivityRewardRequest();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -907,33 +890,32 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SFestivalActivityRewardResponse), obj.GetType());
         }
 
-        protocol.PlayerProfile val0 = obj.profile;
-        if (val0 != null)
+        protocol.PlayerProfile profile = obj.profile;
+        if (profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val0, writer);
-            SocketSerializer.Write(val0, writer);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
+            SocketSerializer.Write(profile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        protocol.ItemChangeInfo val1 = obj.itemchange;
-        if (val1 != null)
+        protocol.ItemChangeInfo itemchange = obj.itemchange;
+        if (itemchange != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val1, writer);
-            SocketSerializer.Write(val1, writer);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemchange, writer);
+            SocketSerializer.Write(itemchange, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        System.Collections.Generic.List<protocol.PrizeShowItem> val2 = obj.prize_show_item;
-        if (val2 != null)
+        System.Collections.Generic.List<protocol.PrizeShowItem> prizeShowItem = obj.prize_show_item;
+        if (prizeShowItem != null)
         {
-            System.Collections.Generic.List<protocol.PrizeShowItem> __value6 = val2;
-            foreach (protocol.PrizeShowItem __item5 in __value6)
+            foreach (protocol.PrizeShowItem item in prizeShowItem)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__item5, writer);
-                SocketSerializer.Write(__item5, writer);
+                SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                SocketSerializer.Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }

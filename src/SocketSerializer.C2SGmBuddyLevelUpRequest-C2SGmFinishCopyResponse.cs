@@ -19,8 +19,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmBuddyLevelUpRequest(), r);
                     }
-                    int val11 = r.ReadInt32();
-                    obj.level = val11;
+                    obj.level = r.ReadInt32();
                     break;
                 // Fields with numbers this build does not know are not dropped. They are stored as
                 // extension data on the object.
@@ -50,35 +49,35 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmBuddyLevelUpResponse), obj.GetType());
         }
-        protocol.PlayerProfile val16 = obj.profile;
-        if (val16 != null)
+        protocol.PlayerProfile profile = obj.profile;
+        if (profile != null)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, w);
             // StartSubItem and EndSubItem bracket the nested message so that its length prefix can
             // be written. They must stay paired and in this order around the nested Write.
-            pb::SubItemToken token = pb::ProtoWriter.StartSubItem(val16, w);
-            Write(val16, w);
+            pb::SubItemToken token = pb::ProtoWriter.StartSubItem(profile, w);
+            Write(profile, w);
             pb::ProtoWriter.EndSubItem(token, w);
         }
-        global::System.Collections.Generic.List<protocol.BuddyAttribute> helper = obj.buddyattr;
-        if (helper != null)
+        global::System.Collections.Generic.List<protocol.BuddyAttribute> buddyattr = obj.buddyattr;
+        if (buddyattr != null)
         {
-            global::System.Collections.Generic.List<protocol.BuddyAttribute>.Enumerator enumerator = helper.GetEnumerator();
+            global::System.Collections.Generic.List<protocol.BuddyAttribute>.Enumerator enumerator = buddyattr.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                protocol.BuddyAttribute obj2 = enumerator.Current;
+                protocol.BuddyAttribute item = enumerator.Current;
                 // Every element gets its own header, here 0x12 (field 2, wire type 2), followed by
                 // a length prefix. A null list and an empty list both produce no bytes.
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, w);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(obj2, w);
-                Write(obj2, w);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(item, w);
+                Write(item, w);
                 pb::ProtoWriter.EndSubItem(token, w);
             }
         }
-        global::System.Collections.Generic.List<protocol.SkillDetailInfo> helper12 = obj.skilllist;
-        if (helper12 != null)
+        global::System.Collections.Generic.List<protocol.SkillDetailInfo> skilllist = obj.skilllist;
+        if (skilllist != null)
         {
-            global::System.Collections.Generic.List<protocol.SkillDetailInfo>.Enumerator enumerator = helper12.GetEnumerator();
+            global::System.Collections.Generic.List<protocol.SkillDetailInfo>.Enumerator enumerator = skilllist.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 protocol.SkillDetailInfo obj3 = enumerator.Current;
@@ -88,14 +87,14 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                 pb::ProtoWriter.EndSubItem(token, w);
             }
         }
-        int val13 = obj.response;
+        int response = obj.response;
         // Zero is omitted, and the reader then leaves response at its default, so a zero value and
         // an absent field read back the same. Negative values are valid but costly: -1 is written
         // as a 10-byte varint, while 1 takes one byte.
-        if (val13 != 0)
+        if (response != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val13, w);
+            pb::ProtoWriter.WriteInt32(response, w);
         }
         // Extension data is written after the known fields. A message read and then written again
         // keeps fields this build does not understand.
@@ -116,16 +115,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     // The existing profile is handed to Read so that incoming data merges into it.
                     // If field 1 appears twice, the second occurrence updates the first instead of
                     // replacing it.
-                    protocol.PlayerProfile val16 = obj.profile;
+                    protocol.PlayerProfile profile = obj.profile;
                     // The matching EndSubItem checks that the nested read stopped exactly at the
                     // end of the length-prefixed block.
-                    pb::SubItemToken val17 = pb::ProtoReader.StartSubItem(r);
-                    protocol.PlayerProfile val18 = Read(val16, r);
-                    pb::ProtoReader.EndSubItem(val17, r);
-                    protocol.PlayerProfile val19 = (protocol.PlayerProfile)val18;
-                    if (val19 != null)
+                    pb::SubItemToken token = pb::ProtoReader.StartSubItem(r);
+                    protocol.PlayerProfile result = Read(profile, r);
+                    pb::ProtoReader.EndSubItem(token, r);
+                    if (result != null)
                     {
-                        obj.profile = val19;
+                        obj.profile = result;
                     }
                     break;
                 case 2:
@@ -133,48 +131,46 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmBuddyLevelUpResponse(), r);
                     }
-                    global::System.Collections.Generic.List<protocol.BuddyAttribute> helper = obj.buddyattr;
-                    if (helper == null)
+                    global::System.Collections.Generic.List<protocol.BuddyAttribute> buddyattr = obj.buddyattr;
+                    if (buddyattr == null)
                     {
-                        helper = new global::System.Collections.Generic.List<protocol.BuddyAttribute>();
+                        buddyattr = new global::System.Collections.Generic.List<protocol.BuddyAttribute>();
                     }
-                    int val21 = r.FieldNumber;
+                    int fieldNumber = r.FieldNumber;
                     // This do/while reads a run of consecutive entries with the same field number.
                     // TryReadFieldHeader stops at the first different field, which then goes back
                     // to the outer switch. A later entry for the same field re-enters this case.
                     do
                     {
-                        global::System.Collections.Generic.List<protocol.BuddyAttribute> helper20 = helper;
-                        pb::SubItemToken val22 = pb::ProtoReader.StartSubItem(r);
-                        protocol.BuddyAttribute val23 = Read((protocol.BuddyAttribute)null, r);
-                        pb::ProtoReader.EndSubItem(val22, r);
+                        pb::SubItemToken itemToken = pb::ProtoReader.StartSubItem(r);
+                        protocol.BuddyAttribute item = Read((protocol.BuddyAttribute)null, r);
+                        pb::ProtoReader.EndSubItem(itemToken, r);
                         // Each decoded element is appended in wire order, so list order matches
                         // the sender's order.
-                        helper20.Add(val23);
-                    } while (r.TryReadFieldHeader(val21));
+                        buddyattr.Add(item);
+                    } while (r.TryReadFieldHeader(fieldNumber));
                     break;
                 case 3:
                     if (obj == null)
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmBuddyLevelUpResponse(), r);
                     }
-                    global::System.Collections.Generic.List<protocol.SkillDetailInfo> helper25 = obj.skilllist;
-                    if (helper25 == null)
+                    global::System.Collections.Generic.List<protocol.SkillDetailInfo> skilllist = obj.skilllist;
+                    if (skilllist == null)
                     {
-                        helper25 = new global::System.Collections.Generic.List<protocol.SkillDetailInfo>();
+                        skilllist = new global::System.Collections.Generic.List<protocol.SkillDetailInfo>();
                     }
-                    int val27 = r.FieldNumber;
+                    int skillFieldNumber = r.FieldNumber;
                     // Same run-reading pattern as field 2. Each element is length-prefixed and
                     // read into a fresh object, because null is passed instead of an existing
                     // instance.
                     do
                     {
-                        global::System.Collections.Generic.List<protocol.SkillDetailInfo> helper26 = helper25;
-                        pb::SubItemToken val28 = pb::ProtoReader.StartSubItem(r);
-                        protocol.SkillDetailInfo val29 = Read((protocol.SkillDetailInfo)null, r);
-                        pb::ProtoReader.EndSubItem(val28, r);
-                        helper26.Add(val29);
-                    } while (r.TryReadFieldHeader(val27));
+                        pb::SubItemToken itemToken = pb::ProtoReader.StartSubItem(r);
+                        protocol.SkillDetailInfo item = Read((protocol.SkillDetailInfo)null, r);
+                        pb::ProtoReader.EndSubItem(itemToken, r);
+                        skilllist.Add(item);
+                    } while (r.TryReadFieldHeader(skillFieldNumber));
                     break;
                 case 4:
                     if (obj == null)
@@ -183,8 +179,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // response is read as int32. A negative value arrives as a 10-byte varint and
                     // is read back unchanged.
-                    int val30 = r.ReadInt32();
-                    obj.response = val30;
+                    obj.response = r.ReadInt32();
                     break;
                 default:
                     if(obj == null)
@@ -207,24 +202,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmChangeRequest), obj.GetType());
         }
-        int val32 = obj.type;
+        int type = obj.type;
         // A type of 0 is not written, so the reader sees 0 through the default.
-        if (val32 != 0)
+        if (type != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val32, w);
+            pb::ProtoWriter.WriteInt32(type, w);
         }
-        global::System.Collections.Generic.List<long> helper = obj.ival;
-        if (helper != null)
+        global::System.Collections.Generic.List<long> ival = obj.ival;
+        if (ival != null)
         {
-            global::System.Collections.Generic.List<long>.Enumerator enumerator = helper.GetEnumerator();
+            global::System.Collections.Generic.List<long>.Enumerator enumerator = ival.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                long val33 = enumerator.Current;
+                long item = enumerator.Current;
                 // ival is written unpacked, as one header byte 0x10 (field 2, varint) per value.
                 // Three values therefore produce three headers.
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, w);
-                pb::ProtoWriter.WriteInt64(val33, w);
+                pb::ProtoWriter.WriteInt64(item, w);
             }
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
@@ -245,18 +240,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmChangeRequest(), r);
                     }
-                    int val32 = r.ReadInt32();
-                    obj.type = val32;
+                    obj.type = r.ReadInt32();
                     break;
                 case 2:
                     if (obj == null)
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmChangeRequest(), r);
                     }
-                    global::System.Collections.Generic.List<long> helper = obj.ival;
-                    if (helper == null)
+                    global::System.Collections.Generic.List<long> ival = obj.ival;
+                    if (ival == null)
                     {
-                        helper = new global::System.Collections.Generic.List<long>();
+                        ival = new global::System.Collections.Generic.List<long>();
                     }
                     // The writer for this type puts a separate header before every value, but the
                     // reader also accepts the packed form, in which all values share one
@@ -264,20 +258,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     // same way, and both forms of field 2 may appear in one message.
                     if (r.WireType != pb::WireType.String)
                     {
-                        int val34 = r.FieldNumber;
+                        int fieldNumber = r.FieldNumber;
                         // Each value in the unpacked form comes with its own header, read by
                         // TryReadFieldHeader until a different field follows.
-                        do helper.Add(r.ReadInt64());
-                        while (r.TryReadFieldHeader(val34));
+                        do ival.Add(r.ReadInt64());
+                        while (r.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        pb::SubItemToken val35 = pb::ProtoReader.StartSubItem(r);
+                        pb::SubItemToken token = pb::ProtoReader.StartSubItem(r);
                         // HasSubValue turns false once the packed block's declared length is used
                         // up, so an empty packed block adds no values.
                         while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, r))
-                            helper.Add(r.ReadInt64());
-                        pb::ProtoReader.EndSubItem(val35, r);
+                            ival.Add(r.ReadInt64());
+                        pb::ProtoReader.EndSubItem(token, r);
                     }
                     break;
                 default:
@@ -301,11 +295,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmChangeResponse), obj.GetType());
         }
-        int val36 = obj.type;
-        if (val36 != 0)
+        int type = obj.type;
+        if (type != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val36, w);
+            pb::ProtoWriter.WriteInt32(type, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
     }
@@ -324,8 +318,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmChangeResponse(), r);
                     }
-                    int val36 = r.ReadInt32();
-                    obj.type = val36;
+                    obj.type = r.ReadInt32();
                     break;
                 default:
                     if(obj == null)
@@ -381,11 +374,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmClearParkourCoolingResponse), obj.GetType());
         }
-        int val18 = obj.response;
-        if (val18 != 0)
+        int response = obj.response;
+        if (response != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val18, w);
+            pb::ProtoWriter.WriteInt32(response, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
     }
@@ -404,8 +397,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmClearParkourCoolingResponse(), r);
                     }
-                    int val18 = r.ReadInt32();
-                    obj.response = val18;
+                    obj.response = r.ReadInt32();
                     break;
                 default:
                     if(obj == null)
@@ -428,12 +420,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdRequest), obj.GetType());
         }
-        string val41 = obj.cmd;
+        string cmd = obj.cmd;
         // Only null is skipped here. argName in C2SGmCmdResItem also skips an empty string.
-        if (val41 != null)
+        if (cmd != null)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, w);
-            pb::ProtoWriter.WriteString(val41, w);
+            pb::ProtoWriter.WriteString(cmd, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
     }
@@ -478,18 +470,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdResItem), obj.GetType());
         }
-        string val23 = obj.argName;
+        string argName = obj.argName;
         // argName is skipped when it is null and also when it is an empty string.
-        if (val23 != null && val23 != "")
+        if (argName != null && argName != "")
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, w);
-            pb::ProtoWriter.WriteString(val23, w);
+            pb::ProtoWriter.WriteString(argName, w);
         }
-        int val24 = obj.argValue;
-        if (val24 != 0)
+        int argValue = obj.argValue;
+        if (argValue != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val24, w);
+            pb::ProtoWriter.WriteInt32(argValue, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
     }
@@ -520,8 +512,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmCmdResItem(), r);
                     }
-                    int val42 = r.ReadInt32();
-                    obj.argValue = val42;
+                    obj.argValue = r.ReadInt32();
                     break;
                 default:
                     if(obj == null)
@@ -544,22 +535,22 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmCmdResponse), obj.GetType());
         }
-        int val43 = obj.result;
+        int result = obj.result;
         // Unlike the other int fields in this file, result is written even when it is 0. A zero
         // result is therefore always present on the wire instead of being left to the reader's
         // default.
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
-        pb::ProtoWriter.WriteInt32(val43, w);
-        global::System.Collections.Generic.List<protocol.C2SGmCmdResItem> helper = obj.itemList;
-        if (helper != null)
+        pb::ProtoWriter.WriteInt32(result, w);
+        global::System.Collections.Generic.List<protocol.C2SGmCmdResItem> itemList = obj.itemList;
+        if (itemList != null)
         {
-            global::System.Collections.Generic.List<protocol.C2SGmCmdResItem>.Enumerator enumerator = helper.GetEnumerator();
+            global::System.Collections.Generic.List<protocol.C2SGmCmdResItem>.Enumerator enumerator = itemList.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                protocol.C2SGmCmdResItem obj2 = enumerator.Current;
+                protocol.C2SGmCmdResItem item = enumerator.Current;
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, w);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(obj2, w);
-                Write(obj2, w);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(item, w);
+                Write(item, w);
                 pb::ProtoWriter.EndSubItem(token, w);
             }
         }
@@ -581,31 +572,29 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmCmdResponse(), r);
                     }
-                    int val43 = r.ReadInt32();
-                    obj.result = val43;
+                    obj.result = r.ReadInt32();
                     break;
                 case 2:
                     if (obj == null)
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmCmdResponse(), r);
                     }
-                    global::System.Collections.Generic.List<protocol.C2SGmCmdResItem> helper = obj.itemList;
-                    if (helper == null)
+                    global::System.Collections.Generic.List<protocol.C2SGmCmdResItem> itemList = obj.itemList;
+                    if (itemList == null)
                     {
-                        helper = new global::System.Collections.Generic.List<protocol.C2SGmCmdResItem>();
+                        itemList = new global::System.Collections.Generic.List<protocol.C2SGmCmdResItem>();
                     }
                     // The field number is captured before the loop because TryReadFieldHeader
                     // needs it to recognise the next entry of the same repeated field.
-                    int val45 = r.FieldNumber;
+                    int fieldNumber = r.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<protocol.C2SGmCmdResItem> helper44 = helper;
-                        pb::SubItemToken val46 = pb::ProtoReader.StartSubItem(r);
-                        protocol.C2SGmCmdResItem val47 = Read((protocol.C2SGmCmdResItem)null, r);
-                        pb::ProtoReader.EndSubItem(val46, r);
+                        pb::SubItemToken token = pb::ProtoReader.StartSubItem(r);
+                        protocol.C2SGmCmdResItem item = Read((protocol.C2SGmCmdResItem)null, r);
+                        pb::ProtoReader.EndSubItem(token, r);
                         // Elements are added in the order they arrive on the wire.
-                        helper44.Add(val47);
-                    } while (r.TryReadFieldHeader(val45));
+                        itemList.Add(item);
+                    } while (r.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if(obj == null)
@@ -631,11 +620,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmDressSuperEquipRequest), obj.GetType());
         }
-        int val51 = obj.id;
-        if (val51 != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val51, w);
+            pb::ProtoWriter.WriteInt32(id, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
     }
@@ -654,8 +643,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmDressSuperEquipRequest(), r);
                     }
-                    int val51 = r.ReadInt32();
-                    obj.id = val51;
+                    obj.id = r.ReadInt32();
                     break;
                 default:
                     if(obj == null)
@@ -678,11 +666,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmDressSuperEquipResponse), obj.GetType());
         }
-        int val53 = obj.response;
-        if (val53 != 0)
+        int response = obj.response;
+        if (response != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val53, w);
+            pb::ProtoWriter.WriteInt32(response, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
     }
@@ -701,8 +689,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmDressSuperEquipResponse(), r);
                     }
-                    int val53 = r.ReadInt32();
-                    obj.response = val53;
+                    obj.response = r.ReadInt32();
                     break;
                 default:
                     if(obj == null)
@@ -726,20 +713,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             // A subclass is refused before any byte is written.
             pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SGmFinishCopyRequest), obj.GetType());
         }
-        int val54 = obj.copyid;
-        if (val54 != 0)
+        int copyid = obj.copyid;
+        if (copyid != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val54, w);
+            pb::ProtoWriter.WriteInt32(copyid, w);
         }
-        int val55 = obj.diff;
-        if (val55 != 0)
+        int diff = obj.diff;
+        if (diff != 0)
         {
             // diff uses field number 5, not 2, so its tag byte is (5 << 3) | 0 = 0x28. Field
             // numbers must match the peer's schema. Renumbering either field breaks reading of
             // messages that are already encoded.
             pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val55, w);
+            pb::ProtoWriter.WriteInt32(diff, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);
     }
@@ -758,8 +745,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmFinishCopyRequest(), r);
                     }
-                    int val54 = r.ReadInt32();
-                    obj.copyid = val54;
+                    obj.copyid = r.ReadInt32();
                     break;
                 // Case 5 must mirror the writer's field number. A diff sent under any other number
                 // falls into default and is kept only as extension data.
@@ -768,8 +754,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         pb::ProtoReader.NoteObject(obj = new protocol.C2SGmFinishCopyRequest(), r);
                     }
-                    int val56 = r.ReadInt32();
-                    obj.diff = val56;
+                    obj.diff = r.ReadInt32();
                     break;
                 default:
                     if(obj == null)
@@ -794,32 +779,32 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Each PlayerCopyInfo is written as its own length-prefixed entry under field 1. Order in
         // the list is the order on the wire.
-        global::System.Collections.Generic.List<protocol.PlayerCopyInfo> helper = obj.copyallinfo;
-        if (helper != null)
+        global::System.Collections.Generic.List<protocol.PlayerCopyInfo> copyallinfo = obj.copyallinfo;
+        if (copyallinfo != null)
         {
-            global::System.Collections.Generic.List<protocol.PlayerCopyInfo>.Enumerator enumerator = helper.GetEnumerator();
+            global::System.Collections.Generic.List<protocol.PlayerCopyInfo>.Enumerator enumerator = copyallinfo.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                protocol.PlayerCopyInfo obj2 = enumerator.Current;
+                protocol.PlayerCopyInfo item = enumerator.Current;
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, w);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(obj2, w);
-                Write(obj2, w);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(item, w);
+                Write(item, w);
                 pb::ProtoWriter.EndSubItem(token, w);
             }
         }
-        int val57 = obj.response;
-        if (val57 != 0)
+        int response = obj.response;
+        if (response != 0)
         {
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, w);
-            pb::ProtoWriter.WriteInt32(val57, w);
+            pb::ProtoWriter.WriteInt32(response, w);
         }
         // elite_team is written only when it is set. The reader then leaves it at its default.
-        protocol.EliteTeamInfo val58 = obj.elite_team;
-        if (val58 != null)
+        protocol.EliteTeamInfo eliteTeam = obj.elite_team;
+        if (eliteTeam != null)
         {
             pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, w);
-            pb::SubItemToken token = pb::ProtoWriter.StartSubItem(val58, w);
-            Write(val58, w);
+            pb::SubItemToken token = pb::ProtoWriter.StartSubItem(eliteTeam, w);
+            Write(eliteTeam, w);
             pb::ProtoWriter.EndSubItem(token, w);
         }
         pb::ProtoWriter.AppendExtensionData(obj, w);

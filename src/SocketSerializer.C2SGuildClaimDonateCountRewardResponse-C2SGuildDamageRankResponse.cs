@@ -101,7 +101,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Unknown field numbers are stored as extension data, not skipped. Write methods append
         // them back, so messages from newer peers pass through unchanged.
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         // An empty message (zero fields) still yields a non-null instance, so callers never
@@ -127,7 +127,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Extension data is written last, after all known fields. Readers accept any field order,
         // so this placement is not required for correctness.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Every field is unknown to this type, so each one goes into extension data.
@@ -141,7 +141,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoRequest(), reader);
         }
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         if (value == null)
         {
@@ -200,7 +200,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         Write(thumbsUpInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SGuildCopyAllInfoResponse Read(protocol.C2SGuildCopyAllInfoResponse value, ProtoBuf.ProtoReader reader)
     {
@@ -285,7 +285,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyAllInfoResponse(), reader);
         }
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         if (value == null)
@@ -309,7 +309,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(groupId, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SGuildCopyInfoRequest Read(protocol.C2SGuildCopyInfoRequest value, ProtoBuf.ProtoReader reader)
     {
@@ -334,7 +334,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoRequest(), reader);
         }
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         if (value == null)
@@ -369,7 +369,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         Write(info, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SGuildCopyInfoResponse Read(protocol.C2SGuildCopyInfoResponse value, ProtoBuf.ProtoReader reader)
     {
@@ -417,7 +417,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCopyInfoResponse(), reader);
         }
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         if (value == null)
@@ -466,7 +466,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(announcement, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SGuildCreateGuildRequest Read(protocol.C2SGuildCreateGuildRequest value, ProtoBuf.ProtoReader reader)
     {
@@ -527,7 +527,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildRequest(), reader);
         }
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         if (value == null)
@@ -607,7 +607,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         Write(copyTimesInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SGuildCreateGuildResponse Read(protocol.C2SGuildCreateGuildResponse value, ProtoBuf.ProtoReader reader)
     {
@@ -727,7 +727,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildCreateGuildResponse(), reader);
         }
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         if (value == null)
@@ -751,7 +751,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SGuildDamageRankRequest Read(protocol.C2SGuildDamageRankRequest value, ProtoBuf.ProtoReader reader)
     {
@@ -774,7 +774,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankRequest(), reader);
         }
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         if (value == null)
@@ -804,7 +804,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static protocol.C2SGuildDamageRankResponse Read(protocol.C2SGuildDamageRankResponse value, ProtoBuf.ProtoReader reader)
     {
@@ -842,7 +842,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(value = new protocol.C2SGuildDamageRankResponse(), reader);
         }
         // Unknown fields are kept for re-serialization.
-        reader.AppendExtensionData(((ProtoBuf.IExtensible) (value)));
+        reader.AppendExtensionData(value);
         }
         }
         if (value == null)
