@@ -207,7 +207,7 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (enumerator != null)
                 {
-                    ((IDisposable)enumerator).Dispose();
+                    enumerator.Dispose();
                 }
             }
         }
@@ -229,7 +229,7 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (enumerator2 != null)
                 {
-                    ((IDisposable)enumerator2).Dispose();
+                    enumerator2.Dispose();
                 }
             }
         }

@@ -23,12 +23,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					protocol.C2SGmSendNoticeRequest C2SGmSendNoticeRequest = new protocol.C2SGmSendNoticeRequest();
+					protocol.C2SGmSendNoticeRequest created = new protocol.C2SGmSendNoticeRequest();
 					// The new object is registered with the reader right after construction,
 					// before any field is read into it; every lazy-creation block below follows
 					// the same order.
-					ProtoBuf.ProtoReader.NoteObject(C2SGmSendNoticeRequest, source);
-					instance = C2SGmSendNoticeRequest;
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// Field 1 is a varint int32. A negative value arrives sign-extended in ten bytes
 				// and is read back unchanged.
@@ -38,9 +38,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGmSendNoticeRequest C2SGmSendNoticeRequest2 = new protocol.C2SGmSendNoticeRequest();
-					ProtoBuf.ProtoReader.NoteObject(C2SGmSendNoticeRequest2, source);
-					instance = C2SGmSendNoticeRequest2;
+					protocol.C2SGmSendNoticeRequest created = new protocol.C2SGmSendNoticeRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				string text = source.ReadString();
 				// A null string is not assigned, so a message merged into an existing instance
@@ -56,9 +56,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			// schemas.
 			if (instance == null)
 			{
-				protocol.C2SGmSendNoticeRequest C2SGmSendNoticeRequest3 = new protocol.C2SGmSendNoticeRequest();
-				ProtoBuf.ProtoReader.NoteObject(C2SGmSendNoticeRequest3, source);
-				instance = C2SGmSendNoticeRequest3;
+				protocol.C2SGmSendNoticeRequest created = new protocol.C2SGmSendNoticeRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			// The unknown field is stored on the instance as raw extension data. Write emits it
 			// again, so a round trip does not drop it.
@@ -67,9 +67,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		// An empty message still yields a fresh object rather than null.
 		if (instance == null)
 		{
-			protocol.C2SGmSendNoticeRequest C2SGmSendNoticeRequest4 = new protocol.C2SGmSendNoticeRequest();
-			ProtoBuf.ProtoReader.NoteObject(C2SGmSendNoticeRequest4, source);
-			instance = C2SGmSendNoticeRequest4;
+			protocol.C2SGmSendNoticeRequest created = new protocol.C2SGmSendNoticeRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -97,17 +97,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (instance == null)
 			{
-				protocol.C2SGmSendNoticeResponse C2SGmSendNoticeResponse = new protocol.C2SGmSendNoticeResponse();
-				ProtoBuf.ProtoReader.NoteObject(C2SGmSendNoticeResponse, source);
-				instance = C2SGmSendNoticeResponse;
+				protocol.C2SGmSendNoticeResponse created = new protocol.C2SGmSendNoticeResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGmSendNoticeResponse C2SGmSendNoticeResponse2 = new protocol.C2SGmSendNoticeResponse();
-			ProtoBuf.ProtoReader.NoteObject(C2SGmSendNoticeResponse2, source);
-			instance = C2SGmSendNoticeResponse2;
+			protocol.C2SGmSendNoticeResponse created = new protocol.C2SGmSendNoticeResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -151,9 +151,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyRequest C2SGroupBuyingActivityBuyRequest = new protocol.C2SGroupBuyingActivityBuyRequest();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyRequest, source);
-					instance = C2SGroupBuyingActivityBuyRequest;
+					protocol.C2SGroupBuyingActivityBuyRequest created = new protocol.C2SGroupBuyingActivityBuyRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.activity_id = source.ReadInt32();
 				continue;
@@ -161,9 +161,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyRequest C2SGroupBuyingActivityBuyRequest2 = new protocol.C2SGroupBuyingActivityBuyRequest();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyRequest2, source);
-					instance = C2SGroupBuyingActivityBuyRequest2;
+					protocol.C2SGroupBuyingActivityBuyRequest created = new protocol.C2SGroupBuyingActivityBuyRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				int num2 = source.ReadInt32();
 				instance.product_id = num2;
@@ -172,17 +172,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				protocol.C2SGroupBuyingActivityBuyRequest C2SGroupBuyingActivityBuyRequest3 = new protocol.C2SGroupBuyingActivityBuyRequest();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyRequest3, source);
-				instance = C2SGroupBuyingActivityBuyRequest3;
+				protocol.C2SGroupBuyingActivityBuyRequest created = new protocol.C2SGroupBuyingActivityBuyRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupBuyingActivityBuyRequest C2SGroupBuyingActivityBuyRequest4 = new protocol.C2SGroupBuyingActivityBuyRequest();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyRequest4, source);
-			instance = C2SGroupBuyingActivityBuyRequest4;
+			protocol.C2SGroupBuyingActivityBuyRequest created = new protocol.C2SGroupBuyingActivityBuyRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -270,9 +270,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse = new protocol.C2SGroupBuyingActivityBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse, source);
-					instance = C2SGroupBuyingActivityBuyResponse;
+					protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// The nested read is bounded by the sub-item length. EndSubItem has to be called
 				// to move past that range before the next header is read.
@@ -294,9 +294,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse2 = new protocol.C2SGroupBuyingActivityBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse2, source);
-					instance = C2SGroupBuyingActivityBuyResponse2;
+					protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
 				// Same merge rule as profile: a second field 2 merges into the existing
@@ -314,9 +314,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse3 = new protocol.C2SGroupBuyingActivityBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse3, source);
-					instance = C2SGroupBuyingActivityBuyResponse3;
+					protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				List<protocol.PrizeShowItem> list = instance.prize_show_item;
 				if (list == null)
@@ -341,9 +341,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse4 = new protocol.C2SGroupBuyingActivityBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse4, source);
-					instance = C2SGroupBuyingActivityBuyResponse4;
+					protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				int num2 = source.ReadInt32();
 				instance.buy_count = num2;
@@ -353,9 +353,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse5 = new protocol.C2SGroupBuyingActivityBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse5, source);
-					instance = C2SGroupBuyingActivityBuyResponse5;
+					protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				int num2 = source.ReadInt32();
 				instance.self_buy_count = num2;
@@ -365,9 +365,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse6 = new protocol.C2SGroupBuyingActivityBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse6, source);
-					instance = C2SGroupBuyingActivityBuyResponse6;
+					protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				int num2 = source.ReadInt32();
 				instance.cash_back = num2;
@@ -377,9 +377,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse7 = new protocol.C2SGroupBuyingActivityBuyResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse7, source);
-					instance = C2SGroupBuyingActivityBuyResponse7;
+					protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				int num2 = source.ReadInt32();
 				instance.score = num2;
@@ -388,17 +388,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse8 = new protocol.C2SGroupBuyingActivityBuyResponse();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse8, source);
-				instance = C2SGroupBuyingActivityBuyResponse8;
+				protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupBuyingActivityBuyResponse C2SGroupBuyingActivityBuyResponse9 = new protocol.C2SGroupBuyingActivityBuyResponse();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityBuyResponse9, source);
-			instance = C2SGroupBuyingActivityBuyResponse9;
+			protocol.C2SGroupBuyingActivityBuyResponse created = new protocol.C2SGroupBuyingActivityBuyResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -420,17 +420,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (instance == null)
 			{
-				protocol.C2SGroupBuyingActivityInfoRequest C2SGroupBuyingActivityInfoRequest = new protocol.C2SGroupBuyingActivityInfoRequest();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityInfoRequest, source);
-				instance = C2SGroupBuyingActivityInfoRequest;
+				protocol.C2SGroupBuyingActivityInfoRequest created = new protocol.C2SGroupBuyingActivityInfoRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupBuyingActivityInfoRequest C2SGroupBuyingActivityInfoRequest2 = new protocol.C2SGroupBuyingActivityInfoRequest();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityInfoRequest2, source);
-			instance = C2SGroupBuyingActivityInfoRequest2;
+			protocol.C2SGroupBuyingActivityInfoRequest created = new protocol.C2SGroupBuyingActivityInfoRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -479,9 +479,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityInfoResponse C2SGroupBuyingActivityInfoResponse = new protocol.C2SGroupBuyingActivityInfoResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityInfoResponse, source);
-					instance = C2SGroupBuyingActivityInfoResponse;
+					protocol.C2SGroupBuyingActivityInfoResponse created = new protocol.C2SGroupBuyingActivityInfoResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				List<protocol.GroupBuyingActivityConfig> list = instance.config;
 				if (list == null)
@@ -505,9 +505,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityInfoResponse C2SGroupBuyingActivityInfoResponse2 = new protocol.C2SGroupBuyingActivityInfoResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityInfoResponse2, source);
-					instance = C2SGroupBuyingActivityInfoResponse2;
+					protocol.C2SGroupBuyingActivityInfoResponse created = new protocol.C2SGroupBuyingActivityInfoResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				List<protocol.GroupBuyingActivityInfo> list2 = instance.activity_infos;
 				if (list2 == null)
@@ -528,17 +528,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				protocol.C2SGroupBuyingActivityInfoResponse C2SGroupBuyingActivityInfoResponse3 = new protocol.C2SGroupBuyingActivityInfoResponse();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityInfoResponse3, source);
-				instance = C2SGroupBuyingActivityInfoResponse3;
+				protocol.C2SGroupBuyingActivityInfoResponse created = new protocol.C2SGroupBuyingActivityInfoResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupBuyingActivityInfoResponse C2SGroupBuyingActivityInfoResponse4 = new protocol.C2SGroupBuyingActivityInfoResponse();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityInfoResponse4, source);
-			instance = C2SGroupBuyingActivityInfoResponse4;
+			protocol.C2SGroupBuyingActivityInfoResponse created = new protocol.C2SGroupBuyingActivityInfoResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -575,9 +575,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityScoreRewardRequest C2SGroupBuyingActivityScoreRewardRequest = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardRequest, source);
-					instance = C2SGroupBuyingActivityScoreRewardRequest;
+					protocol.C2SGroupBuyingActivityScoreRewardRequest created = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.activity_id = source.ReadInt32();
 				continue;
@@ -585,9 +585,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityScoreRewardRequest C2SGroupBuyingActivityScoreRewardRequest2 = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardRequest2, source);
-					instance = C2SGroupBuyingActivityScoreRewardRequest2;
+					protocol.C2SGroupBuyingActivityScoreRewardRequest created = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				int num2 = source.ReadInt32();
 				instance.reward_id = num2;
@@ -596,17 +596,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				protocol.C2SGroupBuyingActivityScoreRewardRequest C2SGroupBuyingActivityScoreRewardRequest3 = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardRequest3, source);
-				instance = C2SGroupBuyingActivityScoreRewardRequest3;
+				protocol.C2SGroupBuyingActivityScoreRewardRequest created = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupBuyingActivityScoreRewardRequest C2SGroupBuyingActivityScoreRewardRequest4 = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardRequest4, source);
-			instance = C2SGroupBuyingActivityScoreRewardRequest4;
+			protocol.C2SGroupBuyingActivityScoreRewardRequest created = new protocol.C2SGroupBuyingActivityScoreRewardRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -659,9 +659,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityScoreRewardResponse C2SGroupBuyingActivityScoreRewardResponse = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardResponse, source);
-					instance = C2SGroupBuyingActivityScoreRewardResponse;
+					protocol.C2SGroupBuyingActivityScoreRewardResponse created = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				protocol.PlayerProfile playerProfile = SocketSerializer.Read(instance.profile, source);
@@ -677,9 +677,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityScoreRewardResponse C2SGroupBuyingActivityScoreRewardResponse2 = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardResponse2, source);
-					instance = C2SGroupBuyingActivityScoreRewardResponse2;
+					protocol.C2SGroupBuyingActivityScoreRewardResponse created = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
 				protocol.ItemChangeInfo itemChangeInfo = SocketSerializer.Read(instance.itemchange, source);
@@ -695,9 +695,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.C2SGroupBuyingActivityScoreRewardResponse C2SGroupBuyingActivityScoreRewardResponse3 = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardResponse3, source);
-					instance = C2SGroupBuyingActivityScoreRewardResponse3;
+					protocol.C2SGroupBuyingActivityScoreRewardResponse created = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				List<protocol.PrizeShowItem> list = instance.prize_show_item;
 				if (list == null)
@@ -718,17 +718,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				protocol.C2SGroupBuyingActivityScoreRewardResponse C2SGroupBuyingActivityScoreRewardResponse4 = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardResponse4, source);
-				instance = C2SGroupBuyingActivityScoreRewardResponse4;
+				protocol.C2SGroupBuyingActivityScoreRewardResponse created = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupBuyingActivityScoreRewardResponse C2SGroupBuyingActivityScoreRewardResponse5 = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupBuyingActivityScoreRewardResponse5, source);
-			instance = C2SGroupBuyingActivityScoreRewardResponse5;
+			protocol.C2SGroupBuyingActivityScoreRewardResponse created = new protocol.C2SGroupBuyingActivityScoreRewardResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -760,26 +760,26 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					protocol.C2SGroupPosRequest C2SGroupPosRequest = new protocol.C2SGroupPosRequest();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupPosRequest, source);
-					instance = C2SGroupPosRequest;
+					protocol.C2SGroupPosRequest created = new protocol.C2SGroupPosRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.groupid = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)
 			{
-				protocol.C2SGroupPosRequest C2SGroupPosRequest2 = new protocol.C2SGroupPosRequest();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupPosRequest2, source);
-				instance = C2SGroupPosRequest2;
+				protocol.C2SGroupPosRequest created = new protocol.C2SGroupPosRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupPosRequest C2SGroupPosRequest3 = new protocol.C2SGroupPosRequest();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupPosRequest3, source);
-			instance = C2SGroupPosRequest3;
+			protocol.C2SGroupPosRequest created = new protocol.C2SGroupPosRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -801,17 +801,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (instance == null)
 			{
-				protocol.C2SGroupPosResponse C2SGroupPosResponse = new protocol.C2SGroupPosResponse();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupPosResponse, source);
-				instance = C2SGroupPosResponse;
+				protocol.C2SGroupPosResponse created = new protocol.C2SGroupPosResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupPosResponse C2SGroupPosResponse2 = new protocol.C2SGroupPosResponse();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupPosResponse2, source);
-			instance = C2SGroupPosResponse2;
+			protocol.C2SGroupPosResponse created = new protocol.C2SGroupPosResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -843,26 +843,26 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					protocol.C2SGroupUnlockAnimationRequest C2SGroupUnlockAnimationRequest = new protocol.C2SGroupUnlockAnimationRequest();
-					ProtoBuf.ProtoReader.NoteObject(C2SGroupUnlockAnimationRequest, source);
-					instance = C2SGroupUnlockAnimationRequest;
+					protocol.C2SGroupUnlockAnimationRequest created = new protocol.C2SGroupUnlockAnimationRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.groupid = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)
 			{
-				protocol.C2SGroupUnlockAnimationRequest C2SGroupUnlockAnimationRequest2 = new protocol.C2SGroupUnlockAnimationRequest();
-				ProtoBuf.ProtoReader.NoteObject(C2SGroupUnlockAnimationRequest2, source);
-				instance = C2SGroupUnlockAnimationRequest2;
+				protocol.C2SGroupUnlockAnimationRequest created = new protocol.C2SGroupUnlockAnimationRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			protocol.C2SGroupUnlockAnimationRequest C2SGroupUnlockAnimationRequest3 = new protocol.C2SGroupUnlockAnimationRequest();
-			ProtoBuf.ProtoReader.NoteObject(C2SGroupUnlockAnimationRequest3, source);
-			instance = C2SGroupUnlockAnimationRequest3;
+			protocol.C2SGroupUnlockAnimationRequest created = new protocol.C2SGroupUnlockAnimationRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}

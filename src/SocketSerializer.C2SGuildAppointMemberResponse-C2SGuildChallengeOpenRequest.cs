@@ -53,11 +53,11 @@ public sealed partial class SocketSerializer : TypeModel
                         // set.
                         if (obj == null)
                         {
-                            C2SGuildAppointMemberResponse local11 = new C2SGuildAppointMemberResponse();
+                            C2SGuildAppointMemberResponse created = new C2SGuildAppointMemberResponse();
                             // Registering the new object before its nested fields are read keeps
                             // the reader's object tracking in the order the objects were created.
-                            ProtoReader.NoteObject(local11, reader);
-                            obj = local11;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         GuildInfo info = obj.info;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -78,9 +78,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildAppointMemberResponse local13 = new C2SGuildAppointMemberResponse();
-                        ProtoReader.NoteObject(local13, reader);
-                        obj = local13;
+                        C2SGuildAppointMemberResponse created = new C2SGuildAppointMemberResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Field numbers not handled above are stored as extension data instead of
                     // being dropped, so Write can emit them again.
@@ -91,9 +91,9 @@ public sealed partial class SocketSerializer : TypeModel
         // Input with no fields still produces a new instance, so this method never returns null.
         if (obj == null)
         {
-            C2SGuildAppointMemberResponse local16 = new C2SGuildAppointMemberResponse();
-            ProtoReader.NoteObject(local16, reader);
-            obj = local16;
+            C2SGuildAppointMemberResponse created = new C2SGuildAppointMemberResponse();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -118,9 +118,9 @@ public sealed partial class SocketSerializer : TypeModel
             // data.
             if (obj == null)
             {
-                C2SGuildAuditListRequest local4 = new C2SGuildAuditListRequest();
-                ProtoReader.NoteObject(local4, reader);
-                obj = local4;
+                C2SGuildAuditListRequest created = new C2SGuildAuditListRequest();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             // Each call consumes the field whose header was just read, so the loop moves forward
             // and stops at the end of the message.
@@ -128,9 +128,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildAuditListRequest local6 = new C2SGuildAuditListRequest();
-            ProtoReader.NoteObject(local6, reader);
-            obj = local6;
+            C2SGuildAuditListRequest created = new C2SGuildAuditListRequest();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -144,11 +144,10 @@ public sealed partial class SocketSerializer : TypeModel
         List<AuditInfo> audit_list = obj.audit_list;
         if (audit_list != null)
         {
-            List<AuditInfo> this4 = audit_list;
             // Each element gets its own field-1 header and length prefix, so three entries produce
             // three separate field-1 records. An empty list writes nothing, which on the wire
             // looks the same as a null list.
-            foreach (AuditInfo t in this4)
+            foreach (AuditInfo t in audit_list)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(t, writer);
@@ -170,9 +169,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildAuditListResponse local4 = new C2SGuildAuditListResponse();
-                            ProtoReader.NoteObject(local4, reader);
-                            obj = local4;
+                            C2SGuildAuditListResponse created = new C2SGuildAuditListResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         List<AuditInfo> audit_list = obj.audit_list;
                         if (audit_list == null)
@@ -187,7 +186,6 @@ public sealed partial class SocketSerializer : TypeModel
                         // loop.
                         do
                         {
-                            List<AuditInfo> local7 = audit_list;
                             // Each element's StartSubItem and EndSubItem must pair, so the reader
                             // stops at the element's declared length and does not run into the
                             // next header.
@@ -196,7 +194,7 @@ public sealed partial class SocketSerializer : TypeModel
                             // share state.
                             AuditInfo item = Read((AuditInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            local7.Add(item);
+                            audit_list.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -204,9 +202,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildAuditListResponse local9 = new C2SGuildAuditListResponse();
-                        ProtoReader.NoteObject(local9, reader);
-                        obj = local9;
+                        C2SGuildAuditListResponse created = new C2SGuildAuditListResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -214,9 +212,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildAuditListResponse local12 = new C2SGuildAuditListResponse();
-            ProtoReader.NoteObject(local12, reader);
-            obj = local12;
+            C2SGuildAuditListResponse created = new C2SGuildAuditListResponse();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -237,17 +235,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (obj == null)
             {
-                C2SGuildBattleTimesInfoRequest local4 = new C2SGuildBattleTimesInfoRequest();
-                ProtoReader.NoteObject(local4, reader);
-                obj = local4;
+                C2SGuildBattleTimesInfoRequest created = new C2SGuildBattleTimesInfoRequest();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            C2SGuildBattleTimesInfoRequest local6 = new C2SGuildBattleTimesInfoRequest();
-            ProtoReader.NoteObject(local6, reader);
-            obj = local6;
+            C2SGuildBattleTimesInfoRequest created = new C2SGuildBattleTimesInfoRequest();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -282,9 +280,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildBattleTimesInfoResponse local11 = new C2SGuildBattleTimesInfoResponse();
-                            ProtoReader.NoteObject(local11, reader);
-                            obj = local11;
+                            C2SGuildBattleTimesInfoResponse created = new C2SGuildBattleTimesInfoResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         GuildCopyTimesInfo info = obj.info;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -303,9 +301,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildBattleTimesInfoResponse local13 = new C2SGuildBattleTimesInfoResponse();
-                        ProtoReader.NoteObject(local13, reader);
-                        obj = local13;
+                        C2SGuildBattleTimesInfoResponse created = new C2SGuildBattleTimesInfoResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -313,9 +311,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildBattleTimesInfoResponse local16 = new C2SGuildBattleTimesInfoResponse();
-            ProtoReader.NoteObject(local16, reader);
-            obj = local16;
+            C2SGuildBattleTimesInfoResponse created = new C2SGuildBattleTimesInfoResponse();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -336,17 +334,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (obj == null)
             {
-                C2SGuildBuildInfoRequest local4 = new C2SGuildBuildInfoRequest();
-                ProtoReader.NoteObject(local4, reader);
-                obj = local4;
+                C2SGuildBuildInfoRequest created = new C2SGuildBuildInfoRequest();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            C2SGuildBuildInfoRequest local6 = new C2SGuildBuildInfoRequest();
-            ProtoReader.NoteObject(local6, reader);
-            obj = local6;
+            C2SGuildBuildInfoRequest created = new C2SGuildBuildInfoRequest();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -362,8 +360,7 @@ public sealed partial class SocketSerializer : TypeModel
         List<TechInfo> tech_info = obj.tech_info;
         if (tech_info != null)
         {
-            List<TechInfo> this4 = tech_info;
-            foreach (TechInfo t in this4)
+            foreach (TechInfo t in tech_info)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(t, writer);
@@ -374,8 +371,7 @@ public sealed partial class SocketSerializer : TypeModel
         List<GuildSkillInfo> skill_info = obj.skill_info;
         if (skill_info != null)
         {
-            List<GuildSkillInfo> this5 = skill_info;
-            foreach (GuildSkillInfo info2 in this5)
+            foreach (GuildSkillInfo info2 in skill_info)
             {
                 // Skill entries use the length-delimited header for field 2, which is (2 << 3) | 2
                 // = 0x12.
@@ -399,9 +395,9 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        C2SGuildBuildInfoResponse local5 = new C2SGuildBuildInfoResponse();
-                        ProtoReader.NoteObject(local5, reader);
-                        obj = local5;
+                        C2SGuildBuildInfoResponse created = new C2SGuildBuildInfoResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     List<TechInfo> tech_info = obj.tech_info;
                     if (tech_info == null)
@@ -410,12 +406,11 @@ public sealed partial class SocketSerializer : TypeModel
                     }
                     do
                     {
-                        List<TechInfo> local10 = tech_info;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each TechInfo is read into its own new instance.
                         TechInfo item = Read((TechInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        local10.Add(item);
+                        tech_info.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -424,9 +419,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildBuildInfoResponse local12 = new C2SGuildBuildInfoResponse();
-                            ProtoReader.NoteObject(local12, reader);
-                            obj = local12;
+                            C2SGuildBuildInfoResponse created = new C2SGuildBuildInfoResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         List<GuildSkillInfo> skill_info = obj.skill_info;
                         if (skill_info == null)
@@ -435,13 +430,12 @@ public sealed partial class SocketSerializer : TypeModel
                         }
                         do
                         {
-                            List<GuildSkillInfo> local15 = skill_info;
                             SubItemToken token2 = ProtoReader.StartSubItem(reader);
                             // Each GuildSkillInfo is read into its own new instance, even when
                             // skill entries are interleaved with tech entries.
                             GuildSkillInfo item2 = Read((GuildSkillInfo)null, reader);
                             ProtoReader.EndSubItem(token2, reader);
-                            local15.Add(item2);
+                            skill_info.Add(item2);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -449,9 +443,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildBuildInfoResponse local17 = new C2SGuildBuildInfoResponse();
-                        ProtoReader.NoteObject(local17, reader);
-                        obj = local17;
+                        C2SGuildBuildInfoResponse created = new C2SGuildBuildInfoResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -459,9 +453,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildBuildInfoResponse local20 = new C2SGuildBuildInfoResponse();
-            ProtoReader.NoteObject(local20, reader);
-            obj = local20;
+            C2SGuildBuildInfoResponse created = new C2SGuildBuildInfoResponse();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -482,17 +476,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (obj == null)
             {
-                C2SGuildBuyBattleTimesRequest local4 = new C2SGuildBuyBattleTimesRequest();
-                ProtoReader.NoteObject(local4, reader);
-                obj = local4;
+                C2SGuildBuyBattleTimesRequest created = new C2SGuildBuyBattleTimesRequest();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            C2SGuildBuyBattleTimesRequest local6 = new C2SGuildBuyBattleTimesRequest();
-            ProtoReader.NoteObject(local6, reader);
-            obj = local6;
+            C2SGuildBuyBattleTimesRequest created = new C2SGuildBuyBattleTimesRequest();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -543,9 +537,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildBuyBattleTimesResponse local9 = new C2SGuildBuyBattleTimesResponse();
-                            ProtoReader.NoteObject(local9, reader);
-                            obj = local9;
+                            C2SGuildBuyBattleTimesResponse created = new C2SGuildBuyBattleTimesResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         ItemChangeInfo itemchange = obj.itemchange;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -566,9 +560,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildBuyBattleTimesResponse local11 = new C2SGuildBuyBattleTimesResponse();
-                            ProtoReader.NoteObject(local11, reader);
-                            obj = local11;
+                            C2SGuildBuyBattleTimesResponse created = new C2SGuildBuyBattleTimesResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         PlayerProfile profile = obj.profile;
                         SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -588,9 +582,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildBuyBattleTimesResponse local13 = new C2SGuildBuyBattleTimesResponse();
-                            ProtoReader.NoteObject(local13, reader);
-                            obj = local13;
+                            C2SGuildBuyBattleTimesResponse created = new C2SGuildBuyBattleTimesResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         GuildCopyTimesInfo info = obj.info;
                         SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -609,9 +603,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildBuyBattleTimesResponse local17 = new C2SGuildBuyBattleTimesResponse();
-                        ProtoReader.NoteObject(local17, reader);
-                        obj = local17;
+                        C2SGuildBuyBattleTimesResponse created = new C2SGuildBuyBattleTimesResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -619,9 +613,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildBuyBattleTimesResponse local20 = new C2SGuildBuyBattleTimesResponse();
-            ProtoReader.NoteObject(local20, reader);
-            obj = local20;
+            C2SGuildBuyBattleTimesResponse created = new C2SGuildBuyBattleTimesResponse();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -657,9 +651,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildChallengeBuyTimesRequest local4 = new C2SGuildChallengeBuyTimesRequest();
-                            ProtoReader.NoteObject(local4, reader);
-                            obj = local4;
+                            C2SGuildChallengeBuyTimesRequest created = new C2SGuildChallengeBuyTimesRequest();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Field 1 is read as a varint. If it occurs more than once, the last value
                         // read is the one kept.
@@ -672,9 +666,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildChallengeBuyTimesRequest local6 = new C2SGuildChallengeBuyTimesRequest();
-                        ProtoReader.NoteObject(local6, reader);
-                        obj = local6;
+                        C2SGuildChallengeBuyTimesRequest created = new C2SGuildChallengeBuyTimesRequest();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -682,9 +676,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildChallengeBuyTimesRequest local9 = new C2SGuildChallengeBuyTimesRequest();
-            ProtoReader.NoteObject(local9, reader);
-            obj = local9;
+            C2SGuildChallengeBuyTimesRequest created = new C2SGuildChallengeBuyTimesRequest();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -718,9 +712,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildChallengeBuyTimesResponse local9 = new C2SGuildChallengeBuyTimesResponse();
-                            ProtoReader.NoteObject(local9, reader);
-                            obj = local9;
+                            C2SGuildChallengeBuyTimesResponse created = new C2SGuildChallengeBuyTimesResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         GuildChallengeInfo challenge_info = obj.challenge_info;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -738,9 +732,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildChallengeBuyTimesResponse local11 = new C2SGuildChallengeBuyTimesResponse();
-                        ProtoReader.NoteObject(local11, reader);
-                        obj = local11;
+                        C2SGuildChallengeBuyTimesResponse created = new C2SGuildChallengeBuyTimesResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -748,9 +742,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildChallengeBuyTimesResponse local14 = new C2SGuildChallengeBuyTimesResponse();
-            ProtoReader.NoteObject(local14, reader);
-            obj = local14;
+            C2SGuildChallengeBuyTimesResponse created = new C2SGuildChallengeBuyTimesResponse();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -771,17 +765,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (obj == null)
             {
-                C2SGuildChallengeInfoRequest local4 = new C2SGuildChallengeInfoRequest();
-                ProtoReader.NoteObject(local4, reader);
-                obj = local4;
+                C2SGuildChallengeInfoRequest created = new C2SGuildChallengeInfoRequest();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            C2SGuildChallengeInfoRequest local6 = new C2SGuildChallengeInfoRequest();
-            ProtoReader.NoteObject(local6, reader);
-            obj = local6;
+            C2SGuildChallengeInfoRequest created = new C2SGuildChallengeInfoRequest();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -795,10 +789,9 @@ public sealed partial class SocketSerializer : TypeModel
         List<GuildChallengeInfo> challenge_list = obj.challenge_list;
         if (challenge_list != null)
         {
-            List<GuildChallengeInfo> this4 = challenge_list;
             // One field-1 record is written per challenge, followed by the activation varint in
             // field 2.
-            foreach (GuildChallengeInfo challenge in this4)
+            foreach (GuildChallengeInfo challenge in challenge_list)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(challenge, writer);
@@ -830,9 +823,9 @@ public sealed partial class SocketSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        C2SGuildChallengeInfoResponse local5 = new C2SGuildChallengeInfoResponse();
-                        ProtoReader.NoteObject(local5, reader);
-                        obj = local5;
+                        C2SGuildChallengeInfoResponse created = new C2SGuildChallengeInfoResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     List<GuildChallengeInfo> challenge_list = obj.challenge_list;
                     if (challenge_list == null)
@@ -841,13 +834,12 @@ public sealed partial class SocketSerializer : TypeModel
                     }
                     do
                     {
-                        List<GuildChallengeInfo> local10 = challenge_list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each challenge entry is read into a fresh instance. Entries that come
                         // back after field 2 start a new run in this case.
                         GuildChallengeInfo item = Read((GuildChallengeInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        local10.Add(item);
+                        challenge_list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -856,9 +848,9 @@ public sealed partial class SocketSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            C2SGuildChallengeInfoResponse local12 = new C2SGuildChallengeInfoResponse();
-                            ProtoReader.NoteObject(local12, reader);
-                            obj = local12;
+                            C2SGuildChallengeInfoResponse created = new C2SGuildChallengeInfoResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // If field 2 repeats, the last value read is the one kept.
                         int activation = reader.ReadInt32();
@@ -868,9 +860,9 @@ public sealed partial class SocketSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        C2SGuildChallengeInfoResponse local14 = new C2SGuildChallengeInfoResponse();
-                        ProtoReader.NoteObject(local14, reader);
-                        obj = local14;
+                        C2SGuildChallengeInfoResponse created = new C2SGuildChallengeInfoResponse();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -878,9 +870,9 @@ public sealed partial class SocketSerializer : TypeModel
         }
         if (obj == null)
         {
-            C2SGuildChallengeInfoResponse local17 = new C2SGuildChallengeInfoResponse();
-            ProtoReader.NoteObject(local17, reader);
-            obj = local17;
+            C2SGuildChallengeInfoResponse created = new C2SGuildChallengeInfoResponse();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
