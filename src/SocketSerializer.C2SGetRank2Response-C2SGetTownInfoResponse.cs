@@ -418,16 +418,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {
         if (value == null) {
-          protocol.C2SGetSelfSaleInfoResponse C2SGetSelfSaleInfoResponse = new protocol.C2SGetSelfSaleInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject(C2SGetSelfSaleInfoResponse, reader);
-          value = C2SGetSelfSaleInfoResponse;
+          protocol.C2SGetSelfSaleInfoResponse created = new protocol.C2SGetSelfSaleInfoResponse();
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
+          value = created;
         }
         reader.AppendExtensionData(value);
       } else {
         if (value == null) {
-          protocol.C2SGetSelfSaleInfoResponse C2SGetSelfSaleInfoResponse = new protocol.C2SGetSelfSaleInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject(C2SGetSelfSaleInfoResponse, reader);
-          value = C2SGetSelfSaleInfoResponse;
+          protocol.C2SGetSelfSaleInfoResponse created = new protocol.C2SGetSelfSaleInfoResponse();
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
+          value = created;
         }
         protocol.OnSaleItems list = value.onsale_items;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -439,9 +439,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       }
     }
     if (value == null) {
-      protocol.C2SGetSelfSaleInfoResponse C2SGetSelfSaleInfoResponse = new protocol.C2SGetSelfSaleInfoResponse();
-      ProtoBuf.ProtoReader.NoteObject(C2SGetSelfSaleInfoResponse, reader);
-      value = C2SGetSelfSaleInfoResponse;
+      protocol.C2SGetSelfSaleInfoResponse created = new protocol.C2SGetSelfSaleInfoResponse();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      value = created;
     }
     return value;
   }
@@ -459,16 +459,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (value == null) {
-        protocol.C2SGetTopMessageRequest C2SGetTopMessageRequest = new protocol.C2SGetTopMessageRequest();
-        ProtoBuf.ProtoReader.NoteObject(C2SGetTopMessageRequest, reader);
-        value = C2SGetTopMessageRequest;
+        protocol.C2SGetTopMessageRequest created = new protocol.C2SGetTopMessageRequest();
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
+        value = created;
       }
       reader.AppendExtensionData(value);
     }
     if (value == null) {
-      protocol.C2SGetTopMessageRequest C2SGetTopMessageRequest = new protocol.C2SGetTopMessageRequest();
-      ProtoBuf.ProtoReader.NoteObject(C2SGetTopMessageRequest, reader);
-      value = C2SGetTopMessageRequest;
+      protocol.C2SGetTopMessageRequest created = new protocol.C2SGetTopMessageRequest();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      value = created;
     }
     return value;
   }
@@ -625,16 +625,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       if (num != 1) {
         if (num != 10) {
           if (value == null) {
-            protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
-            value = C2SGetTopstoneInfoResponse;
+            protocol.C2SGetTopstoneInfoResponse created = new protocol.C2SGetTopstoneInfoResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            value = created;
           }
           reader.AppendExtensionData(value);
         } else {
           if (value == null) {
-            protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
-            value = C2SGetTopstoneInfoResponse;
+            protocol.C2SGetTopstoneInfoResponse created = new protocol.C2SGetTopstoneInfoResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            value = created;
           }
           System.Collections.Generic.List<protocol.TopstoneInfo> topstoneInfoList = value.topstonelist;
           if (topstoneInfoList == null)
@@ -653,9 +653,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
       } else {
         if (value == null) {
-          protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-          ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
-          value = C2SGetTopstoneInfoResponse;
+          protocol.C2SGetTopstoneInfoResponse created = new protocol.C2SGetTopstoneInfoResponse();
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
+          value = created;
         }
         System.Collections.Generic.List<protocol.Item> itemList = value.topstones;
         if (itemList == null)
@@ -672,9 +672,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
       }
     }
     if (value == null) {
-      protocol.C2SGetTopstoneInfoResponse C2SGetTopstoneInfoResponse = new protocol.C2SGetTopstoneInfoResponse();
-      ProtoBuf.ProtoReader.NoteObject(C2SGetTopstoneInfoResponse, reader);
-      value = C2SGetTopstoneInfoResponse;
+      protocol.C2SGetTopstoneInfoResponse created = new protocol.C2SGetTopstoneInfoResponse();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      value = created;
     }
     return value;
   }
@@ -692,16 +692,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (value == null) {
-        protocol.C2SGetTownInfoRequest C2SGetTownInfoRequest = new protocol.C2SGetTownInfoRequest();
-        ProtoBuf.ProtoReader.NoteObject(C2SGetTownInfoRequest, reader);
-        value = C2SGetTownInfoRequest;
+        protocol.C2SGetTownInfoRequest created = new protocol.C2SGetTownInfoRequest();
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
+        value = created;
       }
       reader.AppendExtensionData(value);
     }
     if (value == null) {
-      protocol.C2SGetTownInfoRequest C2SGetTownInfoRequest = new protocol.C2SGetTownInfoRequest();
-      ProtoBuf.ProtoReader.NoteObject(C2SGetTownInfoRequest, reader);
-      value = C2SGetTownInfoRequest;
+      protocol.C2SGetTownInfoRequest created = new protocol.C2SGetTownInfoRequest();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      value = created;
     }
     return value;
   }

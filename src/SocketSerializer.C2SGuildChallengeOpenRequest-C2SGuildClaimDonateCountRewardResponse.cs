@@ -98,13 +98,12 @@ public sealed partial class SocketSerializer : TypeModel
 				// message merges into the first instead of replacing it.
 				protocol.GuildChallengeInfo challenge_info = obj.challenge_info;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.GuildChallengeInfo obj6 = Read(challenge_info, reader);
+				protocol.GuildChallengeInfo result = Read(challenge_info, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				protocol.GuildChallengeInfo guildChallengeInfo2 = obj6;
 				// Assignment is guarded so a null result never overwrites an existing sub-message.
-				if (guildChallengeInfo2 != null)
+				if (result != null)
 				{
-					obj.challenge_info = guildChallengeInfo2;
+					obj.challenge_info = result;
 				}
 				continue;
 			case 2:
@@ -241,12 +240,11 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				protocol.PlayerProfile profile = obj.profile;
 				ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.PlayerProfile obj6 = Read(profile, reader);
+				protocol.PlayerProfile result = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token7, reader);
-				protocol.PlayerProfile playerProfile2 = obj6;
-				if (playerProfile2 != null)
+				if (result != null)
 				{
-					obj.profile = playerProfile2;
+					obj.profile = result;
 				}
 				continue;
 			}
@@ -258,12 +256,11 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				protocol.GuildChallengeInfo challenge_info = obj.challenge_info;
 				ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.GuildChallengeInfo guildChallengeInfo2 = Read(challenge_info, reader);
+				protocol.GuildChallengeInfo result = Read(challenge_info, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token6, reader);
-				protocol.GuildChallengeInfo guildChallengeInfo3 = guildChallengeInfo2;
-				if (guildChallengeInfo3 != null)
+				if (result != null)
 				{
-					obj.challenge_info = guildChallengeInfo3;
+					obj.challenge_info = result;
 				}
 				continue;
 			}
@@ -275,12 +272,11 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				protocol.ItemChangeInfo itemchange = obj.itemchange;
 				ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.ItemChangeInfo obj5 = Read(itemchange, reader);
+				protocol.ItemChangeInfo result = Read(itemchange, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-				protocol.ItemChangeInfo itemChangeInfo2 = obj5;
-				if (itemChangeInfo2 != null)
+				if (result != null)
 				{
-					obj.itemchange = itemChangeInfo2;
+					obj.itemchange = result;
 				}
 				continue;
 			}
@@ -301,13 +297,12 @@ public sealed partial class SocketSerializer : TypeModel
 				int num = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<protocol.PrizeShowItem> obj4 = prize_show_item;
 					ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// A null target makes each entry a new PrizeShowItem rather than a merge into
 					// an earlier one.
 					protocol.PrizeShowItem item = Read((protocol.PrizeShowItem)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-					obj4.Add(item);
+					prize_show_item.Add(item);
 				}
 				while (reader.TryReadFieldHeader(num));
 				continue;
@@ -363,10 +358,10 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				// The value is assigned only when non-null, so an absent or null read leaves the
 				// current announcement in place.
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.announcement = text2;
+					obj.announcement = text;
 				}
 				continue;
 			}
@@ -410,10 +405,10 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeAnnouncementResponse(), reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.announcement = text2;
+					obj.announcement = text;
 				}
 				continue;
 			}
@@ -458,10 +453,10 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeNameRequest(), reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.nickname = text2;
+					obj.nickname = text;
 				}
 				continue;
 			}
@@ -530,12 +525,11 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				protocol.ItemChangeInfo itemchange = obj.itemchange;
 				ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.ItemChangeInfo obj4 = Read(itemchange, reader);
+				protocol.ItemChangeInfo result = Read(itemchange, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-				protocol.ItemChangeInfo itemChangeInfo2 = obj4;
-				if (itemChangeInfo2 != null)
+				if (result != null)
 				{
-					obj.itemchange = itemChangeInfo2;
+					obj.itemchange = result;
 				}
 				continue;
 			}
@@ -547,12 +541,11 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				protocol.PlayerProfile profile = obj.profile;
 				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.PlayerProfile obj3 = Read(profile, reader);
+				protocol.PlayerProfile result = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-				protocol.PlayerProfile playerProfile2 = obj3;
-				if (playerProfile2 != null)
+				if (result != null)
 				{
-					obj.profile = playerProfile2;
+					obj.profile = result;
 				}
 				continue;
 			}
@@ -564,12 +557,11 @@ public sealed partial class SocketSerializer : TypeModel
 				}
 				protocol.GuildDetailInfo info = obj.info;
 				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.GuildDetailInfo obj2 = Read(info, reader);
+				protocol.GuildDetailInfo result = Read(info, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-				protocol.GuildDetailInfo guildDetailInfo2 = obj2;
-				if (guildDetailInfo2 != null)
+				if (result != null)
 				{
-					obj.info = guildDetailInfo2;
+					obj.info = result;
 				}
 				continue;
 			}
@@ -615,10 +607,10 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQRequest(), reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.qq_number = text2;
+					obj.qq_number = text;
 				}
 				continue;
 			}
@@ -662,10 +654,10 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2SGuildChangeQQResponse(), reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.qq_number = text2;
+					obj.qq_number = text;
 				}
 				continue;
 			}
