@@ -174,7 +174,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SDailyCostRewardRequest), obj.GetType());
         }
-        int tmp = (int)obj.reward_id;
+        int tmp = obj.reward_id;
         // Zero is the default and is not written, and a reader then leaves reward_id at 0. On the
         // wire, 0 and absent are the same. A value of 150 goes out as 08 96 01.
         if (tmp != default(int))
@@ -224,7 +224,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SDailyCostRewardResponse), obj.GetType());
         }
-        int tmp = (int)obj.reward_id;
+        int tmp = obj.reward_id;
         if (tmp != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -646,7 +646,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SDailyTaskHubResponse.DailyThew.Item), obj.GetType());
         }
         // id is written as a 64-bit varint. A negative id still round-trips but takes 10 bytes.
-        long tmp = (long)obj.id;
+        long tmp = obj.id;
         if (tmp != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -654,13 +654,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // start_time and end_time go out as 32-bit varints. A negative value takes 10 bytes,
         // because protobuf sign-extends int32 to 64 bits before encoding. Zero is omitted.
-        int tmp0 = (int)obj.start_time;
+        int tmp0 = obj.start_time;
         if (tmp0 != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
         }
-        int tmp1 = (int)obj.end_time;
+        int tmp1 = obj.end_time;
         if (tmp1 != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
@@ -676,7 +676,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // A status of 0 is never sent, and the receiving side sees the default. Zero must
         // therefore mean the same as not set.
-        int tmp3 = (int)obj.status;
+        int tmp3 = obj.status;
         if (tmp3 != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);

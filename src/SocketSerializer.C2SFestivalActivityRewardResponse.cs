@@ -14,24 +14,22 @@ public sealed partial class SocketSerializer : TypeModel {
           // The object is created on the first field and registered with the reader before any
           // child is read.
           if (instance == null) { instance = new global::protocol.C2SFestivalActivityRewardResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.PlayerProfile subValue_1 = instance.profile;
+          global::protocol.PlayerProfile current = instance.profile;
           SubItemToken subToken_1 = ProtoReader.StartSubItem(source);
           // Passing the current profile merges a repeated field 1 into it rather than replacing
           // it.
-          global::protocol.PlayerProfile local_1 = (Read(subValue_1, source));
+          global::protocol.PlayerProfile result = Read(current, source);
           ProtoReader.EndSubItem(subToken_1, source);
-          global::protocol.PlayerProfile nonnull_1 = local_1;
-          if (nonnull_1 != null) instance.profile = nonnull_1;
+          if (result != null) instance.profile = result;
           break;
         }
         case 2: {
           if (instance == null) { instance = new global::protocol.C2SFestivalActivityRewardResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.ItemChangeInfo subValue_2 = instance.itemchange;
+          global::protocol.ItemChangeInfo current = instance.itemchange;
           SubItemToken subToken_2 = ProtoReader.StartSubItem(source);
-          global::protocol.ItemChangeInfo local_2 = (Read(subValue_2, source));
+          global::protocol.ItemChangeInfo result = Read(current, source);
           ProtoReader.EndSubItem(subToken_2, source);
-          global::protocol.ItemChangeInfo nonnull_2 = local_2;
-          if (nonnull_2 != null) instance.itemchange = nonnull_2;
+          if (result != null) instance.itemchange = result;
           break;
         }
         case 3: {
@@ -44,9 +42,9 @@ public sealed partial class SocketSerializer : TypeModel {
           do {
             List<global::protocol.PrizeShowItem> list = list_0;
             SubItemToken subToken = ProtoReader.StartSubItem(source);
-            global::protocol.PrizeShowItem local = (Read((global::protocol.PrizeShowItem) null, source));
+            global::protocol.PrizeShowItem item = Read((global::protocol.PrizeShowItem) null, source);
             ProtoReader.EndSubItem(subToken, source);
-            list.Add(local);
+            list.Add(item);
           } while (source.TryReadFieldHeader(num_list_0));
           break;
         }

@@ -41,36 +41,33 @@ public sealed partial class SocketSerializer : TypeModel {
       switch (num) {
         case 1: {
           if (instance == null) { instance = new global::protocol.C2SFightSoulScoreLevelUpResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.Item subValue_1 = instance.fight_soul;
+          global::protocol.Item current = instance.fight_soul;
           // The token bounds the nested read to the prefixed length. EndSubItem returns the reader
           // to this message's level.
           SubItemToken subToken_1 = ProtoReader.StartSubItem(source);
-          global::protocol.Item local_1 = (Read(subValue_1, source));
+          global::protocol.Item result = Read(current, source);
           ProtoReader.EndSubItem(subToken_1, source);
-          global::protocol.Item nonnull_1 = local_1;
           // A null result leaves the current value in place. Passing that value in merges repeated
           // occurrences of field 1.
-          if (nonnull_1 != null) instance.fight_soul = nonnull_1;
+          if (result != null) instance.fight_soul = result;
           break;
         }
         case 2: {
           if (instance == null) { instance = new global::protocol.C2SFightSoulScoreLevelUpResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.PlayerProfile subValue_2 = instance.profile;
+          global::protocol.PlayerProfile current = instance.profile;
           SubItemToken subToken_2 = ProtoReader.StartSubItem(source);
-          global::protocol.PlayerProfile local_2 = (Read(subValue_2, source));
+          global::protocol.PlayerProfile result = Read(current, source);
           ProtoReader.EndSubItem(subToken_2, source);
-          global::protocol.PlayerProfile nonnull_2 = local_2;
-          if (nonnull_2 != null) instance.profile = nonnull_2;
+          if (result != null) instance.profile = result;
           break;
         }
         case 3: {
           if (instance == null) { instance = new global::protocol.C2SFightSoulScoreLevelUpResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.PrizeShowItemsInfo subValue_3 = instance.prize_show_item;
+          global::protocol.PrizeShowItemsInfo current = instance.prize_show_item;
           SubItemToken subToken_3 = ProtoReader.StartSubItem(source);
-          global::protocol.PrizeShowItemsInfo local_3 = (Read(subValue_3, source));
+          global::protocol.PrizeShowItemsInfo result = Read(current, source);
           ProtoReader.EndSubItem(subToken_3, source);
-          global::protocol.PrizeShowItemsInfo nonnull_3 = local_3;
-          if (nonnull_3 != null) instance.prize_show_item = nonnull_3;
+          if (result != null) instance.prize_show_item = result;
           break;
         }
         default: {

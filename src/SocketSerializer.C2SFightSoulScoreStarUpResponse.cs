@@ -42,35 +42,32 @@ public sealed partial class SocketSerializer : TypeModel {
           // The instance is created and registered before the nested read, so it exists even if
           // the sub-item is empty.
           if (instance == null) { instance = new global::protocol.C2SFightSoulScoreStarUpResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.Item subValue_1 = instance.fight_soul;
+          global::protocol.Item current = instance.fight_soul;
           SubItemToken subToken_1 = ProtoReader.StartSubItem(source);
           // The existing fight_soul is passed in, so a second occurrence of field 1 merges into
           // the first.
-          global::protocol.Item local_1 = (Read(subValue_1, source));
+          global::protocol.Item result = Read(current, source);
           ProtoReader.EndSubItem(subToken_1, source);
-          global::protocol.Item nonnull_1 = local_1;
           // Only a non-null result replaces the property.
-          if (nonnull_1 != null) instance.fight_soul = nonnull_1;
+          if (result != null) instance.fight_soul = result;
           break;
         }
         case 2: {
           if (instance == null) { instance = new global::protocol.C2SFightSoulScoreStarUpResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.PlayerProfile subValue_2 = instance.profile;
+          global::protocol.PlayerProfile current = instance.profile;
           SubItemToken subToken_2 = ProtoReader.StartSubItem(source);
-          global::protocol.PlayerProfile local_2 = (Read(subValue_2, source));
+          global::protocol.PlayerProfile result = Read(current, source);
           ProtoReader.EndSubItem(subToken_2, source);
-          global::protocol.PlayerProfile nonnull_2 = local_2;
-          if (nonnull_2 != null) instance.profile = nonnull_2;
+          if (result != null) instance.profile = result;
           break;
         }
         case 3: {
           if (instance == null) { instance = new global::protocol.C2SFightSoulScoreStarUpResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.PrizeShowItemsInfo subValue_3 = instance.prize_show_item;
+          global::protocol.PrizeShowItemsInfo current = instance.prize_show_item;
           SubItemToken subToken_3 = ProtoReader.StartSubItem(source);
-          global::protocol.PrizeShowItemsInfo local_3 = (Read(subValue_3, source));
+          global::protocol.PrizeShowItemsInfo result = Read(current, source);
           ProtoReader.EndSubItem(subToken_3, source);
-          global::protocol.PrizeShowItemsInfo nonnull_3 = local_3;
-          if (nonnull_3 != null) instance.prize_show_item = nonnull_3;
+          if (result != null) instance.prize_show_item = result;
           break;
         }
         default: {

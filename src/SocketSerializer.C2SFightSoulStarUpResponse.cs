@@ -34,23 +34,21 @@ public sealed partial class SocketSerializer : TypeModel {
           if (instance == null) { instance = new global::protocol.C2SFightSoulStarUpResponse(); ProtoReader.NoteObject(instance, source); }
           // Merging into the current value means that repeated occurrences combine instead of the
           // later one replacing the earlier.
-          global::protocol.Item subValue_1 = instance.fight_soul;
+          global::protocol.Item current = instance.fight_soul;
           SubItemToken subToken_1 = ProtoReader.StartSubItem(source);
-          global::protocol.Item local_1 = (Read(subValue_1, source));
+          global::protocol.Item result = Read(current, source);
           ProtoReader.EndSubItem(subToken_1, source);
-          global::protocol.Item nonnull_1 = local_1;
           // A null nested result never clears an existing value.
-          if (nonnull_1 != null) instance.fight_soul = nonnull_1;
+          if (result != null) instance.fight_soul = result;
           break;
         }
         case 2: {
           if (instance == null) { instance = new global::protocol.C2SFightSoulStarUpResponse(); ProtoReader.NoteObject(instance, source); }
-          global::protocol.PlayerProfile subValue_2 = instance.profile;
+          global::protocol.PlayerProfile current = instance.profile;
           SubItemToken subToken_2 = ProtoReader.StartSubItem(source);
-          global::protocol.PlayerProfile local_2 = (Read(subValue_2, source));
+          global::protocol.PlayerProfile result = Read(current, source);
           ProtoReader.EndSubItem(subToken_2, source);
-          global::protocol.PlayerProfile nonnull_2 = local_2;
-          if (nonnull_2 != null) instance.profile = nonnull_2;
+          if (result != null) instance.profile = result;
           break;
         }
         default: {

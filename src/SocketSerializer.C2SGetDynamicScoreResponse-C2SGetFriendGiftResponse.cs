@@ -468,16 +468,16 @@ public sealed partial class SocketSerializer : TypeModel {
         // Zero is not written. A reader then sees the field as absent and keeps the default 0, so
         // 0 and "not set" look the same on the wire. With gift_id 5 the field is the two bytes
         // 0x08 0x05.
-        if (((int)instance.gift_id) != 0) {
+        if (instance.gift_id != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Varint encoding sign-extends a negative value to 64 bits, so -1 takes ten bytes on
             // the wire.
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)instance.gift_id), dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.gift_id, dest);
         }
         // type follows the same rule: it is written only when nonzero, under header byte 0x10.
-        if (((int)instance.type) != 0) {
+        if (instance.type != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)instance.type), dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.type, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -532,7 +532,7 @@ public sealed partial class SocketSerializer : TypeModel {
         if (instance.gift_id != null) {
             foreach (int __item in instance.gift_id) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)__item), dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(__item, dest);
             }
         }
         if (instance.prize_show_item != null) {
@@ -545,13 +545,13 @@ public sealed partial class SocketSerializer : TypeModel {
         }
         // recv_times and response follow the same zero-skipping rule as the request fields, so a
         // zero response is absent on the wire.
-        if (((int)instance.recv_times) != 0) {
+        if (instance.recv_times != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)instance.recv_times), dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.recv_times, dest);
         }
-        if (((int)instance.response) != 0) {
+        if (instance.response != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)instance.response), dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.response, dest);
         }
         // send_ids are written as 64-bit varints, each under its own field 6 header byte, 0x30.
         if (instance.send_ids != null) {
