@@ -255,18 +255,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) { obj = new protocol.C2SPKAllInfoResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     protocol.FreeFight1V1Info free_fight_1v1_info = obj.free_fight_1v1_info;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.FreeFight1V1Info tmp49 = Read(free_fight_1v1_info, source);
+                    protocol.FreeFight1V1Info freeFight1v1Info = Read(free_fight_1v1_info, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (tmp49 != null) obj.free_fight_1v1_info = tmp49;
+                    if (freeFight1v1Info != null) obj.free_fight_1v1_info = freeFight1v1Info;
                     break;
                 }
                 case 4: {
                     if (obj == null) { obj = new protocol.C2SPKAllInfoResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     protocol.FreeFight2V2Info free_fight_2v2_info = obj.free_fight_2v2_info;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.FreeFight2V2Info tmp53 = Read(free_fight_2v2_info, source);
+                    protocol.FreeFight2V2Info freeFight2v2Info = Read(free_fight_2v2_info, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (tmp53 != null) obj.free_fight_2v2_info = tmp53;
+                    if (freeFight2v2Info != null) obj.free_fight_2v2_info = freeFight2v2Info;
                     break;
                 }
                 default: {

@@ -208,8 +208,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     case 1:
                         {
                             if (instance == null) { instance = new protocol.C2SPlayerClientParamRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            int x2 = source.ReadInt32();
-                            instance.frame_rate = x2;
+                            int frameRate = source.ReadInt32();
+                            instance.frame_rate = frameRate;
                             break;
                         }
                     case 2:

@@ -17,14 +17,14 @@ public sealed partial class SocketSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SRecruitRebateInfoResponse), instance.GetType());
     // A zero value is never written, so the reader leaves the field at its default. A real 0 and
     // an absent field therefore read back the same way.
-    int num1 = instance.act_id;
-    if (num1 != 0)
+    int actId = instance.act_id;
+    if (actId != 0)
     {
       // The header for field 1 as a varint is the single byte 0x08, from (1 << 3) | 0.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Int32 values use plain varints. For example, 300 becomes the two bytes 0xAC 0x02, but any
       // negative value, even -1, takes ten bytes because it is sign-extended to 64 bits.
-      ProtoWriter.WriteInt32(num1, writer);
+      ProtoWriter.WriteInt32(actId, writer);
     }
     string str = instance.tab_name;
     // A null string and an empty string are both skipped, so either one reads back as the
@@ -36,47 +36,47 @@ public sealed partial class SocketSerializer : TypeModel
     }
     // The times are 64-bit values and are only skipped when exactly zero. Negative values are
     // still written.
-    long num2 = instance.beg_time;
-    if (num2 != 0L)
+    long begTime = instance.beg_time;
+    if (begTime != 0L)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(num2, writer);
+      ProtoWriter.WriteInt64(begTime, writer);
     }
-    long num3 = instance.end_time;
-    if (num3 != 0L)
+    long endTime = instance.end_time;
+    if (endTime != 0L)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(num3, writer);
+      ProtoWriter.WriteInt64(endTime, writer);
     }
-    int num4 = instance.max_lv;
-    if (num4 != 0)
+    int maxLv = instance.max_lv;
+    if (maxLv != 0)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num4, writer);
+      ProtoWriter.WriteInt32(maxLv, writer);
     }
-    int num5 = instance.min_lv;
-    if (num5 != 0)
+    int minLv = instance.min_lv;
+    if (minLv != 0)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num5, writer);
+      ProtoWriter.WriteInt32(minLv, writer);
     }
-    int num6 = instance.client_lv;
-    if (num6 != 0)
+    int clientLv = instance.client_lv;
+    if (clientLv != 0)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num6, writer);
+      ProtoWriter.WriteInt32(clientLv, writer);
     }
-    int num7 = instance.seq_id;
-    if (num7 != 0)
+    int seqId = instance.seq_id;
+    if (seqId != 0)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num7, writer);
+      ProtoWriter.WriteInt32(seqId, writer);
     }
-    int num8 = instance.recruit_count;
-    if (num8 != 0)
+    int recruitCount = instance.recruit_count;
+    if (recruitCount != 0)
     {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num8, writer);
+      ProtoWriter.WriteInt32(recruitCount, writer);
     }
     // A null list and an empty list both produce no bytes, so the reader cannot tell them apart.
     List<protocol.RebateReward> reward_list = instance.reward_list;

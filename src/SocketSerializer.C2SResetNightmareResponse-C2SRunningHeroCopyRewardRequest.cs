@@ -440,15 +440,15 @@ private static C2SResignResponse Read(C2SResignResponse instance, ProtoReader re
 				C2SResignResponse created = (instance = new C2SResignResponse());
 				ProtoReader.NoteObject(created, reader);
 			}
-			List<ConvertItem> list3 = instance.prize_convert_item;
-			if (list3 == null)
+			List<ConvertItem> prizeConvertItem = instance.prize_convert_item;
+			if (prizeConvertItem == null)
 			{
-				list3 = new List<ConvertItem>();
+				prizeConvertItem = new List<ConvertItem>();
 			}
 			int fieldNumber2 = reader.FieldNumber;
 			do
 			{
-				List<ConvertItem> list4 = list3;
+				List<ConvertItem> list4 = prizeConvertItem;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				ConvertItem value2 = Read((ConvertItem)null, reader);
 				ProtoReader.EndSubItem(token, reader);
@@ -723,15 +723,15 @@ private static C2SRouseResponse Read(C2SRouseResponse instance, ProtoReader read
 				C2SRouseResponse created = (instance = new C2SRouseResponse());
 				ProtoReader.NoteObject(created, reader);
 			}
-			List<RuneDetailInfo> list3 = instance.rune;
-			if (list3 == null)
+			List<RuneDetailInfo> rune = instance.rune;
+			if (rune == null)
 			{
-				list3 = new List<RuneDetailInfo>();
+				rune = new List<RuneDetailInfo>();
 			}
 			int fieldNumber2 = reader.FieldNumber;
 			do
 			{
-				List<RuneDetailInfo> list4 = list3;
+				List<RuneDetailInfo> list4 = rune;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				RuneDetailInfo value2 = Read((RuneDetailInfo)null, reader);
 				ProtoReader.EndSubItem(token, reader);

@@ -220,11 +220,11 @@ public sealed partial class SocketSerializer : TypeModel
 										instance = new C2SRunningHeroCopyRewardResponse();
 										ProtoReader.NoteObject(instance, source);
 									}
-									List<ConvertItem> list2 = instance.prize_convert_item;
-									bool flag3 = list2 == null;
+									List<ConvertItem> prizeConvertItem = instance.prize_convert_item;
+									bool flag3 = prizeConvertItem == null;
 									if (flag3)
 									{
-										list2 = new List<ConvertItem>();
+										prizeConvertItem = new List<ConvertItem>();
 									}
 									int fieldNumber2 = source.FieldNumber;
 									do
@@ -232,7 +232,7 @@ public sealed partial class SocketSerializer : TypeModel
 										token = ProtoReader.StartSubItem(source);
 										ConvertItem item2 = Read((ConvertItem)null, source);
 										ProtoReader.EndSubItem(token, source);
-										list2.Add(item2);
+										prizeConvertItem.Add(item2);
 									}
 									while (source.TryReadFieldHeader(fieldNumber2));
 								}
@@ -245,11 +245,11 @@ public sealed partial class SocketSerializer : TypeModel
 									instance = new C2SRunningHeroCopyRewardResponse();
 									ProtoReader.NoteObject(instance, source);
 								}
-								List<PrizeShowItem> list3 = instance.perfrect_prize_show_item;
-								bool flag4 = list3 == null;
+								List<PrizeShowItem> perfrectPrizeShowItem = instance.perfrect_prize_show_item;
+								bool flag4 = perfrectPrizeShowItem == null;
 								if (flag4)
 								{
-									list3 = new List<PrizeShowItem>();
+									perfrectPrizeShowItem = new List<PrizeShowItem>();
 								}
 								int fieldNumber3 = source.FieldNumber;
 								do
@@ -257,7 +257,7 @@ public sealed partial class SocketSerializer : TypeModel
 									token = ProtoReader.StartSubItem(source);
 									PrizeShowItem item3 = Read((PrizeShowItem)null, source);
 									ProtoReader.EndSubItem(token, source);
-									list3.Add(item3);
+									perfrectPrizeShowItem.Add(item3);
 								}
 								while (source.TryReadFieldHeader(fieldNumber3));
 							}
@@ -290,11 +290,11 @@ public sealed partial class SocketSerializer : TypeModel
 							instance = new C2SRunningHeroCopyRewardResponse();
 							ProtoReader.NoteObject(instance, source);
 						}
-						List<PrizeShowItem> list4 = instance.prize_show_item;
-						bool flag5 = list4 == null;
+						List<PrizeShowItem> prizeShowItem = instance.prize_show_item;
+						bool flag5 = prizeShowItem == null;
 						if (flag5)
 						{
-							list4 = new List<PrizeShowItem>();
+							prizeShowItem = new List<PrizeShowItem>();
 						}
 						int fieldNumber4 = source.FieldNumber;
 						do
@@ -302,7 +302,7 @@ public sealed partial class SocketSerializer : TypeModel
 							token = ProtoReader.StartSubItem(source);
 							PrizeShowItem item4 = Read((PrizeShowItem)null, source);
 							ProtoReader.EndSubItem(token, source);
-							list4.Add(item4);
+							prizeShowItem.Add(item4);
 						}
 						while (source.TryReadFieldHeader(fieldNumber4));
 					}
@@ -555,11 +555,11 @@ public sealed partial class SocketSerializer : TypeModel
 						instance = new C2SRunningHeroPerfectAreaRewardResponse();
 						ProtoReader.NoteObject(instance, source);
 					}
-					List<PrizeShowItem> list2 = instance.prize_show_item;
-					bool flag3 = list2 == null;
+					List<PrizeShowItem> prizeShowItem = instance.prize_show_item;
+					bool flag3 = prizeShowItem == null;
 					if (flag3)
 					{
-						list2 = new List<PrizeShowItem>();
+						prizeShowItem = new List<PrizeShowItem>();
 					}
 					int fieldNumber2 = source.FieldNumber;
 					do
@@ -567,7 +567,7 @@ public sealed partial class SocketSerializer : TypeModel
 						token = ProtoReader.StartSubItem(source);
 						PrizeShowItem item2 = Read((PrizeShowItem)null, source);
 						ProtoReader.EndSubItem(token, source);
-						list2.Add(item2);
+						prizeShowItem.Add(item2);
 					}
 					while (source.TryReadFieldHeader(fieldNumber2));
 				}

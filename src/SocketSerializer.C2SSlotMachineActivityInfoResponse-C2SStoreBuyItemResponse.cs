@@ -16,7 +16,7 @@ public sealed partial class SocketSerializer : TypeModel {
       // ReadFieldHeader returns zero or less at the end of the enclosing message, which ends the
       // loop.
       while ((num = source.ReadFieldHeader()) > 0)
-      { List<protocol.SlotMachineActivityConfig> list1;
+      { List<protocol.SlotMachineActivityConfig> config;
          int num1;
          SubItemToken token;
          switch (num)
@@ -30,10 +30,10 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value1, source);
                   value = value1;
                }
-               list1 = value.config;
-               if (list1 == null)
+               config = value.config;
+               if (config == null)
                {
-                  list1 = new List<protocol.SlotMachineActivityConfig>();
+                  config = new List<protocol.SlotMachineActivityConfig>();
                }
                // The field number is kept so the loop below goes on reading items only while the
                // next header repeats that same number. For field 1 that header is (1 << 3) | 2 =
@@ -41,7 +41,7 @@ public sealed partial class SocketSerializer : TypeModel {
                num1 = source.FieldNumber;
                do
                {
-                  List<protocol.SlotMachineActivityConfig> list = list1;
+                  List<protocol.SlotMachineActivityConfig> list = config;
                   // Each item is a length-prefixed sub-message. StartSubItem and EndSubItem must
                   // stay paired so the reader stops at the item's end and resumes after it.
                   token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -60,15 +60,15 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value2, source);
                   value = value2;
                }
-               List<protocol.SlotMachineActivityInfo> list2 = value.activity_infos;
-               if (list2 == null)
+               List<protocol.SlotMachineActivityInfo> activityInfos = value.activity_infos;
+               if (activityInfos == null)
                {
-                  list2 = new List<protocol.SlotMachineActivityInfo>();
+                  activityInfos = new List<protocol.SlotMachineActivityInfo>();
                }
                num1 = source.FieldNumber;
                do
                {
-                  List<protocol.SlotMachineActivityInfo> list3 = list2;
+                  List<protocol.SlotMachineActivityInfo> list3 = activityInfos;
                   token = ProtoBuf.ProtoReader.StartSubItem(source);
                   // Same per-item pattern as field 1. Consecutive field-2 entries are read in one
                   // pass.
@@ -126,11 +126,11 @@ public sealed partial class SocketSerializer : TypeModel {
       // value still round-trips. For example, activity_id 5 becomes the header byte 0x08 (field 1
       // shifted left by 3, wire type 0) followed by 0x05, and activity_id 0 writes nothing. A
       // negative value is sign-extended and takes ten bytes as a varint.
-      int num1 = value.activity_id;
-      if (num1 != 0)
+      int activityId = value.activity_id;
+      if (activityId != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
       }
       // Extension data kept from an earlier Read always goes last, after every known field.
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -284,15 +284,15 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value3, source);
                   value = value3;
                }
-               List<PrizeShowItem> list1 = value.prize_show_item;
-               if (list1 == null)
+               List<PrizeShowItem> prizeShowItem = value.prize_show_item;
+               if (prizeShowItem == null)
                {
-                  list1 = new List<protocol.PrizeShowItem>();
+                  prizeShowItem = new List<protocol.PrizeShowItem>();
                }
                int num1 = source.FieldNumber;
                do
                {
-                  List<PrizeShowItem> list = list1;
+                  List<PrizeShowItem> list = prizeShowItem;
                   SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                   // Null gives each prize entry a new object, so duplicate entries stay separate
                   // items.
@@ -349,17 +349,17 @@ public sealed partial class SocketSerializer : TypeModel {
       {
          TypeModel.ThrowUnexpectedSubtype(typeof (C2SSlotMachineRankRequest), value.GetType());
       }
-      int num1 = value.activity_id;
-      if (num1 != 0)
+      int activityId = value.activity_id;
+      if (activityId != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
       }
-      int num2 = value.page;
-      if (num2 != 0)
+      int page = value.page;
+      if (page != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(page, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
@@ -472,15 +472,15 @@ public sealed partial class SocketSerializer : TypeModel {
                   ProtoBuf.ProtoReader.NoteObject(value2, source);
                   value = value2;
                }
-               List<SlotMachineRankItem> list1 = value.rank_list;
-               if (list1 == null)
+               List<SlotMachineRankItem> rankList = value.rank_list;
+               if (rankList == null)
                {
-                  list1 = new List<protocol.SlotMachineRankItem>();
+                  rankList = new List<protocol.SlotMachineRankItem>();
                }
                num1 = source.FieldNumber;
                do
                {
-                  List<SlotMachineRankItem> list = list1;
+                  List<SlotMachineRankItem> list = rankList;
                   SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                   SlotMachineRankItem slotMachineRankItem1 = SocketSerializer.Read((SlotMachineRankItem)null, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -613,23 +613,23 @@ public sealed partial class SocketSerializer : TypeModel {
       {
          TypeModel.ThrowUnexpectedSubtype(typeof (C2SStoneOneKeyCombieRequest), value.GetType());
       }
-      int num1 = value.template_id;
-      if (num1 != 0)
+      int templateId = value.template_id;
+      if (templateId != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(templateId, dest);
       }
-      int num2 = value.cost_diamond;
-      if (num2 != 0)
+      int costDiamond = value.cost_diamond;
+      if (costDiamond != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(costDiamond, dest);
       }
-      int num3 = value.count;
-      if (num3 != 0)
+      int count = value.count;
+      if (count != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(count, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
@@ -703,29 +703,29 @@ public sealed partial class SocketSerializer : TypeModel {
       {
          TypeModel.ThrowUnexpectedSubtype(typeof (C2SStoreBuyItemRequest), value.GetType());
       }
-      int num1 = value.store_id;
-      if (num1 != 0)
+      int storeId = value.store_id;
+      if (storeId != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(storeId, dest);
       }
-      int num2 = value.item_index;
-      if (num2 != 0)
+      int itemIndex = value.item_index;
+      if (itemIndex != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(itemIndex, dest);
       }
-      int num3 = value.count;
-      if (num3 != 0)
+      int count = value.count;
+      if (count != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(count, dest);
       }
-      int num4 = value.pos;
-      if (num4 != 0)
+      int pos = value.pos;
+      if (pos != 0)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(pos, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
    }
@@ -842,10 +842,10 @@ public sealed partial class SocketSerializer : TypeModel {
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Each StoreInfo in storelist becomes its own field-4 entry, written in list order.
-      List<StoreInfo> list2 = value.storelist;
-      if (list2 != null)
+      List<StoreInfo> storelist = value.storelist;
+      if (storelist != null)
       {
-         List<protocol.StoreInfo>.Enumerator enumerator1 = list2.GetEnumerator();
+         List<protocol.StoreInfo>.Enumerator enumerator1 = storelist.GetEnumerator();
          
          while (enumerator1.MoveNext())
          {
@@ -864,10 +864,10 @@ public sealed partial class SocketSerializer : TypeModel {
          SocketSerializer.Write(itemChangeInfo, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      List<PrizeShowItem> list3 = value.response;
-      if (list3 != null)
+      List<PrizeShowItem> response = value.response;
+      if (response != null)
       {
-         List<PrizeShowItem>.Enumerator enumerator2 = list3.GetEnumerator();
+         List<PrizeShowItem>.Enumerator enumerator2 = response.GetEnumerator();
          
          while (enumerator2.MoveNext())
          {
@@ -880,10 +880,10 @@ public sealed partial class SocketSerializer : TypeModel {
       }
       // ConvertItem entries use field 7, the highest number here, and are written just before the
       // extension data.
-      List<ConvertItem> list4 = value.prize_convert_item;
-      if (list4 != null)
+      List<ConvertItem> prizeConvertItem = value.prize_convert_item;
+      if (prizeConvertItem != null)
       {
-         List<ConvertItem>.Enumerator enumerator3 = list4.GetEnumerator();
+         List<ConvertItem>.Enumerator enumerator3 = prizeConvertItem.GetEnumerator();
          
          while (enumerator3.MoveNext())
          {

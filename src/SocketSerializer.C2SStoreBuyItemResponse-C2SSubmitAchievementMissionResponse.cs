@@ -30,12 +30,12 @@ public sealed partial class SocketSerializer : TypeModel
                         // The existing store_info is passed in so its nested Read can merge into
                         // it when the field appears more than once. A fresh object is built only
                         // when none exists yet.
-                        var tmp1 = instance.store_info;
+                        var storeInfo = instance.store_info;
                         // StartSubItem and EndSubItem must be paired around the nested Read. The
                         // token limits reading to this field's length prefix, and EndSubItem
                         // checks that exactly that many bytes were used.
                         var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val = Read(tmp1, source);
+                        var val = Read(storeInfo, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
 
                         // A null result leaves the current value in place rather than clearing it.
@@ -52,9 +52,9 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreBuyItemResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp3 = instance.prize_show_item;
-                        if (tmp3 == null)
-                            tmp3 = new System.Collections.Generic.List<protocol.PrizeShowItem>();
+                        var prizeShowItem = instance.prize_show_item;
+                        if (prizeShowItem == null)
+                            prizeShowItem = new System.Collections.Generic.List<protocol.PrizeShowItem>();
 
                         // Repeated sub-messages are never packed. Each element has its own field-2
                         // header and length prefix, so the do/while keeps reading while the next
@@ -66,7 +66,7 @@ public sealed partial class SocketSerializer : TypeModel
                             // Passing null makes the nested Read build a fresh element, so each
                             // list entry is its own object.
                             var tmp2 = Read((protocol.PrizeShowItem)null, source);
-                            tmp3.Add(tmp2);    
+                            prizeShowItem.Add(tmp2);    
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
                         } while (source.TryReadFieldHeader(num2));
                     }
@@ -97,16 +97,16 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreBuyItemResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp7 = instance.storelist;
-                        if (tmp7 == null)
-                            tmp7 = new System.Collections.Generic.List<protocol.StoreInfo>();
+                        var storelist = instance.storelist;
+                        if (storelist == null)
+                            storelist = new System.Collections.Generic.List<protocol.StoreInfo>();
 
                         var num3 = source.FieldNumber;
                         do
                         {
                             var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var tmp2 = Read((protocol.StoreInfo)null, source);
-                            tmp7.Add(tmp2);
+                            storelist.Add(tmp2);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
                         } while (source.TryReadFieldHeader(num3));
                     }
@@ -137,16 +137,16 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreBuyItemResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp11 = instance.response;
-                        if (tmp11 == null)
-                            tmp11 = new System.Collections.Generic.List<protocol.PrizeShowItem>();
+                        var response = instance.response;
+                        if (response == null)
+                            response = new System.Collections.Generic.List<protocol.PrizeShowItem>();
 
                         var num4 = source.FieldNumber;
                         do
                         {
                             var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var tmp2 = Read((protocol.PrizeShowItem)null, source);
-                            tmp11.Add(tmp2);
+                            response.Add(tmp2);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
                         } while (source.TryReadFieldHeader(num4));
                     }
@@ -158,16 +158,16 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreBuyItemResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp13 = instance.prize_convert_item;
-                        if (tmp13 == null)
-                            tmp13 = new System.Collections.Generic.List<protocol.ConvertItem>();
+                        var prizeConvertItem = instance.prize_convert_item;
+                        if (prizeConvertItem == null)
+                            prizeConvertItem = new System.Collections.Generic.List<protocol.ConvertItem>();
 
                         var num5 = source.FieldNumber;
                         do
                         {
                             var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var tmp2 = Read((protocol.ConvertItem)null, source);
-                            tmp13.Add(tmp2);
+                            prizeConvertItem.Add(tmp2);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
                         } while (source.TryReadFieldHeader(num5));
                     }
@@ -209,11 +209,11 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SStoreInfoRequest), instance.GetType());
         }
-        var tmp1 = instance.store_ids;
-        if (tmp1 != null)
+        var storeIds = instance.store_ids;
+        if (storeIds != null)
         {
             // Each id gets its own header (unpacked). The Read side also accepts the packed form.
-            foreach (var tmp2 in tmp1)
+            foreach (var tmp2 in storeIds)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
@@ -248,11 +248,11 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreInfoRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp1 = instance.store_ids;
+                        var storeIds = instance.store_ids;
                         // A packed list arrives as one length-delimited block (wire type String)
                         // holding back-to-back varints; otherwise each value comes with its own
                         // field-1 header. Both layouts are accepted, so a sender may use either.
-                        if (tmp1 == null) tmp1 = new System.Collections.Generic.List<int>();
+                        if (storeIds == null) storeIds = new System.Collections.Generic.List<int>();
 
                         if (source.WireType != global::ProtoBuf.WireType.String)
                         {
@@ -262,7 +262,7 @@ public sealed partial class SocketSerializer : TypeModel
                             var num2 = source.FieldNumber;
                             do
                             {
-                                tmp1.Add(source.ReadInt32());
+                                storeIds.Add(source.ReadInt32());
                             } while (source.TryReadFieldHeader(num2));
                         }
                         else
@@ -273,7 +273,7 @@ public sealed partial class SocketSerializer : TypeModel
                             var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
-                                tmp1.Add(source.ReadInt32());
+                                storeIds.Add(source.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
                         }
@@ -320,10 +320,10 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SStoreInfoResponse), instance.GetType());
         }
-        var tmp1 = instance.storelist;
-        if (tmp1 != null)
+        var storelist = instance.storelist;
+        if (storelist != null)
         {
-            foreach (var tmp2 in tmp1)
+            foreach (var tmp2 in storelist)
             {
                 // Sub-messages use wire type String. StartSubItem reserves the length prefix, and
                 // EndSubItem fills it in once the nested Write is done.
@@ -367,16 +367,16 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp1 = instance.storelist;
-                        if (tmp1 == null)
-                            tmp1 = new System.Collections.Generic.List<protocol.StoreInfo>();
+                        var storelist = instance.storelist;
+                        if (storelist == null)
+                            storelist = new System.Collections.Generic.List<protocol.StoreInfo>();
 
                         var num2 = source.FieldNumber;
                         do
                         {
                             var tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var tmp12 = Read((protocol.StoreInfo)null, source);
-                            tmp1.Add(tmp12);
+                            storelist.Add(tmp12);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp11, source);
                         } while (source.TryReadFieldHeader(num2));
                     }
@@ -509,10 +509,10 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SStoreRefreshResponse), instance.GetType());
         }
-        var tmp8 = instance.storelist;
-        if (tmp8 != null)
+        var storelist = instance.storelist;
+        if (storelist != null)
         {
-            foreach (var tmp10 in tmp8)
+            foreach (var tmp10 in storelist)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var tmp11 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp10, dest);
@@ -520,20 +520,20 @@ public sealed partial class SocketSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmp11, dest);
             }
         }
-        var tmp12 = instance.itemchange;
-        if (tmp12 != null)
+        var itemchange = instance.itemchange;
+        if (itemchange != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            var tmp13 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp12, dest);
-            Write(tmp12, dest);
+            var tmp13 = global::ProtoBuf.ProtoWriter.StartSubItem(itemchange, dest);
+            Write(itemchange, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(tmp13, dest);
         }
-        var tmp14 = instance.profile;
-        if (tmp14 != null)
+        var profile = instance.profile;
+        if (profile != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            var tmp15 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp14, dest);
-            Write(tmp14, dest);
+            var tmp15 = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+            Write(profile, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(tmp15, dest);
         }
 
@@ -563,16 +563,16 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreRefreshResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp1 = instance.storelist;
-                        if (tmp1 == null)
-                            tmp1 = new System.Collections.Generic.List<protocol.StoreInfo>();
+                        var storelist = instance.storelist;
+                        if (storelist == null)
+                            storelist = new System.Collections.Generic.List<protocol.StoreInfo>();
 
                         var num2 = source.FieldNumber;
                         do
                         {
                             var tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var tmp12 = Read((protocol.StoreInfo)null, source);
-                            tmp1.Add(tmp12);
+                            storelist.Add(tmp12);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp11, source);
                         } while (source.TryReadFieldHeader(num2));
                     }
@@ -717,18 +717,18 @@ public sealed partial class SocketSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SSubmitAchievementMissionResponse), instance.GetType());
         }
-        var tmp5 = instance.profile;
-        if (tmp5 != null)
+        var profile = instance.profile;
+        if (profile != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            var tmp6 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
-            Write(tmp5, dest);
+            var tmp6 = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+            Write(profile, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(tmp6, dest);
         }
-        var tmp7 = instance.prize_show_item;
-        if (tmp7 != null)
+        var prizeShowItem = instance.prize_show_item;
+        if (prizeShowItem != null)
         {
-            foreach (var tmp9 in tmp7)
+            foreach (var tmp9 in prizeShowItem)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 var tmp10 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp9, dest);
@@ -736,10 +736,10 @@ public sealed partial class SocketSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
             }
         }
-        var tmp11 = instance.prize_convert_item;
-        if (tmp11 != null)
+        var prizeConvertItem = instance.prize_convert_item;
+        if (prizeConvertItem != null)
         {
-            foreach (var tmp13 in tmp11)
+            foreach (var tmp13 in prizeConvertItem)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 var tmp14 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp13, dest);
@@ -786,9 +786,9 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SSubmitAchievementMissionResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp3 = instance.prize_show_item;
-                        if (tmp3 == null)
-                            tmp3 = new System.Collections.Generic.List<protocol.PrizeShowItem>();
+                        var prizeShowItem = instance.prize_show_item;
+                        if (prizeShowItem == null)
+                            prizeShowItem = new System.Collections.Generic.List<protocol.PrizeShowItem>();
 
                         // Element runs for field 2 continue only while the headers stay on field
                         // 2. Elements of field 3 that come between them are handled by the case 3
@@ -798,7 +798,7 @@ public sealed partial class SocketSerializer : TypeModel
                         {
                             var tmp4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var tmp5 = Read((protocol.PrizeShowItem)null, source);
-                            tmp3.Add(tmp5);
+                            prizeShowItem.Add(tmp5);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
 
                         } while (source.TryReadFieldHeader(num2));
@@ -811,9 +811,9 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SSubmitAchievementMissionResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp4 = instance.prize_convert_item;
-                        if (tmp4 == null)
-                            tmp4 = new System.Collections.Generic.List<protocol.ConvertItem>();
+                        var prizeConvertItem = instance.prize_convert_item;
+                        if (prizeConvertItem == null)
+                            prizeConvertItem = new System.Collections.Generic.List<protocol.ConvertItem>();
 
                         // Same run rule for field 3 ConvertItem elements.
                         var num3 = source.FieldNumber;
@@ -821,7 +821,7 @@ public sealed partial class SocketSerializer : TypeModel
                         {
                             var tmp44 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var tmp55 = Read((protocol.ConvertItem)null, source);
-                            tmp4.Add(tmp55);
+                            prizeConvertItem.Add(tmp55);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp44, source);
 
                         } while (source.TryReadFieldHeader(num3));

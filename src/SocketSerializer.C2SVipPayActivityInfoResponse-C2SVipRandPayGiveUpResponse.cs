@@ -85,19 +85,19 @@
       // Only the exact type is accepted. A subclass is rejected because this writer knows only
       // this type's fields and would drop the others without notice.
       if (obj.GetType() != typeof(protocol.C2SVipPayActivityRewardRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayActivityRewardRequest), obj.GetType());
-      var _val0 = obj.pay_activity_id;
+      var payActivityId = obj.pay_activity_id;
       // Zero is never written. On read, the field then keeps whatever value the instance already
       // has, so 0 and absent cannot be told apart. For example, pay_activity_id = 5 costs two
       // bytes, header 0x08 and then 0x05. A negative value is written as a sign-extended varint of
       // ten bytes.
-      if (_val0 != default(int)) {
+      if (payActivityId != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
-        pb::ProtoWriter.WriteInt32(_val0, writer);
+        pb::ProtoWriter.WriteInt32(payActivityId, writer);
       }
-      var _val1 = obj.reward_id;
-      if (_val1 != default(int)) {
+      var rewardId = obj.reward_id;
+      if (rewardId != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
-        pb::ProtoWriter.WriteInt32(_val1, writer);
+        pb::ProtoWriter.WriteInt32(rewardId, writer);
       }
       // Extension data goes last. Unknown fields kept from an earlier Read therefore follow the
       // known ones.
@@ -142,30 +142,30 @@
     }
     private static void Write(protocol.C2SVipPayActivityRewardResponse obj, pb::ProtoWriter writer) {
       if (obj.GetType() != typeof(protocol.C2SVipPayActivityRewardResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayActivityRewardResponse), obj.GetType());
-      var _field0 = obj.profile;
+      var profile = obj.profile;
       // A null sub-message is skipped entirely. Only a present one gets a header and a length
       // prefix.
-      if (_field0 != default(protocol.PlayerProfile)) {
+      if (profile != default(protocol.PlayerProfile)) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
-        var _obj0 = _field0;
+        var _obj0 = profile;
         // The StartSubItem/EndSubItem pair sets the length prefix of the nested message. The pair
         // must enclose exactly one nested Write.
         var _f0_token = pb::ProtoWriter.StartSubItem(_obj0, writer);
         SocketSerializer.Write(_obj0, writer);
         pb::ProtoWriter.EndSubItem(_f0_token, writer);
       }
-      var _field1 = obj.itemchange;
-      if (_field1 != default(protocol.ItemChangeInfo)) {
+      var itemchange = obj.itemchange;
+      if (itemchange != default(protocol.ItemChangeInfo)) {
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
-        var _obj1 = _field1;
+        var _obj1 = itemchange;
         var _f1_token = pb::ProtoWriter.StartSubItem(_obj1, writer);
         SocketSerializer.Write(_obj1, writer);
         pb::ProtoWriter.EndSubItem(_f1_token, writer);
       }
-      var _field2 = obj.prize_show_item;
+      var prizeShowItem = obj.prize_show_item;
       // A null list writes nothing, and so does an empty one. The reader cannot tell them apart.
-      if (_field2 != null) {
-        var _lvalue2 = _field2;
+      if (prizeShowItem != null) {
+        var _lvalue2 = prizeShowItem;
         // Each element is written as its own field-3 entry, in list order. The order is kept on
         // read.
         foreach (object _token2 in _lvalue2) {
@@ -276,9 +276,9 @@
     }
     private static void Write(protocol.C2SVipPayRankActivityInfoResponse obj, pb::ProtoWriter writer) {
       if (obj.GetType() != typeof(protocol.C2SVipPayRankActivityInfoResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRankActivityInfoResponse), obj.GetType());
-      var _field0 = obj.config;
-      if (_field0 != null) {
-        var _lvalue0 = _field0;
+      var config = obj.config;
+      if (config != null) {
+        var _lvalue0 = config;
         foreach (object _token0 in _lvalue0) {
           pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
           var _obj0 = (protocol.VipPayRankActivityConfig) _token0;
@@ -287,9 +287,9 @@
           pb::ProtoWriter.EndSubItem(_f0_token, writer);
         }
       }
-      var _field1 = obj.pay_rank_activity_infos;
-      if (_field1 != null) {
-        var _lvalue1 = _field1;
+      var payRankActivityInfos = obj.pay_rank_activity_infos;
+      if (payRankActivityInfos != null) {
+        var _lvalue1 = payRankActivityInfos;
         foreach (object _token1 in _lvalue1) {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
           var _obj1 = (protocol.VipPayRankActivityInfo) _token1;
@@ -298,9 +298,9 @@
           pb::ProtoWriter.EndSubItem(_f1_token, writer);
         }
       }
-      var _field2 = obj.pay_rank_boards;
-      if (_field2 != null) {
-        var _lvalue2 = _field2;
+      var payRankBoards = obj.pay_rank_boards;
+      if (payRankBoards != null) {
+        var _lvalue2 = payRankBoards;
         foreach (object _token2 in _lvalue2) {
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
           var _obj2 = (protocol.VipPayRankBoardInfo) _token2;
@@ -388,16 +388,16 @@
     }
     private static void Write(protocol.C2SVipPayRequest obj, pb::ProtoWriter writer) {
       if (obj.GetType() != typeof(protocol.C2SVipPayRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayRequest), obj.GetType());
-      var _val0 = obj.pay_id;
+      var payId = obj.pay_id;
       // Zero pay_id or direct_id is omitted, as with the other int fields.
-      if (_val0 != default(int)) {
+      if (payId != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
-        pb::ProtoWriter.WriteInt32(_val0, writer);
+        pb::ProtoWriter.WriteInt32(payId, writer);
       }
-      var _val1 = obj.direct_id;
-      if (_val1 != default(int)) {
+      var directId = obj.direct_id;
+      if (directId != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
-        pb::ProtoWriter.WriteInt32(_val1, writer);
+        pb::ProtoWriter.WriteInt32(directId, writer);
       }
       pb::ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -438,18 +438,18 @@
     private static void Write(protocol.C2SVipPayResponse obj, pb::ProtoWriter writer) {
       if (obj.GetType() != typeof(protocol.C2SVipPayResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipPayResponse), obj.GetType());
       // Field 1 is a nested message and field 2 a varint. Each is skipped when null or zero.
-      var _field0 = obj.profile;
-      if (_field0 != default(protocol.PlayerProfile)) {
+      var profile = obj.profile;
+      if (profile != default(protocol.PlayerProfile)) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
-        var _obj0 = _field0;
+        var _obj0 = profile;
         var _f0_token = pb::ProtoWriter.StartSubItem(_obj0, writer);
         SocketSerializer.Write(_obj0, writer);
         pb::ProtoWriter.EndSubItem(_f0_token, writer);
       }
-      var _val1 = obj.response;
-      if (_val1 != default(int)) {
+      var response = obj.response;
+      if (response != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
-        pb::ProtoWriter.WriteInt32(_val1, writer);
+        pb::ProtoWriter.WriteInt32(response, writer);
       }
       pb::ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -498,12 +498,12 @@
     }
     private static void Write(protocol.C2SVipRandPayConfirmRequest obj, pb::ProtoWriter writer) {
       if (obj.GetType() != typeof(protocol.C2SVipRandPayConfirmRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayConfirmRequest), obj.GetType());
-      var _val0 = obj.order_id;
+      var orderId = obj.order_id;
       // Both null and "" are skipped. The reader then leaves order_id as it was, so an empty id
       // never reaches the wire.
-      if (_val0 != default(string) && _val0 != "") {
+      if (orderId != default(string) && orderId != "") {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
-        pb::ProtoWriter.WriteString(_val0, writer);
+        pb::ProtoWriter.WriteString(orderId, writer);
       }
       pb::ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -538,14 +538,14 @@
     }
     private static void Write(protocol.C2SVipRandPayConfirmResponse obj, pb::ProtoWriter writer) {
       if (obj.GetType() != typeof(protocol.C2SVipRandPayConfirmResponse)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayConfirmResponse), obj.GetType());
-      var _val0 = obj.product_id;
-      if (_val0 != default(int)) {
+      var productId = obj.product_id;
+      if (productId != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
-        pb::ProtoWriter.WriteInt32(_val0, writer);
+        pb::ProtoWriter.WriteInt32(productId, writer);
       }
-      var _field1 = obj.rand_vals;
-      if (_field1 != null) {
-        var _lvalue1 = _field1;
+      var randVals = obj.rand_vals;
+      if (randVals != null) {
+        var _lvalue1 = randVals;
         foreach (object _token1 in _lvalue1) {
           // rand_vals is written unpacked, with one header per value. For example, [3, 7] becomes
           // 0x10 0x03 0x10 0x07, four bytes. The packed form would be 0x12 0x02 0x03 0x07.
@@ -554,10 +554,10 @@
           pb::ProtoWriter.WriteInt32((int) _token1, writer);
         }
       }
-      var _val2 = obj.rand_result;
-      if (_val2 != default(int)) {
+      var randResult = obj.rand_result;
+      if (randResult != default(int)) {
         pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
-        pb::ProtoWriter.WriteInt32(_val2, writer);
+        pb::ProtoWriter.WriteInt32(randResult, writer);
       }
       pb::ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -629,11 +629,11 @@
     }
     private static void Write(protocol.C2SVipRandPayGiveUpRequest obj, pb::ProtoWriter writer) {
       if (obj.GetType() != typeof(protocol.C2SVipRandPayGiveUpRequest)) pbm::TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SVipRandPayGiveUpRequest), obj.GetType());
-      var _val0 = obj.order_id;
+      var orderId = obj.order_id;
       // Same rule as the confirm request: a null or empty order_id is left out.
-      if (_val0 != default(string) && _val0 != "") {
+      if (orderId != default(string) && orderId != "") {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
-        pb::ProtoWriter.WriteString(_val0, writer);
+        pb::ProtoWriter.WriteString(orderId, writer);
       }
       pb::ProtoWriter.AppendExtensionData(obj, writer);
     }

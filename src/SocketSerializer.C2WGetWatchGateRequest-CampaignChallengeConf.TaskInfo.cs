@@ -49,8 +49,8 @@ public sealed partial class SocketSerializer : TypeModel
 		                        instance = new protocol.C2WGetWatchGateRequest();
 		                        ProtoReader.NoteObject(instance, source);
 		                    }
-		                    long x2 = source.ReadInt64();
-		                    instance.room_id = x2;
+		                    long roomId = source.ReadInt64();
+		                    instance.room_id = roomId;
 		                    break;
 		                }
 		            default:
@@ -106,13 +106,13 @@ public sealed partial class SocketSerializer : TypeModel
 		        ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 		        ProtoWriter.WriteString(text, dest);
 		    }
-		    int num2 = obj.gate_port;
-		    if (num2 != 0)
+		    int gatePort = obj.gate_port;
+		    if (gatePort != 0)
 		    {
 		        // The header is (3 << 3) | 0 = 0x18. A port of 8080 follows as the varint bytes
 		        // 0x90 0x3F, three bytes in all.
 		        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(num2, dest);
+		        ProtoWriter.WriteInt32(gatePort, dest);
 		    }
 		    protocol.BattleSeedData battle_seed = obj.battle_seed;
 		    if (battle_seed != null)
@@ -174,8 +174,8 @@ public sealed partial class SocketSerializer : TypeModel
 		                        instance = new protocol.C2WGetWatchGateResponse();
 		                        ProtoReader.NoteObject(instance, source);
 		                    }
-		                    int x2 = source.ReadInt32();
-		                    instance.gate_port = x2;
+		                    int gatePort = source.ReadInt32();
+		                    instance.gate_port = gatePort;
 		                    break;
 		                }
 		            case 4:
@@ -235,11 +235,11 @@ public sealed partial class SocketSerializer : TypeModel
 	        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 	        ProtoWriter.WriteInt64(num, dest);
 	    }
-	    int num2 = obj.score;
-	    if (num2 != 0)
+	    int score = obj.score;
+	    if (score != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num2, dest);
+	        ProtoWriter.WriteInt32(score, dest);
 	    }
 	    ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -272,8 +272,8 @@ public sealed partial class SocketSerializer : TypeModel
 	                        instance = new protocol.C2WReportScoreRequest();
 	                        ProtoReader.NoteObject(instance, source);
 	                    }
-	                    int x2 = source.ReadInt32();
-	                    instance.score = x2;
+	                    int score = source.ReadInt32();
+	                    instance.score = score;
 	                    break;
 	                }
 	            default:
@@ -353,11 +353,11 @@ public sealed partial class SocketSerializer : TypeModel
 	        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 	        ProtoWriter.WriteInt64(num, dest);
 	    }
-	    int num2 = obj.count;
-	    if (num2 != 0)
+	    int count = obj.count;
+	    if (count != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num2, dest);
+	        ProtoWriter.WriteInt32(count, dest);
 	    }
 	    ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -387,8 +387,8 @@ public sealed partial class SocketSerializer : TypeModel
 	                        instance = new protocol.C2WThumbsUpRequest();
 	                        ProtoReader.NoteObject(instance, source);
 	                    }
-	                    int x2 = source.ReadInt32();
-	                    instance.count = x2;
+	                    int count = source.ReadInt32();
+	                    instance.count = count;
 	                    break;
 	                }
 	            default:
@@ -427,11 +427,11 @@ public sealed partial class SocketSerializer : TypeModel
 	        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 	        ProtoWriter.WriteInt64(num, dest);
 	    }
-	    int num2 = obj.count;
-	    if (num2 != 0)
+	    int count = obj.count;
+	    if (count != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num2, dest);
+	        ProtoWriter.WriteInt32(count, dest);
 	    }
 	    ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -462,8 +462,8 @@ public sealed partial class SocketSerializer : TypeModel
 	                        instance = new protocol.C2WThumbsUpResponse();
 	                        ProtoReader.NoteObject(instance, source);
 	                    }
-	                    int x2 = source.ReadInt32();
-	                    instance.count = x2;
+	                    int count = source.ReadInt32();
+	                    instance.count = count;
 	                    break;
 	                }
 	            default:
@@ -510,17 +510,17 @@ public sealed partial class SocketSerializer : TypeModel
 	        ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 	        ProtoWriter.WriteString(text, dest);
 	    }
-	    string text2 = obj.desc;
-	    if (text2 != null && text2 != "")
+	    string desc = obj.desc;
+	    if (desc != null && desc != "")
 	    {
 	        ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-	        ProtoWriter.WriteString(text2, dest);
+	        ProtoWriter.WriteString(desc, dest);
 	    }
-	    string text3 = obj.main_text;
-	    if (text3 != null && text3 != "")
+	    string mainText = obj.main_text;
+	    if (mainText != null && mainText != "")
 	    {
 	        ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-	        ProtoWriter.WriteString(text3, dest);
+	        ProtoWriter.WriteString(mainText, dest);
 	    }
 	    List<protocol.CampaignChallengeConf.LevelInfo> level_infos = obj.level_infos;
 	    SubItemToken token;
@@ -595,10 +595,10 @@ public sealed partial class SocketSerializer : TypeModel
 	                        instance = new protocol.CampaignChallengeConf();
 	                        ProtoReader.NoteObject(instance, source);
 	                    }
-	                    string text2 = source.ReadString();
-	                    if (text2 != null)
+	                    string desc = source.ReadString();
+	                    if (desc != null)
 	                    {
-	                        instance.desc = text2;
+	                        instance.desc = desc;
 	                    }
 	                    break;
 	                }
@@ -609,10 +609,10 @@ public sealed partial class SocketSerializer : TypeModel
 	                        instance = new protocol.CampaignChallengeConf();
 	                        ProtoReader.NoteObject(instance, source);
 	                    }
-	                    string text3 = source.ReadString();
-	                    if (text3 != null)
+	                    string mainText = source.ReadString();
+	                    if (mainText != null)
 	                    {
-	                        instance.main_text = text3;
+	                        instance.main_text = mainText;
 	                    }
 	                    break;
 	                }
@@ -710,11 +710,11 @@ public sealed partial class SocketSerializer : TypeModel
 	        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 	        ProtoWriter.WriteInt32(num, dest);
 	    }
-	    int num2 = obj.exp;
-	    if (num2 != 0)
+	    int exp = obj.exp;
+	    if (exp != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num2, dest);
+	        ProtoWriter.WriteInt32(exp, dest);
 	    }
 	    string text = obj.reward;
 	    if (text != null && text != "")
@@ -760,8 +760,8 @@ public sealed partial class SocketSerializer : TypeModel
 	                        instance = new protocol.CampaignChallengeConf.LevelInfo();
 	                        ProtoReader.NoteObject(instance, source);
 	                    }
-	                    int x2 = source.ReadInt32();
-	                    instance.exp = x2;
+	                    int exp = source.ReadInt32();
+	                    instance.exp = exp;
 	                    break;
 	                }
 	            case 3:
@@ -826,17 +826,17 @@ public sealed partial class SocketSerializer : TypeModel
 	        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 	        ProtoWriter.WriteInt32(num, dest);
 	    }
-	    int num2 = obj.day;
-	    if (num2 != 0)
+	    int day = obj.day;
+	    if (day != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num2, dest);
+	        ProtoWriter.WriteInt32(day, dest);
 	    }
-	    int num3 = obj.sub_tab_id;
-	    if (num3 != 0)
+	    int subTabId = obj.sub_tab_id;
+	    if (subTabId != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num3, dest);
+	        ProtoWriter.WriteInt32(subTabId, dest);
 	    }
 	    string text = obj.task_name;
 	    if (text != null && text != "")
@@ -844,41 +844,41 @@ public sealed partial class SocketSerializer : TypeModel
 	        ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 	        ProtoWriter.WriteString(text, dest);
 	    }
-	    int num4 = obj.task_type;
-	    if (num4 != 0)
+	    int taskType = obj.task_type;
+	    if (taskType != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num4, dest);
+	        ProtoWriter.WriteInt32(taskType, dest);
 	    }
-	    string text2 = obj.task_condition;
-	    if (text2 != null && text2 != "")
+	    string taskCondition = obj.task_condition;
+	    if (taskCondition != null && taskCondition != "")
 	    {
 	        ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-	        ProtoWriter.WriteString(text2, dest);
+	        ProtoWriter.WriteString(taskCondition, dest);
 	    }
-	    string text3 = obj.task_desc;
-	    if (text3 != null && text3 != "")
+	    string taskDesc = obj.task_desc;
+	    if (taskDesc != null && taskDesc != "")
 	    {
 	        ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-	        ProtoWriter.WriteString(text3, dest);
+	        ProtoWriter.WriteString(taskDesc, dest);
 	    }
-	    string text4 = obj.task_reward;
-	    if (text4 != null && text4 != "")
+	    string taskReward = obj.task_reward;
+	    if (taskReward != null && taskReward != "")
 	    {
 	        ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-	        ProtoWriter.WriteString(text4, dest);
+	        ProtoWriter.WriteString(taskReward, dest);
 	    }
-	    int num5 = obj.exp;
-	    if (num5 != 0)
+	    int exp = obj.exp;
+	    if (exp != 0)
 	    {
 	        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-	        ProtoWriter.WriteInt32(num5, dest);
+	        ProtoWriter.WriteInt32(exp, dest);
 	    }
-	    string text5 = obj.task_jump;
-	    if (text5 != null && text5 != "")
+	    string taskJump = obj.task_jump;
+	    if (taskJump != null && taskJump != "")
 	    {
 	        ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-	        ProtoWriter.WriteString(text5, dest);
+	        ProtoWriter.WriteString(taskJump, dest);
 	    }
 	    ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -211,10 +211,10 @@ public sealed partial class SocketSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, output);
             }
         }
-        List<int> list2 = obj.purchased_items;
-        if (list2 != null)
+        List<int> purchasedItems = obj.purchased_items;
+        if (purchasedItems != null)
         {
-            List<int> enumerable2 = list2;
+            List<int> enumerable2 = purchasedItems;
             foreach (int item2 in enumerable2)
             {
                 // Write always emits the unpacked form, with one header per element. For example
@@ -310,9 +310,9 @@ public sealed partial class SocketSerializer : TypeModel
                         obj = new protocol.CampaignChallengeInfo();
                         ProtoReader.NoteObject(obj, input);
                     }
-                    List<int> list2 = obj.purchased_items;
-                    if (list2 == null)
-                        list2 = new List<int>();
+                    List<int> purchasedItems = obj.purchased_items;
+                    if (purchasedItems == null)
+                        purchasedItems = new List<int>();
                     // Repeated ints can arrive in two encodings: one length-delimited packed block
                     // (wire type String), or a run of separate varint fields. Both are accepted,
                     // so a sender using either form is understood.
@@ -322,7 +322,7 @@ public sealed partial class SocketSerializer : TypeModel
                         do
                         {
                             int item = input.ReadInt32();
-                            list2.Add(item);
+                            purchasedItems.Add(item);
                         }
                         while (input.TryReadFieldHeader(fieldNumber2));
                     }
@@ -334,7 +334,7 @@ public sealed partial class SocketSerializer : TypeModel
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, input))
                         {
                             int item = input.ReadInt32();
-                            list2.Add(item);
+                            purchasedItems.Add(item);
                         }
                         ProtoReader.EndSubItem(token2, input);
                     }
@@ -934,12 +934,11 @@ public sealed partial class SocketSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, output);
             ProtoWriter.WriteString(key, output);
         }
-        // In this writer key holds the string fields and key2 holds the int field.
-        int key2 = obj.buddy_id;
-        if (key2 != 0)
+        int buddyId = obj.buddy_id;
+        if (buddyId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, output);
-            ProtoWriter.WriteInt32(key2, output);
+            ProtoWriter.WriteInt32(buddyId, output);
         }
         List<protocol.CampaignLoginConf.LoginInfo> list = obj.login_infos;
         if (list != null)

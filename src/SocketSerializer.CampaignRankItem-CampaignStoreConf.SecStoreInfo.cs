@@ -54,10 +54,10 @@ public sealed partial class SocketSerializer : TypeModel {
                         ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::protocol.PlayerProfile tmp1 = Read(tmp, source);
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        global::protocol.PlayerProfile tmp2 = (global::protocol.PlayerProfile)tmp1;
+                        global::protocol.PlayerProfile profile = (global::protocol.PlayerProfile)tmp1;
                         // Only a non-null result is stored, so this field never clears an existing
                         // profile.
-                        if (tmp2 != null) obj.profile = tmp2;
+                        if (profile != null) obj.profile = profile;
                         continue;
                     }
                 // Field 6 has no case, so it falls to the default branch and is kept as extension
@@ -91,26 +91,26 @@ public sealed partial class SocketSerializer : TypeModel {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know, so it throws instead.
         if (obj.GetType() != typeof(global::protocol.CampaignRankTopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignRankTopInfo), obj.GetType());
-        int num0 = obj.unit_id;
+        int unitId = obj.unit_id;
         // Example: unit_id 300 is written as the header byte 0x08 (field 1 << 3, varint wire type
         // 0) plus the two varint bytes 0xAC 0x02. A negative int32 takes ten varint bytes.
-        if ((num0 != default(int)))
+        if ((unitId != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(unitId, sink);
         }
-        int num1 = obj.rank_type;
-        if ((num1 != default(int)))
+        int rankType = obj.rank_type;
+        if ((rankType != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(rankType, sink);
         }
-        var list2 = obj.rank_items;
-        if (list2 != null)
+        var rankItems = obj.rank_items;
+        if (rankItems != null)
         {
             // Each entry gets its own field 3 header, so the list is not packed. A null list and
             // an empty list both write nothing and read back alike.
-            foreach (var item3 in (List<global::protocol.CampaignRankItem>)list2)
+            foreach (var item3 in (List<global::protocol.CampaignRankItem>)rankItems)
             {
                 // Wire type String marks a length-delimited entry. StartSubItem and EndSubItem
                 // frame the nested message with its byte length, so each Start needs its matching
@@ -121,36 +121,36 @@ public sealed partial class SocketSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token3, sink);
             }
         }
-        int num2 = obj.status;
-        if ((num2 != default(int)))
+        int status = obj.status;
+        if ((status != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(status, sink);
         }
-        int num3 = obj.my_rank;
-        if ((num3 != default(int)))
+        int myRank = obj.my_rank;
+        if ((myRank != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(myRank, sink);
         }
-        string str4 = obj.reward;
+        string reward = obj.reward;
         // Null and empty are both skipped, so after a round trip the two cannot be told apart.
-        if (str4 != null && str4 != "")
+        if (reward != null && reward != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str4, sink);
+            ProtoBuf.ProtoWriter.WriteString(reward, sink);
         }
-        bool flag5 = obj.rewarded;
-        if (flag5)
+        bool rewarded = obj.rewarded;
+        if (rewarded)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag5, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(rewarded, sink);
         }
-        bool flag6 = obj.done;
-        if (flag6)
+        bool done = obj.done;
+        if (done)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag6, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(done, sink);
         }
         // Unknown fields kept from an earlier read are written last, after all known fields.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, sink);
@@ -249,28 +249,28 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(global::protocol.CampaignStoreConf obj, ProtoBuf.ProtoWriter sink) {
         // Only the exact type is accepted, as with the other writers.
         if (obj.GetType() != typeof(global::protocol.CampaignStoreConf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf), obj.GetType());
-        int num0 = obj.store_id;
-        if ((num0 != default(int)))
+        int storeId = obj.store_id;
+        if ((storeId != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(storeId, sink);
         }
-        string str1 = obj.store_name;
-        if (str1 != null && str1 != "")
+        string storeName = obj.store_name;
+        if (storeName != null && storeName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str1, sink);
+            ProtoBuf.ProtoWriter.WriteString(storeName, sink);
         }
-        int num2 = obj.system_id;
-        if ((num2 != default(int)))
+        int systemId = obj.system_id;
+        if ((systemId != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(systemId, sink);
         }
-        var list3 = obj.sec_store_infos;
-        if (list3 != null)
+        var secStoreInfos = obj.sec_store_infos;
+        if (secStoreInfos != null)
         {
-            foreach (var item4 in (List<global::protocol.CampaignStoreConf.SecStoreInfo>)list3)
+            foreach (var item4 in (List<global::protocol.CampaignStoreConf.SecStoreInfo>)secStoreInfos)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, sink);
                 ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(item4, sink);
@@ -345,97 +345,97 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(global::protocol.CampaignStoreConf.ItemInfo obj, ProtoBuf.ProtoWriter sink) {
         // Only the exact type is accepted, as with the other writers.
         if (obj.GetType() != typeof(global::protocol.CampaignStoreConf.ItemInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.ItemInfo), obj.GetType());
-        int num0 = obj.item_id;
+        int itemId = obj.item_id;
         // Default values are never written, so a reader cannot tell a zero limit, price or level
         // from one that was not sent.
-        if ((num0 != default(int)))
+        if ((itemId != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(itemId, sink);
         }
-        string str1 = obj.grid_id;
-        if (str1 != null && str1 != "")
+        string gridId = obj.grid_id;
+        if (gridId != null && gridId != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str1, sink);
+            ProtoBuf.ProtoWriter.WriteString(gridId, sink);
         }
-        string str2 = obj.desc;
-        if (str2 != null && str2 != "")
+        string desc = obj.desc;
+        if (desc != null && desc != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str2, sink);
+            ProtoBuf.ProtoWriter.WriteString(desc, sink);
         }
-        int num3 = obj.item_count;
-        if ((num3 != default(int)))
+        int itemCount = obj.item_count;
+        if ((itemCount != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(itemCount, sink);
         }
-        int num4 = obj.min_level;
-        if ((num4 != default(int)))
+        int minLevel = obj.min_level;
+        if ((minLevel != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(minLevel, sink);
         }
-        int num5 = obj.max_level;
-        if ((num5 != default(int)))
+        int maxLevel = obj.max_level;
+        if ((maxLevel != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num5, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(maxLevel, sink);
         }
-        int num6 = obj.min_rouse;
-        if ((num6 != default(int)))
+        int minRouse = obj.min_rouse;
+        if ((minRouse != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num6, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(minRouse, sink);
         }
-        int num7 = obj.max_rouse;
-        if ((num7 != default(int)))
+        int maxRouse = obj.max_rouse;
+        if ((maxRouse != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num7, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(maxRouse, sink);
         }
-        int num8 = obj.prop;
-        if ((num8 != default(int)))
+        int prop = obj.prop;
+        if ((prop != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num8, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(prop, sink);
         }
-        int num9 = obj.max_buy_count;
-        if ((num9 != default(int)))
+        int maxBuyCount = obj.max_buy_count;
+        if ((maxBuyCount != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num9, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(maxBuyCount, sink);
         }
-        int num10 = obj.buy_type;
-        if ((num10 != default(int)))
+        int buyType = obj.buy_type;
+        if ((buyType != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num10, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(buyType, sink);
         }
-        int num11 = obj.origin_price;
-        if ((num11 != default(int)))
+        int originPrice = obj.origin_price;
+        if ((originPrice != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num11, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(originPrice, sink);
         }
-        int num12 = obj.buy_price;
-        if ((num12 != default(int)))
+        int buyPrice = obj.buy_price;
+        if ((buyPrice != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num12, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(buyPrice, sink);
         }
-        int num13 = obj.discount;
-        if ((num13 != default(int)))
+        int discount = obj.discount;
+        if ((discount != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num13, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(discount, sink);
         }
-        string str14 = obj.buy_limit;
-        if (str14 != null && str14 != "")
+        string buyLimit = obj.buy_limit;
+        if (buyLimit != null && buyLimit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str14, sink);
+            ProtoBuf.ProtoWriter.WriteString(buyLimit, sink);
         }
         // Unknown fields kept from an earlier read are written after field 15.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, sink);
@@ -572,90 +572,90 @@ public sealed partial class SocketSerializer : TypeModel {
     private static void Write(global::protocol.CampaignStoreConf.SecStoreInfo obj, ProtoBuf.ProtoWriter sink) {
         // Only the exact type is accepted, as with the other writers.
         if (obj.GetType() != typeof(global::protocol.CampaignStoreConf.SecStoreInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.CampaignStoreConf.SecStoreInfo), obj.GetType());
-        int num0 = obj.sec_store_id;
-        if ((num0 != default(int)))
+        int secStoreId = obj.sec_store_id;
+        if ((secStoreId != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(secStoreId, sink);
         }
-        string str1 = obj.sec_store_name;
-        if (str1 != null && str1 != "")
+        string secStoreName = obj.sec_store_name;
+        if (secStoreName != null && secStoreName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str1, sink);
+            ProtoBuf.ProtoWriter.WriteString(secStoreName, sink);
         }
-        int num2 = obj.mount;
-        if ((num2 != default(int)))
+        int mount = obj.mount;
+        if ((mount != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(mount, sink);
         }
-        int num3 = obj.sort_id;
-        if ((num3 != default(int)))
+        int sortId = obj.sort_id;
+        if ((sortId != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(sortId, sink);
         }
-        int num4 = obj.is_show;
-        if ((num4 != default(int)))
+        int isShow = obj.is_show;
+        if ((isShow != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(isShow, sink);
         }
-        int num5 = obj.system_id;
-        if ((num5 != default(int)))
+        int systemId = obj.system_id;
+        if ((systemId != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num5, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(systemId, sink);
         }
-        string str6 = obj.refresh_time;
-        if (str6 != null && str6 != "")
+        string refreshTime = obj.refresh_time;
+        if (refreshTime != null && refreshTime != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str6, sink);
+            ProtoBuf.ProtoWriter.WriteString(refreshTime, sink);
         }
-        string str7 = obj.vip_refresh_time;
-        if (str7 != null && str7 != "")
+        string vipRefreshTime = obj.vip_refresh_time;
+        if (vipRefreshTime != null && vipRefreshTime != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str7, sink);
+            ProtoBuf.ProtoWriter.WriteString(vipRefreshTime, sink);
         }
-        string str8 = obj.money;
-        if (str8 != null && str8 != "")
+        string money = obj.money;
+        if (money != null && money != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str8, sink);
+            ProtoBuf.ProtoWriter.WriteString(money, sink);
         }
-        string str9 = obj.refresh_cost;
-        if (str9 != null && str9 != "")
+        string refreshCost = obj.refresh_cost;
+        if (refreshCost != null && refreshCost != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, sink);
-            ProtoBuf.ProtoWriter.WriteString(str9, sink);
+            ProtoBuf.ProtoWriter.WriteString(refreshCost, sink);
         }
-        int num10 = obj.refresh_max;
-        if ((num10 != default(int)))
+        int refreshMax = obj.refresh_max;
+        if ((refreshMax != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num10, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(refreshMax, sink);
         }
-        int num11 = obj.is_show_btn;
-        if ((num11 != default(int)))
+        int isShowBtn = obj.is_show_btn;
+        if ((isShowBtn != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num11, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(isShowBtn, sink);
         }
-        int num12 = obj.is_show_refresh_time;
-        if ((num12 != default(int)))
+        int isShowRefreshTime = obj.is_show_refresh_time;
+        if ((isShowRefreshTime != default(int)))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(num12, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(isShowRefreshTime, sink);
         }
-        var list13 = obj.item_infos;
-        if (list13 != null)
+        var itemInfos = obj.item_infos;
+        if (itemInfos != null)
         {
             // Offers are written in list order, and a reader that appends will see them in the
             // same order.
-            foreach (var item14 in (List<global::protocol.CampaignStoreConf.ItemInfo>)list13)
+            foreach (var item14 in (List<global::protocol.CampaignStoreConf.ItemInfo>)itemInfos)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, sink);
                 ProtoBuf.SubItemToken token14 = ProtoBuf.ProtoWriter.StartSubItem(item14, sink);

@@ -267,17 +267,17 @@ public sealed partial class SocketSerializer : TypeModel {
 			// takes one.
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
-		int tmp2 = obj.item_id;
-		if (tmp2 != 0)
+		int itemId = obj.item_id;
+		if (itemId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp2, dest);
+			ProtoWriter.WriteInt32(itemId, dest);
 		}
-		int tmp3 = obj.item_count;
-		if (tmp3 != 0)
+		int itemCount = obj.item_count;
+		if (itemCount != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp3, dest);
+			ProtoWriter.WriteInt32(itemCount, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -350,11 +350,11 @@ public sealed partial class SocketSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
-		int tmp2 = obj.draw_big_count;
-		if (tmp2 != 0)
+		int drawBigCount = obj.draw_big_count;
+		if (drawBigCount != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp2, dest);
+			ProtoWriter.WriteInt32(drawBigCount, dest);
 		}
 		{
 			var list = obj.awarded_count;
@@ -458,17 +458,17 @@ public sealed partial class SocketSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
-		int tmp2 = obj.cur_star;
-		if (tmp2 != 0)
+		int curStar = obj.cur_star;
+		if (curStar != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp2, dest);
+			ProtoWriter.WriteInt32(curStar, dest);
 		}
-		int tmp3 = obj.status;
-		if (tmp3 != 0)
+		int status = obj.status;
+		if (status != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp3, dest);
+			ProtoWriter.WriteInt32(status, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -553,18 +553,18 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		// end_time is written as a 64-bit varint with no conversion. Zero is omitted like the int
 		// fields.
-		long tmp2 = obj.end_time;
-		if (tmp2 != 0L)
+		long endTime = obj.end_time;
+		if (endTime != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp2, dest);
+			ProtoWriter.WriteInt64(endTime, dest);
 		}
-		string tmp3 = obj.top_info;
+		string topInfo = obj.top_info;
 		// Null and "" are both omitted, so the wire does not distinguish them and a reader leaves
 		// top_info at its default.
-		if(tmp3 != null && tmp3 != "") {
+		if(topInfo != null && topInfo != "") {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-			ProtoWriter.WriteString(tmp3, dest);
+			ProtoWriter.WriteString(topInfo, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -660,31 +660,31 @@ public sealed partial class SocketSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
-		int tmp2 = obj.type;
-		if (tmp2 != 0)
+		int type = obj.type;
+		if (type != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp2, dest);
+			ProtoWriter.WriteInt32(type, dest);
 		}
-		string tmp3 = obj.condition;
-		if(tmp3 != null && tmp3 != "") {
+		string condition = obj.condition;
+		if(condition != null && condition != "") {
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			ProtoWriter.WriteString(tmp3, dest);
+			ProtoWriter.WriteString(condition, dest);
 		}
-		string tmp4 = obj.title;
-		if(tmp4 != null && tmp4 != "") {
+		string title = obj.title;
+		if(title != null && title != "") {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-			ProtoWriter.WriteString(tmp4, dest);
+			ProtoWriter.WriteString(title, dest);
 		}
-		string tmp5 = obj.desc;
-		if(tmp5 != null && tmp5 != "") {
+		string desc = obj.desc;
+		if(desc != null && desc != "") {
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-			ProtoWriter.WriteString(tmp5, dest);
+			ProtoWriter.WriteString(desc, dest);
 		}
-		string tmp6 = obj.reward;
-		if(tmp6 != null && tmp6 != "") {
+		string reward = obj.reward;
+		if(reward != null && reward != "") {
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-			ProtoWriter.WriteString(tmp6, dest);
+			ProtoWriter.WriteString(reward, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -790,17 +790,17 @@ public sealed partial class SocketSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
 		}
-		int tmp2 = obj.a_left_num;
-		if (tmp2 != 0)
+		int aLeftNum = obj.a_left_num;
+		if (aLeftNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp2, dest);
+			ProtoWriter.WriteInt32(aLeftNum, dest);
 		}
-		int tmp3 = obj.s_left_num;
-		if (tmp3 != 0)
+		int sLeftNum = obj.s_left_num;
+		if (sLeftNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp3, dest);
+			ProtoWriter.WriteInt32(sLeftNum, dest);
 		}
 		{
 			var list = obj.wish_list;
@@ -814,11 +814,11 @@ public sealed partial class SocketSerializer : TypeModel {
 				}
 			}
 		}
-		int tmp4 = obj.activity_id;
-		if (tmp4 != 0)
+		int activityId = obj.activity_id;
+		if (activityId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp4, dest);
+			ProtoWriter.WriteInt32(activityId, dest);
 		}
 		{
 			var list = obj.tasks;
@@ -834,12 +834,12 @@ public sealed partial class SocketSerializer : TypeModel {
 				}
 			}
 		}
-		bool tmp5 = obj.ended;
+		bool ended = obj.ended;
 		// ended is written only when true. False is the default and is absent on the wire.
-		if (tmp5)
+		if (ended)
 		{
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmp5, dest);
+			ProtoWriter.WriteBoolean(ended, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -29,10 +29,10 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
-				List<protocol.CollectionBuddy> val2 = instance.buddies;
-				if (val2 == null)
+				List<protocol.CollectionBuddy> buddies = instance.buddies;
+				if (buddies == null)
 				{
-					val2 = new List<protocol.CollectionBuddy>();
+					buddies = new List<protocol.CollectionBuddy>();
 				}
 				// The field number is saved so the loop below consumes consecutive entries of the
 				// same repeated field in one pass. Entries separated by other fields enter this
@@ -40,7 +40,7 @@ public sealed partial class SocketSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<protocol.CollectionBuddy> val3 = val2;
+					List<protocol.CollectionBuddy> val3 = buddies;
 					// Each element is length-prefixed. StartSubItem limits reading to that length,
 					// and EndSubItem must run after the nested Read and before the next header is
 					// read. Otherwise the outer loop would resume inside the element.
@@ -71,15 +71,15 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val5, source);
 					instance = val5;
 				}
-				List<protocol.CollectionFragment> val6 = instance.fragments;
-				if (val6 == null)
+				List<protocol.CollectionFragment> fragments = instance.fragments;
+				if (fragments == null)
 				{
-					val6 = new List<protocol.CollectionFragment>();
+					fragments = new List<protocol.CollectionFragment>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
 				{
-					List<protocol.CollectionFragment> val7 = val6;
+					List<protocol.CollectionFragment> val7 = fragments;
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
 					protocol.CollectionFragment item2 = Read((protocol.CollectionFragment)null, source);
 					ProtoReader.EndSubItem(token2, source);
@@ -218,11 +218,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		long num2 = instance.time;
-		if (num2 != 0L)
+		long time = instance.time;
+		if (time != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num2, dest);
+			ProtoWriter.WriteInt64(time, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -244,8 +244,8 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
-				int num2 = source.ReadInt32();
-				instance.id = num2;
+				int id = source.ReadInt32();
+				instance.id = id;
 			}
 			else if (num == 2)
 			{
@@ -255,8 +255,8 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
-				long num2 = source.ReadInt64();
-				instance.time = num2;
+				long time = source.ReadInt64();
+				instance.time = time;
 			}
 			else
 			{
@@ -312,17 +312,17 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.point;
-		if (num2 != 0)
+		int point = instance.point;
+		if (point != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(point, dest);
 		}
-		int num3 = instance.reward_level;
-		if (num3 != 0)
+		int rewardLevel = instance.reward_level;
+		if (rewardLevel != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(rewardLevel, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -344,15 +344,15 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
-				List<protocol.CollectionRelic> val2 = instance.relics;
-				if (val2 == null)
+				List<protocol.CollectionRelic> relics = instance.relics;
+				if (relics == null)
 				{
-					val2 = new List<protocol.CollectionRelic>();
+					relics = new List<protocol.CollectionRelic>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<protocol.CollectionRelic> val3 = val2;
+					List<protocol.CollectionRelic> val3 = relics;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					protocol.CollectionRelic item = Read((protocol.CollectionRelic)null, source);
 					ProtoReader.EndSubItem(token, source);
@@ -425,11 +425,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = target.activation;
-		if (num2 != 0)
+		int activation = target.activation;
+		if (activation != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(activation, dest);
 		}
 		ProtoWriter.AppendExtensionData(target, dest);
 	}
@@ -523,15 +523,15 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
-				List<protocol.CollectionTies> val2 = instance.ties;
-				if (val2 == null)
+				List<protocol.CollectionTies> ties = instance.ties;
+				if (ties == null)
 				{
-					val2 = new List<protocol.CollectionTies>();
+					ties = new List<protocol.CollectionTies>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<protocol.CollectionTies> val3 = val2;
+					List<protocol.CollectionTies> val3 = ties;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					protocol.CollectionTies item = Read((protocol.CollectionTies)null, source);
 					ProtoReader.EndSubItem(token, source);
@@ -575,11 +575,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.change_hero_times;
-		if (num2 != 0)
+		int changeHeroTimes = instance.change_hero_times;
+		if (changeHeroTimes != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(changeHeroTimes, dest);
 		}
 		List<protocol.ComboSkillInfoLog> combo_skill_info = instance.combo_skill_info;
 		if (combo_skill_info != null)
@@ -596,17 +596,17 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 		}
 		// player_id uses WriteInt64, so values above the int32 range keep all 64 bits.
-		long num3 = instance.player_id;
-		if (num3 != 0L)
+		long playerId = instance.player_id;
+		if (playerId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num3, dest);
+			ProtoWriter.WriteInt64(playerId, dest);
 		}
-		int num4 = instance.avg_combo;
-		if (num4 != 0)
+		int avgCombo = instance.avg_combo;
+		if (avgCombo != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(avgCombo, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -648,15 +648,15 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val3, source);
 					instance = val3;
 				}
-				List<protocol.ComboSkillInfoLog> val4 = instance.combo_skill_info;
-				if (val4 == null)
+				List<protocol.ComboSkillInfoLog> comboSkillInfo = instance.combo_skill_info;
+				if (comboSkillInfo == null)
 				{
-					val4 = new List<protocol.ComboSkillInfoLog>();
+					comboSkillInfo = new List<protocol.ComboSkillInfoLog>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<protocol.ComboSkillInfoLog> val5 = val4;
+					List<protocol.ComboSkillInfoLog> val5 = comboSkillInfo;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					protocol.ComboSkillInfoLog item = Read((protocol.ComboSkillInfoLog)null, source);
 					ProtoReader.EndSubItem(token, source);
@@ -720,17 +720,17 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.skill_id;
-		if (num2 != 0)
+		int skillId = instance.skill_id;
+		if (skillId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(skillId, dest);
 		}
-		int num3 = instance.times;
-		if (num3 != 0)
+		int times = instance.times;
+		if (times != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(times, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -809,11 +809,11 @@ public sealed partial class SocketSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.type;
-		if (num2 != 0)
+		int type = instance.type;
+		if (type != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(type, dest);
 		}
 		string text = instance.name;
 		// Both null and empty strings are skipped, so the reader sees either one as an absent
@@ -826,23 +826,23 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		// start_time and end_time use 64-bit varints, and a zero value is treated as unset and not
 		// written.
-		long num3 = instance.start_time;
-		if (num3 != 0L)
+		long startTime = instance.start_time;
+		if (startTime != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num3, dest);
+			ProtoWriter.WriteInt64(startTime, dest);
 		}
-		long num4 = instance.end_time;
-		if (num4 != 0L)
+		long endTime = instance.end_time;
+		if (endTime != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num4, dest);
+			ProtoWriter.WriteInt64(endTime, dest);
 		}
-		string text2 = instance.tips_info;
-		if (text2 != null && text2 != "")
+		string tipsInfo = instance.tips_info;
+		if (tipsInfo != null && tipsInfo != "")
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(tipsInfo, dest);
 		}
 		List<protocol.CompaignScheduleInfo.UnitInfo> unit_list = instance.unit_list;
 		if (unit_list != null)
@@ -948,17 +948,17 @@ public sealed partial class SocketSerializer : TypeModel
 					ProtoReader.NoteObject(val7, source);
 					instance = val7;
 				}
-				List<protocol.CompaignScheduleInfo.UnitInfo> val8 = instance.unit_list;
-				if (val8 == null)
+				List<protocol.CompaignScheduleInfo.UnitInfo> unitList = instance.unit_list;
+				if (unitList == null)
 				{
-					val8 = new List<protocol.CompaignScheduleInfo.UnitInfo>();
+					unitList = new List<protocol.CompaignScheduleInfo.UnitInfo>();
 				}
 				// Consecutive field 7 entries are read in this loop, one length-limited sub-item
 				// per unit.
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<protocol.CompaignScheduleInfo.UnitInfo> val9 = val8;
+					List<protocol.CompaignScheduleInfo.UnitInfo> val9 = unitList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					protocol.CompaignScheduleInfo.UnitInfo item = Read((protocol.CompaignScheduleInfo.UnitInfo)null, source);
 					ProtoReader.EndSubItem(token, source);

@@ -127,8 +127,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 												global::ProtoBuf.ProtoReader.NoteObject(unitInfo2, reader);
 												instance = unitInfo2;
 											}
-											int num2 = reader.ReadInt32();
-											instance.red_point_param = num2;
+											int redPointParam = reader.ReadInt32();
+											instance.red_point_param = redPointParam;
 										}
 									}
 									else
@@ -139,8 +139,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 											global::ProtoBuf.ProtoReader.NoteObject(unitInfo3, reader);
 											instance = unitInfo3;
 										}
-										int num2 = reader.ReadInt32();
-										instance.red_point_type = num2;
+										int redPointType = reader.ReadInt32();
+										instance.red_point_type = redPointType;
 									}
 								}
 								else
@@ -168,8 +168,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 									global::ProtoBuf.ProtoReader.NoteObject(unitInfo5, reader);
 									instance = unitInfo5;
 								}
-								long num3 = reader.ReadInt64();
-								instance.end_time = num3;
+								long endTime = reader.ReadInt64();
+								instance.end_time = endTime;
 							}
 						}
 						else
@@ -180,8 +180,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 								global::ProtoBuf.ProtoReader.NoteObject(unitInfo6, reader);
 								instance = unitInfo6;
 							}
-							long num3 = reader.ReadInt64();
-							instance.start_time = num3;
+							long startTime = reader.ReadInt64();
+							instance.start_time = startTime;
 						}
 					}
 					else
@@ -207,8 +207,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(unitInfo8, reader);
 						instance = unitInfo8;
 					}
-					int num2 = reader.ReadInt32();
-					instance.type = num2;
+					int type = reader.ReadInt32();
+					instance.type = type;
 				}
 			}
 			else
@@ -219,8 +219,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(unitInfo9, reader);
 					instance = unitInfo9;
 				}
-				int num2 = reader.ReadInt32();
-				instance.id = num2;
+				int id = reader.ReadInt32();
+				instance.id = id;
 			}
 		}
 		// An empty message still yields a new, registered instance, so callers never get null back
@@ -304,11 +304,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		long num2 = instance.last_enter_time;
-		if (num2 != 0L)
+		long lastEnterTime = instance.last_enter_time;
+		if (lastEnterTime != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(lastEnterTime, writer);
 		}
 		// Each element gets its own header with field number 3, not one packed block. A null list
 		// and an empty list both write nothing.
@@ -387,8 +387,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 										global::ProtoBuf.ProtoReader.NoteObject(contestInfo2, reader);
 										instance = contestInfo2;
 									}
-									int num2 = reader.ReadInt32();
-									instance.max_buy_times = num2;
+									int maxBuyTimes = reader.ReadInt32();
+									instance.max_buy_times = maxBuyTimes;
 								}
 							}
 							else
@@ -399,8 +399,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 									global::ProtoBuf.ProtoReader.NoteObject(contestInfo3, reader);
 									instance = contestInfo3;
 								}
-								int num2 = reader.ReadInt32();
-								instance.max_battle_times = num2;
+								int maxBattleTimes = reader.ReadInt32();
+								instance.max_battle_times = maxBattleTimes;
 							}
 						}
 						else
@@ -411,8 +411,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 								global::ProtoBuf.ProtoReader.NoteObject(contestInfo4, reader);
 								instance = contestInfo4;
 							}
-							int num2 = reader.ReadInt32();
-							instance.buy_times = num2;
+							int buyTimes = reader.ReadInt32();
+							instance.buy_times = buyTimes;
 						}
 					}
 					else
@@ -455,8 +455,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(contestInfo6, reader);
 						instance = contestInfo6;
 					}
-					long num3 = reader.ReadInt64();
-					instance.last_enter_time = num3;
+					long lastEnterTime = reader.ReadInt64();
+					instance.last_enter_time = lastEnterTime;
 				}
 			}
 			else
@@ -467,8 +467,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(contestInfo7, reader);
 					instance = contestInfo7;
 				}
-				int num2 = reader.ReadInt32();
-				instance.battle_times = num2;
+				int battleTimes = reader.ReadInt32();
+				instance.battle_times = battleTimes;
 			}
 		}
 		if (instance == null)
@@ -552,8 +552,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(contestItem3, reader);
 						instance = contestItem3;
 					}
-					int num2 = reader.ReadInt32();
-					instance.max_groups = num2;
+					int maxGroups = reader.ReadInt32();
+					instance.max_groups = maxGroups;
 				}
 			}
 			else
@@ -564,8 +564,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(contestItem4, reader);
 					instance = contestItem4;
 				}
-				int num2 = reader.ReadInt32();
-				instance.copy_id = num2;
+				int copyId = reader.ReadInt32();
+				instance.copy_id = copyId;
 			}
 		}
 		if (instance == null)
@@ -595,11 +595,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 			}
 		}
-		string text2 = instance.time;
-		if (text2 != null && text2 != "")
+		string time = instance.time;
+		if (time != null && time != "")
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(time, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -730,8 +730,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					// The hint must come before ReadInt64 so the value is un-zigzagged. Without
 					// it, a sent -1 would read back as 1.
 					reader.Hint(WireType.SignedVariant);
-					long num2 = reader.ReadInt64();
-					instance.control_user = num2;
+					long controlUser = reader.ReadInt64();
+					instance.control_user = controlUser;
 				}
 			}
 			else
@@ -745,8 +745,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 				// Must match the SignedVariant used for field 1 in Write. If the two disagree,
 				// every value decodes to a different number.
 				reader.Hint(WireType.SignedVariant);
-				long num2 = reader.ReadInt64();
-				instance.offline_user = num2;
+				long offlineUser = reader.ReadInt64();
+				instance.offline_user = offlineUser;
 			}
 		}
 		if (instance == null)
@@ -851,8 +851,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(convertItem3, reader);
 						instance = convertItem3;
 					}
-					int num2 = reader.ReadInt32();
-					instance.count = num2;
+					int count = reader.ReadInt32();
+					instance.count = count;
 				}
 			}
 			else
@@ -863,8 +863,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(convertItem4, reader);
 					instance = convertItem4;
 				}
-				int num2 = reader.ReadInt32();
-				instance.item_id = num2;
+				int itemId = reader.ReadInt32();
+				instance.item_id = itemId;
 			}
 		}
 		if (instance == null)
@@ -890,11 +890,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		// The count is zigzag-encoded while template_id is a plain varint. The reader must hint
 		// SignedVariant for field 2 only.
-		long num2 = instance.count;
-		if (num2 != 0L)
+		long count = instance.count;
+		if (count != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(count, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -931,8 +931,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					// Pairs with the SignedVariant header used for count in Write. Field 1 is read
 					// without a hint, as a plain varint.
 					reader.Hint(WireType.SignedVariant);
-					long num3 = reader.ReadInt64();
-					instance.count = num3;
+					long count = reader.ReadInt64();
+					instance.count = count;
 				}
 			}
 			else
@@ -943,8 +943,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(copyDropItem3, reader);
 					instance = copyDropItem3;
 				}
-				int num2 = reader.ReadInt32();
-				instance.template_id = num2;
+				int templateId = reader.ReadInt32();
+				instance.template_id = templateId;
 			}
 		}
 		if (instance == null)
@@ -1000,10 +1000,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoWriter.EndSubItem(value, writer);
 			}
 		}
-		List<global::protocol.ComboInfoLog> list3 = instance.combo_info;
-		if (list3 != null)
+		List<global::protocol.ComboInfoLog> comboInfo = instance.combo_info;
+		if (comboInfo != null)
 		{
-			List<global::protocol.ComboInfoLog> list4 = list3;
+			List<global::protocol.ComboInfoLog> list4 = comboInfo;
 			foreach (global::protocol.ComboInfoLog comboInfoLog in list4)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
@@ -1024,10 +1024,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		// Both the hero death entries and the player entries use one header per element, in list
 		// order, after the single PVP block.
-		List<global::protocol.HeroDeadInfoLog> list5 = instance.hero_dead_info;
-		if (list5 != null)
+		List<global::protocol.HeroDeadInfoLog> heroDeadInfo = instance.hero_dead_info;
+		if (heroDeadInfo != null)
 		{
-			List<global::protocol.HeroDeadInfoLog> list6 = list5;
+			List<global::protocol.HeroDeadInfoLog> list6 = heroDeadInfo;
 			foreach (global::protocol.HeroDeadInfoLog heroDeadInfoLog in list6)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
@@ -1036,10 +1036,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoWriter.EndSubItem(value, writer);
 			}
 		}
-		List<global::protocol.CopyPlayerInfoLog> list7 = instance.player_list;
-		if (list7 != null)
+		List<global::protocol.CopyPlayerInfoLog> playerList = instance.player_list;
+		if (playerList != null)
 		{
-			List<global::protocol.CopyPlayerInfoLog> list8 = list7;
+			List<global::protocol.CopyPlayerInfoLog> list8 = playerList;
 			foreach (global::protocol.CopyPlayerInfoLog copyPlayerInfoLog in list8)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);

@@ -216,12 +216,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(day_id, dest);
         }
-        List<protocol.FiveTrialItem> list8 = instance.trial_list;
-        if (list8 != null)
+        List<protocol.FiveTrialItem> trialList = instance.trial_list;
+        if (trialList != null)
         {
-            var arr8 = list8;
-            var len8 = arr8.Count;
-            for (int i8 = 0; i8 < len8; i8++)
+            var arr8 = trialList;
+            var count = arr8.Count;
+            for (int i8 = 0; i8 < count; i8++)
             {
                 var val8 = arr8[i8];
                 {
@@ -284,10 +284,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             instance = new protocol.FiveTrialInfo();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        List<protocol.FiveTrialItem> list7 = instance.trial_list;
-                        if (list7 == null)
+                        List<protocol.FiveTrialItem> trialList = instance.trial_list;
+                        if (trialList == null)
                         {
-                            list7 = new List<protocol.FiveTrialItem>();
+                            trialList = new List<protocol.FiveTrialItem>();
                         }
                         // The field number is kept so the loop below can take a whole run of list
                         // items in one pass. If another field interrupts the run, later items come
@@ -304,7 +304,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                             // with no fields on the wire still yields a non-null object.
                             tmp8 = Read((protocol.FiveTrialItem)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(tok3, source);
-                            list7.Add(tmp8);
+                            trialList.Add(tmp8);
                         } while (source.TryReadFieldHeader(fieldNum8));
 
                     }
@@ -592,13 +592,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(end_frame_num, dest);
         }
-        byte[] val8 = instance.frame_data;
+        byte[] frameData = instance.frame_data;
         // Only null is skipped here. An empty array is still written as a zero-length field,
         // unlike the numeric fields, which skip zero.
-        if (val8 != null)
+        if (frameData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(val8, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(frameData, dest);
         }
         bool frame_data_compress = instance.frame_data_compress;
         // Only true is written, and false is sent as absence. A reader that never sees field 4
@@ -651,8 +651,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                         // AppendBytes adds to whatever frame_data already holds. A second field 3
                         // in the stream, or an instance passed in with data already set, ends up
                         // with the bytes joined rather than replaced.
-                        byte[] tmp9 = ProtoBuf.ProtoReader.AppendBytes(instance.frame_data, source);
-                        if (tmp9 != null) instance.frame_data = tmp9;
+                        byte[] frameData = ProtoBuf.ProtoReader.AppendBytes(instance.frame_data, source);
+                        if (frameData != null) instance.frame_data = frameData;
                     }
                     break;
                 case 4:
@@ -700,11 +700,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(frame_num, dest);
         }
         // An empty array is written as a zero-length field. Only null leaves field 2 out.
-        byte[] val7 = instance.frame_data;
-        if (val7 != null)
+        byte[] frameData = instance.frame_data;
+        if (frameData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(val7, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(frameData, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -735,8 +735,8 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                         }
                         // As in FrameInfo, the bytes are appended to any existing frame_data, so
                         // repeated field 2 entries are joined end to end.
-                        byte[] tmp7 = ProtoBuf.ProtoReader.AppendBytes(instance.frame_data, source);
-                        if (tmp7 != null) instance.frame_data = tmp7;
+                        byte[] frameData = ProtoBuf.ProtoReader.AppendBytes(instance.frame_data, source);
+                        if (frameData != null) instance.frame_data = frameData;
                     }
                     break;
                 default:
