@@ -236,11 +236,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     // StartSubItem limits the nested Read to the length prefix. EndSubItem then
                     // checks that the nested reader stopped exactly at that boundary.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PKInfo tmp45 = Read(pkinfo, source);
+                    protocol.PKInfo readPkinfo = Read(pkinfo, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The existing pkinfo is only replaced when the nested Read returns an
                     // instance.
-                    if (tmp45 != null) obj.pkinfo = tmp45;
+                    if (readPkinfo != null) obj.pkinfo = readPkinfo;
                     break;
                 }
                 case 2: {
@@ -446,9 +446,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) { obj = new protocol.C2SPlayerBattleAddrResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     protocol.BattleAddr response = obj.response;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.BattleAddr tmp66 = Read(response, source);
+                    protocol.BattleAddr readResponse = Read(response, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (tmp66 != null) obj.response = tmp66;
+                    if (readResponse != null) obj.response = readResponse;
                     break;
                 }
                 default: {
@@ -547,9 +547,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) { obj = new protocol.C2SPlayerChangeNameResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     protocol.PlayerProfile profile = obj.profile;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PlayerProfile tmp89 = Read(profile, source);
+                    protocol.PlayerProfile readProfile = Read(profile, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (tmp89 != null) obj.profile = tmp89;
+                    if (readProfile != null) obj.profile = readProfile;
                     break;
                 }
                 case 2: {

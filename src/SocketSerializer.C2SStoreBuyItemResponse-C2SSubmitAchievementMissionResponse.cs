@@ -34,9 +34,9 @@ public sealed partial class SocketSerializer : TypeModel
                         // StartSubItem and EndSubItem must be paired around the nested Read. The
                         // token limits reading to this field's length prefix, and EndSubItem
                         // checks that exactly that many bytes were used.
-                        var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var val = Read(storeInfo, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         // A null result leaves the current value in place rather than clearing it.
                         if (val != null)
@@ -62,12 +62,12 @@ public sealed partial class SocketSerializer : TypeModel
                         var num2 = source.FieldNumber;
                         do
                         {
-                            var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes the nested Read build a fresh element, so each
                             // list entry is its own object.
-                            var tmp2 = Read((protocol.PrizeShowItem)null, source);
-                            prizeShowItem.Add(tmp2);    
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+                            var item = Read((protocol.PrizeShowItem)null, source);
+                            prizeShowItem.Add(item);    
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         } while (source.TryReadFieldHeader(num2));
                     }
                     continue;
@@ -79,9 +79,9 @@ public sealed partial class SocketSerializer : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var tmp5 = instance.profile;
-                        var tmp6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var val6 = Read(tmp5, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp6, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         var val5 = val6;
 
                         if (val5 != null)
@@ -104,10 +104,10 @@ public sealed partial class SocketSerializer : TypeModel
                         var num3 = source.FieldNumber;
                         do
                         {
-                            var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp2 = Read((protocol.StoreInfo)null, source);
-                            storelist.Add(tmp2);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read((protocol.StoreInfo)null, source);
+                            storelist.Add(item);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         } while (source.TryReadFieldHeader(num3));
                     }
                     continue;
@@ -119,9 +119,9 @@ public sealed partial class SocketSerializer : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var tmp9 = instance.itemchange;
-                        var tmp10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var val10 = Read(tmp9, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp10, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         var val9 = val10;
 
                         if (val9 != null)
@@ -144,10 +144,10 @@ public sealed partial class SocketSerializer : TypeModel
                         var num4 = source.FieldNumber;
                         do
                         {
-                            var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp2 = Read((protocol.PrizeShowItem)null, source);
-                            response.Add(tmp2);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read((protocol.PrizeShowItem)null, source);
+                            response.Add(item);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         } while (source.TryReadFieldHeader(num4));
                     }
                     continue;
@@ -165,10 +165,10 @@ public sealed partial class SocketSerializer : TypeModel
                         var num5 = source.FieldNumber;
                         do
                         {
-                            var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp2 = Read((protocol.ConvertItem)null, source);
-                            prizeConvertItem.Add(tmp2);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read((protocol.ConvertItem)null, source);
+                            prizeConvertItem.Add(item);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         } while (source.TryReadFieldHeader(num5));
                     }
                     continue;
@@ -213,10 +213,10 @@ public sealed partial class SocketSerializer : TypeModel
         if (storeIds != null)
         {
             // Each id gets its own header (unpacked). The Read side also accepts the packed form.
-            foreach (var tmp2 in storeIds)
+            foreach (var item in storeIds)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
         // Zero is the default and is left off the wire. A reader then sees the field as missing
@@ -270,12 +270,12 @@ public sealed partial class SocketSerializer : TypeModel
                             // Packed form: for example, the values 3, 7 and 300 arrive as one
                             // block of four bytes (one each for 3 and 7, two for 300). The loop
                             // reads varints until that block is used up.
-                            var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 storeIds.Add(source.ReadInt32());
                             }
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                     }
                     continue;
@@ -323,14 +323,14 @@ public sealed partial class SocketSerializer : TypeModel
         var storelist = instance.storelist;
         if (storelist != null)
         {
-            foreach (var tmp2 in storelist)
+            foreach (var item in storelist)
             {
                 // Sub-messages use wire type String. StartSubItem reserves the length prefix, and
                 // EndSubItem fills it in once the nested Write is done.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                var tmp3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-                Write(tmp2, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmp3, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
 
@@ -374,10 +374,10 @@ public sealed partial class SocketSerializer : TypeModel
                         var num2 = source.FieldNumber;
                         do
                         {
-                            var tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp12 = Read((protocol.StoreInfo)null, source);
-                            storelist.Add(tmp12);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp11, source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read((protocol.StoreInfo)null, source);
+                            storelist.Add(item);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         } while (source.TryReadFieldHeader(num2));
                     }
                     continue;
@@ -512,29 +512,29 @@ public sealed partial class SocketSerializer : TypeModel
         var storelist = instance.storelist;
         if (storelist != null)
         {
-            foreach (var tmp10 in storelist)
+            foreach (var item in storelist)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                var tmp11 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp10, dest);
-                Write(tmp10, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmp11, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         var itemchange = instance.itemchange;
         if (itemchange != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            var tmp13 = global::ProtoBuf.ProtoWriter.StartSubItem(itemchange, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(itemchange, dest);
             Write(itemchange, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmp13, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         var profile = instance.profile;
         if (profile != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            var tmp15 = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
             Write(profile, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmp15, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
         if (instance.response != 0)
@@ -570,10 +570,10 @@ public sealed partial class SocketSerializer : TypeModel
                         var num2 = source.FieldNumber;
                         do
                         {
-                            var tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp12 = Read((protocol.StoreInfo)null, source);
-                            storelist.Add(tmp12);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp11, source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read((protocol.StoreInfo)null, source);
+                            storelist.Add(item);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         } while (source.TryReadFieldHeader(num2));
                     }
                     continue;
@@ -585,9 +585,9 @@ public sealed partial class SocketSerializer : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var tmp3 = instance.itemchange;
-                        var tmp4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var val4 = Read(tmp3, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         var val3 = val4;
 
                         if (val3 != null)
@@ -604,9 +604,9 @@ public sealed partial class SocketSerializer : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var tmp5 = instance.profile;
-                        var tmp6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var val6 = Read(tmp5, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp6, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         var val5 = val6;
 
                         if (val5 != null)
@@ -721,30 +721,30 @@ public sealed partial class SocketSerializer : TypeModel
         if (profile != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            var tmp6 = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
             Write(profile, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmp6, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         var prizeShowItem = instance.prize_show_item;
         if (prizeShowItem != null)
         {
-            foreach (var tmp9 in prizeShowItem)
+            foreach (var item in prizeShowItem)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                var tmp10 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp9, dest);
-                Write(tmp9, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         var prizeConvertItem = instance.prize_convert_item;
         if (prizeConvertItem != null)
         {
-            foreach (var tmp13 in prizeConvertItem)
+            foreach (var item in prizeConvertItem)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                var tmp14 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp13, dest);
-                Write(tmp13, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmp14, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -768,9 +768,9 @@ public sealed partial class SocketSerializer : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var tmp1 = instance.profile;
-                        var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var val2 = Read(tmp1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         var val1 = val2;
 
                         if (val1 != null)
@@ -796,10 +796,10 @@ public sealed partial class SocketSerializer : TypeModel
                         var num2 = source.FieldNumber;
                         do
                         {
-                            var tmp4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp5 = Read((protocol.PrizeShowItem)null, source);
-                            prizeShowItem.Add(tmp5);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read((protocol.PrizeShowItem)null, source);
+                            prizeShowItem.Add(item);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         } while (source.TryReadFieldHeader(num2));
                     }
@@ -819,10 +819,10 @@ public sealed partial class SocketSerializer : TypeModel
                         var num3 = source.FieldNumber;
                         do
                         {
-                            var tmp44 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp55 = Read((protocol.ConvertItem)null, source);
-                            prizeConvertItem.Add(tmp55);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp44, source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read((protocol.ConvertItem)null, source);
+                            prizeConvertItem.Add(item);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         } while (source.TryReadFieldHeader(num3));
                     }
