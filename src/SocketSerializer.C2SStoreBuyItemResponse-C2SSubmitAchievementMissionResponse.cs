@@ -78,15 +78,14 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreBuyItemResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp5 = instance.profile;
+                        var profile = instance.profile;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val6 = Read(tmp5, source);
+                        var readProfile = Read(profile, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        var val5 = val6;
 
-                        if (val5 != null)
+                        if (readProfile != null)
                         {
-                            instance.profile = val5;
+                            instance.profile = readProfile;
                         }
                     }
                     continue;
@@ -118,15 +117,14 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreBuyItemResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp9 = instance.itemchange;
+                        var itemchange = instance.itemchange;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val10 = Read(tmp9, source);
+                        var readItemchange = Read(itemchange, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        var val9 = val10;
 
-                        if (val9 != null)
+                        if (readItemchange != null)
                         {
-                            instance.itemchange = val9;
+                            instance.itemchange = readItemchange;
                         }
                     }
                     continue;
@@ -584,15 +582,14 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreRefreshResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp3 = instance.itemchange;
+                        var itemchange = instance.itemchange;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val4 = Read(tmp3, source);
+                        var readItemchange = Read(itemchange, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        var val3 = val4;
 
-                        if (val3 != null)
+                        if (readItemchange != null)
                         {
-                            instance.itemchange = val3;
+                            instance.itemchange = readItemchange;
                         }
                     }
                     continue;
@@ -603,15 +600,14 @@ public sealed partial class SocketSerializer : TypeModel
                             instance = new protocol.C2SStoreRefreshResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp5 = instance.profile;
+                        var profile = instance.profile;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val6 = Read(tmp5, source);
+                        var readProfile = Read(profile, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        var val5 = val6;
 
-                        if (val5 != null)
+                        if (readProfile != null)
                         {
-                            instance.profile = val5;
+                            instance.profile = readProfile;
                         }
                     }
                     continue;
