@@ -24,8 +24,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // A varint read as Int32. A negative value sent as a 10-byte varint comes back
                     // with its sign intact, for example -1.
-                    int key_val = source.ReadInt32();
-                    instance.template_id = key_val;
+                    instance.template_id = source.ReadInt32();
                     break;
                 }
                 // Field numbers with no case here are stored on the instance as extension data and
@@ -59,13 +58,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         
         {
-            int key_val = instance.intensify_master_level;
+            int intensifyMasterLevel = instance.intensify_master_level;
             // Zero is the protobuf default, so it is omitted. A reader that starts from a fresh
             // object gets 0 back. A reader that merges into an existing instance keeps that
             // instance's old value.
-            if (key_val != 0) {
+            if (intensifyMasterLevel != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(intensifyMasterLevel, dest);
             }
         }
         // A null sub-message writes nothing at all, not even a header. On read it stays whatever
@@ -75,46 +74,46 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             // StartSubItem and EndSubItem wrap the nested Write so that its bytes get a length
             // prefix. The nested Write must run between them, and every Start needs its End.
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.equip_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.equip_info, dest);
             Write(instance.equip_info, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Fields 10 to 14 use numbers that differ from the one-key response, even where the member
         // names match. The two messages are not interchangeable on the wire.
         if (instance.equipdevelop != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.equipdevelop, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.equipdevelop, dest);
             Write(instance.equipdevelop, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
             Write(instance.profile, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.itemchange != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.itemchange, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.itemchange, dest);
             Write(instance.itemchange, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         {
-            int key_val = instance.response;
-            if (key_val != 0) {
+            int response = instance.response;
+            if (response != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(response, dest);
             }
         }
         if (instance.upgrade_expert_info != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
             Write(instance.upgrade_expert_info, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data goes last so that unknown fields taken in by Read are sent on unchanged.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -132,8 +131,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterIntensifyEquipResponse(), source); // new object
                     }
-                    int key_val = source.ReadInt32();
-                    instance.intensify_master_level = key_val;
+                    instance.intensify_master_level = source.ReadInt32();
                     break;
                 }
                 case 2: {
@@ -142,17 +140,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // The existing nested object is passed in so that Read fills it. When it is
                     // null, Read creates a new one.
-                    protocol.MasterEquipInfo key_equip_info = instance.equip_info;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The nested Read only sees the bytes inside this sub-item. Its loop stops at
                     // the end of that item, not at the end of the outer message.
-                    protocol.MasterEquipInfo key_equip_info0_read = Read(key_equip_info, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
+                    protocol.MasterEquipInfo equipInfo = Read(instance.equip_info, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // Read returns the object it filled, which may be a new one. It is stored only
                     // when non-null, so an existing value is never cleared.
-                    if (key_equip_info0_read != null) // anticipate reallocation
+                    if (equipInfo != null)
                     {
-                        instance.equip_info = key_equip_info0_read;
+                        instance.equip_info = equipInfo;
                     }
                     break;
                 }
@@ -160,13 +157,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.MasterEquipInfo key_equipdevelop = instance.equipdevelop;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.MasterEquipInfo key_equipdevelop0_read = Read(key_equipdevelop, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_equipdevelop0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.MasterEquipInfo equipdevelop = Read(instance.equipdevelop, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (equipdevelop != null)
                     {
-                        instance.equipdevelop = key_equipdevelop0_read;
+                        instance.equipdevelop = equipdevelop;
                     }
                     break;
                 }
@@ -174,13 +170,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.PlayerProfile key_profile = instance.profile;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PlayerProfile key_profile0_read = Read(key_profile, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_profile0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.PlayerProfile profile = Read(instance.profile, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (profile != null)
                     {
-                        instance.profile = key_profile0_read;
+                        instance.profile = profile;
                     }
                     break;
                 }
@@ -188,13 +183,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.ItemChangeInfo key_itemchange = instance.itemchange;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.ItemChangeInfo key_itemchange0_read = Read(key_itemchange, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_itemchange0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.ItemChangeInfo itemchange = Read(instance.itemchange, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (itemchange != null)
                     {
-                        instance.itemchange = key_itemchange0_read;
+                        instance.itemchange = itemchange;
                     }
                     break;
                 }
@@ -202,21 +196,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterIntensifyEquipResponse(), source); // new object
                     }
-                    int key_val = source.ReadInt32();
-                    instance.response = key_val;
+                    instance.response = source.ReadInt32();
                     break;
                 }
                 case 14: {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.UpgradeExpertInfo key_upgrade_expert_info = instance.upgrade_expert_info;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.UpgradeExpertInfo key_upgrade_expert_info0_read = Read(key_upgrade_expert_info, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_upgrade_expert_info0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.UpgradeExpertInfo upgradeExpertInfo = Read(instance.upgrade_expert_info, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (upgradeExpertInfo != null)
                     {
-                        instance.upgrade_expert_info = key_upgrade_expert_info0_read;
+                        instance.upgrade_expert_info = upgradeExpertInfo;
                     }
                     break;
                 }
@@ -244,12 +236,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         
         {
-            int key_val = instance.template_id;
+            int templateId = instance.template_id;
             // A template_id of 0 is not written. The peer sees the same bytes as for an empty
             // request.
-            if (key_val != 0) {
+            if (templateId != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(templateId, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -266,8 +258,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipRequest(), source); // new object
                     }
-                    int key_val = source.ReadInt32();
-                    instance.template_id = key_val;
+                    instance.template_id = source.ReadInt32();
                     break;
                 }
                 default: { // extensible data
@@ -297,52 +288,52 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if (instance.equipdevelop != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.equipdevelop, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.equipdevelop, dest);
             Write(instance.equipdevelop, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
             Write(instance.profile, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.itemchange != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.itemchange, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.itemchange, dest);
             Write(instance.itemchange, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         {
-            int key_val = instance.response;
+            int response = instance.response;
             // A response of 0 is left off the wire, like every zero int in these methods.
-            if (key_val != 0) {
+            if (response != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(response, dest);
             }
         }
         if (instance.upgrade_expert_info != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
             Write(instance.upgrade_expert_info, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         {
-            int key_val = instance.intensify_master_level;
-            if (key_val != 0) {
+            int intensifyMasterLevel = instance.intensify_master_level;
+            if (intensifyMasterLevel != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(intensifyMasterLevel, dest);
             }
         }
         if (instance.equip_info != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.equip_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.equip_info, dest);
             Write(instance.equip_info, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -359,13 +350,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.MasterEquipInfo key_equipdevelop = instance.equipdevelop;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.MasterEquipInfo key_equipdevelop0_read = Read(key_equipdevelop, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_equipdevelop0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.MasterEquipInfo equipdevelop = Read(instance.equipdevelop, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (equipdevelop != null)
                     {
-                        instance.equipdevelop = key_equipdevelop0_read;
+                        instance.equipdevelop = equipdevelop;
                     }
                     break;
                 }
@@ -373,13 +363,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.PlayerProfile key_profile = instance.profile;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PlayerProfile key_profile0_read = Read(key_profile, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_profile0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.PlayerProfile profile = Read(instance.profile, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (profile != null)
                     {
-                        instance.profile = key_profile0_read;
+                        instance.profile = profile;
                     }
                     break;
                 }
@@ -387,13 +376,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.ItemChangeInfo key_itemchange = instance.itemchange;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.ItemChangeInfo key_itemchange0_read = Read(key_itemchange, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_itemchange0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.ItemChangeInfo itemchange = Read(instance.itemchange, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (itemchange != null)
                     {
-                        instance.itemchange = key_itemchange0_read;
+                        instance.itemchange = itemchange;
                     }
                     break;
                 }
@@ -401,21 +389,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipResponse(), source); // new object
                     }
-                    int key_val = source.ReadInt32();
-                    instance.response = key_val;
+                    instance.response = source.ReadInt32();
                     break;
                 }
                 case 5: {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.UpgradeExpertInfo key_upgrade_expert_info = instance.upgrade_expert_info;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.UpgradeExpertInfo key_upgrade_expert_info0_read = Read(key_upgrade_expert_info, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_upgrade_expert_info0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.UpgradeExpertInfo upgradeExpertInfo = Read(instance.upgrade_expert_info, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (upgradeExpertInfo != null)
                     {
-                        instance.upgrade_expert_info = key_upgrade_expert_info0_read;
+                        instance.upgrade_expert_info = upgradeExpertInfo;
                     }
                     break;
                 }
@@ -423,21 +409,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipResponse(), source); // new object
                     }
-                    int key_val = source.ReadInt32();
-                    instance.intensify_master_level = key_val;
+                    instance.intensify_master_level = source.ReadInt32();
                     break;
                 }
                 case 12: {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyIntensifyEquipResponse(), source); // new object
                     }
-                    protocol.MasterEquipInfo key_equip_info = instance.equip_info;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.MasterEquipInfo key_equip_info0_read = Read(key_equip_info, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_equip_info0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.MasterEquipInfo equipInfo = Read(instance.equip_info, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (equipInfo != null)
                     {
-                        instance.equip_info = key_equip_info0_read;
+                        instance.equip_info = equipInfo;
                     }
                     break;
                 }
@@ -465,22 +449,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         
         {
-            int key_val = instance.scheme_index;
-            if (key_val != 0) {
+            int schemeIndex = instance.scheme_index;
+            if (schemeIndex != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(schemeIndex, dest);
             }
         }
         // A null list and an empty list both produce no bytes, so a reader cannot tell them apart.
         if (instance.scheme_holes != null) {
-            List<protocol.FightSoulSchemeHoleItem> key_scheme_holes0 = instance.scheme_holes;
             // Each element gets its own field-2 header and length-prefixed body. The list is not
             // packed, and element order is kept.
-            foreach (protocol.FightSoulSchemeHoleItem val_scheme_holes in key_scheme_holes0) {
+            foreach (protocol.FightSoulSchemeHoleItem item in instance.scheme_holes) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken val_scheme_holesSubItemToken = ProtoBuf.ProtoWriter.StartSubItem(val_scheme_holes, dest);
-                Write(val_scheme_holes, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(val_scheme_holesSubItemToken, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -497,8 +480,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyPutOnFightSoulRequest(), source); // new object
                     }
-                    int key_val = source.ReadInt32();
-                    instance.scheme_index = key_val;
+                    instance.scheme_index = source.ReadInt32();
                     break;
                 }
                 // Repeated field 2. Elements may arrive in several separate runs, and each run
@@ -507,25 +489,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyPutOnFightSoulRequest(), source); // new object
                     }
-                    List<protocol.FightSoulSchemeHoleItem> key_scheme_holes = instance.scheme_holes;
-                    if (key_scheme_holes == null) {
-                        key_scheme_holes = new List<protocol.FightSoulSchemeHoleItem>();
+                    List<protocol.FightSoulSchemeHoleItem> list = instance.scheme_holes;
+                    if (list == null) {
+                        list = new List<protocol.FightSoulSchemeHoleItem>();
                     }
                     // The field number is saved so that TryReadFieldHeader can keep taking
                     // consecutive entries with that number. It stops without consuming a different
                     // header, which the outer loop then handles.
-                    int orig_key_scheme_holes0_fieldNumber = source.FieldNumber;
+                    int listFieldNumber = source.FieldNumber;
                     do {
-                        List<protocol.FightSoulSchemeHoleItem> key_scheme_holesSWITCH = key_scheme_holes;
-                        ProtoBuf.SubItemToken key_scheme_holesSubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a new object (null target), so entries never
                         // merge into each other.
-                        protocol.FightSoulSchemeHoleItem key_scheme_holes0_read = Read((protocol.FightSoulSchemeHoleItem)null, source); // new object
-                        ProtoBuf.ProtoReader.EndSubItem(key_scheme_holesSubItemToken, source);
+                        protocol.FightSoulSchemeHoleItem item = Read((protocol.FightSoulSchemeHoleItem)null, source); // new object
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // Elements are appended in wire order. Entries already in the list before
                         // reading are kept.
-                        key_scheme_holesSWITCH.Add(key_scheme_holes0_read);
-                    } while (source.TryReadFieldHeader(orig_key_scheme_holes0_fieldNumber));
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(listFieldNumber));
                     break;
                 }
                 default: { // extensible data
@@ -554,16 +535,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         if (instance.scheme != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.scheme, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.scheme, dest);
             Write(instance.scheme, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
             Write(instance.profile, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -580,13 +561,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyPutOnFightSoulResponse(), source); // new object
                     }
-                    protocol.FightSoulScheme key_scheme = instance.scheme;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.FightSoulScheme key_scheme0_read = Read(key_scheme, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_scheme0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.FightSoulScheme scheme = Read(instance.scheme, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (scheme != null)
                     {
-                        instance.scheme = key_scheme0_read;
+                        instance.scheme = scheme;
                     }
                     break;
                 }
@@ -594,13 +574,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterOneKeyPutOnFightSoulResponse(), source); // new object
                     }
-                    protocol.PlayerProfile key_profile = instance.profile;
-                    ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.PlayerProfile key_profile0_read = Read(key_profile, source); // this[]
-                    ProtoBuf.ProtoReader.EndSubItem(key_SubItemToken, source);
-                    if (key_profile0_read != null) // anticipate reallocation
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    protocol.PlayerProfile profile = Read(instance.profile, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (profile != null)
                     {
-                        instance.profile = key_profile0_read;
+                        instance.profile = profile;
                     }
                     break;
                 }
@@ -628,10 +607,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         
         {
-            int key_val = instance.accessory_pos;
-            if (key_val != 0) {
+            int accessoryPos = instance.accessory_pos;
+            if (accessoryPos != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(accessoryPos, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -649,8 +628,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject(instance = new protocol.C2SMasterPutDownAccessoryRequest(), source); // new object
                     }
-                    int key_val = source.ReadInt32();
-                    instance.accessory_pos = key_val;
+                    instance.accessory_pos = source.ReadInt32();
                     break;
                 }
                 default: { // extensible data
@@ -678,35 +656,34 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel {
         }
         
         if (instance.accessorychange != null) {
-            List<protocol.AccessoryInfo> key_accessorychange0 = instance.accessorychange;
             // Elements are written in list order, each with its own length prefix.
-            foreach (protocol.AccessoryInfo val_accessorychange in key_accessorychange0) {
+            foreach (protocol.AccessoryInfo item in instance.accessorychange) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken val_accessorychangeSubItemToken = ProtoBuf.ProtoWriter.StartSubItem(val_accessorychange, dest);
-                Write(val_accessorychange, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(val_accessorychangeSubItemToken, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         if (instance.profile != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
             Write(instance.profile, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         {
-            int key_val = instance.response;
-            if (key_val != 0) {
+            int response = instance.response;
+            if (response != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(key_val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(response, dest);
             }
         }
         if (instance.upgrade_expert_info != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoBuf.SubItemToken key_SubItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
             Write(instance.upgrade_expert_info, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(key_SubItemToken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -31,10 +31,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
                         instance = __newInstance11;
                     }
-                    System.Collections.Generic.List<protocol.AccessoryInfo> __list47 = instance.accessorychange;
-                    if (__list47 == null)
-                        __list47 = new System.Collections.Generic.List<protocol.AccessoryInfo>();
-                    int __fieldNumber47 = source.FieldNumber;
+                    System.Collections.Generic.List<protocol.AccessoryInfo> list = instance.accessorychange;
+                    if (list == null)
+                        list = new System.Collections.Generic.List<protocol.AccessoryInfo>();
+                    int fieldNumber = source.FieldNumber;
 
                     // A repeated message field arrives as consecutive entries with the same field
                     // number. Each entry is its own length-prefixed sub-message. The loop keeps
@@ -42,19 +42,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     // outer switch.
                     do
                     {
-                        System.Collections.Generic.List<protocol.AccessoryInfo> __target47 = __list47;
                         // StartSubItem limits the reader to this element's declared length.
                         // EndSubItem must be called with the same token, or the position and
                         // nesting checks of the reader fail.
-                        ProtoBuf.SubItemToken __token47 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
                         // Each element is read from a null instance, so every list entry is a
                         // fresh object rather than a merge into an existing one.
-                        protocol.AccessoryInfo __item47 = Read((protocol.AccessoryInfo) null, source);
+                        protocol.AccessoryInfo item = Read((protocol.AccessoryInfo) null, source);
 
-                        ProtoBuf.ProtoReader.EndSubItem(__token47, source);
-                        __target47.Add(__item47);
-                    } while (source.TryReadFieldHeader(__fieldNumber47));
+                        ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
 
                     break;
                 case 2:
@@ -64,19 +63,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
                         instance = __newInstance11;
                     }
-                    ProtoBuf.SubItemToken __token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken profileToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
                     // The existing profile is passed in, so a second occurrence of field 2 merges
                     // into the object already read instead of replacing it. This is protobuf merge
                     // semantics for singular messages.
-                    protocol.PlayerProfile __item2 = Read(instance.profile, source);
+                    protocol.PlayerProfile profile = Read(instance.profile, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__token2, source);
-                    protocol.PlayerProfile __typed_item2 = __item2;
+                    ProtoBuf.ProtoReader.EndSubItem(profileToken, source);
                     // The value is assigned only when Read returns non-null. An existing profile
                     // is never cleared by this step.
-                    if (__typed_item2 != null)
-                        instance.profile = __typed_item2;
+                    if (profile != null)
+                        instance.profile = profile;
                     break;
                 case 3:
                     if (instance == null)
@@ -85,8 +83,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
                         instance = __newInstance11;
                     }
-                    int item3 = source.ReadInt32();
-                    instance.response = item3;
+                    instance.response = source.ReadInt32();
                     break;
                 case 4:
                     if (instance == null)
@@ -95,14 +92,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance11, source);
                         instance = __newInstance11;
                     }
-                    ProtoBuf.SubItemToken __token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken upgradeExpertInfoToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                    protocol.UpgradeExpertInfo __item4 = Read(instance.upgrade_expert_info, source);
+                    protocol.UpgradeExpertInfo upgradeExpertInfo = Read(instance.upgrade_expert_info, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__token4, source);
-                    protocol.UpgradeExpertInfo __typed_item4 = __item4;
-                    if (__typed_item4 != null)
-                        instance.upgrade_expert_info = __typed_item4;
+                    ProtoBuf.ProtoReader.EndSubItem(upgradeExpertInfoToken, source);
+                    if (upgradeExpertInfo != null)
+                        instance.upgrade_expert_info = upgradeExpertInfo;
                     break;
                 default:
                     if (instance == null)
@@ -140,23 +136,23 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // writing it here would silently lose them. ThrowUnexpectedSubtype rejects it instead.
         if (instance.GetType() != typeof(protocol.C2SMasterPutDownFightSoulRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownFightSoulRequest), instance.GetType());
-        int num0 = instance.scheme_index;
+        int schemeIndex = instance.scheme_index;
         // Zero is the proto3-style default and is skipped. On read, an absent field leaves the
         // property at its default, so a zero value still round-trips.
-        if (num0 != 0)
+        if (schemeIndex != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(schemeIndex, dest);
         }
-        int num1 = instance.scheme_hole;
-        if (num1 != 0)
+        int schemeHole = instance.scheme_hole;
+        if (schemeHole != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(schemeHole, dest);
         }
         // Unknown fields captured on read are written after the known ones. This keeps the round
         // trip lossless for this instance.
@@ -180,8 +176,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
                         instance = __newInstance25;
                     }
-                    int item1 = source.ReadInt32();
-                    instance.scheme_index = item1;
+                    instance.scheme_index = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -190,8 +185,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance25, source);
                         instance = __newInstance25;
                     }
-                    int item2 = source.ReadInt32();
-                    instance.scheme_hole = item2;
+                    instance.scheme_hole = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
@@ -232,20 +226,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             // The nested message is length-prefixed. StartSubItem reserves space for the length,
             // and EndSubItem fills it in once the body is written. Both must be paired with the
             // same token.
-            ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoWriter.StartSubItem(instance.scheme, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.scheme, dest);
             SocketSerializer.Write(instance.scheme, dest);
 
-            ProtoBuf.ProtoWriter.EndSubItem(__key0token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.profile != null)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 
-            ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
             SocketSerializer.Write(instance.profile, dest);
 
-            ProtoBuf.ProtoWriter.EndSubItem(__key1token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -267,14 +261,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
                         instance = __newInstance32;
                     }
-                    ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken schemeToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                    protocol.FightSoulScheme __key0item = Read(instance.scheme, source);
+                    protocol.FightSoulScheme scheme = Read(instance.scheme, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__key0token, source);
-                    protocol.FightSoulScheme __key0val = __key0item;
-                    if (__key0val != null)
-                        instance.scheme = __key0val;
+                    ProtoBuf.ProtoReader.EndSubItem(schemeToken, source);
+                    if (scheme != null)
+                        instance.scheme = scheme;
                     break;
                 case 2:
                     if (instance == null)
@@ -283,14 +276,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance32, source);
                         instance = __newInstance32;
                     }
-                    ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken profileToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                    protocol.PlayerProfile __key1item = Read(instance.profile, source);
+                    protocol.PlayerProfile profile = Read(instance.profile, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__key1token, source);
-                    protocol.PlayerProfile __key1val = __key1item;
-                    if (__key1val != null)
-                        instance.profile = __key1val;
+                    ProtoBuf.ProtoReader.EndSubItem(profileToken, source);
+                    if (profile != null)
+                        instance.profile = profile;
                     break;
                 default:
                     if (instance == null)
@@ -321,21 +313,21 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(protocol.C2SMasterPutDownJewelryRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownJewelryRequest), instance.GetType());
-        int num0 = instance.jewelry_pos;
-        if (num0 != 0)
+        int jewelryPos = instance.jewelry_pos;
+        if (jewelryPos != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(jewelryPos, dest);
         }
-        int num1 = instance.put_down_type;
-        if (num1 != 0)
+        int putDownType = instance.put_down_type;
+        if (putDownType != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(putDownType, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -357,8 +349,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
                         instance = __newInstance12;
                     }
-                    int item1 = source.ReadInt32();
-                    instance.jewelry_pos = item1;
+                    instance.jewelry_pos = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -367,8 +358,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
                         instance = __newInstance12;
                     }
-                    int item2 = source.ReadInt32();
-                    instance.put_down_type = item2;
+                    instance.put_down_type = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
@@ -403,17 +393,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // empty or null list writes nothing, and a reader cannot tell the two apart.
         if (instance.jewelrychange != null)
         {
-            var builtin_enum = instance.jewelrychange.GetEnumerator();
-            while (builtin_enum.MoveNext())
+            var enumerator = instance.jewelrychange.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                protocol.JewelryInfo item0 = builtin_enum.Current;
+                protocol.JewelryInfo item = enumerator.Current;
 
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 
-                ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
-                SocketSerializer.Write(item0, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                SocketSerializer.Write(item, dest);
 
-                ProtoBuf.ProtoWriter.EndSubItem(__key0token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         if (instance.profile != null)
@@ -421,29 +411,29 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 
-            ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
             SocketSerializer.Write(instance.profile, dest);
 
-            ProtoBuf.ProtoWriter.EndSubItem(__key1token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // A response code of zero is not sent. A reader sees the default of zero either way.
-        int num3 = instance.response;
-        if (num3 != 0)
+        int response = instance.response;
+        if (response != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(response, dest);
         }
         if (instance.upgrade_expert_info != null)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 
-            ProtoBuf.SubItemToken __key4token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
             SocketSerializer.Write(instance.upgrade_expert_info, dest);
 
-            ProtoBuf.ProtoWriter.EndSubItem(__key4token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -465,23 +455,22 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
                         instance = __newInstance36;
                     }
-                    System.Collections.Generic.List<protocol.JewelryInfo> __list74 = instance.jewelrychange;
-                    if (__list74 == null)
-                        __list74 = new System.Collections.Generic.List<protocol.JewelryInfo>();
-                    int __fieldNumber74 = source.FieldNumber;
+                    System.Collections.Generic.List<protocol.JewelryInfo> list = instance.jewelrychange;
+                    if (list == null)
+                        list = new System.Collections.Generic.List<protocol.JewelryInfo>();
+                    int fieldNumber = source.FieldNumber;
 
                     // This loop collects adjacent field 1 entries in one pass. Entries that are
                     // split up by other fields re-enter through this case.
                     do
                     {
-                        System.Collections.Generic.List<protocol.JewelryInfo> __target74 = __list74;
-                        ProtoBuf.SubItemToken __token74 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                        protocol.JewelryInfo __item74 = Read((protocol.JewelryInfo) null, source);
+                        protocol.JewelryInfo item = Read((protocol.JewelryInfo) null, source);
 
-                        ProtoBuf.ProtoReader.EndSubItem(__token74, source);
-                        __target74.Add(__item74);
-                    } while (source.TryReadFieldHeader(__fieldNumber74));
+                        ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
 
                     break;
                 case 2:
@@ -491,14 +480,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
                         instance = __newInstance36;
                     }
-                    ProtoBuf.SubItemToken __token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken profileToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                    protocol.PlayerProfile __item2 = Read(instance.profile, source);
+                    protocol.PlayerProfile profile = Read(instance.profile, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__token2, source);
-                    protocol.PlayerProfile __typed_item2 = __item2;
-                    if (__typed_item2 != null)
-                        instance.profile = __typed_item2;
+                    ProtoBuf.ProtoReader.EndSubItem(profileToken, source);
+                    if (profile != null)
+                        instance.profile = profile;
                     break;
                 case 3:
                     if (instance == null)
@@ -507,8 +495,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
                         instance = __newInstance36;
                     }
-                    int item3 = source.ReadInt32();
-                    instance.response = item3;
+                    instance.response = source.ReadInt32();
                     break;
                 case 4:
                     if (instance == null)
@@ -517,14 +504,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance36, source);
                         instance = __newInstance36;
                     }
-                    ProtoBuf.SubItemToken __token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken upgradeExpertInfoToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                    protocol.UpgradeExpertInfo __item4 = Read(instance.upgrade_expert_info, source);
+                    protocol.UpgradeExpertInfo upgradeExpertInfo = Read(instance.upgrade_expert_info, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__token4, source);
-                    protocol.UpgradeExpertInfo __typed_item4 = __item4;
-                    if (__typed_item4 != null)
-                        instance.upgrade_expert_info = __typed_item4;
+                    ProtoBuf.ProtoReader.EndSubItem(upgradeExpertInfoToken, source);
+                    if (upgradeExpertInfo != null)
+                        instance.upgrade_expert_info = upgradeExpertInfo;
                     break;
                 default:
                     if (instance == null)
@@ -555,13 +541,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(protocol.C2SMasterPutDownTopstoneRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutDownTopstoneRequest), instance.GetType());
-        int num0 = instance.pos;
-        if (num0 != 0)
+        int pos = instance.pos;
+        if (pos != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(pos, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -582,8 +568,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance15, source);
                         instance = __newInstance15;
                     }
-                    int item1 = source.ReadInt32();
-                    instance.pos = item1;
+                    instance.pos = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
@@ -619,55 +604,55 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 
-            ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoWriter.StartSubItem(instance.topstone, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.topstone, dest);
             SocketSerializer.Write(instance.topstone, dest);
 
-            ProtoBuf.ProtoWriter.EndSubItem(__key0token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.profile != null)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 
-            ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.profile, dest);
             SocketSerializer.Write(instance.profile, dest);
 
-            ProtoBuf.ProtoWriter.EndSubItem(__key1token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.topstonechange != null)
         {
-            var builtin_enum = instance.topstonechange.GetEnumerator();
-            while (builtin_enum.MoveNext())
+            var enumerator = instance.topstonechange.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                protocol.TopstoneInfo item2 = builtin_enum.Current;
+                protocol.TopstoneInfo item = enumerator.Current;
 
                 // The change list uses field 10, and each TopstoneInfo is its own length-prefixed
                 // entry.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
 
-                ProtoBuf.SubItemToken __key10token = ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
-                SocketSerializer.Write(item2, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                SocketSerializer.Write(item, dest);
 
-                ProtoBuf.ProtoWriter.EndSubItem(__key10token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int num11 = instance.response;
-        if (num11 != 0)
+        int response = instance.response;
+        if (response != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(response, dest);
         }
         if (instance.upgrade_expert_info != null)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
 
-            ProtoBuf.SubItemToken __key12token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.upgrade_expert_info, dest);
             SocketSerializer.Write(instance.upgrade_expert_info, dest);
 
-            ProtoBuf.ProtoWriter.EndSubItem(__key12token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -689,16 +674,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
                         instance = __newInstance23;
                     }
-                    ProtoBuf.SubItemToken __key0token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken topstoneToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
                     // The topstone is read as a generic Item message and merged into any existing
                     // topstone.
-                    protocol.Item __key0item = Read(instance.topstone, source);
+                    protocol.Item topstone = Read(instance.topstone, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__key0token, source);
-                    protocol.Item __key0val = __key0item;
-                    if (__key0val != null)
-                        instance.topstone = __key0val;
+                    ProtoBuf.ProtoReader.EndSubItem(topstoneToken, source);
+                    if (topstone != null)
+                        instance.topstone = topstone;
                     break;
                 case 2:
                     if (instance == null)
@@ -707,14 +691,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
                         instance = __newInstance23;
                     }
-                    ProtoBuf.SubItemToken __key1token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken profileToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                    protocol.PlayerProfile __key1item = Read(instance.profile, source);
+                    protocol.PlayerProfile profile = Read(instance.profile, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__key1token, source);
-                    protocol.PlayerProfile __key1val = __key1item;
-                    if (__key1val != null)
-                        instance.profile = __key1val;
+                    ProtoBuf.ProtoReader.EndSubItem(profileToken, source);
+                    if (profile != null)
+                        instance.profile = profile;
                     break;
                 case 10:
                     if (instance == null)
@@ -723,21 +706,20 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
                         instance = __newInstance23;
                     }
-                    System.Collections.Generic.List<protocol.TopstoneInfo> __list102 = instance.topstonechange;
-                    if (__list102 == null)
-                        __list102 = new System.Collections.Generic.List<protocol.TopstoneInfo>();
-                    int __fieldNumber102 = source.FieldNumber;
+                    System.Collections.Generic.List<protocol.TopstoneInfo> list = instance.topstonechange;
+                    if (list == null)
+                        list = new System.Collections.Generic.List<protocol.TopstoneInfo>();
+                    int fieldNumber = source.FieldNumber;
 
                     do
                     {
-                        System.Collections.Generic.List<protocol.TopstoneInfo> __target102 = __list102;
-                        ProtoBuf.SubItemToken __token102 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                        protocol.TopstoneInfo __item102 = Read((protocol.TopstoneInfo) null, source);
+                        protocol.TopstoneInfo item = Read((protocol.TopstoneInfo) null, source);
 
-                        ProtoBuf.ProtoReader.EndSubItem(__token102, source);
-                        __target102.Add(__item102);
-                    } while (source.TryReadFieldHeader(__fieldNumber102));
+                        ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
 
                     break;
                 case 11:
@@ -747,8 +729,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
                         instance = __newInstance23;
                     }
-                    int item3 = source.ReadInt32();
-                    instance.response = item3;
+                    instance.response = source.ReadInt32();
                     break;
                 case 12:
                     if (instance == null)
@@ -757,14 +738,13 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance23, source);
                         instance = __newInstance23;
                     }
-                    ProtoBuf.SubItemToken __key12token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoBuf.SubItemToken upgradeExpertInfoToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
-                    protocol.UpgradeExpertInfo __key12item = Read(instance.upgrade_expert_info, source);
+                    protocol.UpgradeExpertInfo upgradeExpertInfo = Read(instance.upgrade_expert_info, source);
 
-                    ProtoBuf.ProtoReader.EndSubItem(__key12token, source);
-                    protocol.UpgradeExpertInfo __key12val = __key12item;
-                    if (__key12val != null)
-                        instance.upgrade_expert_info = __key12val;
+                    ProtoBuf.ProtoReader.EndSubItem(upgradeExpertInfoToken, source);
+                    if (upgradeExpertInfo != null)
+                        instance.upgrade_expert_info = upgradeExpertInfo;
                     break;
                 default:
                     if (instance == null)
@@ -795,40 +775,40 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(protocol.C2SMasterPutOnAccessoryRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SMasterPutOnAccessoryRequest), instance.GetType());
-        int num0 = instance.accessory_pos;
-        if (num0 != 0)
+        int accessoryPos = instance.accessory_pos;
+        if (accessoryPos != 0)
         {
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(accessoryPos, dest);
         }
         // A zero guid is not written, so a reader cannot tell zero from absent. Both decode to the
         // default.
         if (instance.accessory_guid != 0L)
         {
-            long item1 = instance.accessory_guid;
+            long accessoryGuid = instance.accessory_guid;
 
             // Zigzag keeps small negative ids short. -1 encodes as 1 and 1 encodes as 2. A plain
             // varint would spend ten bytes on any negative long. Read must use the same wire type,
             // which it does through Hint.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
 
-            ProtoBuf.ProtoWriter.WriteInt64(item1, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(accessoryGuid, dest);
         }
         if (instance.guid != null)
         {
-            var builtin_enum = instance.guid.GetEnumerator();
-            while (builtin_enum.MoveNext())
+            var enumerator = instance.guid.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                long item2 = builtin_enum.Current;
+                long item = enumerator.Current;
 
                 // These ids are written as plain varints, unlike accessory_guid. A negative id
                 // therefore costs ten bytes. The wire type here and the decode path in Read have
                 // to stay paired.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 
-                ProtoBuf.ProtoWriter.WriteInt64(item2, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(item, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -851,8 +831,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
                         instance = __newInstance12;
                     }
-                    int item1 = source.ReadInt32();
-                    instance.accessory_pos = item1;
+                    instance.accessory_pos = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -866,8 +845,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     // example, -1 goes on the wire as 1, and a literal read would yield 1 instead
                     // of -1.
                     source.Hint(ProtoBuf.WireType.SignedVariant);
-                    long item2 = source.ReadInt64();
-                    instance.accessory_guid = item2;
+                    instance.accessory_guid = source.ReadInt64();
                     break;
                 case 3:
                     if (instance == null)
@@ -876,29 +854,29 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newInstance12, source);
                         instance = __newInstance12;
                     }
-                    System.Collections.Generic.List<long> __list238 = instance.guid;
-                    if (__list238 == null)
-                        __list238 = new System.Collections.Generic.List<long>();
+                    System.Collections.Generic.List<long> list = instance.guid;
+                    if (list == null)
+                        list = new System.Collections.Generic.List<long>();
                     // Field 3 is accepted in both layouts. A length-delimited (String) wire type
                     // means a packed block of varints. Any other wire type means one value per
                     // field header. Only the unpacked form is written above, but either form is
                     // decoded.
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
-                        int __fieldNumber238 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
 
                         // Consecutive repeats of field 3 are read in one pass. TryReadFieldHeader
                         // consumes the next header only if it carries this same field number.
                         // Otherwise the loop stops and the outer loop reads the header.
                         do
                         {
-                            __list238.Add(source.ReadInt64());
-                        } while (source.TryReadFieldHeader(__fieldNumber238));
+                            list.Add(source.ReadInt64());
+                        } while (source.TryReadFieldHeader(fieldNumber));
 
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken __token238 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(source);
 
                         while (true)
                         {
@@ -907,10 +885,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                             // block adds no values.
                             if (!ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 break;
-                            __list238.Add(source.ReadInt64());
+                            list.Add(source.ReadInt64());
                         }
 
-                        ProtoBuf.ProtoReader.EndSubItem(__token238, source);
+                        ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
 
                     }
                     break;
