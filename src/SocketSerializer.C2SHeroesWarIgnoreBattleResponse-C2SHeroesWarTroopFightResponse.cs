@@ -26,7 +26,6 @@ using ProtoBuf.Meta;
                             // NoteObject registers it with the reader before any nested read, so
                             // reference tracking already knows it.
                             if (instance == null) { instance = new protocol.C2SHeroesWarIgnoreBattleResponse(); ProtoReader.NoteObject(instance, source); }
-                            global::protocol.HeroesWarInfo val1 = instance.heroes_war_info;
                             // The sub-item token fixes where the nested message ends, so the
                             // nested Read stops at its own length and not at the outer message's
                             // end.
@@ -34,76 +33,66 @@ using ProtoBuf.Meta;
                             // The current value is passed in, so a field 1 that appears twice in
                             // the stream merges into the same object rather than replacing it,
                             // following protobuf merge rules.
-                            global::protocol.HeroesWarInfo val2 = Read(val1, source);
+                            global::protocol.HeroesWarInfo heroesWarInfo = Read(instance.heroes_war_info, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.HeroesWarInfo __typedResult = val2;
                             // A null result leaves the existing value in place.
-                            if (__typedResult != null) instance.heroes_war_info = __typedResult;
+                            if (heroesWarInfo != null) instance.heroes_war_info = heroesWarInfo;
                         }
                         continue;
                     case 2:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarIgnoreBattleResponse(); ProtoReader.NoteObject(instance, source); }
-                            global::protocol.PlayerProfile val1 = instance.profile;
                             token = ProtoReader.StartSubItem(source);
-                            global::protocol.PlayerProfile val2 = Read(val1, source);
+                            global::protocol.PlayerProfile profile = Read(instance.profile, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.PlayerProfile __typedResult = val2;
-                            if (__typedResult != null) instance.profile = __typedResult;
+                            if (profile != null) instance.profile = profile;
                         }
                         continue;
                     case 3:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarIgnoreBattleResponse(); ProtoReader.NoteObject(instance, source); }
-                            global::protocol.PrizeShowItemsInfo val1 = instance.prize_show_item;
                             token = ProtoReader.StartSubItem(source);
-                            global::protocol.PrizeShowItemsInfo val2 = Read(val1, source);
+                            global::protocol.PrizeShowItemsInfo prizeShowItem = Read(instance.prize_show_item, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.PrizeShowItemsInfo __typedResult = val2;
-                            if (__typedResult != null) instance.prize_show_item = __typedResult;
+                            if (prizeShowItem != null) instance.prize_show_item = prizeShowItem;
                         }
                         continue;
                     case 4:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarIgnoreBattleResponse(); ProtoReader.NoteObject(instance, source); }
-                            global::protocol.ScoreInfo val1 = instance.response;
                             token = ProtoReader.StartSubItem(source);
-                            global::protocol.ScoreInfo val2 = Read(val1, source);
+                            global::protocol.ScoreInfo response = Read(instance.response, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.ScoreInfo __typedResult = val2;
-                            if (__typedResult != null) instance.response = __typedResult;
+                            if (response != null) instance.response = response;
                         }
                         continue;
                     case 5:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarIgnoreBattleResponse(); ProtoReader.NoteObject(instance, source); }
-                            global::protocol.HeroesWarScoreInfo val1 = instance.heroes_war_score;
                             token = ProtoReader.StartSubItem(source);
-                            global::protocol.HeroesWarScoreInfo val2 = Read(val1, source);
+                            global::protocol.HeroesWarScoreInfo heroesWarScore = Read(instance.heroes_war_score, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.HeroesWarScoreInfo __typedResult = val2;
-                            if (__typedResult != null) instance.heroes_war_score = __typedResult;
+                            if (heroesWarScore != null) instance.heroes_war_score = heroesWarScore;
                         }
                         continue;
                     case 6:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarIgnoreBattleResponse(); ProtoReader.NoteObject(instance, source); }
-                            System.Collections.Generic.List<protocol.CityInfo> val1 = instance.city_info;
-                            if (val1 == null) val1 = new System.Collections.Generic.List<protocol.CityInfo>();
+                            System.Collections.Generic.List<protocol.CityInfo> list = instance.city_info;
+                            if (list == null) list = new System.Collections.Generic.List<protocol.CityInfo>();
                             // TryReadFieldHeader consumes the next header only when it carries
                             // this same field number. A run of consecutive city entries is read in
                             // this one pass, and any other field goes back to the outer loop.
                             int lastFieldNumber = source.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<protocol.CityInfo> __knownList = val1;
                                 token = ProtoReader.StartSubItem(source);
                                 // Passing null makes each element a fresh object instead of
                                 // merging into the previous one, so every wire entry becomes its
                                 // own list item.
-                                global::protocol.CityInfo val2 = Read((global::protocol.CityInfo)null, source);
+                                global::protocol.CityInfo item = Read((global::protocol.CityInfo)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __knownList.Add(val2);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(lastFieldNumber));
                         }
@@ -167,9 +156,9 @@ using ProtoBuf.Meta;
                 // EndSubItem must pair up so the length prefix matches the bytes written between
                 // them.
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                var tok0 = ProtoWriter.StartSubItem(instance.heroes_war_info, dest);
+                var token = ProtoWriter.StartSubItem(instance.heroes_war_info, dest);
                 Write(instance.heroes_war_info, dest);
-                ProtoWriter.EndSubItem(tok0, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             if (instance.city_info != null)
             {
@@ -181,9 +170,9 @@ using ProtoBuf.Meta;
                         // Repeated messages are written as one header per element, never packed.
                         // Readers must therefore expect field 2 many times.
                         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                        var tok1 = ProtoWriter.StartSubItem(item, dest);
+                        var token = ProtoWriter.StartSubItem(item, dest);
                         Write(item, dest);
-                        ProtoWriter.EndSubItem(tok1, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -203,12 +192,10 @@ using ProtoBuf.Meta;
                     case 1:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarInfoResponse(); ProtoReader.NoteObject(instance, source); }
-                            global::protocol.HeroesWarInfo val1 = instance.heroes_war_info;
                             token = ProtoReader.StartSubItem(source);
-                            global::protocol.HeroesWarInfo val2 = Read(val1, source);
+                            global::protocol.HeroesWarInfo heroesWarInfo = Read(instance.heroes_war_info, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.HeroesWarInfo __typedResult = val2;
-                            if (__typedResult != null) instance.heroes_war_info = __typedResult;
+                            if (heroesWarInfo != null) instance.heroes_war_info = heroesWarInfo;
                         }
                         continue;
                     case 2:
@@ -217,18 +204,17 @@ using ProtoBuf.Meta;
                             // city_info is field 2 in this message, field 3 in the rank response
                             // and field 6 in the ignore-battle response. Numbers are per message
                             // and must match the corresponding Write.
-                            System.Collections.Generic.List<protocol.CityInfo> val1 = instance.city_info;
-                            if (val1 == null) val1 = new System.Collections.Generic.List<protocol.CityInfo>();
+                            System.Collections.Generic.List<protocol.CityInfo> list = instance.city_info;
+                            if (list == null) list = new System.Collections.Generic.List<protocol.CityInfo>();
                             // Consecutive field-2 entries are read as one run. Later, non-adjacent
                             // ones re-enter this case.
                             int lastFieldNumber = source.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<protocol.CityInfo> __knownList = val1;
                                 token = ProtoReader.StartSubItem(source);
-                                global::protocol.CityInfo val2 = Read((global::protocol.CityInfo)null, source);
+                                global::protocol.CityInfo item = Read((global::protocol.CityInfo)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __knownList.Add(val2);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(lastFieldNumber));
                         }
@@ -279,9 +265,9 @@ using ProtoBuf.Meta;
                     foreach (var item in list)
                     {
                         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                        var tok0 = ProtoWriter.StartSubItem(item, dest);
+                        var token = ProtoWriter.StartSubItem(item, dest);
                         Write(item, dest);
-                        ProtoWriter.EndSubItem(tok0, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -302,16 +288,16 @@ using ProtoBuf.Meta;
                     case 1:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarPlayerBattleRecordResponse(); ProtoReader.NoteObject(instance, source); }
-                            System.Collections.Generic.List<protocol.BattleRecord> val1 = instance.records;
-                            if (val1 == null) val1 = new System.Collections.Generic.List<protocol.BattleRecord>();
+                            System.Collections.Generic.List<protocol.BattleRecord> list = instance.records;
+                            if (list == null) list = new System.Collections.Generic.List<protocol.BattleRecord>();
                             // The same consecutive-run read is used as for the city lists.
                             int lastFieldNumber = source.FieldNumber;
                             do
                             {
-                                global::ProtoBuf.SubItemToken token9 = ProtoReader.StartSubItem(source);
-                                global::protocol.BattleRecord val2 = Read((global::protocol.BattleRecord)null, source);
-                                ProtoReader.EndSubItem(token9, source);
-                                val1.Add(val2);
+                                global::ProtoBuf.SubItemToken itemToken = ProtoReader.StartSubItem(source);
+                                global::protocol.BattleRecord item = Read((global::protocol.BattleRecord)null, source);
+                                ProtoReader.EndSubItem(itemToken, source);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(lastFieldNumber));
                         }
@@ -382,16 +368,16 @@ using ProtoBuf.Meta;
             if (instance.rank_info != null)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                var tok0 = ProtoWriter.StartSubItem(instance.rank_info, dest);
+                var token = ProtoWriter.StartSubItem(instance.rank_info, dest);
                 Write(instance.rank_info, dest);
-                ProtoWriter.EndSubItem(tok0, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             if (instance.heroes_war_info != null)
             {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                var tok1 = ProtoWriter.StartSubItem(instance.heroes_war_info, dest);
+                var token = ProtoWriter.StartSubItem(instance.heroes_war_info, dest);
                 Write(instance.heroes_war_info, dest);
-                ProtoWriter.EndSubItem(tok1, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             if (instance.city_info != null)
             {
@@ -401,9 +387,9 @@ using ProtoBuf.Meta;
                     foreach (var item in list)
                     {
                         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                        var tok2 = ProtoWriter.StartSubItem(item, dest);
+                        var token = ProtoWriter.StartSubItem(item, dest);
                         Write(item, dest);
-                        ProtoWriter.EndSubItem(tok2, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -426,38 +412,33 @@ using ProtoBuf.Meta;
                             if (instance == null) { instance = new protocol.C2SHeroesWarRankGetResponse(); ProtoReader.NoteObject(instance, source); }
                             // rank_info is typed RankInfo2 here, so the Read overload for
                             // RankInfo2 handles the body.
-                            global::protocol.RankInfo2 val1 = instance.rank_info;
                             token = ProtoReader.StartSubItem(source);
-                            global::protocol.RankInfo2 val2 = Read(val1, source);
+                            global::protocol.RankInfo2 rankInfo = Read(instance.rank_info, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.RankInfo2 __typedResult = val2;
-                            if (__typedResult != null) instance.rank_info = __typedResult;
+                            if (rankInfo != null) instance.rank_info = rankInfo;
                         }
                         continue;
                     case 2:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarRankGetResponse(); ProtoReader.NoteObject(instance, source); }
-                            global::protocol.HeroesWarInfo val1 = instance.heroes_war_info;
                             token = ProtoReader.StartSubItem(source);
-                            global::protocol.HeroesWarInfo val2 = Read(val1, source);
+                            global::protocol.HeroesWarInfo heroesWarInfo = Read(instance.heroes_war_info, source);
                             ProtoReader.EndSubItem(token, source);
-                            global::protocol.HeroesWarInfo __typedResult = val2;
-                            if (__typedResult != null) instance.heroes_war_info = __typedResult;
+                            if (heroesWarInfo != null) instance.heroes_war_info = heroesWarInfo;
                         }
                         continue;
                     case 3:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarRankGetResponse(); ProtoReader.NoteObject(instance, source); }
-                            System.Collections.Generic.List<protocol.CityInfo> val1 = instance.city_info;
-                            if (val1 == null) val1 = new System.Collections.Generic.List<protocol.CityInfo>();
+                            System.Collections.Generic.List<protocol.CityInfo> list = instance.city_info;
+                            if (list == null) list = new System.Collections.Generic.List<protocol.CityInfo>();
                             int lastFieldNumber = source.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<protocol.CityInfo> __knownList = val1;
                                 token = ProtoReader.StartSubItem(source);
-                                global::protocol.CityInfo val2 = Read((global::protocol.CityInfo)null, source);
+                                global::protocol.CityInfo item = Read((global::protocol.CityInfo)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __knownList.Add(val2);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(lastFieldNumber));
                         }
@@ -511,9 +492,9 @@ using ProtoBuf.Meta;
                     foreach (var item in list)
                     {
                         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                        var tok0 = ProtoWriter.StartSubItem(item, dest);
+                        var token = ProtoWriter.StartSubItem(item, dest);
                         Write(item, dest);
-                        ProtoWriter.EndSubItem(tok0, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -532,15 +513,15 @@ using ProtoBuf.Meta;
                     case 1:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarRewardInfoResponse(); ProtoReader.NoteObject(instance, source); }
-                            System.Collections.Generic.List<protocol.CityRewardInfo> val1 = instance.reward_info;
-                            if (val1 == null) val1 = new System.Collections.Generic.List<protocol.CityRewardInfo>();
+                            System.Collections.Generic.List<protocol.CityRewardInfo> list = instance.reward_info;
+                            if (list == null) list = new System.Collections.Generic.List<protocol.CityRewardInfo>();
                             int lastFieldNumber = source.FieldNumber;
                             do
                             {
-                                global::ProtoBuf.SubItemToken token9 = ProtoReader.StartSubItem(source);
-                                global::protocol.CityRewardInfo val2 = Read((global::protocol.CityRewardInfo)null, source);
-                                ProtoReader.EndSubItem(token9, source);
-                                val1.Add(val2);
+                                global::ProtoBuf.SubItemToken itemToken = ProtoReader.StartSubItem(source);
+                                global::protocol.CityRewardInfo item = Read((global::protocol.CityRewardInfo)null, source);
+                                ProtoReader.EndSubItem(itemToken, source);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(lastFieldNumber));
                         }
@@ -608,8 +589,8 @@ using ProtoBuf.Meta;
                     case 2:
                         {
                             if (instance == null) { instance = new protocol.C2SHeroesWarTroopFightRequest(); ProtoReader.NoteObject(instance, source); }
-                            System.Collections.Generic.List<int> val1 = instance.buddies;
-                            if (val1 == null) val1 = new System.Collections.Generic.List<int>();
+                            System.Collections.Generic.List<int> list = instance.buddies;
+                            if (list == null) list = new System.Collections.Generic.List<int>();
                             // A length-delimited header here means the sender packed all ids into
                             // one block. Any other wire type means one id per header. Both
                             // encodings of field 2 are accepted, although Write always emits the
@@ -621,7 +602,7 @@ using ProtoBuf.Meta;
                                 {
                                     // Each unpacked id is read directly after its own header.
                                     // Consecutive field-2 headers are consumed in this loop.
-                                    val1.Add(source.ReadInt32());
+                                    list.Add(source.ReadInt32());
                                 }
                                 while (source.TryReadFieldHeader(lastFieldNumber));
                             }
@@ -632,7 +613,7 @@ using ProtoBuf.Meta;
                                 // up, so an empty packed block adds no ids.
                                 while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 {
-                                    val1.Add(source.ReadInt32());
+                                    list.Add(source.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(packedToken, source);
                             }

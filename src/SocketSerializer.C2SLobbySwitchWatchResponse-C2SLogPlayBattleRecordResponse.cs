@@ -45,18 +45,18 @@ public sealed partial class SocketSerializer : TypeModel {
 	{
 		Type expected = typeof(protocol.C2SLobbyWatchEnterRequest);
 		if (!object.ReferenceEquals(obj.GetType(), expected)) TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
-		int field;
+		int roomType;
 		// Zero is the proto3 default and is left off the wire; Read leaves room_type at its
 		// default when the field is absent, so the value round-trips as 0.
-		if ((field = obj.room_type) != 0)
+		if ((roomType = obj.room_type) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field, dest);
+			ProtoWriter.WriteInt32(roomType, dest);
 		}
-		long field0; if ((field0 = obj.room_id) != 0L)
+		long roomId; if ((roomId = obj.room_id) != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(field0, dest);
+			ProtoWriter.WriteInt64(roomId, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -144,120 +144,120 @@ public sealed partial class SocketSerializer : TypeModel {
 	{
 		Type expected = typeof(protocol.C2SLoginRequest);
 		if (!object.ReferenceEquals(obj.GetType(), expected)) TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
-		string field;
+		string account;
 		// Null and empty strings are both omitted, so an empty account reads back as whatever the
 		// type's default is, not necessarily an empty string.
-		if ((field = obj.account) != null && field.Length != 0)
+		if ((account = obj.account) != null && account.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(field, dest);
+			ProtoWriter.WriteString(account, dest);
 		}
-		string field0; if ((field0 = obj.token) != null && field0.Length != 0)
+		string token; if ((token = obj.token) != null && token.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(field0, dest);
+			ProtoWriter.WriteString(token, dest);
 		}
-		string field1; if ((field1 = obj.version) != null && field1.Length != 0)
+		string version; if ((version = obj.version) != null && version.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(field1, dest);
+			ProtoWriter.WriteString(version, dest);
 		}
-		string field2; if ((field2 = obj.device_model) != null && field2.Length != 0)
+		string deviceModel; if ((deviceModel = obj.device_model) != null && deviceModel.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			ProtoWriter.WriteString(field2, dest);
+			ProtoWriter.WriteString(deviceModel, dest);
 		}
-		string field3; if ((field3 = obj.operating_system) != null && field3.Length != 0)
+		string operatingSystem; if ((operatingSystem = obj.operating_system) != null && operatingSystem.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			ProtoWriter.WriteString(field3, dest);
+			ProtoWriter.WriteString(operatingSystem, dest);
 		}
-		int field4; if ((field4 = obj.network_type) != 0)
+		int networkType; if ((networkType = obj.network_type) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field4, dest);
+			ProtoWriter.WriteInt32(networkType, dest);
 		}
-		int field5; if ((field5 = obj.gm_login) != 0)
+		int gmLogin; if ((gmLogin = obj.gm_login) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field5, dest);
+			ProtoWriter.WriteInt32(gmLogin, dest);
 		}
 		// Field number 8 is skipped; if a peer sends field 8 it lands in the default case and is
 		// kept as extension data.
-		string field6; if ((field6 = obj.device_id) != null && field6.Length != 0)
+		string deviceId; if ((deviceId = obj.device_id) != null && deviceId.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-			ProtoWriter.WriteString(field6, dest);
+			ProtoWriter.WriteString(deviceId, dest);
 		}
-		string field7; if ((field7 = obj.signature) != null && field7.Length != 0)
+		string signature; if ((signature = obj.signature) != null && signature.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-			ProtoWriter.WriteString(field7, dest);
+			ProtoWriter.WriteString(signature, dest);
 		}
-		string field8; if ((field8 = obj.channel) != null && field8.Length != 0)
+		string channel; if ((channel = obj.channel) != null && channel.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-			ProtoWriter.WriteString(field8, dest);
+			ProtoWriter.WriteString(channel, dest);
 		}
-		string field9; if ((field9 = obj.device_lang) != null && field9.Length != 0)
+		string deviceLang; if ((deviceLang = obj.device_lang) != null && deviceLang.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-			ProtoWriter.WriteString(field9, dest);
+			ProtoWriter.WriteString(deviceLang, dest);
 		}
-		string field10; if ((field10 = obj.game_lang) != null && field10.Length != 0)
+		string gameLang; if ((gameLang = obj.game_lang) != null && gameLang.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-			ProtoWriter.WriteString(field10, dest);
+			ProtoWriter.WriteString(gameLang, dest);
 		}
-		string field11; if ((field11 = obj.package_bits) != null && field11.Length != 0)
+		string packageBits; if ((packageBits = obj.package_bits) != null && packageBits.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-			ProtoWriter.WriteString(field11, dest);
+			ProtoWriter.WriteString(packageBits, dest);
 		}
-		string field12; if ((field12 = obj.mobile_brand) != null && field12.Length != 0)
+		string mobileBrand; if ((mobileBrand = obj.mobile_brand) != null && mobileBrand.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
-			ProtoWriter.WriteString(field12, dest);
+			ProtoWriter.WriteString(mobileBrand, dest);
 		}
-		string field13; if ((field13 = obj.device_resolution) != null && field13.Length != 0)
+		string deviceResolution; if ((deviceResolution = obj.device_resolution) != null && deviceResolution.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
-			ProtoWriter.WriteString(field13, dest);
+			ProtoWriter.WriteString(deviceResolution, dest);
 		}
-		string field14; if ((field14 = obj.cpu_model) != null && field14.Length != 0)
+		string cpuModel; if ((cpuModel = obj.cpu_model) != null && cpuModel.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
-			ProtoWriter.WriteString(field14, dest);
+			ProtoWriter.WriteString(cpuModel, dest);
 		}
-		string field15; if ((field15 = obj.gpu_model) != null && field15.Length != 0)
+		string gpuModel; if ((gpuModel = obj.gpu_model) != null && gpuModel.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
-			ProtoWriter.WriteString(field15, dest);
+			ProtoWriter.WriteString(gpuModel, dest);
 		}
-		int field16; if ((field16 = obj.device_level) != 0)
+		int deviceLevel; if ((deviceLevel = obj.device_level) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field16, dest);
+			ProtoWriter.WriteInt32(deviceLevel, dest);
 		}
-		int field17; if ((field17 = obj.quality_plane) != 0)
+		int qualityPlane; if ((qualityPlane = obj.quality_plane) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field17, dest);
+			ProtoWriter.WriteInt32(qualityPlane, dest);
 		}
-		int field18; if ((field18 = obj.quality_score) != 0)
+		int qualityScore; if ((qualityScore = obj.quality_score) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field18, dest);
+			ProtoWriter.WriteInt32(qualityScore, dest);
 		}
-		int field19; if ((field19 = obj.quality_level) != 0)
+		int qualityLevel; if ((qualityLevel = obj.quality_level) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field19, dest);
+			ProtoWriter.WriteInt32(qualityLevel, dest);
 		}
-		int field20; if ((field20 = obj.user_type) != 0)
+		int userType; if ((userType = obj.user_type) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field20, dest);
+			ProtoWriter.WriteInt32(userType, dest);
 		}
 		// Extension data is appended after all known fields, so unknown fields always follow known
 		// ones on output whatever their original position was.
@@ -538,53 +538,53 @@ public sealed partial class SocketSerializer : TypeModel {
 	{
 		Type expected = typeof(protocol.C2SLoginResponse);
 		if (!object.ReferenceEquals(obj.GetType(), expected)) TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
-		long field;
-		if ((field = obj.timestamp) != 0L)
+		long timestamp;
+		if ((timestamp = obj.timestamp) != 0L)
 		{
 			// SignedVariant uses zigzag encoding, so a small negative value costs one or two bytes
 			// instead of the ten a plain varint needs. The matching Read must call
 			// Hint(SignedVariant) before ReadInt64, or the value decodes wrongly.
 			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-			ProtoWriter.WriteInt64(field, dest);
+			ProtoWriter.WriteInt64(timestamp, dest);
 		}
-		long field0; if ((field0 = obj.open_server_timestamp) != 0L)
+		long openServerTimestamp; if ((openServerTimestamp = obj.open_server_timestamp) != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-			ProtoWriter.WriteInt64(field0, dest);
+			ProtoWriter.WriteInt64(openServerTimestamp, dest);
 		}
-		long field1; if ((field1 = obj.timestamp_millisecond) != 0L)
+		long timestampMillisecond; if ((timestampMillisecond = obj.timestamp_millisecond) != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-			ProtoWriter.WriteInt64(field1, dest);
+			ProtoWriter.WriteInt64(timestampMillisecond, dest);
 		}
-		int field2; if ((field2 = obj.server_id) != 0)
+		int serverId; if ((serverId = obj.server_id) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field2, dest);
+			ProtoWriter.WriteInt32(serverId, dest);
 		}
-		long field3; if ((field3 = obj.player_id) != 0L)
+		long playerId; if ((playerId = obj.player_id) != 0L)
 		{
 			// Plain Variant, not SignedVariant: a negative id would take ten bytes. Changing it
 			// means changing case 5 in Read to add the matching hint in the same step.
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(field3, dest);
+			ProtoWriter.WriteInt64(playerId, dest);
 		}
-		int field4; if ((field4 = obj.today_left_sec) != 0)
+		int todayLeftSec; if ((todayLeftSec = obj.today_left_sec) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field4, dest);
+			ProtoWriter.WriteInt32(todayLeftSec, dest);
 		}
 		// Only true is written; false is the default and is omitted, so a missing field 7 reads as
 		// false.
-		bool field5; if ((field5 = obj.is_child) == true)
+		bool isChild; if ((isChild = obj.is_child) == true)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(field5, dest);
+			ProtoWriter.WriteBoolean(isChild, dest);
 		}
-		int field6; if ((field6 = obj.account_total_pay) != 0)
+		int accountTotalPay; if ((accountTotalPay = obj.account_total_pay) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field6, dest);
+			ProtoWriter.WriteInt32(accountTotalPay, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -715,42 +715,42 @@ public sealed partial class SocketSerializer : TypeModel {
 	{
 		Type expected = typeof(protocol.C2SLogPlayBattleRecordRequest);
 		if (!object.ReferenceEquals(obj.GetType(), expected)) TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
-		long field;
-		if ((field = obj.player_id) != 0L)
+		long playerId;
+		if ((playerId = obj.player_id) != 0L)
 		{
 			// Player id goes out zigzag-encoded here, unlike player_id in the login reply, which
 			// uses plain Variant. Each message's Read must mirror its own Write, so the two cannot
 			// be harmonised on one side only.
 			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-			ProtoWriter.WriteInt64(field, dest);
+			ProtoWriter.WriteInt64(playerId, dest);
 		}
-		string field0; if ((field0 = obj.roomName) != null && field0.Length != 0)
+		string roomName; if ((roomName = obj.roomName) != null && roomName.Length != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(field0, dest);
+			ProtoWriter.WriteString(roomName, dest);
 		}
-		int field1; if ((field1 = obj.recordType) != 0)
+		int recordType; if ((recordType = obj.recordType) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field1, dest);
+			ProtoWriter.WriteInt32(recordType, dest);
 		}
 		// Times use plain Variant while player_id in this message uses SignedVariant. Negative
 		// durations would be encoded in ten bytes but still decode correctly, because Read for
 		// fields 4 and 5 expects plain Variant.
-		long field2; if ((field2 = obj.totalTime) != 0L)
+		long totalTime; if ((totalTime = obj.totalTime) != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(field2, dest);
+			ProtoWriter.WriteInt64(totalTime, dest);
 		}
-		long field3; if ((field3 = obj.playTime) != 0L)
+		long playTime; if ((playTime = obj.playTime) != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(field3, dest);
+			ProtoWriter.WriteInt64(playTime, dest);
 		}
-		int field4; if ((field4 = obj.exitType) != 0)
+		int exitType; if ((exitType = obj.exitType) != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(field4, dest);
+			ProtoWriter.WriteInt32(exitType, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}

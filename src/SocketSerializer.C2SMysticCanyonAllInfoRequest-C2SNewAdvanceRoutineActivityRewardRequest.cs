@@ -14,9 +14,9 @@ public sealed partial class SocketSerializer : TypeModel
             // NoteObject registers it with the reader before any data goes into it.
             if (instance == null)
             {
-                protocol.C2SMysticCanyonAllInfoRequest ModelOfT = new protocol.C2SMysticCanyonAllInfoRequest();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SMysticCanyonAllInfoRequest created = new protocol.C2SMysticCanyonAllInfoRequest();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             // This message declares no fields, so every header that arrives, whatever its number,
             // is kept as extension data.
@@ -26,9 +26,9 @@ public sealed partial class SocketSerializer : TypeModel
         // non-null object, even from zero bytes.
         if (instance == null)
         {
-            protocol.C2SMysticCanyonAllInfoRequest ModelOfT = new protocol.C2SMysticCanyonAllInfoRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMysticCanyonAllInfoRequest created = new protocol.C2SMysticCanyonAllInfoRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -65,9 +65,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMysticCanyonAllInfoResponse ModelOfT = new protocol.C2SMysticCanyonAllInfoResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMysticCanyonAllInfoResponse created = new protocol.C2SMysticCanyonAllInfoResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 protocol.MysticCanyonInfo field = instance.info;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -86,18 +86,18 @@ public sealed partial class SocketSerializer : TypeModel
                 // Every field number except 1 is kept as extension data instead of being dropped.
                 if (instance == null)
                 {
-                    protocol.C2SMysticCanyonAllInfoResponse ModelOfT = new protocol.C2SMysticCanyonAllInfoResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMysticCanyonAllInfoResponse created = new protocol.C2SMysticCanyonAllInfoResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData(instance);
             }
         }
         if (instance == null)
         {
-            protocol.C2SMysticCanyonAllInfoResponse ModelOfT = new protocol.C2SMysticCanyonAllInfoResponse();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMysticCanyonAllInfoResponse created = new protocol.C2SMysticCanyonAllInfoResponse();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -124,9 +124,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicChangeCopyRequest ModelOfT = new protocol.C2SMythicChangeCopyRequest();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicChangeCopyRequest created = new protocol.C2SMythicChangeCopyRequest();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 // If field 1 appears more than once, the last value read wins.
                 instance.match_id = reader.ReadInt32();
@@ -137,18 +137,18 @@ public sealed partial class SocketSerializer : TypeModel
                 // another number.
                 if (instance == null)
                 {
-                    protocol.C2SMythicChangeCopyRequest ModelOfT = new protocol.C2SMythicChangeCopyRequest();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicChangeCopyRequest created = new protocol.C2SMythicChangeCopyRequest();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData(instance);
             }
         }
         if (instance == null)
         {
-            protocol.C2SMythicChangeCopyRequest ModelOfT = new protocol.C2SMythicChangeCopyRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicChangeCopyRequest created = new protocol.C2SMythicChangeCopyRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -166,17 +166,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (instance == null)
             {
-                protocol.C2SMythicChangeCopyResponse ModelOfT = new protocol.C2SMythicChangeCopyResponse();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SMythicChangeCopyResponse created = new protocol.C2SMythicChangeCopyResponse();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SMythicChangeCopyResponse ModelOfT = new protocol.C2SMythicChangeCopyResponse();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicChangeCopyResponse created = new protocol.C2SMythicChangeCopyResponse();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -194,17 +194,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (instance == null)
             {
-                protocol.C2SMythicDrawRewardRequest ModelOfT = new protocol.C2SMythicDrawRewardRequest();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SMythicDrawRewardRequest created = new protocol.C2SMythicDrawRewardRequest();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SMythicDrawRewardRequest ModelOfT = new protocol.C2SMythicDrawRewardRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicDrawRewardRequest created = new protocol.C2SMythicDrawRewardRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -271,9 +271,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicDrawRewardResponse ModelOfT = new protocol.C2SMythicDrawRewardResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicDrawRewardResponse created = new protocol.C2SMythicDrawRewardResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 protocol.PlayerProfile field = instance.profile;
                 token = ProtoReader.StartSubItem(reader);
@@ -291,9 +291,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicDrawRewardResponse ModelOfT = new protocol.C2SMythicDrawRewardResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicDrawRewardResponse created = new protocol.C2SMythicDrawRewardResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 protocol.ItemChangeInfo field1 = instance.itemchange;
                 token = ProtoReader.StartSubItem(reader);
@@ -308,9 +308,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicDrawRewardResponse ModelOfT = new protocol.C2SMythicDrawRewardResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicDrawRewardResponse created = new protocol.C2SMythicDrawRewardResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 protocol.MythicInfo field2 = instance.mythic;
                 token = ProtoReader.StartSubItem(reader);
@@ -325,9 +325,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicDrawRewardResponse ModelOfT = new protocol.C2SMythicDrawRewardResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicDrawRewardResponse created = new protocol.C2SMythicDrawRewardResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 System.Collections.Generic.List<protocol.PrizeShowItem> list = instance.prize_show_item;
                 // A list is created here when the instance has none, before items are appended.
@@ -355,17 +355,17 @@ public sealed partial class SocketSerializer : TypeModel
             // Only field numbers other than 1 to 4 arrive here.
             if (instance == null)
             {
-                protocol.C2SMythicDrawRewardResponse ModelOfT = new protocol.C2SMythicDrawRewardResponse();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SMythicDrawRewardResponse created = new protocol.C2SMythicDrawRewardResponse();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SMythicDrawRewardResponse ModelOfT = new protocol.C2SMythicDrawRewardResponse();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicDrawRewardResponse created = new protocol.C2SMythicDrawRewardResponse();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -381,17 +381,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (instance == null)
             {
-                protocol.C2SMythicInfoRequest ModelOfT = new protocol.C2SMythicInfoRequest();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SMythicInfoRequest created = new protocol.C2SMythicInfoRequest();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SMythicInfoRequest ModelOfT = new protocol.C2SMythicInfoRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicInfoRequest created = new protocol.C2SMythicInfoRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -417,9 +417,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicInfoResponse ModelOfT = new protocol.C2SMythicInfoResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicInfoResponse created = new protocol.C2SMythicInfoResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 protocol.MythicInfo field = instance.mythic;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -433,18 +433,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicInfoResponse ModelOfT = new protocol.C2SMythicInfoResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicInfoResponse created = new protocol.C2SMythicInfoResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData(instance);
             }
         }
         if (instance == null)
         {
-            protocol.C2SMythicInfoResponse ModelOfT = new protocol.C2SMythicInfoResponse();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicInfoResponse created = new protocol.C2SMythicInfoResponse();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -460,17 +460,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (instance == null)
             {
-                protocol.C2SMythicTeamNoteOffRequest ModelOfT = new protocol.C2SMythicTeamNoteOffRequest();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SMythicTeamNoteOffRequest created = new protocol.C2SMythicTeamNoteOffRequest();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SMythicTeamNoteOffRequest ModelOfT = new protocol.C2SMythicTeamNoteOffRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicTeamNoteOffRequest created = new protocol.C2SMythicTeamNoteOffRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -486,17 +486,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (instance == null)
             {
-                protocol.C2SMythicWordRequest ModelOfT = new protocol.C2SMythicWordRequest();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SMythicWordRequest created = new protocol.C2SMythicWordRequest();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SMythicWordRequest ModelOfT = new protocol.C2SMythicWordRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicWordRequest created = new protocol.C2SMythicWordRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -522,9 +522,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicWordResponse ModelOfT = new protocol.C2SMythicWordResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicWordResponse created = new protocol.C2SMythicWordResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 protocol.MythicWordInfo field = instance.mythic_words;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -538,18 +538,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SMythicWordResponse ModelOfT = new protocol.C2SMythicWordResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SMythicWordResponse created = new protocol.C2SMythicWordResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData(instance);
             }
         }
         if (instance == null)
         {
-            protocol.C2SMythicWordResponse ModelOfT = new protocol.C2SMythicWordResponse();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SMythicWordResponse created = new protocol.C2SMythicWordResponse();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -566,17 +566,17 @@ public sealed partial class SocketSerializer : TypeModel
         {
             if (instance == null)
             {
-                protocol.C2SNewAdvanceRoutineActivityInfoRequest ModelOfT = new protocol.C2SNewAdvanceRoutineActivityInfoRequest();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SNewAdvanceRoutineActivityInfoRequest created = new protocol.C2SNewAdvanceRoutineActivityInfoRequest();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SNewAdvanceRoutineActivityInfoRequest ModelOfT = new protocol.C2SNewAdvanceRoutineActivityInfoRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SNewAdvanceRoutineActivityInfoRequest created = new protocol.C2SNewAdvanceRoutineActivityInfoRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -624,9 +624,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SNewAdvanceRoutineActivityInfoResponse ModelOfT = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SNewAdvanceRoutineActivityInfoResponse created = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 System.Collections.Generic.List<protocol.NewAdvanceRoutineActivityConfig> list = instance.config;
                 if (list == null)
@@ -651,9 +651,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SNewAdvanceRoutineActivityInfoResponse ModelOfT = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SNewAdvanceRoutineActivityInfoResponse created = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 System.Collections.Generic.List<protocol.NewAdvanceRoutineActivityInfo> list = instance.advance_routine_activity_infos;
                 if (list == null)
@@ -676,17 +676,17 @@ public sealed partial class SocketSerializer : TypeModel
             // Field numbers other than 1 and 2 are kept as extension data.
             if (instance == null)
             {
-                protocol.C2SNewAdvanceRoutineActivityInfoResponse ModelOfT = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
-                ProtoReader.NoteObject(ModelOfT, reader);
-                instance = ModelOfT;
+                protocol.C2SNewAdvanceRoutineActivityInfoResponse created = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            protocol.C2SNewAdvanceRoutineActivityInfoResponse ModelOfT = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SNewAdvanceRoutineActivityInfoResponse created = new protocol.C2SNewAdvanceRoutineActivityInfoResponse();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -723,9 +723,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SNewAdvanceRoutineActivityRewardRequest ModelOfT = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SNewAdvanceRoutineActivityRewardRequest created = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 // The last occurrence wins, and there is no range check on the value.
                 instance.activity_id = reader.ReadInt32();
@@ -734,9 +734,9 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SNewAdvanceRoutineActivityRewardRequest ModelOfT = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SNewAdvanceRoutineActivityRewardRequest created = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 instance.task_id = reader.ReadInt32();
             }
@@ -744,18 +744,18 @@ public sealed partial class SocketSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    protocol.C2SNewAdvanceRoutineActivityRewardRequest ModelOfT = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
-                    ProtoReader.NoteObject(ModelOfT, reader);
-                    instance = ModelOfT;
+                    protocol.C2SNewAdvanceRoutineActivityRewardRequest created = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
+                    ProtoReader.NoteObject(created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData(instance);
             }
         }
         if (instance == null)
         {
-            protocol.C2SNewAdvanceRoutineActivityRewardRequest ModelOfT = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
-            ProtoReader.NoteObject(ModelOfT, reader);
-            instance = ModelOfT;
+            protocol.C2SNewAdvanceRoutineActivityRewardRequest created = new protocol.C2SNewAdvanceRoutineActivityRewardRequest();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
