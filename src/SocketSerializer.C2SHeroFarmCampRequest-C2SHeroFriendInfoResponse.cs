@@ -75,19 +75,19 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         // StartSubItem and EndSubItem must pair up. EndSubItem checks that the
                         // block was consumed exactly to its declared length.
-                        global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuebuddy.Add(source.ReadInt32());
-                        global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
                     }
 				    else
 					{
                         // The field number is kept so that TryReadFieldHeader goes on reading
                         // while the next header is the same field. On any other field it leaves
                         // that header for the outer loop to handle.
-                        int tmp1 = source.FieldNumber;
+                        int buddyFieldNumber = source.FieldNumber;
                         do typedValuebuddy.Add(source.ReadInt32());
-                        while (source.TryReadFieldHeader(tmp1));
+                        while (source.TryReadFieldHeader(buddyFieldNumber));
 					}
                 break;
 		        case 2: 
@@ -165,16 +165,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }							
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuebuddys.Add(source.ReadInt32());
-                        global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
                     }
 				    else
 					{
-                        int tmp1 = source.FieldNumber;
+                        int buddysFieldNumber = source.FieldNumber;
                         do typedValuebuddys.Add(source.ReadInt32());
-                        while (source.TryReadFieldHeader(tmp1));
+                        while (source.TryReadFieldHeader(buddysFieldNumber));
 					}
                 break;
 		        default:
@@ -299,7 +299,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 				        // Repeated messages have no packed form, so unlike the scalar lists there
 				        // is no WireType.String branch here. Each element is its own
 				        // length-delimited block.
-				        int tmp1 = source.FieldNumber;
+				        int citysFieldNumber = source.FieldNumber;
 				        do
 				        {
                             global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -308,7 +308,7 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					        // one.
 					        typedValuecitys.Add(Read(default(global::protocol.HeroFarmCity), source));
                             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
-				        } while (source.TryReadFieldHeader(tmp1));
+				        } while (source.TryReadFieldHeader(citysFieldNumber));
                 break;
 		        case 2: 
 			        if((instance == null)) { instance = new protocol.C2SHeroFarmInfoResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -321,16 +321,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 					// reading 64-bit varints.
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuehelpers.Add(source.ReadInt64());
-                        global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
                     }
 				    else
 					{
-                        int tmp2 = source.FieldNumber;
+                        int helpersFieldNumber = source.FieldNumber;
                         do typedValuehelpers.Add(source.ReadInt64());
-                        while (source.TryReadFieldHeader(tmp2));
+                        while (source.TryReadFieldHeader(helpersFieldNumber));
 					}
                 break;
 		        case 3: 
@@ -342,16 +342,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }							
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValuehelp_rewards.Add(source.ReadInt64());
-                        global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
                     }
 				    else
 					{
-                        int tmp3 = source.FieldNumber;
+                        int helpRewardsFieldNumber = source.FieldNumber;
                         do typedValuehelp_rewards.Add(source.ReadInt64());
-                        while (source.TryReadFieldHeader(tmp3));
+                        while (source.TryReadFieldHeader(helpRewardsFieldNumber));
 					}
                 break;
 		        case 4: 
@@ -368,16 +368,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     }							
 					if(source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        global::ProtoBuf.SubItemToken range1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 	                            typedValueassisters.Add(source.ReadInt64());
-                        global::ProtoBuf.ProtoReader.EndSubItem(range1, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
                     }
 				    else
 					{
-                        int tmp4 = source.FieldNumber;
+                        int assistersFieldNumber = source.FieldNumber;
                         do typedValueassisters.Add(source.ReadInt64());
-                        while (source.TryReadFieldHeader(tmp4));
+                        while (source.TryReadFieldHeader(assistersFieldNumber));
 					}
                 break;
 		        default:
@@ -515,20 +515,20 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
 			        // The current profile is passed in, so incoming fields merge into it. A
 			        // repeated field 1 merges into that profile rather than replacing it. Only a
 			        // non-null result is stored.
-			        global::protocol.PlayerProfile values1 = Read(instance.profile, source);
+			        global::protocol.PlayerProfile profile = Read(instance.profile, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
-                    if (values1 != null)
-                        instance.profile = values1;
+                    if (profile != null)
+                        instance.profile = profile;
 		            break;
 		        case 2: 
 			        if((instance == null)) { instance = new protocol.C2SHeroFarmRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 			        global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 			        // itemchange merges the same way as profile. The existing object is updated in
 			        // place when there is one.
-			        global::protocol.ItemChangeInfo values2 = Read(instance.itemchange, source);
+			        global::protocol.ItemChangeInfo itemchange = Read(instance.itemchange, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
-                    if (values2 != null)
-                        instance.itemchange = values2;
+                    if (itemchange != null)
+                        instance.itemchange = itemchange;
 		            break;
 		        case 3: 
 			        if((instance == null)) { instance = new protocol.C2SHeroFarmRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -537,14 +537,14 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     {
 			            typedValueprize_show_item = new global::System.Collections.Generic.List<global::protocol.PrizeShowItem>();
                     }							
-				        int tmp3 = source.FieldNumber;
+				        int prizeShowItemFieldNumber = source.FieldNumber;
 				        do
 				        {
-                            global::ProtoBuf.SubItemToken tmp4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					        // Each prize_show_item block becomes a new element, as with citys.
 					        typedValueprize_show_item.Add(Read(default(global::protocol.PrizeShowItem), source));
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
-				        } while (source.TryReadFieldHeader(tmp3));
+                            global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+				        } while (source.TryReadFieldHeader(prizeShowItemFieldNumber));
                 break;
 		        case 4: 
 			        if((instance == null)) { instance = new protocol.C2SHeroFarmRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -553,13 +553,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     {
 			            typedValuereward_list = new global::System.Collections.Generic.List<global::protocol.RewardInfo>();
                     }							
-				        int tmp5 = source.FieldNumber;
+				        int rewardListFieldNumber = source.FieldNumber;
 				        do
 				        {
-                            global::ProtoBuf.SubItemToken tmp6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					        typedValuereward_list.Add(Read(default(global::protocol.RewardInfo), source));
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp6, source);
-				        } while (source.TryReadFieldHeader(tmp5));
+                            global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+				        } while (source.TryReadFieldHeader(rewardListFieldNumber));
                 break;
 		        case 5: 
 			        if((instance == null)) { instance = new protocol.C2SHeroFarmRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -568,13 +568,13 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
                     {
 			            typedValuecitys = new global::System.Collections.Generic.List<global::protocol.HeroFarmCity>();
                     }							
-				        int tmp7 = source.FieldNumber;
+				        int citysFieldNumber = source.FieldNumber;
 				        do
 				        {
-                            global::ProtoBuf.SubItemToken tmp8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					        typedValuecitys.Add(Read(default(global::protocol.HeroFarmCity), source));
-                            global::ProtoBuf.ProtoReader.EndSubItem(tmp8, source);
-				        } while (source.TryReadFieldHeader(tmp7));
+                            global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+				        } while (source.TryReadFieldHeader(citysFieldNumber));
                 break;
 		        default:
 			        if((instance == null)) { instance = new protocol.C2SHeroFarmRewardResponse(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }

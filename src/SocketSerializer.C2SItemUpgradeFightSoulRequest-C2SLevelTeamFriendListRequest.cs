@@ -13,10 +13,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted; a subclass would lose its extra data, so it is rejected
         // with an exception.
         if(obj.GetType() != typeof(protocol.C2SItemUpgradeFightSoulRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUpgradeFightSoulRequest), obj.GetType());
-        ulong __guid = obj.guid;
-        if(__guid != (ulong)0){
+        ulong guid = obj.guid;
+        if(guid != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt64(__guid, writer);
+            ProtoBuf.ProtoWriter.WriteUInt64(guid, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -145,30 +145,30 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.C2SItemUseRequest obj, ProtoBuf.ProtoWriter writer) {
         if(obj.GetType() != typeof(protocol.C2SItemUseRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SItemUseRequest), obj.GetType());
-        long __item_guid = obj.item_guid;
+        long itemGuid = obj.item_guid;
         // Zero is the default and is left off the wire, so a reader cannot tell an explicit zero
         // from an absent field; both decode as 0.
-        if(__item_guid != (long)0){
+        if(itemGuid != 0){
             // The field is written as a zigzag SignedVariant, so the reader must hint the same
             // wire type before ReadInt64; changing one side without the other corrupts negative
             // and large values.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(__item_guid, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(itemGuid, writer);
         }else{}
-        int __template_id = obj.template_id;
-        if(__template_id != 0){
+        int templateId = obj.template_id;
+        if(templateId != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__template_id, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(templateId, writer);
         }else{}
-        int __count = obj.count;
-        if(__count != 0){
+        int count = obj.count;
+        if(count != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__count, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(count, writer);
         }else{}
-        int __use_type = obj.use_type;
-        if(__use_type != 0){
+        int useType = obj.use_type;
+        if(useType != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__use_type, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(useType, writer);
         }else{}
         {
             protocol.LotterySelectInfo tmp = obj.lottery_select_info;
@@ -181,15 +181,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         // A select_index of 0 is never written, so index 0 and no selection look the same to the
         // receiver.
-        int __select_index = obj.select_index;
-        if(__select_index != 0){
+        int selectIndex = obj.select_index;
+        if(selectIndex != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__select_index, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(selectIndex, writer);
         }else{}
-        ulong __guid = obj.guid;
-        if(__guid != (ulong)0){
+        ulong guid = obj.guid;
+        if(guid != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt64(__guid, writer);
+            ProtoBuf.ProtoWriter.WriteUInt64(guid, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -314,10 +314,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             // list writes nothing, and the reader then receives no list entries.
             List<protocol.PrizeShowItem> lst = obj.prize_show_item;
             if(lst == null){}else{
-                List<protocol.PrizeShowItem>.Enumerator en = lst.GetEnumerator();
-                while(en.MoveNext()) {
+                List<protocol.PrizeShowItem>.Enumerator enumerator = lst.GetEnumerator();
+                while(enumerator.MoveNext()) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    var tmp = en.Current;
+                    var tmp = enumerator.Current;
                     var token = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
                     Write(tmp, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -336,10 +336,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             List<protocol.ConvertItem> lst = obj.prize_convert_item;
             if(lst == null){}else{
-                List<protocol.ConvertItem>.Enumerator en = lst.GetEnumerator();
-                while(en.MoveNext()) {
+                List<protocol.ConvertItem>.Enumerator enumerator = lst.GetEnumerator();
+                while(enumerator.MoveNext()) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                    var tmp = en.Current;
+                    var tmp = enumerator.Current;
                     var token = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
                     Write(tmp, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -479,10 +479,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         {
             List<System.Int32> lst = obj.wing_list;
             if(lst == null){}else{
-                List<System.Int32>.Enumerator en = lst.GetEnumerator();
-                while(en.MoveNext()) {
+                List<System.Int32>.Enumerator enumerator = lst.GetEnumerator();
+                while(enumerator.MoveNext()) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                    var tmp = en.Current;
+                    var tmp = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -621,10 +621,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(protocol.C2SLevelTeamBuyTimesRequest obj, ProtoBuf.ProtoWriter writer) {
         if(obj.GetType() != typeof(protocol.C2SLevelTeamBuyTimesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamBuyTimesRequest), obj.GetType());
         // A copy_id of 0 is not sent, so the receiver sees it as the default value.
-        int __copy_id = obj.copy_id;
-        if(__copy_id != 0){
+        int copyId = obj.copy_id;
+        if(copyId != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__copy_id, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -736,10 +736,10 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(protocol.C2SLevelTeamFriendListRequest obj, ProtoBuf.ProtoWriter writer) {
         if(obj.GetType() != typeof(protocol.C2SLevelTeamFriendListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.C2SLevelTeamFriendListRequest), obj.GetType());
         // A matchmaking_id of 0 is omitted from the encoding and decodes as 0 on the other side.
-        int __matchmaking_id = obj.matchmaking_id;
-        if(__matchmaking_id != 0){
+        int matchmakingId = obj.matchmaking_id;
+        if(matchmakingId != 0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__matchmaking_id, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(matchmakingId, writer);
         }else{}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
