@@ -435,37 +435,37 @@ public sealed partial class SocketSerializer : TypeModel
     {
         if (obj.GetType() != typeof (protocol.C2SHeroAssistInfoResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (protocol.C2SHeroAssistInfoResponse), obj.GetType());
-        List<long> longList1 = obj.friends;
-        if (longList1 != null)
+        List<long> friends = obj.friends;
+        if (friends != null)
         {
-            foreach (long num in longList1)
+            foreach (long num in friends)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
         }
-        List<long> longList2 = obj.inviters;
-        if (longList2 != null)
+        List<long> inviters = obj.inviters;
+        if (inviters != null)
         {
-            foreach (long num in longList2)
+            foreach (long num in inviters)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
         }
-        List<long> longList3 = obj.invitees;
-        if (longList3 != null)
+        List<long> invitees = obj.invitees;
+        if (invitees != null)
         {
-            foreach (long num in longList3)
+            foreach (long num in invitees)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
         }
-        List<long> longList4 = obj.assisters;
-        if (longList4 != null)
+        List<long> assisters = obj.assisters;
+        if (assisters != null)
         {
-            foreach (long num in longList4)
+            foreach (long num in assisters)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
