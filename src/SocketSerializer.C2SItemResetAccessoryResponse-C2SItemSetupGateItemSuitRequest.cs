@@ -41,9 +41,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse2;
-					obj = (c2SItemResetAccessoryResponse2 = new protocol.C2SItemResetAccessoryResponse());
-					ProtoReader.NoteObject(c2SItemResetAccessoryResponse2, reader);
+					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse;
+					obj = (c2SItemResetAccessoryResponse = new protocol.C2SItemResetAccessoryResponse());
+					ProtoReader.NoteObject(c2SItemResetAccessoryResponse, reader);
 				}
 				protocol.ItemChangeInfo itemChangeInfo = obj.itemchange;
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -59,9 +59,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse3;
-					obj = (c2SItemResetAccessoryResponse3 = new protocol.C2SItemResetAccessoryResponse());
-					ProtoReader.NoteObject(c2SItemResetAccessoryResponse3, reader);
+					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse;
+					obj = (c2SItemResetAccessoryResponse = new protocol.C2SItemResetAccessoryResponse());
+					ProtoReader.NoteObject(c2SItemResetAccessoryResponse, reader);
 				}
 				List<protocol.PrizeShowItem> list = obj.prize_show_item;
 				// A new list is not stored back on obj, so when prize_show_item starts out null
@@ -90,9 +90,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse4;
-					obj = (c2SItemResetAccessoryResponse4 = new protocol.C2SItemResetAccessoryResponse());
-					ProtoReader.NoteObject(c2SItemResetAccessoryResponse4, reader);
+					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse;
+					obj = (c2SItemResetAccessoryResponse = new protocol.C2SItemResetAccessoryResponse());
+					ProtoReader.NoteObject(c2SItemResetAccessoryResponse, reader);
 				}
 				protocol.AccessoryInfo accessoryInfo = obj.accessorydevelop;
 				SubItemToken token4 = ProtoReader.StartSubItem(reader);
@@ -108,9 +108,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse5;
-					obj = (c2SItemResetAccessoryResponse5 = new protocol.C2SItemResetAccessoryResponse());
-					ProtoReader.NoteObject(c2SItemResetAccessoryResponse5, reader);
+					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse;
+					obj = (c2SItemResetAccessoryResponse = new protocol.C2SItemResetAccessoryResponse());
+					ProtoReader.NoteObject(c2SItemResetAccessoryResponse, reader);
 				}
 				protocol.UpgradeExpertInfo upgradeExpertInfo = obj.upgrade_expert_info;
 				SubItemToken token5 = ProtoReader.StartSubItem(reader);
@@ -126,9 +126,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse6;
-					obj = (c2SItemResetAccessoryResponse6 = new protocol.C2SItemResetAccessoryResponse());
-					ProtoReader.NoteObject(c2SItemResetAccessoryResponse6, reader);
+					protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse;
+					obj = (c2SItemResetAccessoryResponse = new protocol.C2SItemResetAccessoryResponse());
+					ProtoReader.NoteObject(c2SItemResetAccessoryResponse, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -137,9 +137,9 @@ public sealed partial class SocketSerializer : TypeModel
 		// method.
 		if (obj == null)
 		{
-			protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse7;
-			obj = (c2SItemResetAccessoryResponse7 = new protocol.C2SItemResetAccessoryResponse());
-			ProtoReader.NoteObject(c2SItemResetAccessoryResponse7, reader);
+			protocol.C2SItemResetAccessoryResponse c2SItemResetAccessoryResponse;
+			obj = (c2SItemResetAccessoryResponse = new protocol.C2SItemResetAccessoryResponse());
+			ProtoReader.NoteObject(c2SItemResetAccessoryResponse, reader);
 		}
 		return obj;
 	}
@@ -190,18 +190,18 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetJewelryRequest c2SItemResetJewelryRequest2;
-					obj = (c2SItemResetJewelryRequest2 = new protocol.C2SItemResetJewelryRequest());
-					ProtoReader.NoteObject(c2SItemResetJewelryRequest2, reader);
+					protocol.C2SItemResetJewelryRequest c2SItemResetJewelryRequest;
+					obj = (c2SItemResetJewelryRequest = new protocol.C2SItemResetJewelryRequest());
+					ProtoReader.NoteObject(c2SItemResetJewelryRequest, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.C2SItemResetJewelryRequest c2SItemResetJewelryRequest3;
-			obj = (c2SItemResetJewelryRequest3 = new protocol.C2SItemResetJewelryRequest());
-			ProtoReader.NoteObject(c2SItemResetJewelryRequest3, reader);
+			protocol.C2SItemResetJewelryRequest c2SItemResetJewelryRequest;
+			obj = (c2SItemResetJewelryRequest = new protocol.C2SItemResetJewelryRequest());
+			ProtoReader.NoteObject(c2SItemResetJewelryRequest, reader);
 		}
 		return obj;
 	}
@@ -300,9 +300,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse2;
-					obj = (c2SItemResetJewelryResponse2 = new protocol.C2SItemResetJewelryResponse());
-					ProtoReader.NoteObject(c2SItemResetJewelryResponse2, reader);
+					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse;
+					obj = (c2SItemResetJewelryResponse = new protocol.C2SItemResetJewelryResponse());
+					ProtoReader.NoteObject(c2SItemResetJewelryResponse, reader);
 				}
 				protocol.ItemChangeInfo itemChangeInfo = obj.itemchange;
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -318,9 +318,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse3;
-					obj = (c2SItemResetJewelryResponse3 = new protocol.C2SItemResetJewelryResponse());
-					ProtoReader.NoteObject(c2SItemResetJewelryResponse3, reader);
+					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse;
+					obj = (c2SItemResetJewelryResponse = new protocol.C2SItemResetJewelryResponse());
+					ProtoReader.NoteObject(c2SItemResetJewelryResponse, reader);
 				}
 				// As with the accessory reply, a list created here is not stored back on obj.
 				List<protocol.PrizeShowItem> list = obj.prize_show_item;
@@ -343,9 +343,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse4;
-					obj = (c2SItemResetJewelryResponse4 = new protocol.C2SItemResetJewelryResponse());
-					ProtoReader.NoteObject(c2SItemResetJewelryResponse4, reader);
+					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse;
+					obj = (c2SItemResetJewelryResponse = new protocol.C2SItemResetJewelryResponse());
+					ProtoReader.NoteObject(c2SItemResetJewelryResponse, reader);
 				}
 				protocol.JewelryInfo jewelryInfo = obj.jewelrydevelop;
 				SubItemToken token4 = ProtoReader.StartSubItem(reader);
@@ -361,9 +361,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse5;
-					obj = (c2SItemResetJewelryResponse5 = new protocol.C2SItemResetJewelryResponse());
-					ProtoReader.NoteObject(c2SItemResetJewelryResponse5, reader);
+					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse;
+					obj = (c2SItemResetJewelryResponse = new protocol.C2SItemResetJewelryResponse());
+					ProtoReader.NoteObject(c2SItemResetJewelryResponse, reader);
 				}
 				protocol.UpgradeExpertInfo upgradeExpertInfo = obj.upgrade_expert_info;
 				SubItemToken token5 = ProtoReader.StartSubItem(reader);
@@ -379,18 +379,18 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse6;
-					obj = (c2SItemResetJewelryResponse6 = new protocol.C2SItemResetJewelryResponse());
-					ProtoReader.NoteObject(c2SItemResetJewelryResponse6, reader);
+					protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse;
+					obj = (c2SItemResetJewelryResponse = new protocol.C2SItemResetJewelryResponse());
+					ProtoReader.NoteObject(c2SItemResetJewelryResponse, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse7;
-			obj = (c2SItemResetJewelryResponse7 = new protocol.C2SItemResetJewelryResponse());
-			ProtoReader.NoteObject(c2SItemResetJewelryResponse7, reader);
+			protocol.C2SItemResetJewelryResponse c2SItemResetJewelryResponse;
+			obj = (c2SItemResetJewelryResponse = new protocol.C2SItemResetJewelryResponse());
+			ProtoReader.NoteObject(c2SItemResetJewelryResponse, reader);
 		}
 		return obj;
 	}
@@ -474,18 +474,18 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetTopstoneRequest c2SItemResetTopstoneRequest2;
-					obj = (c2SItemResetTopstoneRequest2 = new protocol.C2SItemResetTopstoneRequest());
-					ProtoReader.NoteObject(c2SItemResetTopstoneRequest2, reader);
+					protocol.C2SItemResetTopstoneRequest c2SItemResetTopstoneRequest;
+					obj = (c2SItemResetTopstoneRequest = new protocol.C2SItemResetTopstoneRequest());
+					ProtoReader.NoteObject(c2SItemResetTopstoneRequest, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.C2SItemResetTopstoneRequest c2SItemResetTopstoneRequest3;
-			obj = (c2SItemResetTopstoneRequest3 = new protocol.C2SItemResetTopstoneRequest());
-			ProtoReader.NoteObject(c2SItemResetTopstoneRequest3, reader);
+			protocol.C2SItemResetTopstoneRequest c2SItemResetTopstoneRequest;
+			obj = (c2SItemResetTopstoneRequest = new protocol.C2SItemResetTopstoneRequest());
+			ProtoReader.NoteObject(c2SItemResetTopstoneRequest, reader);
 		}
 		return obj;
 	}
@@ -561,9 +561,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse2;
-					obj = (c2SItemResetTopstoneResponse2 = new protocol.C2SItemResetTopstoneResponse());
-					ProtoReader.NoteObject(c2SItemResetTopstoneResponse2, reader);
+					protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse;
+					obj = (c2SItemResetTopstoneResponse = new protocol.C2SItemResetTopstoneResponse());
+					ProtoReader.NoteObject(c2SItemResetTopstoneResponse, reader);
 				}
 				// When the list is null a new one is filled but not assigned to obj.
 				List<protocol.PrizeShowItem> list = obj.prize_show_item;
@@ -586,9 +586,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse3;
-					obj = (c2SItemResetTopstoneResponse3 = new protocol.C2SItemResetTopstoneResponse());
-					ProtoReader.NoteObject(c2SItemResetTopstoneResponse3, reader);
+					protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse;
+					obj = (c2SItemResetTopstoneResponse = new protocol.C2SItemResetTopstoneResponse());
+					ProtoReader.NoteObject(c2SItemResetTopstoneResponse, reader);
 				}
 				protocol.ItemChangeInfo itemChangeInfo = obj.itemchange;
 				SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -604,18 +604,18 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse4;
-					obj = (c2SItemResetTopstoneResponse4 = new protocol.C2SItemResetTopstoneResponse());
-					ProtoReader.NoteObject(c2SItemResetTopstoneResponse4, reader);
+					protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse;
+					obj = (c2SItemResetTopstoneResponse = new protocol.C2SItemResetTopstoneResponse());
+					ProtoReader.NoteObject(c2SItemResetTopstoneResponse, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse5;
-			obj = (c2SItemResetTopstoneResponse5 = new protocol.C2SItemResetTopstoneResponse());
-			ProtoReader.NoteObject(c2SItemResetTopstoneResponse5, reader);
+			protocol.C2SItemResetTopstoneResponse c2SItemResetTopstoneResponse;
+			obj = (c2SItemResetTopstoneResponse = new protocol.C2SItemResetTopstoneResponse());
+			ProtoReader.NoteObject(c2SItemResetTopstoneResponse, reader);
 		}
 		return obj;
 	}
@@ -671,9 +671,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemSellRequest c2SItemSellRequest2;
-					obj = (c2SItemSellRequest2 = new protocol.C2SItemSellRequest());
-					ProtoReader.NoteObject(c2SItemSellRequest2, reader);
+					protocol.C2SItemSellRequest c2SItemSellRequest;
+					obj = (c2SItemSellRequest = new protocol.C2SItemSellRequest());
+					ProtoReader.NoteObject(c2SItemSellRequest, reader);
 				}
 				reader.Hint(WireType.SignedVariant);
 				long itemGuid = reader.ReadInt64();
@@ -683,9 +683,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemSellRequest c2SItemSellRequest3;
-					obj = (c2SItemSellRequest3 = new protocol.C2SItemSellRequest());
-					ProtoReader.NoteObject(c2SItemSellRequest3, reader);
+					protocol.C2SItemSellRequest c2SItemSellRequest;
+					obj = (c2SItemSellRequest = new protocol.C2SItemSellRequest());
+					ProtoReader.NoteObject(c2SItemSellRequest, reader);
 				}
 				int count = reader.ReadInt32();
 				obj.count = count;
@@ -694,18 +694,18 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemSellRequest c2SItemSellRequest4;
-					obj = (c2SItemSellRequest4 = new protocol.C2SItemSellRequest());
-					ProtoReader.NoteObject(c2SItemSellRequest4, reader);
+					protocol.C2SItemSellRequest c2SItemSellRequest;
+					obj = (c2SItemSellRequest = new protocol.C2SItemSellRequest());
+					ProtoReader.NoteObject(c2SItemSellRequest, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.C2SItemSellRequest c2SItemSellRequest5;
-			obj = (c2SItemSellRequest5 = new protocol.C2SItemSellRequest());
-			ProtoReader.NoteObject(c2SItemSellRequest5, reader);
+			protocol.C2SItemSellRequest c2SItemSellRequest;
+			obj = (c2SItemSellRequest = new protocol.C2SItemSellRequest());
+			ProtoReader.NoteObject(c2SItemSellRequest, reader);
 		}
 		return obj;
 	}
@@ -791,9 +791,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemSellResponse c2SItemSellResponse2;
-					obj = (c2SItemSellResponse2 = new protocol.C2SItemSellResponse());
-					ProtoReader.NoteObject(c2SItemSellResponse2, reader);
+					protocol.C2SItemSellResponse c2SItemSellResponse;
+					obj = (c2SItemSellResponse = new protocol.C2SItemSellResponse());
+					ProtoReader.NoteObject(c2SItemSellResponse, reader);
 				}
 				// Lists created here are not stored back when the original member was null, for
 				// both field 2 and field 3.
@@ -817,9 +817,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemSellResponse c2SItemSellResponse3;
-					obj = (c2SItemSellResponse3 = new protocol.C2SItemSellResponse());
-					ProtoReader.NoteObject(c2SItemSellResponse3, reader);
+					protocol.C2SItemSellResponse c2SItemSellResponse;
+					obj = (c2SItemSellResponse = new protocol.C2SItemSellResponse());
+					ProtoReader.NoteObject(c2SItemSellResponse, reader);
 				}
 				List<protocol.ConvertItem> list3 = obj.prize_convert_item;
 				if (list3 == null)
@@ -843,18 +843,18 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.C2SItemSellResponse c2SItemSellResponse4;
-					obj = (c2SItemSellResponse4 = new protocol.C2SItemSellResponse());
-					ProtoReader.NoteObject(c2SItemSellResponse4, reader);
+					protocol.C2SItemSellResponse c2SItemSellResponse;
+					obj = (c2SItemSellResponse = new protocol.C2SItemSellResponse());
+					ProtoReader.NoteObject(c2SItemSellResponse, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.C2SItemSellResponse c2SItemSellResponse5;
-			obj = (c2SItemSellResponse5 = new protocol.C2SItemSellResponse());
-			ProtoReader.NoteObject(c2SItemSellResponse5, reader);
+			protocol.C2SItemSellResponse c2SItemSellResponse;
+			obj = (c2SItemSellResponse = new protocol.C2SItemSellResponse());
+			ProtoReader.NoteObject(c2SItemSellResponse, reader);
 		}
 		return obj;
 	}
