@@ -31,9 +31,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 }
                 if (obj == null)
                 {
-                    protocol.S2CLobbyLobbyRoomAddMemberNtf s2CLobbyLobbyRoomAddMemberNtf2 = new protocol.S2CLobbyLobbyRoomAddMemberNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomAddMemberNtf2, reader);
-                    obj = s2CLobbyLobbyRoomAddMemberNtf2;
+                    protocol.S2CLobbyLobbyRoomAddMemberNtf s2CLobbyLobbyRoomAddMemberNtf = new protocol.S2CLobbyLobbyRoomAddMemberNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomAddMemberNtf, reader);
+                    obj = s2CLobbyLobbyRoomAddMemberNtf;
                 }
                 obj.matchmaking_id = reader.ReadInt32();
                 continue;
@@ -42,9 +42,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyLobbyRoomAddMemberNtf s2CLobbyLobbyRoomAddMemberNtf3 = new protocol.S2CLobbyLobbyRoomAddMemberNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomAddMemberNtf3, reader);
-                    obj = s2CLobbyLobbyRoomAddMemberNtf3;
+                    protocol.S2CLobbyLobbyRoomAddMemberNtf s2CLobbyLobbyRoomAddMemberNtf = new protocol.S2CLobbyLobbyRoomAddMemberNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomAddMemberNtf, reader);
+                    obj = s2CLobbyLobbyRoomAddMemberNtf;
                 }
                 // StartSubItem limits the nested read to the length prefix of field 1. EndSubItem
                 // must pair with it, or the outer loop would resume at the wrong offset.
@@ -67,9 +67,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // method never returns null.
         if (obj == null)
         {
-            protocol.S2CLobbyLobbyRoomAddMemberNtf s2CLobbyLobbyRoomAddMemberNtf4 = new protocol.S2CLobbyLobbyRoomAddMemberNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomAddMemberNtf4, reader);
-            obj = s2CLobbyLobbyRoomAddMemberNtf4;
+            protocol.S2CLobbyLobbyRoomAddMemberNtf s2CLobbyLobbyRoomAddMemberNtf = new protocol.S2CLobbyLobbyRoomAddMemberNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomAddMemberNtf, reader);
+            obj = s2CLobbyLobbyRoomAddMemberNtf;
         }
         return obj;
     }
@@ -129,9 +129,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 }
                 if (obj == null)
                 {
-                    protocol.S2CLobbyLobbyRoomRemoveMemberNtf s2CLobbyLobbyRoomRemoveMemberNtf2 = new protocol.S2CLobbyLobbyRoomRemoveMemberNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomRemoveMemberNtf2, reader);
-                    obj = s2CLobbyLobbyRoomRemoveMemberNtf2;
+                    protocol.S2CLobbyLobbyRoomRemoveMemberNtf s2CLobbyLobbyRoomRemoveMemberNtf = new protocol.S2CLobbyLobbyRoomRemoveMemberNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomRemoveMemberNtf, reader);
+                    obj = s2CLobbyLobbyRoomRemoveMemberNtf;
                 }
                 obj.matchmaking_id = reader.ReadInt32();
                 continue;
@@ -140,9 +140,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyLobbyRoomRemoveMemberNtf s2CLobbyLobbyRoomRemoveMemberNtf3 = new protocol.S2CLobbyLobbyRoomRemoveMemberNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomRemoveMemberNtf3, reader);
-                    obj = s2CLobbyLobbyRoomRemoveMemberNtf3;
+                    protocol.S2CLobbyLobbyRoomRemoveMemberNtf s2CLobbyLobbyRoomRemoveMemberNtf = new protocol.S2CLobbyLobbyRoomRemoveMemberNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomRemoveMemberNtf, reader);
+                    obj = s2CLobbyLobbyRoomRemoveMemberNtf;
                 }
                 // The field is written with SignedVariant, so the hint is needed before reading.
                 // Without it the varint would be taken as plain two's complement instead of
@@ -154,9 +154,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyLobbyRoomRemoveMemberNtf s2CLobbyLobbyRoomRemoveMemberNtf4 = new protocol.S2CLobbyLobbyRoomRemoveMemberNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomRemoveMemberNtf4, reader);
-            obj = s2CLobbyLobbyRoomRemoveMemberNtf4;
+            protocol.S2CLobbyLobbyRoomRemoveMemberNtf s2CLobbyLobbyRoomRemoveMemberNtf = new protocol.S2CLobbyLobbyRoomRemoveMemberNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyLobbyRoomRemoveMemberNtf, reader);
+            obj = s2CLobbyLobbyRoomRemoveMemberNtf;
         }
         return obj;
     }
@@ -214,9 +214,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyMapSelectFocusPosNtf s2CLobbyMapSelectFocusPosNtf2 = new protocol.S2CLobbyMapSelectFocusPosNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectFocusPosNtf2, reader);
-                    obj = s2CLobbyMapSelectFocusPosNtf2;
+                    protocol.S2CLobbyMapSelectFocusPosNtf s2CLobbyMapSelectFocusPosNtf = new protocol.S2CLobbyMapSelectFocusPosNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectFocusPosNtf, reader);
+                    obj = s2CLobbyMapSelectFocusPosNtf;
                 }
                 // Any field other than 1 is kept as extension data, so unknown additions survive a
                 // read-then-write cycle.
@@ -226,9 +226,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // Even an empty stream produces a registered instance, so callers never get null back.
         if (obj == null)
         {
-            protocol.S2CLobbyMapSelectFocusPosNtf s2CLobbyMapSelectFocusPosNtf3 = new protocol.S2CLobbyMapSelectFocusPosNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectFocusPosNtf3, reader);
-            obj = s2CLobbyMapSelectFocusPosNtf3;
+            protocol.S2CLobbyMapSelectFocusPosNtf s2CLobbyMapSelectFocusPosNtf = new protocol.S2CLobbyMapSelectFocusPosNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectFocusPosNtf, reader);
+            obj = s2CLobbyMapSelectFocusPosNtf;
         }
         return obj;
     }
@@ -281,9 +281,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyMapSelectingNtf s2CLobbyMapSelectingNtf2 = new protocol.S2CLobbyMapSelectingNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectingNtf2, reader);
-                    obj = s2CLobbyMapSelectingNtf2;
+                    protocol.S2CLobbyMapSelectingNtf s2CLobbyMapSelectingNtf = new protocol.S2CLobbyMapSelectingNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectingNtf, reader);
+                    obj = s2CLobbyMapSelectingNtf;
                 }
                 // Unknown fields are preserved for re-serialization instead of being dropped.
                 reader.AppendExtensionData(obj);
@@ -291,9 +291,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyMapSelectingNtf s2CLobbyMapSelectingNtf3 = new protocol.S2CLobbyMapSelectingNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectingNtf3, reader);
-            obj = s2CLobbyMapSelectingNtf3;
+            protocol.S2CLobbyMapSelectingNtf s2CLobbyMapSelectingNtf = new protocol.S2CLobbyMapSelectingNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectingNtf, reader);
+            obj = s2CLobbyMapSelectingNtf;
         }
         return obj;
     }
@@ -346,18 +346,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyMapSelectNtf s2CLobbyMapSelectNtf2 = new protocol.S2CLobbyMapSelectNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectNtf2, reader);
-                    obj = s2CLobbyMapSelectNtf2;
+                    protocol.S2CLobbyMapSelectNtf s2CLobbyMapSelectNtf = new protocol.S2CLobbyMapSelectNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectNtf, reader);
+                    obj = s2CLobbyMapSelectNtf;
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            protocol.S2CLobbyMapSelectNtf s2CLobbyMapSelectNtf3 = new protocol.S2CLobbyMapSelectNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectNtf3, reader);
-            obj = s2CLobbyMapSelectNtf3;
+            protocol.S2CLobbyMapSelectNtf s2CLobbyMapSelectNtf = new protocol.S2CLobbyMapSelectNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectNtf, reader);
+            obj = s2CLobbyMapSelectNtf;
         }
         return obj;
     }
@@ -410,9 +410,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyMapSelectWaitFinallyNtf s2CLobbyMapSelectWaitFinallyNtf2 = new protocol.S2CLobbyMapSelectWaitFinallyNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectWaitFinallyNtf2, reader);
-                    obj = s2CLobbyMapSelectWaitFinallyNtf2;
+                    protocol.S2CLobbyMapSelectWaitFinallyNtf s2CLobbyMapSelectWaitFinallyNtf = new protocol.S2CLobbyMapSelectWaitFinallyNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectWaitFinallyNtf, reader);
+                    obj = s2CLobbyMapSelectWaitFinallyNtf;
                 }
                 // Unknown fields are kept as extension data.
                 reader.AppendExtensionData(obj);
@@ -420,9 +420,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyMapSelectWaitFinallyNtf s2CLobbyMapSelectWaitFinallyNtf3 = new protocol.S2CLobbyMapSelectWaitFinallyNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectWaitFinallyNtf3, reader);
-            obj = s2CLobbyMapSelectWaitFinallyNtf3;
+            protocol.S2CLobbyMapSelectWaitFinallyNtf s2CLobbyMapSelectWaitFinallyNtf = new protocol.S2CLobbyMapSelectWaitFinallyNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMapSelectWaitFinallyNtf, reader);
+            obj = s2CLobbyMapSelectWaitFinallyNtf;
         }
         return obj;
     }
@@ -465,9 +465,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
             {
-                protocol.S2CLobbyMatchEndNtf s2CLobbyMatchEndNtf2 = new protocol.S2CLobbyMatchEndNtf();
-                ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchEndNtf2, reader);
-                obj = s2CLobbyMatchEndNtf2;
+                protocol.S2CLobbyMatchEndNtf s2CLobbyMatchEndNtf = new protocol.S2CLobbyMatchEndNtf();
+                ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchEndNtf, reader);
+                obj = s2CLobbyMatchEndNtf;
             }
             // There is no hint because Write(S2CLobbyMatchEndNtf) uses a plain Variant for field
             // 1. A zero value is never sent, so an absent field means 0.
@@ -475,9 +475,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyMatchEndNtf s2CLobbyMatchEndNtf3 = new protocol.S2CLobbyMatchEndNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchEndNtf3, reader);
-            obj = s2CLobbyMatchEndNtf3;
+            protocol.S2CLobbyMatchEndNtf s2CLobbyMatchEndNtf = new protocol.S2CLobbyMatchEndNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchEndNtf, reader);
+            obj = s2CLobbyMatchEndNtf;
         }
         return obj;
     }
@@ -518,9 +518,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
             {
-                protocol.S2CLobbyMatchStartNtf s2CLobbyMatchStartNtf2 = new protocol.S2CLobbyMatchStartNtf();
-                ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchStartNtf2, reader);
-                obj = s2CLobbyMatchStartNtf2;
+                protocol.S2CLobbyMatchStartNtf s2CLobbyMatchStartNtf = new protocol.S2CLobbyMatchStartNtf();
+                ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchStartNtf, reader);
+                obj = s2CLobbyMatchStartNtf;
             }
             // This is a plain varint, matching the Variant header used in
             // Write(S2CLobbyMatchStartNtf).
@@ -528,9 +528,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyMatchStartNtf s2CLobbyMatchStartNtf3 = new protocol.S2CLobbyMatchStartNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchStartNtf3, reader);
-            obj = s2CLobbyMatchStartNtf3;
+            protocol.S2CLobbyMatchStartNtf s2CLobbyMatchStartNtf = new protocol.S2CLobbyMatchStartNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMatchStartNtf, reader);
+            obj = s2CLobbyMatchStartNtf;
         }
         return obj;
     }
@@ -601,9 +601,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     if (obj == null)
                     {
-                        protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf2 = new protocol.S2CLobbyMoveNtf();
-                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf2, reader);
-                        obj = s2CLobbyMoveNtf2;
+                        protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf = new protocol.S2CLobbyMoveNtf();
+                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf, reader);
+                        obj = s2CLobbyMoveNtf;
                     }
                     // The Write method sends y as a zigzag varint, so the reader must be told to
                     // undo the zigzag. For example, y = -3 is on the wire as 5, and y = 2 as 4.
@@ -616,9 +616,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf3 = new protocol.S2CLobbyMoveNtf();
-                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf3, reader);
-                        obj = s2CLobbyMoveNtf3;
+                        protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf = new protocol.S2CLobbyMoveNtf();
+                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf, reader);
+                        obj = s2CLobbyMoveNtf;
                     }
                     // x uses the same zigzag encoding as y. This hint must match the SignedVariant
                     // passed to WriteFieldHeader in Write(S2CLobbyMoveNtf), or the two sides stop
@@ -632,9 +632,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf4 = new protocol.S2CLobbyMoveNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf4, reader);
-                    obj = s2CLobbyMoveNtf4;
+                    protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf = new protocol.S2CLobbyMoveNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf, reader);
+                    obj = s2CLobbyMoveNtf;
                 }
                 // user_id is zigzag-encoded by the writer, so it needs the same hint before
                 // ReadInt64.
@@ -644,9 +644,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf5 = new protocol.S2CLobbyMoveNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf5, reader);
-            obj = s2CLobbyMoveNtf5;
+            protocol.S2CLobbyMoveNtf s2CLobbyMoveNtf = new protocol.S2CLobbyMoveNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyMoveNtf, reader);
+            obj = s2CLobbyMoveNtf;
         }
         return obj;
     }
@@ -688,18 +688,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
             {
-                protocol.S2CLobbyReadyFightNtf s2CLobbyReadyFightNtf2 = new protocol.S2CLobbyReadyFightNtf();
-                ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyFightNtf2, reader);
-                obj = s2CLobbyReadyFightNtf2;
+                protocol.S2CLobbyReadyFightNtf s2CLobbyReadyFightNtf = new protocol.S2CLobbyReadyFightNtf();
+                ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyFightNtf, reader);
+                obj = s2CLobbyReadyFightNtf;
             }
             // start_time is written as a plain Variant, so it is read without a zigzag hint.
             obj.start_time = reader.ReadInt64();
         }
         if (obj == null)
         {
-            protocol.S2CLobbyReadyFightNtf s2CLobbyReadyFightNtf3 = new protocol.S2CLobbyReadyFightNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyFightNtf3, reader);
-            obj = s2CLobbyReadyFightNtf3;
+            protocol.S2CLobbyReadyFightNtf s2CLobbyReadyFightNtf = new protocol.S2CLobbyReadyFightNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyFightNtf, reader);
+            obj = s2CLobbyReadyFightNtf;
         }
         return obj;
     }
@@ -753,9 +753,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 }
                 if (obj == null)
                 {
-                    protocol.S2CLobbyReadyNtf s2CLobbyReadyNtf2 = new protocol.S2CLobbyReadyNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyNtf2, reader);
-                    obj = s2CLobbyReadyNtf2;
+                    protocol.S2CLobbyReadyNtf s2CLobbyReadyNtf = new protocol.S2CLobbyReadyNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyNtf, reader);
+                    obj = s2CLobbyReadyNtf;
                 }
                 // ready is a plain Int32 varint. Negative values would take ten bytes on the wire,
                 // but they still decode correctly.
@@ -766,9 +766,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyReadyNtf s2CLobbyReadyNtf3 = new protocol.S2CLobbyReadyNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyNtf3, reader);
-                    obj = s2CLobbyReadyNtf3;
+                    protocol.S2CLobbyReadyNtf s2CLobbyReadyNtf = new protocol.S2CLobbyReadyNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyNtf, reader);
+                    obj = s2CLobbyReadyNtf;
                 }
                 // target_member_id is written as SignedVariant, so this hint keeps reading in step
                 // with writing. A zigzag value read plainly comes out doubled or off by one. For
@@ -779,9 +779,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyReadyNtf s2CLobbyReadyNtf4 = new protocol.S2CLobbyReadyNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyNtf4, reader);
-            obj = s2CLobbyReadyNtf4;
+            protocol.S2CLobbyReadyNtf s2CLobbyReadyNtf = new protocol.S2CLobbyReadyNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyReadyNtf, reader);
+            obj = s2CLobbyReadyNtf;
         }
         return obj;
     }
@@ -846,9 +846,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     }
                     if (obj == null)
                     {
-                        protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf2 = new protocol.S2CLobbyRefuseInviteNtf();
-                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf2, reader);
-                        obj = s2CLobbyRefuseInviteNtf2;
+                        protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf = new protocol.S2CLobbyRefuseInviteNtf();
+                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf, reader);
+                        obj = s2CLobbyRefuseInviteNtf;
                     }
                     // Field 3 is matchmaking_id, read as a plain varint to match
                     // Write(S2CLobbyRefuseInviteNtf).
@@ -859,9 +859,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf3 = new protocol.S2CLobbyRefuseInviteNtf();
-                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf3, reader);
-                        obj = s2CLobbyRefuseInviteNtf3;
+                        protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf = new protocol.S2CLobbyRefuseInviteNtf();
+                        ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf, reader);
+                        obj = s2CLobbyRefuseInviteNtf;
                     }
                     obj.reason = reader.ReadInt32();
                     continue;
@@ -871,9 +871,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf4 = new protocol.S2CLobbyRefuseInviteNtf();
-                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf4, reader);
-                    obj = s2CLobbyRefuseInviteNtf4;
+                    protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf = new protocol.S2CLobbyRefuseInviteNtf();
+                    ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf, reader);
+                    obj = s2CLobbyRefuseInviteNtf;
                 }
                 // invitee_user_id is zigzag-encoded on write. Without this hint, a stored 2 would
                 // be read back from the wire value 4 as 4.
@@ -883,9 +883,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf5 = new protocol.S2CLobbyRefuseInviteNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf5, reader);
-            obj = s2CLobbyRefuseInviteNtf5;
+            protocol.S2CLobbyRefuseInviteNtf s2CLobbyRefuseInviteNtf = new protocol.S2CLobbyRefuseInviteNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyRefuseInviteNtf, reader);
+            obj = s2CLobbyRefuseInviteNtf;
         }
         return obj;
     }
@@ -919,9 +919,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
         // A message with no fields returns a new instance rather than null.
         if (obj == null)
         {
-            protocol.S2CLobbyRemindReadyNtf s2CLobbyRemindReadyNtf2 = new protocol.S2CLobbyRemindReadyNtf();
-            ProtoBuf.ProtoReader.NoteObject(s2CLobbyRemindReadyNtf2, reader);
-            obj = s2CLobbyRemindReadyNtf2;
+            protocol.S2CLobbyRemindReadyNtf s2CLobbyRemindReadyNtf = new protocol.S2CLobbyRemindReadyNtf();
+            ProtoBuf.ProtoReader.NoteObject(s2CLobbyRemindReadyNtf, reader);
+            obj = s2CLobbyRemindReadyNtf;
         }
         return obj;
     }
