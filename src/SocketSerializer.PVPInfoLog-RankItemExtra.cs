@@ -18,9 +18,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				// with NoteObject so the reader can track it. Each field branch repeats this
 				// because any field may arrive first.
 				if (obj == null) {
-					protocol.PVPInfoLog protoclPVPInfoLogType = new protocol.PVPInfoLog();
-					ProtoBuf.ProtoReader.NoteObject(protoclPVPInfoLogType, reader);
-					obj = protoclPVPInfoLogType;
+					protocol.PVPInfoLog created = new protocol.PVPInfoLog();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<protocol.PVPPlayerInfoLog> protoclPVPPlayerInfoLogTypeList = obj.pvp_player_info;
 				if (protoclPVPPlayerInfoLogTypeList == null) {
@@ -48,9 +48,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			// Unrecognised fields still need an instance, because the extension data is stored on
 			// the object through IExtensible.
 			if (obj == null) {
-				protocol.PVPInfoLog protoclPVPInfoLogType2 = new protocol.PVPInfoLog();
-				ProtoBuf.ProtoReader.NoteObject(protoclPVPInfoLogType2, reader);
-				obj = protoclPVPInfoLogType2;
+				protocol.PVPInfoLog created = new protocol.PVPInfoLog();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			// Keeping unknown fields lets the message be re-encoded with them intact. Write
 			// appends them again after the known fields.
@@ -59,9 +59,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		// An empty message with no fields at all still yields a default instance, never null, so
 		// callers can always dereference the result.
 		if (obj == null) {
-			protocol.PVPInfoLog protoclPVPInfoLogType3 = new protocol.PVPInfoLog();
-			ProtoBuf.ProtoReader.NoteObject(protoclPVPInfoLogType3, reader);
-			obj = protoclPVPInfoLogType3;
+			protocol.PVPInfoLog created = new protocol.PVPInfoLog();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -127,9 +127,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 1) {
 			} else {
 				if (obj == null) {
-					protocol.PVPPlayerInfoLog protoclPVPPlayerInfoLogType = new protocol.PVPPlayerInfoLog();
-					ProtoBuf.ProtoReader.NoteObject(protoclPVPPlayerInfoLogType, reader);
-					obj = protoclPVPPlayerInfoLogType;
+					protocol.PVPPlayerInfoLog created = new protocol.PVPPlayerInfoLog();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int64E = reader.ReadInt64();
 				obj.player_id = int64E;
@@ -139,9 +139,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 2) {
 			} else {
 				if (obj == null) {
-					protocol.PVPPlayerInfoLog protoclPVPPlayerInfoLogType2 = new protocol.PVPPlayerInfoLog();
-					ProtoBuf.ProtoReader.NoteObject(protoclPVPPlayerInfoLogType2, reader);
-					obj = protoclPVPPlayerInfoLogType2;
+					protocol.PVPPlayerInfoLog created = new protocol.PVPPlayerInfoLog();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.is_win = int32E;
@@ -150,9 +150,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 3) {
 			} else {
 				if (obj == null) {
-					protocol.PVPPlayerInfoLog protoclPVPPlayerInfoLogType3 = new protocol.PVPPlayerInfoLog();
-					ProtoBuf.ProtoReader.NoteObject(protoclPVPPlayerInfoLogType3, reader);
-					obj = protoclPVPPlayerInfoLogType3;
+					protocol.PVPPlayerInfoLog created = new protocol.PVPPlayerInfoLog();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<protocol.PVPBuddyInfoLog> protoclPVPBuddyInfoLogTypeList = obj.buddy_info;
 				if (protoclPVPBuddyInfoLogTypeList == null) {
@@ -175,25 +175,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 4) {
 			} else {
 				if (obj == null) {
-					protocol.PVPPlayerInfoLog protoclPVPPlayerInfoLogType4 = new protocol.PVPPlayerInfoLog();
-					ProtoBuf.ProtoReader.NoteObject(protoclPVPPlayerInfoLogType4, reader);
-					obj = protoclPVPPlayerInfoLogType4;
+					protocol.PVPPlayerInfoLog created = new protocol.PVPPlayerInfoLog();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.max_be_combo_time = int32E;
 				continue;
 			}
 			if (obj == null) {
-				protocol.PVPPlayerInfoLog protoclPVPPlayerInfoLogType5 = new protocol.PVPPlayerInfoLog();
-				ProtoBuf.ProtoReader.NoteObject(protoclPVPPlayerInfoLogType5, reader);
-				obj = protoclPVPPlayerInfoLogType5;
+				protocol.PVPPlayerInfoLog created = new protocol.PVPPlayerInfoLog();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 		}
 		if (obj == null) {
-			protocol.PVPPlayerInfoLog protoclPVPPlayerInfoLogType6 = new protocol.PVPPlayerInfoLog();
-			ProtoBuf.ProtoReader.NoteObject(protoclPVPPlayerInfoLogType6, reader);
-			obj = protoclPVPPlayerInfoLogType6;
+			protocol.PVPPlayerInfoLog created = new protocol.PVPPlayerInfoLog();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -245,9 +245,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 1) {
 			} else {
 				if (obj == null) {
-					protocol.QuestionInfo protoclQuestionInfoType = new protocol.QuestionInfo();
-					ProtoBuf.ProtoReader.NoteObject(protoclQuestionInfoType, reader);
-					obj = protoclQuestionInfoType;
+					protocol.QuestionInfo created = new protocol.QuestionInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.id = int32E;
@@ -256,9 +256,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 2) {
 			} else {
 				if (obj == null) {
-					protocol.QuestionInfo protoclQuestionInfoType2 = new protocol.QuestionInfo();
-					ProtoBuf.ProtoReader.NoteObject(protoclQuestionInfoType2, reader);
-					obj = protoclQuestionInfoType2;
+					protocol.QuestionInfo created = new protocol.QuestionInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				string stringE = reader.ReadString();
 				// ReadString returns the decoded text. The null check only guards the assignment,
@@ -271,9 +271,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 3) {
 			} else {
 				if (obj == null) {
-					protocol.QuestionInfo protoclQuestionInfoType3 = new protocol.QuestionInfo();
-					ProtoBuf.ProtoReader.NoteObject(protoclQuestionInfoType3, reader);
-					obj = protoclQuestionInfoType3;
+					protocol.QuestionInfo created = new protocol.QuestionInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.answer = int32E;
@@ -282,9 +282,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 4) {
 			} else {
 				if (obj == null) {
-					protocol.QuestionInfo protoclQuestionInfoType4 = new protocol.QuestionInfo();
-					ProtoBuf.ProtoReader.NoteObject(protoclQuestionInfoType4, reader);
-					obj = protoclQuestionInfoType4;
+					protocol.QuestionInfo created = new protocol.QuestionInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<string> stringList = obj.options;
 				if (stringList == null) {
@@ -298,16 +298,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if (obj == null) {
-				protocol.QuestionInfo protoclQuestionInfoType5 = new protocol.QuestionInfo();
-				ProtoBuf.ProtoReader.NoteObject(protoclQuestionInfoType5, reader);
-				obj = protoclQuestionInfoType5;
+				protocol.QuestionInfo created = new protocol.QuestionInfo();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 		}
 		if (obj == null) {
-			protocol.QuestionInfo protoclQuestionInfoType6 = new protocol.QuestionInfo();
-			ProtoBuf.ProtoReader.NoteObject(protoclQuestionInfoType6, reader);
-			obj = protoclQuestionInfoType6;
+			protocol.QuestionInfo created = new protocol.QuestionInfo();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -387,9 +387,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 1) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType, reader);
-					obj = protoclRandPayActivityConfigType;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.activity_id = int32E;
@@ -399,9 +399,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 2) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType2 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType2, reader);
-					obj = protoclRandPayActivityConfigType2;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				stringE = reader.ReadString();
 				if (stringE != null) {
@@ -412,9 +412,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 3) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType3 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType3, reader);
-					obj = protoclRandPayActivityConfigType3;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				stringE = reader.ReadString();
 				if (stringE != null) {
@@ -425,9 +425,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 4) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType4 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType4, reader);
-					obj = protoclRandPayActivityConfigType4;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				stringE = reader.ReadString();
 				if (stringE != null) {
@@ -438,9 +438,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 5) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType5 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType5, reader);
-					obj = protoclRandPayActivityConfigType5;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				stringE = reader.ReadString();
 				if (stringE != null) {
@@ -451,9 +451,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 6) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType6 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType6, reader);
-					obj = protoclRandPayActivityConfigType6;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				stringE = reader.ReadString();
 				if (stringE != null) {
@@ -464,9 +464,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 7) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType7 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType7, reader);
-					obj = protoclRandPayActivityConfigType7;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				stringE = reader.ReadString();
 				if (stringE != null) {
@@ -477,9 +477,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 8) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType8 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType8, reader);
-					obj = protoclRandPayActivityConfigType8;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.start_level = int32E;
@@ -488,9 +488,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 9) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType9 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType9, reader);
-					obj = protoclRandPayActivityConfigType9;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.end_level = int32E;
@@ -499,25 +499,25 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 10) {
 			} else {
 				if (obj == null) {
-					protocol.RandPayActivityConfig protoclRandPayActivityConfigType10 = new protocol.RandPayActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType10, reader);
-					obj = protoclRandPayActivityConfigType10;
+					protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.sort_id = int32E;
 				continue;
 			}
 			if (obj == null) {
-				protocol.RandPayActivityConfig protoclRandPayActivityConfigType11 = new protocol.RandPayActivityConfig();
-				ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType11, reader);
-				obj = protoclRandPayActivityConfigType11;
+				protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 		}
 		if (obj == null) {
-			protocol.RandPayActivityConfig protoclRandPayActivityConfigType12 = new protocol.RandPayActivityConfig();
-			ProtoBuf.ProtoReader.NoteObject(protoclRandPayActivityConfigType12, reader);
-			obj = protoclRandPayActivityConfigType12;
+			protocol.RandPayActivityConfig created = new protocol.RandPayActivityConfig();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -564,9 +564,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 1) {
 			} else {
 				if (obj == null) {
-					protocol.RankInfo2 protoclRankInfo2Type = new protocol.RankInfo2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankInfo2Type, reader);
-					obj = protoclRankInfo2Type;
+					protocol.RankInfo2 created = new protocol.RankInfo2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				protoclRankItem2TypeList = obj.rank_items;
 				if (protoclRankItem2TypeList == null) {
@@ -586,17 +586,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 2) {
 			} else {
 				if (obj == null) {
-					protocol.RankInfo2 protoclRankInfo2Type2 = new protocol.RankInfo2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankInfo2Type2, reader);
-					obj = protoclRankInfo2Type2;
+					protocol.RankInfo2 created = new protocol.RankInfo2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The existing rank_item_me is passed in, so a second field-2 occurrence merges
 				// into the first rather than replacing it. Null starts a fresh one.
-				protocol.RankItem2 protoclRankItem2Type2 = obj.rank_item_me;
+				protocol.RankItem2 rankItemMe = obj.rank_item_me;
 				token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.RankItem2 protoclRankItem2Type3 = Read(protoclRankItem2Type2, reader);
+				protocol.RankItem2 readRankItemMe = Read(rankItemMe, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				protocol.RankItem2 rankItem = protoclRankItem2Type3;
+				protocol.RankItem2 rankItem = readRankItemMe;
 				// The result is assigned only when non-null, so an earlier value is not cleared.
 				if (rankItem != null) {
 					obj.rank_item_me = rankItem;
@@ -604,16 +604,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if (obj == null) {
-				protocol.RankInfo2 protoclRankInfo2Type3 = new protocol.RankInfo2();
-				ProtoBuf.ProtoReader.NoteObject(protoclRankInfo2Type3, reader);
-				obj = protoclRankInfo2Type3;
+				protocol.RankInfo2 created = new protocol.RankInfo2();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 		}
 		if (obj == null) {
-			protocol.RankInfo2 protoclRankInfo2Type4 = new protocol.RankInfo2();
-			ProtoBuf.ProtoReader.NoteObject(protoclRankInfo2Type4, reader);
-			obj = protoclRankInfo2Type4;
+			protocol.RankInfo2 created = new protocol.RankInfo2();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -692,9 +692,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 1) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type, reader);
-					obj = protoclRankItem2Type;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int64E = reader.ReadInt64();
 				obj.id = int64E;
@@ -704,9 +704,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 2) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type2 = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type2, reader);
-					obj = protoclRankItem2Type2;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.rank = int32E;
@@ -715,9 +715,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 3) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type3 = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type3, reader);
-					obj = protoclRankItem2Type3;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int64E = reader.ReadInt64();
 				obj.score = int64E;
@@ -726,9 +726,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 4) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type4 = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type4, reader);
-					obj = protoclRankItem2Type4;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int64E = reader.ReadInt64();
 				obj.score1 = int64E;
@@ -737,9 +737,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 5) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type5 = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type5, reader);
-					obj = protoclRankItem2Type5;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int64E = reader.ReadInt64();
 				obj.score2 = int64E;
@@ -748,9 +748,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 6) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type6 = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type6, reader);
-					obj = protoclRankItem2Type6;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int32E = reader.ReadInt32();
 				obj.belike = int32E;
@@ -760,17 +760,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 10) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type7 = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type7, reader);
-					obj = protoclRankItem2Type7;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The current profile is passed so a repeated field 10 merges into the same
 				// object, following the same rule as rank_item_me.
-				protocol.PlayerProfile protoclPlayerProfileType = obj.profile;
+				protocol.PlayerProfile profile = obj.profile;
 				token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.PlayerProfile protoclPlayerProfileType2 = Read(protoclPlayerProfileType, reader);
+				protocol.PlayerProfile readProfile = Read(profile, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				protocol.PlayerProfile playerProfile = protoclPlayerProfileType2;
+				protocol.PlayerProfile playerProfile = readProfile;
 				if (playerProfile != null) {
 					obj.profile = playerProfile;
 				}
@@ -779,32 +779,32 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			if (field != 99) {
 			} else {
 				if (obj == null) {
-					protocol.RankItem2 protoclRankItem2Type8 = new protocol.RankItem2();
-					ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type8, reader);
-					obj = protoclRankItem2Type8;
+					protocol.RankItem2 created = new protocol.RankItem2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The current extra is passed for the same merge behaviour.
-				protocol.RankItemExtra protoclRankItemExtraType = obj.extra;
+				protocol.RankItemExtra extra = obj.extra;
 				token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.RankItemExtra protoclRankItemExtraType2 = Read(protoclRankItemExtraType, reader);
+				protocol.RankItemExtra readExtra = Read(extra, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				protocol.RankItemExtra rankItemExtra = protoclRankItemExtraType2;
+				protocol.RankItemExtra rankItemExtra = readExtra;
 				if (rankItemExtra != null) {
 					obj.extra = rankItemExtra;
 				}
 				continue;
 			}
 			if (obj == null) {
-				protocol.RankItem2 protoclRankItem2Type9 = new protocol.RankItem2();
-				ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type9, reader);
-				obj = protoclRankItem2Type9;
+				protocol.RankItem2 created = new protocol.RankItem2();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 		}
 		if (obj == null) {
-			protocol.RankItem2 protoclRankItem2Type10 = new protocol.RankItem2();
-			ProtoBuf.ProtoReader.NoteObject(protoclRankItem2Type10, reader);
-			obj = protoclRankItem2Type10;
+			protocol.RankItem2 created = new protocol.RankItem2();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
