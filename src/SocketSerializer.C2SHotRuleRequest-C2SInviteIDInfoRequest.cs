@@ -430,7 +430,7 @@ public sealed partial class SocketSerializer : TypeModel
                         } else {
                             // Field numbers beyond 4 are kept as extension data and written back
                             // by Write.
-                            if (obj == null) {protocol.C2SInvadeGetRewardResponse f = new protocol.C2SInvadeGetRewardResponse();global::ProtoBuf.ProtoReader.NoteObject(f, reader);obj = f;}
+                            if (obj == null) {protocol.C2SInvadeGetRewardResponse created = new protocol.C2SInvadeGetRewardResponse();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj = created;}
                             reader.AppendExtensionData(obj);
                             continue;
                         }
@@ -438,7 +438,7 @@ public sealed partial class SocketSerializer : TypeModel
                 }
             }
         }
-        if (obj == null) {protocol.C2SInvadeGetRewardResponse g = new protocol.C2SInvadeGetRewardResponse();global::ProtoBuf.ProtoReader.NoteObject(g, reader);obj = g;}
+        if (obj == null) {protocol.C2SInvadeGetRewardResponse created = new protocol.C2SInvadeGetRewardResponse();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj = created;}
         return obj;
     }
 
@@ -511,7 +511,7 @@ public sealed partial class SocketSerializer : TypeModel
                 }
             }
         }
-        if (obj == null) {protocol.C2SInvadeRequest f = new protocol.C2SInvadeRequest();global::ProtoBuf.ProtoReader.NoteObject(f, reader);obj = f;}
+        if (obj == null) {protocol.C2SInvadeRequest created = new protocol.C2SInvadeRequest();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj = created;}
         return obj;
     }
 
