@@ -289,12 +289,12 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     else if (num == 5)
                     {
                         if (obj == null) { obj = new global::protocol.StoreInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                        var tmp4b = (global::System.Collections.Generic.List<global::protocol.StoreItem>)obj.store_item_list;
-                        if (tmp4b == null) tmp4b = new global::System.Collections.Generic.List<global::protocol.StoreItem>();
+                        var list = (global::System.Collections.Generic.List<global::protocol.StoreItem>)obj.store_item_list;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::protocol.StoreItem>();
                         int fieldNumber = source.FieldNumber;
                         do { var tmp4 = pb::ProtoReader.StartSubItem(source);
                         var tmp5 = Read((global::protocol.StoreItem)null, source);
-                        pb::ProtoReader.EndSubItem(tmp4, source); tmp4b.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
+                        pb::ProtoReader.EndSubItem(tmp4, source); list.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
                         
                     }
                     else if (num == 6)
@@ -576,34 +576,34 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     else if (num == 4)
                     {
                         if (obj == null) { obj = new global::protocol.SubMallConfigInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                        var tmp3b = (global::System.Collections.Generic.List<global::protocol.ProductItem>)obj.products;
-                        if (tmp3b == null) tmp3b = new global::System.Collections.Generic.List<global::protocol.ProductItem>();
+                        var list = (global::System.Collections.Generic.List<global::protocol.ProductItem>)obj.products;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::protocol.ProductItem>();
                         int fieldNumber = source.FieldNumber;
                         do { var tmp3 = pb::ProtoReader.StartSubItem(source);
                         var tmp4 = Read((global::protocol.ProductItem)null, source);
-                        pb::ProtoReader.EndSubItem(tmp3, source); tmp3b.Add(tmp4); } while(source.TryReadFieldHeader(fieldNumber));
+                        pb::ProtoReader.EndSubItem(tmp3, source); list.Add(tmp4); } while(source.TryReadFieldHeader(fieldNumber));
                         
                     }
                     else if (num == 5)
                     {
                         if (obj == null) { obj = new global::protocol.SubMallConfigInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                        var tmp5b = (global::System.Collections.Generic.List<global::protocol.ProductGroup>)obj.product_groups;
-                        if (tmp5b == null) tmp5b = new global::System.Collections.Generic.List<global::protocol.ProductGroup>();
+                        var list = (global::System.Collections.Generic.List<global::protocol.ProductGroup>)obj.product_groups;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::protocol.ProductGroup>();
                         int fieldNumber = source.FieldNumber;
                         do { var tmp5 = pb::ProtoReader.StartSubItem(source);
                         var tmp6 = Read((global::protocol.ProductGroup)null, source);
-                        pb::ProtoReader.EndSubItem(tmp5, source); tmp5b.Add(tmp6); } while(source.TryReadFieldHeader(fieldNumber));
+                        pb::ProtoReader.EndSubItem(tmp5, source); list.Add(tmp6); } while(source.TryReadFieldHeader(fieldNumber));
                         
                     }
                     else if (num == 6)
                     {
                         if (obj == null) { obj = new global::protocol.SubMallConfigInfo(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                        var tmp7b = (global::System.Collections.Generic.List<global::protocol.ShowConditionItem>)obj.show_conditions;
-                        if (tmp7b == null) tmp7b = new global::System.Collections.Generic.List<global::protocol.ShowConditionItem>();
+                        var list = (global::System.Collections.Generic.List<global::protocol.ShowConditionItem>)obj.show_conditions;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::protocol.ShowConditionItem>();
                         int fieldNumber = source.FieldNumber;
                         do { var tmp7 = pb::ProtoReader.StartSubItem(source);
                         var tmp8 = Read((global::protocol.ShowConditionItem)null, source);
-                        pb::ProtoReader.EndSubItem(tmp7, source); tmp7b.Add(tmp8); } while(source.TryReadFieldHeader(fieldNumber));
+                        pb::ProtoReader.EndSubItem(tmp7, source); list.Add(tmp8); } while(source.TryReadFieldHeader(fieldNumber));
                         
                     }
                     else if (num == 7)
