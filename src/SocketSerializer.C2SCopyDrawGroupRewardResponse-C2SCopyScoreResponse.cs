@@ -55,8 +55,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyDrawGroupRewardResponse c2SCopyDrawGroupRewardResponse2 = (obj = new C2SCopyDrawGroupRewardResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyDrawGroupRewardResponse2, source);
+					C2SCopyDrawGroupRewardResponse created = (obj = new C2SCopyDrawGroupRewardResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				GroupReward groupReward = obj.response;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -73,8 +73,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyDrawGroupRewardResponse c2SCopyDrawGroupRewardResponse3 = (obj = new C2SCopyDrawGroupRewardResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyDrawGroupRewardResponse3, source);
+					C2SCopyDrawGroupRewardResponse created = (obj = new C2SCopyDrawGroupRewardResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				List<PrizeShowItem> list2 = obj.prize_show_item;
 				if (list2 == null)
@@ -101,8 +101,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyDrawGroupRewardResponse c2SCopyDrawGroupRewardResponse4 = (obj = new C2SCopyDrawGroupRewardResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyDrawGroupRewardResponse4, source);
+					C2SCopyDrawGroupRewardResponse created = (obj = new C2SCopyDrawGroupRewardResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				List<PlayerCopyInfo> list = obj.copyallinfo;
 				if (list == null)
@@ -125,8 +125,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyDrawGroupRewardResponse c2SCopyDrawGroupRewardResponse5 = (obj = new C2SCopyDrawGroupRewardResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyDrawGroupRewardResponse5, source);
+					C2SCopyDrawGroupRewardResponse created = (obj = new C2SCopyDrawGroupRewardResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				List<ConvertItem> list5 = obj.prize_convert_item;
 				if (list5 == null)
@@ -151,16 +151,16 @@ public sealed partial class SocketSerializer : TypeModel
 			// write.
 			if (obj == null)
 			{
-				C2SCopyDrawGroupRewardResponse c2SCopyDrawGroupRewardResponse6 = (obj = new C2SCopyDrawGroupRewardResponse());
-				global::ProtoBuf.ProtoReader.NoteObject(c2SCopyDrawGroupRewardResponse6, source);
+				C2SCopyDrawGroupRewardResponse created = (obj = new C2SCopyDrawGroupRewardResponse());
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		// A message with no fields at all still produces a new, non-null instance.
 		if (obj == null)
 		{
-			C2SCopyDrawGroupRewardResponse c2SCopyDrawGroupRewardResponse7 = (obj = new C2SCopyDrawGroupRewardResponse());
-			global::ProtoBuf.ProtoReader.NoteObject(c2SCopyDrawGroupRewardResponse7, source);
+			C2SCopyDrawGroupRewardResponse created = (obj = new C2SCopyDrawGroupRewardResponse());
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 		}
 		return obj;
 	}
@@ -211,15 +211,15 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				C2SCopyInfoRequest c2SCopyInfoRequest2 = (obj = new C2SCopyInfoRequest());
-				global::ProtoBuf.ProtoReader.NoteObject(c2SCopyInfoRequest2, source);
+				C2SCopyInfoRequest created = (obj = new C2SCopyInfoRequest());
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			C2SCopyInfoRequest c2SCopyInfoRequest3 = (obj = new C2SCopyInfoRequest());
-			global::ProtoBuf.ProtoReader.NoteObject(c2SCopyInfoRequest3, source);
+			C2SCopyInfoRequest created = (obj = new C2SCopyInfoRequest());
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 		}
 		return obj;
 	}
@@ -291,8 +291,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyInfoResponse c2SCopyInfoResponse2 = (obj = new C2SCopyInfoResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyInfoResponse2, source);
+					C2SCopyInfoResponse created = (obj = new C2SCopyInfoResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num3 = source.ReadInt32();
 				obj.response = num3;
@@ -301,15 +301,15 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				C2SCopyInfoResponse c2SCopyInfoResponse3 = (obj = new C2SCopyInfoResponse());
-				global::ProtoBuf.ProtoReader.NoteObject(c2SCopyInfoResponse3, source);
+				C2SCopyInfoResponse created = (obj = new C2SCopyInfoResponse());
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			C2SCopyInfoResponse c2SCopyInfoResponse4 = (obj = new C2SCopyInfoResponse());
-			global::ProtoBuf.ProtoReader.NoteObject(c2SCopyInfoResponse4, source);
+			C2SCopyInfoResponse created = (obj = new C2SCopyInfoResponse());
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 		}
 		return obj;
 	}
@@ -365,8 +365,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyResetWipeoutRequest c2SCopyResetWipeoutRequest2 = (obj = new C2SCopyResetWipeoutRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutRequest2, source);
+					C2SCopyResetWipeoutRequest created = (obj = new C2SCopyResetWipeoutRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num3 = source.ReadInt32();
 				obj.copyid = num3;
@@ -376,8 +376,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyResetWipeoutRequest c2SCopyResetWipeoutRequest3 = (obj = new C2SCopyResetWipeoutRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutRequest3, source);
+					C2SCopyResetWipeoutRequest created = (obj = new C2SCopyResetWipeoutRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num4 = source.ReadInt32();
 				obj.copylevel = num4;
@@ -386,15 +386,15 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				C2SCopyResetWipeoutRequest c2SCopyResetWipeoutRequest4 = (obj = new C2SCopyResetWipeoutRequest());
-				global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutRequest4, source);
+				C2SCopyResetWipeoutRequest created = (obj = new C2SCopyResetWipeoutRequest());
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			C2SCopyResetWipeoutRequest c2SCopyResetWipeoutRequest5 = (obj = new C2SCopyResetWipeoutRequest());
-			global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutRequest5, source);
+			C2SCopyResetWipeoutRequest created = (obj = new C2SCopyResetWipeoutRequest());
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 		}
 		return obj;
 	}
@@ -467,8 +467,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyResetWipeoutResponse c2SCopyResetWipeoutResponse2 = (obj = new C2SCopyResetWipeoutResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutResponse2, source);
+					C2SCopyResetWipeoutResponse created = (obj = new C2SCopyResetWipeoutResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				List<PlayerCopyInfo> list = obj.copyinfo;
 				if (list == null)
@@ -493,8 +493,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyResetWipeoutResponse c2SCopyResetWipeoutResponse3 = (obj = new C2SCopyResetWipeoutResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutResponse3, source);
+					C2SCopyResetWipeoutResponse created = (obj = new C2SCopyResetWipeoutResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num2 = source.ReadInt32();
 				obj.response = num2;
@@ -503,15 +503,15 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				C2SCopyResetWipeoutResponse c2SCopyResetWipeoutResponse4 = (obj = new C2SCopyResetWipeoutResponse());
-				global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutResponse4, source);
+				C2SCopyResetWipeoutResponse created = (obj = new C2SCopyResetWipeoutResponse());
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			C2SCopyResetWipeoutResponse c2SCopyResetWipeoutResponse5 = (obj = new C2SCopyResetWipeoutResponse());
-			global::ProtoBuf.ProtoReader.NoteObject(c2SCopyResetWipeoutResponse5, source);
+			C2SCopyResetWipeoutResponse created = (obj = new C2SCopyResetWipeoutResponse());
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 		}
 		return obj;
 	}
@@ -594,8 +594,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreRequest c2SCopyScoreRequest2 = (obj = new C2SCopyScoreRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest2, source);
+					C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num3 = source.ReadInt32();
 				obj.time = num3;
@@ -605,8 +605,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreRequest c2SCopyScoreRequest3 = (obj = new C2SCopyScoreRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest3, source);
+					C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num4 = source.ReadInt32();
 				obj.dead_buddy_count = num4;
@@ -616,8 +616,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreRequest c2SCopyScoreRequest4 = (obj = new C2SCopyScoreRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest4, source);
+					C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num5 = source.ReadInt32();
 				obj.monster_groups = num5;
@@ -627,8 +627,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreRequest c2SCopyScoreRequest5 = (obj = new C2SCopyScoreRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest5, source);
+					C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num6 = source.ReadInt32();
 				obj.min_life_percent = num6;
@@ -638,8 +638,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreRequest c2SCopyScoreRequest6 = (obj = new C2SCopyScoreRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest6, source);
+					C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				// Must stay 64-bit to match WriteInt64 on the writing side.
 				long num7 = source.ReadInt64();
@@ -650,8 +650,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreRequest c2SCopyScoreRequest7 = (obj = new C2SCopyScoreRequest());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest7, source);
+					C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				int num8 = source.ReadInt32();
 				obj.score_effect = num8;
@@ -660,15 +660,15 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				C2SCopyScoreRequest c2SCopyScoreRequest8 = (obj = new C2SCopyScoreRequest());
-				global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest8, source);
+				C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			C2SCopyScoreRequest c2SCopyScoreRequest9 = (obj = new C2SCopyScoreRequest());
-			global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreRequest9, source);
+			C2SCopyScoreRequest created = (obj = new C2SCopyScoreRequest());
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 		}
 		return obj;
 	}
@@ -787,8 +787,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreResponse c2SCopyScoreResponse2 = (obj = new C2SCopyScoreResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreResponse2, source);
+					C2SCopyScoreResponse created = (obj = new C2SCopyScoreResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				PlayerProfile playerProfile = obj.profile;
 				SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -805,8 +805,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreResponse c2SCopyScoreResponse3 = (obj = new C2SCopyScoreResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreResponse3, source);
+					C2SCopyScoreResponse created = (obj = new C2SCopyScoreResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				List<PlayerCopyInfo> list3 = obj.copyallinfo;
 				if (list3 == null)
@@ -829,8 +829,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreResponse c2SCopyScoreResponse4 = (obj = new C2SCopyScoreResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreResponse4, source);
+					C2SCopyScoreResponse created = (obj = new C2SCopyScoreResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				ScoreInfo scoreInfo = obj.response;
 				SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -849,8 +849,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreResponse c2SCopyScoreResponse5 = (obj = new C2SCopyScoreResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreResponse5, source);
+					C2SCopyScoreResponse created = (obj = new C2SCopyScoreResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				List<SkillDetailInfo> list5 = obj.skilllist;
 				if (list5 == null)
@@ -873,8 +873,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2SCopyScoreResponse c2SCopyScoreResponse6 = (obj = new C2SCopyScoreResponse());
-					global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreResponse6, source);
+					C2SCopyScoreResponse created = (obj = new C2SCopyScoreResponse());
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				EliteTeamInfo eliteTeamInfo = obj.elite_team;
 				SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -892,15 +892,15 @@ public sealed partial class SocketSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				C2SCopyScoreResponse c2SCopyScoreResponse7 = (obj = new C2SCopyScoreResponse());
-				global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreResponse7, source);
+				C2SCopyScoreResponse created = (obj = new C2SCopyScoreResponse());
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			C2SCopyScoreResponse c2SCopyScoreResponse8 = (obj = new C2SCopyScoreResponse());
-			global::ProtoBuf.ProtoReader.NoteObject(c2SCopyScoreResponse8, source);
+			C2SCopyScoreResponse created = (obj = new C2SCopyScoreResponse());
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 		}
 		return obj;
 	}

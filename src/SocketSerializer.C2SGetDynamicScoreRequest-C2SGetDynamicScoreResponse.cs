@@ -120,45 +120,45 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 2:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest2 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest2, reader);
-					obj = c2SGetDynamicScoreRequest2;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.min_life_percent = reader.ReadInt32();
 				continue;
 			case 3:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest3 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest3, reader);
-					obj = c2SGetDynamicScoreRequest3;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.killed_unit_cnt = reader.ReadInt32();
 				continue;
 			case 4:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest4 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest4, reader);
-					obj = c2SGetDynamicScoreRequest4;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.change_buddy_cnt = reader.ReadInt32();
 				continue;
 			case 5:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest5 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest5, reader);
-					obj = c2SGetDynamicScoreRequest5;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.boss_sum_hp = reader.ReadInt64();
 				continue;
 			case 6:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest6 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest6, reader);
-					obj = c2SGetDynamicScoreRequest6;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<TeamBuddy> team_hp = obj.team_hp;
 				if (team_hp == null)
@@ -183,9 +183,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 7:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest7 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest7, reader);
-					obj = c2SGetDynamicScoreRequest7;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Any nonzero varint reads as true.
 				obj.is_perfect_win = reader.ReadBoolean();
@@ -193,18 +193,18 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 			case 8:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest8 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest8, reader);
-					obj = c2SGetDynamicScoreRequest8;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.artifact_kill_count = reader.ReadInt32();
 				continue;
 			case 9:
 				if (obj == null)
 				{
-					C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest9 = new C2SGetDynamicScoreRequest();
-					ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest9, reader);
-					obj = c2SGetDynamicScoreRequest9;
+					C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<MythicPersonScoreSubjectItem> mythic_person_score_subjects = obj.mythic_person_score_subjects;
 				if (mythic_person_score_subjects == null)
@@ -226,9 +226,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest10 = new C2SGetDynamicScoreRequest();
-						ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest10, reader);
-						obj = c2SGetDynamicScoreRequest10;
+						C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// Unrecognised field numbers are stored as extension data rather than
 					// discarded, so Write can emit them again.
@@ -241,9 +241,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
 		// non-null instance.
 		if (obj == null)
 		{
-			C2SGetDynamicScoreRequest c2SGetDynamicScoreRequest11 = new C2SGetDynamicScoreRequest();
-			ProtoBuf.ProtoReader.NoteObject(c2SGetDynamicScoreRequest11, reader);
-			obj = c2SGetDynamicScoreRequest11;
+			C2SGetDynamicScoreRequest created = new C2SGetDynamicScoreRequest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

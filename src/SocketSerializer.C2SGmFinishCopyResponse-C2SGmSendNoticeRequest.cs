@@ -60,18 +60,18 @@ public sealed partial class SocketSerializer : TypeModel {
                 case 2:
                     if (object_ == null)
                     {
-                        global::protocol.C2SGmFinishCopyResponse c2SGmFinishCopyResponse2 = new global::protocol.C2SGmFinishCopyResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject(c2SGmFinishCopyResponse2, source);
-                        object_ = c2SGmFinishCopyResponse2;
+                        global::protocol.C2SGmFinishCopyResponse created = new global::protocol.C2SGmFinishCopyResponse();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        object_ = created;
                     }
                     object_.response = source.ReadInt32();
                     continue;
                 case 3:
                     if (object_ == null)
                     {
-                        global::protocol.C2SGmFinishCopyResponse c2SGmFinishCopyResponse3 = new global::protocol.C2SGmFinishCopyResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject(c2SGmFinishCopyResponse3, source);
-                        object_ = c2SGmFinishCopyResponse3;
+                        global::protocol.C2SGmFinishCopyResponse created = new global::protocol.C2SGmFinishCopyResponse();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        object_ = created;
                     }
                     // The current elite_team is passed in, so a second occurrence of field 3
                     // merges into the existing value instead of replacing it.
@@ -91,9 +91,9 @@ public sealed partial class SocketSerializer : TypeModel {
             // than dropped, so Write can emit it again.
             if (object_ == null)
             {
-                global::protocol.C2SGmFinishCopyResponse c2SGmFinishCopyResponse4 = new global::protocol.C2SGmFinishCopyResponse();
-                global::ProtoBuf.ProtoReader.NoteObject(c2SGmFinishCopyResponse4, source);
-                object_ = c2SGmFinishCopyResponse4;
+                global::protocol.C2SGmFinishCopyResponse created = new global::protocol.C2SGmFinishCopyResponse();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                object_ = created;
             }
             // AppendExtensionData consumes the unknown field's payload. Without this call the
             // reader would be left mid-field and the next header read would be garbage.
@@ -102,9 +102,9 @@ public sealed partial class SocketSerializer : TypeModel {
         // Input with no fields still yields a new instance, so this Read never returns null.
         if (object_ == null)
         {
-            global::protocol.C2SGmFinishCopyResponse c2SGmFinishCopyResponse5 = new global::protocol.C2SGmFinishCopyResponse();
-            global::ProtoBuf.ProtoReader.NoteObject(c2SGmFinishCopyResponse5, source);
-            object_ = c2SGmFinishCopyResponse5;
+            global::protocol.C2SGmFinishCopyResponse created = new global::protocol.C2SGmFinishCopyResponse();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            object_ = created;
         }
         return object_;
     }
