@@ -483,9 +483,9 @@ public sealed partial class SocketSerializer : TypeModel
 																							{
 																								if (value == null)
 																								{
-																									global::protocol.MasterInfo masterInfo2 = new global::protocol.MasterInfo();
-																									global::ProtoBuf.ProtoReader.NoteObject(masterInfo2, reader);
-																									value = masterInfo2;
+																									global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																									value = created;
 																								}
 																								global::protocol.MasterInfo.GuildInfo guildInfo = value.guild_info;
 																								SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -502,9 +502,9 @@ public sealed partial class SocketSerializer : TypeModel
 																						{
 																							if (value == null)
 																							{
-																								global::protocol.MasterInfo masterInfo3 = new global::protocol.MasterInfo();
-																								global::ProtoBuf.ProtoReader.NoteObject(masterInfo3, reader);
-																								value = masterInfo3;
+																								global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																								value = created;
 																							}
 																							global::protocol.MasterInfo.ShowCollectionInfo showCollectionInfo = value.master_show_collect_info;
 																							SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -521,9 +521,9 @@ public sealed partial class SocketSerializer : TypeModel
 																					{
 																						if (value == null)
 																						{
-																							global::protocol.MasterInfo masterInfo4 = new global::protocol.MasterInfo();
-																							global::ProtoBuf.ProtoReader.NoteObject(masterInfo4, reader);
-																							value = masterInfo4;
+																							global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																							value = created;
 																						}
 																						global::protocol.MasterShowInfo masterShowInfo = value.master_show;
 																						SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -540,9 +540,9 @@ public sealed partial class SocketSerializer : TypeModel
 																				{
 																					if (value == null)
 																					{
-																						global::protocol.MasterInfo masterInfo5 = new global::protocol.MasterInfo();
-																						global::ProtoBuf.ProtoReader.NoteObject(masterInfo5, reader);
-																						value = masterInfo5;
+																						global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																						value = created;
 																					}
 																					global::protocol.MasterInfo.PkInfo pkInfo = value.pk_info;
 																					SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -559,9 +559,9 @@ public sealed partial class SocketSerializer : TypeModel
 																			{
 																				if (value == null)
 																				{
-																					global::protocol.MasterInfo masterInfo6 = new global::protocol.MasterInfo();
-																					global::ProtoBuf.ProtoReader.NoteObject(masterInfo6, reader);
-																					value = masterInfo6;
+																					global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																					value = created;
 																				}
 																				global::protocol.MasterInfo.CollectionInfo collectionInfo = value.collection_info;
 																				SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -578,9 +578,9 @@ public sealed partial class SocketSerializer : TypeModel
 																		{
 																			if (value == null)
 																			{
-																				global::protocol.MasterInfo masterInfo7 = new global::protocol.MasterInfo();
-																				global::ProtoBuf.ProtoReader.NoteObject(masterInfo7, reader);
-																				value = masterInfo7;
+																				global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																				value = created;
 																			}
 																			global::protocol.MasterInfo.FightSoulInfo fightSoulInfo = value.fight_soul_info;
 																			SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -597,9 +597,9 @@ public sealed partial class SocketSerializer : TypeModel
 																	{
 																		if (value == null)
 																		{
-																			global::protocol.MasterInfo masterInfo8 = new global::protocol.MasterInfo();
-																			global::ProtoBuf.ProtoReader.NoteObject(masterInfo8, reader);
-																			value = masterInfo8;
+																			global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																			value = created;
 																		}
 																		global::protocol.MasterInfo.WuXingLuInfo wuXingLuInfo = value.wuxinlu_info;
 																		SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -616,9 +616,9 @@ public sealed partial class SocketSerializer : TypeModel
 																{
 																	if (value == null)
 																	{
-																		global::protocol.MasterInfo masterInfo9 = new global::protocol.MasterInfo();
-																		global::ProtoBuf.ProtoReader.NoteObject(masterInfo9, reader);
-																		value = masterInfo9;
+																		global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																		global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																		value = created;
 																	}
 																	global::protocol.MasterInfo.HalidomStoneInfo halidomStoneInfo = value.halidom_stone_info;
 																	SubItemToken token8 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -635,9 +635,9 @@ public sealed partial class SocketSerializer : TypeModel
 															{
 																if (value == null)
 																{
-																	global::protocol.MasterInfo masterInfo10 = new global::protocol.MasterInfo();
-																	global::ProtoBuf.ProtoReader.NoteObject(masterInfo10, reader);
-																	value = masterInfo10;
+																	global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																	global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																	value = created;
 																}
 																global::protocol.MasterInfo.EquipInfo equipInfo = value.equip_info;
 																SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -654,9 +654,9 @@ public sealed partial class SocketSerializer : TypeModel
 														{
 															if (value == null)
 															{
-																global::protocol.MasterInfo masterInfo11 = new global::protocol.MasterInfo();
-																global::ProtoBuf.ProtoReader.NoteObject(masterInfo11, reader);
-																value = masterInfo11;
+																global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+																global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+																value = created;
 															}
 															global::protocol.MasterInfo.VipCardInfo vipCardInfo = value.vip_card_info;
 															SubItemToken token10 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -673,9 +673,9 @@ public sealed partial class SocketSerializer : TypeModel
 													{
 														if (value == null)
 														{
-															global::protocol.MasterInfo masterInfo12 = new global::protocol.MasterInfo();
-															global::ProtoBuf.ProtoReader.NoteObject(masterInfo12, reader);
-															value = masterInfo12;
+															global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+															global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+															value = created;
 														}
 														global::protocol.MasterInfo.AssistanceInfo assistanceInfo = value.assistance_info;
 														SubItemToken token11 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -692,9 +692,9 @@ public sealed partial class SocketSerializer : TypeModel
 												{
 													if (value == null)
 													{
-														global::protocol.MasterInfo masterInfo13 = new global::protocol.MasterInfo();
-														global::ProtoBuf.ProtoReader.NoteObject(masterInfo13, reader);
-														value = masterInfo13;
+														global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+														global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+														value = created;
 													}
 													global::protocol.MasterInfo.MatrixInfo matrixInfo = value.matrix_info;
 													SubItemToken token12 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -711,9 +711,9 @@ public sealed partial class SocketSerializer : TypeModel
 											{
 												if (value == null)
 												{
-													global::protocol.MasterInfo masterInfo14 = new global::protocol.MasterInfo();
-													global::ProtoBuf.ProtoReader.NoteObject(masterInfo14, reader);
-													value = masterInfo14;
+													global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+													global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+													value = created;
 												}
 												global::protocol.MasterInfo.PropInfo masterPropInfo = value.master_prop_info;
 												SubItemToken token13 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -730,9 +730,9 @@ public sealed partial class SocketSerializer : TypeModel
 										{
 											if (value == null)
 											{
-												global::protocol.MasterInfo masterInfo15 = new global::protocol.MasterInfo();
-												global::ProtoBuf.ProtoReader.NoteObject(masterInfo15, reader);
-												value = masterInfo15;
+												global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+												global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+												value = created;
 											}
 											// Scalars are assigned without a zero check. An
 											// explicit 0 on the wire overwrites a prior value, and
@@ -746,9 +746,9 @@ public sealed partial class SocketSerializer : TypeModel
 									{
 										if (value == null)
 										{
-											global::protocol.MasterInfo masterInfo16 = new global::protocol.MasterInfo();
-											global::ProtoBuf.ProtoReader.NoteObject(masterInfo16, reader);
-											value = masterInfo16;
+											global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+											global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+											value = created;
 										}
 										int num2 = reader.ReadInt32();
 										value.head_icon = num2;
@@ -758,9 +758,9 @@ public sealed partial class SocketSerializer : TypeModel
 								{
 									if (value == null)
 									{
-										global::protocol.MasterInfo masterInfo17 = new global::protocol.MasterInfo();
-										global::ProtoBuf.ProtoReader.NoteObject(masterInfo17, reader);
-										value = masterInfo17;
+										global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+										global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+										value = created;
 									}
 									int num2 = reader.ReadInt32();
 									value.image = num2;
@@ -770,9 +770,9 @@ public sealed partial class SocketSerializer : TypeModel
 							{
 								if (value == null)
 								{
-									global::protocol.MasterInfo masterInfo18 = new global::protocol.MasterInfo();
-									global::ProtoBuf.ProtoReader.NoteObject(masterInfo18, reader);
-									value = masterInfo18;
+									global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+									value = created;
 								}
 								int num2 = reader.ReadInt32();
 								value.fight = num2;
@@ -782,9 +782,9 @@ public sealed partial class SocketSerializer : TypeModel
 						{
 							if (value == null)
 							{
-								global::protocol.MasterInfo masterInfo19 = new global::protocol.MasterInfo();
-								global::ProtoBuf.ProtoReader.NoteObject(masterInfo19, reader);
-								value = masterInfo19;
+								global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+								value = created;
 							}
 							int num2 = reader.ReadInt32();
 							value.exp = num2;
@@ -794,9 +794,9 @@ public sealed partial class SocketSerializer : TypeModel
 					{
 						if (value == null)
 						{
-							global::protocol.MasterInfo masterInfo20 = new global::protocol.MasterInfo();
-							global::ProtoBuf.ProtoReader.NoteObject(masterInfo20, reader);
-							value = masterInfo20;
+							global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+							value = created;
 						}
 						int num2 = reader.ReadInt32();
 						value.level = num2;
@@ -806,9 +806,9 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						global::protocol.MasterInfo masterInfo21 = new global::protocol.MasterInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(masterInfo21, reader);
-						value = masterInfo21;
+						global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						value = created;
 					}
 					// Only a non-null string replaces the current name. A zero-length string on
 					// the wire still sets name to "".
@@ -823,9 +823,9 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					global::protocol.MasterInfo masterInfo22 = new global::protocol.MasterInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(masterInfo22, reader);
-					value = masterInfo22;
+					global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				// This hint must match the SignedVariant used by Write for field 1. Without it the
 				// zigzag value is taken literally, so an encoded 1 would read back as 1 instead of
@@ -838,9 +838,9 @@ public sealed partial class SocketSerializer : TypeModel
 		// Same rule as the icon reader: a message with no fields still produces an instance.
 		if (value == null)
 		{
-			global::protocol.MasterInfo masterInfo23 = new global::protocol.MasterInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(masterInfo23, reader);
-			value = masterInfo23;
+			global::protocol.MasterInfo created = new global::protocol.MasterInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			value = created;
 		}
 		return value;
 	}

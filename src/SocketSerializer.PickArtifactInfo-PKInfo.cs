@@ -34,9 +34,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 				{
 					if (instance == null)
 					{
-						global::protocol.PickArtifactInfo pickArtifactInfo2 = new global::protocol.PickArtifactInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo2, source);
-						instance = pickArtifactInfo2;
+						global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.artifact_level = source.ReadInt32();
 				}
@@ -44,9 +44,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 				{
 					if (instance == null)
 					{
-						global::protocol.PickArtifactInfo pickArtifactInfo3 = new global::protocol.PickArtifactInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo3, source);
-						instance = pickArtifactInfo3;
+						global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.artifact_quality = source.ReadInt32();
 				}
@@ -54,9 +54,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 				{
 					if (instance == null)
 					{
-						global::protocol.PickArtifactInfo pickArtifactInfo4 = new global::protocol.PickArtifactInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo4, source);
-						instance = pickArtifactInfo4;
+						global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.artifact_grade = source.ReadInt32();
 				}
@@ -64,9 +64,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 				{
 					if (instance == null)
 					{
-						global::protocol.PickArtifactInfo pickArtifactInfo5 = new global::protocol.PickArtifactInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo5, source);
-						instance = pickArtifactInfo5;
+						global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.artifact_grade_level = source.ReadInt32();
 				}
@@ -74,9 +74,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 				{
 					if (instance == null)
 					{
-						global::protocol.PickArtifactInfo pickArtifactInfo6 = new global::protocol.PickArtifactInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo6, source);
-						instance = pickArtifactInfo6;
+						global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					var attrList = instance.artifact_attr;
 					if (attrList == null)
@@ -103,9 +103,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 				{
 					if (instance == null)
 					{
-						global::protocol.PickArtifactInfo pickArtifactInfo7 = new global::protocol.PickArtifactInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo7, source);
-						instance = pickArtifactInfo7;
+						global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.artifact_forge_level = source.ReadInt32();
 				}
@@ -115,9 +115,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 					// not dropped, so Write can send them on again.
 					if (instance == null)
 					{
-						global::protocol.PickArtifactInfo pickArtifactInfo8 = new global::protocol.PickArtifactInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo8, source);
-						instance = pickArtifactInfo8;
+						global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 				}
@@ -126,9 +126,9 @@ private static global::protocol.PickArtifactInfo Read(global::protocol.PickArtif
 			// still yields an empty object, not null.
 			if (instance == null)
 			{
-				global::protocol.PickArtifactInfo pickArtifactInfo9 = new global::protocol.PickArtifactInfo();
-				global::ProtoBuf.ProtoReader.NoteObject(pickArtifactInfo9, source);
-				instance = pickArtifactInfo9;
+				global::protocol.PickArtifactInfo created = new global::protocol.PickArtifactInfo();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			return instance;
 		}
@@ -170,9 +170,9 @@ private static global::protocol.PickHeroData Read(global::protocol.PickHeroData 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroData pickHeroData2 = new global::protocol.PickHeroData();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroData2, source);
-						instance = pickHeroData2;
+						global::protocol.PickHeroData created = new global::protocol.PickHeroData();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.percent = source.ReadInt32();
 				}
@@ -180,9 +180,9 @@ private static global::protocol.PickHeroData Read(global::protocol.PickHeroData 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroData pickHeroData3 = new global::protocol.PickHeroData();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroData3, source);
-						instance = pickHeroData3;
+						global::protocol.PickHeroData created = new global::protocol.PickHeroData();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					var buddyList = instance.free_buddies;
 					if (buddyList == null)
@@ -217,9 +217,9 @@ private static global::protocol.PickHeroData Read(global::protocol.PickHeroData 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroData pickHeroData4 = new global::protocol.PickHeroData();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroData4, source);
-						instance = pickHeroData4;
+						global::protocol.PickHeroData created = new global::protocol.PickHeroData();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					var artifactList = instance.pick_artifacts;
 					if (artifactList == null)
@@ -239,9 +239,9 @@ private static global::protocol.PickHeroData Read(global::protocol.PickHeroData 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroData pickHeroData5 = new global::protocol.PickHeroData();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroData5, source);
-						instance = pickHeroData5;
+						global::protocol.PickHeroData created = new global::protocol.PickHeroData();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 				}
@@ -249,9 +249,9 @@ private static global::protocol.PickHeroData Read(global::protocol.PickHeroData 
 			object result;
 			if (instance == null)
 			{
-				global::protocol.PickHeroData pickHeroData6 = new global::protocol.PickHeroData();
-				global::ProtoBuf.ProtoReader.NoteObject(pickHeroData6, source);
-				result = pickHeroData6;
+				global::protocol.PickHeroData created = new global::protocol.PickHeroData();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				result = created;
 			}
 			else
 			{
@@ -347,9 +347,9 @@ private static global::protocol.PickHeroInfo Read(global::protocol.PickHeroInfo 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroInfo pickHeroInfo2 = new global::protocol.PickHeroInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroInfo2, source);
-						instance = pickHeroInfo2;
+						global::protocol.PickHeroInfo created = new global::protocol.PickHeroInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.fashion_id = source.ReadInt32();
 				}
@@ -357,9 +357,9 @@ private static global::protocol.PickHeroInfo Read(global::protocol.PickHeroInfo 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroInfo pickHeroInfo3 = new global::protocol.PickHeroInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroInfo3, source);
-						instance = pickHeroInfo3;
+						global::protocol.PickHeroInfo created = new global::protocol.PickHeroInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.star = source.ReadInt32();
 				}
@@ -367,9 +367,9 @@ private static global::protocol.PickHeroInfo Read(global::protocol.PickHeroInfo 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroInfo pickHeroInfo4 = new global::protocol.PickHeroInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroInfo4, source);
-						instance = pickHeroInfo4;
+						global::protocol.PickHeroInfo created = new global::protocol.PickHeroInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					var skill = instance.skill;
 					var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -389,9 +389,9 @@ private static global::protocol.PickHeroInfo Read(global::protocol.PickHeroInfo 
 				{
 					if (instance == null)
 					{
-						global::protocol.PickHeroInfo pickHeroInfo6 = new global::protocol.PickHeroInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pickHeroInfo6, source);
-						instance = pickHeroInfo6;
+						global::protocol.PickHeroInfo created = new global::protocol.PickHeroInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 				}
@@ -399,9 +399,9 @@ private static global::protocol.PickHeroInfo Read(global::protocol.PickHeroInfo 
 			object result;
 			if (instance == null)
 			{
-				global::protocol.PickHeroInfo pickHeroInfo7 = new global::protocol.PickHeroInfo();
-				global::ProtoBuf.ProtoReader.NoteObject(pickHeroInfo7, source);
-				result = pickHeroInfo7;
+				global::protocol.PickHeroInfo created = new global::protocol.PickHeroInfo();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				result = created;
 			}
 			else
 			{
@@ -475,27 +475,27 @@ private static global::protocol.PingInfo Read(global::protocol.PingInfo instance
 				case 2:
 					if (instance == null)
 					{
-						global::protocol.PingInfo pingInfo2 = new global::protocol.PingInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pingInfo2, source);
-						instance = pingInfo2;
+						global::protocol.PingInfo created = new global::protocol.PingInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.ping = source.ReadInt32();
 					break;
 				case 3:
 					if (instance == null)
 					{
-						global::protocol.PingInfo pingInfo3 = new global::protocol.PingInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pingInfo3, source);
-						instance = pingInfo3;
+						global::protocol.PingInfo created = new global::protocol.PingInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.client_net_type = source.ReadInt32();
 					break;
 				default:
 					if (instance == null)
 					{
-						global::protocol.PingInfo pingInfo4 = new global::protocol.PingInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(pingInfo4, source);
-						instance = pingInfo4;
+						global::protocol.PingInfo created = new global::protocol.PingInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 					break;
@@ -504,9 +504,9 @@ private static global::protocol.PingInfo Read(global::protocol.PingInfo instance
 			object result;
 			if (instance == null)
 			{
-				global::protocol.PingInfo pingInfo5 = new global::protocol.PingInfo();
-				global::ProtoBuf.ProtoReader.NoteObject(pingInfo5, source);
-				result = pingInfo5;
+				global::protocol.PingInfo created = new global::protocol.PingInfo();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				result = created;
 			}
 			else
 			{

@@ -23,8 +23,8 @@ public sealed partial class SocketSerializer : TypeModel
 					// reader by NoteObject before any member is filled.
 					if (instance == null)
 					{
-						protocol.PlayerInfoData playerInfoData3 = (instance = new protocol.PlayerInfoData());
-						ProtoReader.NoteObject(playerInfoData3, source);
+						protocol.PlayerInfoData created = (instance = new protocol.PlayerInfoData());
+						ProtoReader.NoteObject(created, source);
 					}
 					// Passing the current value lets a second field 1 merge into the existing
 					// PlayerInfo instead of replacing it. A null result leaves the old value in
@@ -43,8 +43,8 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						protocol.PlayerInfoData playerInfoData5 = (instance = new protocol.PlayerInfoData());
-						ProtoReader.NoteObject(playerInfoData5, source);
+						protocol.PlayerInfoData created = (instance = new protocol.PlayerInfoData());
+						ProtoReader.NoteObject(created, source);
 					}
 					protocol.PlayerProfile profile2 = instance.profile;
 					SubItemToken token = ProtoReader.StartSubItem(source);
@@ -60,8 +60,8 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						protocol.PlayerInfoData playerInfoData7 = (instance = new protocol.PlayerInfoData());
-						ProtoReader.NoteObject(playerInfoData7, source);
+						protocol.PlayerInfoData created = (instance = new protocol.PlayerInfoData());
+						ProtoReader.NoteObject(created, source);
 					}
 					protocol.MatrixPosInfo matrixPosInfo3 = instance.matrix_pos_info;
 					SubItemToken token = ProtoReader.StartSubItem(source);
@@ -77,8 +77,8 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						protocol.PlayerInfoData playerInfoData9 = (instance = new protocol.PlayerInfoData());
-						ProtoReader.NoteObject(playerInfoData9, source);
+						protocol.PlayerInfoData created = (instance = new protocol.PlayerInfoData());
+						ProtoReader.NoteObject(created, source);
 					}
 					protocol.PlayerInfoExtra playerInfoExtra2 = instance.player_info_extra;
 					SubItemToken token = ProtoReader.StartSubItem(source);
@@ -94,8 +94,8 @@ public sealed partial class SocketSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						protocol.PlayerInfoData playerInfoData3 = (instance = new protocol.PlayerInfoData());
-						ProtoReader.NoteObject(playerInfoData3, source);
+						protocol.PlayerInfoData created = (instance = new protocol.PlayerInfoData());
+						ProtoReader.NoteObject(created, source);
 					}
 					source.AppendExtensionData(instance);
 					break;
@@ -106,8 +106,8 @@ public sealed partial class SocketSerializer : TypeModel
 		// method never returns null.
 		if (instance == null)
 		{
-			protocol.PlayerInfoData playerInfoData4 = (instance = new protocol.PlayerInfoData());
-			ProtoReader.NoteObject(playerInfoData4, source);
+			protocol.PlayerInfoData created = (instance = new protocol.PlayerInfoData());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -173,8 +173,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoExtra playerInfoExtra3 = (instance = new protocol.PlayerInfoExtra());
-					ProtoReader.NoteObject(playerInfoExtra3, source);
+					protocol.PlayerInfoExtra created = (instance = new protocol.PlayerInfoExtra());
+					ProtoReader.NoteObject(created, source);
 				}
 				string text = source.ReadString();
 				// A string field that is present replaces name. A missing field leaves it
@@ -189,8 +189,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoExtra playerInfoExtra4 = (instance = new protocol.PlayerInfoExtra());
-					ProtoReader.NoteObject(playerInfoExtra4, source);
+					protocol.PlayerInfoExtra created = (instance = new protocol.PlayerInfoExtra());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.player_level = source.ReadInt32();
 				break;
@@ -199,8 +199,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoExtra playerInfoExtra5 = (instance = new protocol.PlayerInfoExtra());
-					ProtoReader.NoteObject(playerInfoExtra5, source);
+					protocol.PlayerInfoExtra created = (instance = new protocol.PlayerInfoExtra());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.msg_cycle_time = source.ReadInt32();
 				break;
@@ -209,8 +209,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoExtra playerInfoExtra6 = (instance = new protocol.PlayerInfoExtra());
-					ProtoReader.NoteObject(playerInfoExtra6, source);
+					protocol.PlayerInfoExtra created = (instance = new protocol.PlayerInfoExtra());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.designation = source.ReadInt32();
 				break;
@@ -219,8 +219,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoExtra playerInfoExtra3 = (instance = new protocol.PlayerInfoExtra());
-					ProtoReader.NoteObject(playerInfoExtra3, source);
+					protocol.PlayerInfoExtra created = (instance = new protocol.PlayerInfoExtra());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -229,8 +229,8 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			protocol.PlayerInfoExtra playerInfoExtra4 = (instance = new protocol.PlayerInfoExtra());
-			ProtoReader.NoteObject(playerInfoExtra4, source);
+			protocol.PlayerInfoExtra created = (instance = new protocol.PlayerInfoExtra());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -291,8 +291,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoLog playerInfoLog3 = (instance = new protocol.PlayerInfoLog());
-					ProtoReader.NoteObject(playerInfoLog3, source);
+					protocol.PlayerInfoLog created = (instance = new protocol.PlayerInfoLog());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.total_attack_damage = source.ReadInt32();
 				break;
@@ -301,8 +301,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoLog playerInfoLog5 = (instance = new protocol.PlayerInfoLog());
-					ProtoReader.NoteObject(playerInfoLog5, source);
+					protocol.PlayerInfoLog created = (instance = new protocol.PlayerInfoLog());
+					ProtoReader.NoteObject(created, source);
 				}
 				List<protocol.HeroInfoLog> list = instance.hero_list;
 				if (list == null)
@@ -327,8 +327,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoLog playerInfoLog6 = (instance = new protocol.PlayerInfoLog());
-					ProtoReader.NoteObject(playerInfoLog6, source);
+					protocol.PlayerInfoLog created = (instance = new protocol.PlayerInfoLog());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.guid = source.ReadInt64();
 				break;
@@ -337,8 +337,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoLog playerInfoLog7 = (instance = new protocol.PlayerInfoLog());
-					ProtoReader.NoteObject(playerInfoLog7, source);
+					protocol.PlayerInfoLog created = (instance = new protocol.PlayerInfoLog());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.be_attacked_time = source.ReadInt32();
 				break;
@@ -349,8 +349,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerInfoLog playerInfoLog3 = (instance = new protocol.PlayerInfoLog());
-					ProtoReader.NoteObject(playerInfoLog3, source);
+					protocol.PlayerInfoLog created = (instance = new protocol.PlayerInfoLog());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -359,8 +359,8 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			protocol.PlayerInfoLog playerInfoLog4 = (instance = new protocol.PlayerInfoLog());
-			ProtoReader.NoteObject(playerInfoLog4, source);
+			protocol.PlayerInfoLog created = (instance = new protocol.PlayerInfoLog());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -395,8 +395,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerLevelChange playerLevelChange3 = (instance = new protocol.PlayerLevelChange());
-					ProtoReader.NoteObject(playerLevelChange3, source);
+					protocol.PlayerLevelChange created = (instance = new protocol.PlayerLevelChange());
+					ProtoReader.NoteObject(created, source);
 				}
 				protocol.PlayerProfile profile2 = instance.profile;
 				SubItemToken token = ProtoReader.StartSubItem(source);
@@ -412,8 +412,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerLevelChange playerLevelChange3 = (instance = new protocol.PlayerLevelChange());
-					ProtoReader.NoteObject(playerLevelChange3, source);
+					protocol.PlayerLevelChange created = (instance = new protocol.PlayerLevelChange());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -422,8 +422,8 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			protocol.PlayerLevelChange playerLevelChange4 = (instance = new protocol.PlayerLevelChange());
-			ProtoReader.NoteObject(playerLevelChange4, source);
+			protocol.PlayerLevelChange created = (instance = new protocol.PlayerLevelChange());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -471,8 +471,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerProfile playerProfile3 = (instance = new protocol.PlayerProfile());
-					ProtoReader.NoteObject(playerProfile3, source);
+					protocol.PlayerProfile created = (instance = new protocol.PlayerProfile());
+					ProtoReader.NoteObject(created, source);
 				}
 				// user_id is zigzag encoded (SignedVariant), so this hint must come before
 				// ReadInt64 or the value decodes wrong. Write uses the same wire type. For
@@ -485,8 +485,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerProfile playerProfile4 = (instance = new protocol.PlayerProfile());
-					ProtoReader.NoteObject(playerProfile4, source);
+					protocol.PlayerProfile created = (instance = new protocol.PlayerProfile());
+					ProtoReader.NoteObject(created, source);
 				}
 				List<protocol.ProfileItem> list = instance.profile_items;
 				if (list == null)
@@ -515,8 +515,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerProfile playerProfile3 = (instance = new protocol.PlayerProfile());
-					ProtoReader.NoteObject(playerProfile3, source);
+					protocol.PlayerProfile created = (instance = new protocol.PlayerProfile());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -525,8 +525,8 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			protocol.PlayerProfile playerProfile4 = (instance = new protocol.PlayerProfile());
-			ProtoReader.NoteObject(playerProfile4, source);
+			protocol.PlayerProfile created = (instance = new protocol.PlayerProfile());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -574,8 +574,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerReadyInfo playerReadyInfo3 = (instance = new protocol.PlayerReadyInfo());
-					ProtoReader.NoteObject(playerReadyInfo3, source);
+					protocol.PlayerReadyInfo created = (instance = new protocol.PlayerReadyInfo());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				instance.user_id = source.ReadInt64();
@@ -585,8 +585,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerReadyInfo playerReadyInfo4 = (instance = new protocol.PlayerReadyInfo());
-					ProtoReader.NoteObject(playerReadyInfo4, source);
+					protocol.PlayerReadyInfo created = (instance = new protocol.PlayerReadyInfo());
+					ProtoReader.NoteObject(created, source);
 				}
 				// A repeated field 2 merges into the existing init_pos rather than replacing it.
 				protocol.Vect3 init_pos2 = instance.init_pos;
@@ -603,8 +603,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerReadyInfo playerReadyInfo6 = (instance = new protocol.PlayerReadyInfo());
-					ProtoReader.NoteObject(playerReadyInfo6, source);
+					protocol.PlayerReadyInfo created = (instance = new protocol.PlayerReadyInfo());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.title = source.ReadInt32();
 				break;
@@ -613,8 +613,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerReadyInfo playerReadyInfo3 = (instance = new protocol.PlayerReadyInfo());
-					ProtoReader.NoteObject(playerReadyInfo3, source);
+					protocol.PlayerReadyInfo created = (instance = new protocol.PlayerReadyInfo());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -623,8 +623,8 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			protocol.PlayerReadyInfo playerReadyInfo4 = (instance = new protocol.PlayerReadyInfo());
-			ProtoReader.NoteObject(playerReadyInfo4, source);
+			protocol.PlayerReadyInfo created = (instance = new protocol.PlayerReadyInfo());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -696,8 +696,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerScore playerScore3 = (instance = new protocol.PlayerScore());
-					ProtoReader.NoteObject(playerScore3, source);
+					protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				instance.user_id = source.ReadInt64();
@@ -707,8 +707,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerScore playerScore4 = (instance = new protocol.PlayerScore());
-					ProtoReader.NoteObject(playerScore4, source);
+					protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.life = source.ReadInt32();
 				break;
@@ -717,8 +717,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerScore playerScore5 = (instance = new protocol.PlayerScore());
-					ProtoReader.NoteObject(playerScore5, source);
+					protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.kill = source.ReadInt32();
 				break;
@@ -727,8 +727,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerScore playerScore6 = (instance = new protocol.PlayerScore());
-					ProtoReader.NoteObject(playerScore6, source);
+					protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.time = source.ReadInt32();
 				break;
@@ -737,8 +737,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerScore playerScore7 = (instance = new protocol.PlayerScore());
-					ProtoReader.NoteObject(playerScore7, source);
+					protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+					ProtoReader.NoteObject(created, source);
 				}
 				// A bosskiller field that is present sets the value; without it the object keeps
 				// its starting value.
@@ -749,8 +749,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerScore playerScore8 = (instance = new protocol.PlayerScore());
-					ProtoReader.NoteObject(playerScore8, source);
+					protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+					ProtoReader.NoteObject(created, source);
 				}
 				List<protocol.PlayerHurt> list = instance.player_hurt;
 				if (list == null)
@@ -775,8 +775,8 @@ public sealed partial class SocketSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					protocol.PlayerScore playerScore3 = (instance = new protocol.PlayerScore());
-					ProtoReader.NoteObject(playerScore3, source);
+					protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -785,8 +785,8 @@ public sealed partial class SocketSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			protocol.PlayerScore playerScore4 = (instance = new protocol.PlayerScore());
-			ProtoReader.NoteObject(playerScore4, source);
+			protocol.PlayerScore created = (instance = new protocol.PlayerScore());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
