@@ -186,15 +186,15 @@ public sealed partial class SocketSerializer : TypeModel {
                         // The field number is saved so the loop can consume a run of consecutive
                         // field 3 entries in one pass. A later field 3 that is not adjacent enters
                         // this case again.
-                        int field23 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
                             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Null is passed, so each entry starts as a fresh instance and is
                             // never merged with another entry.
-                            global::protocol.CampaignRankItem tmp5 = Read((global::protocol.CampaignRankItem)null, source);
+                            global::protocol.CampaignRankItem item = Read((global::protocol.CampaignRankItem)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                            tmp.Add((global::protocol.CampaignRankItem)tmp5);
-                        } while (source.TryReadFieldHeader(field23));
+                            tmp.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 case 4:
@@ -317,15 +317,15 @@ public sealed partial class SocketSerializer : TypeModel {
                         var tmp = obj.sec_store_infos ?? new List<global::protocol.CampaignStoreConf.SecStoreInfo>();
                         // Consecutive field 4 entries are consumed in one pass. A later,
                         // non-adjacent field 4 enters this case again.
-                        int field23 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
                             var tmp2 = tmp;
                             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Null is passed, so each sub-store is a fresh instance.
-                            global::protocol.CampaignStoreConf.SecStoreInfo tmp5 = Read((global::protocol.CampaignStoreConf.SecStoreInfo)null, source);
+                            global::protocol.CampaignStoreConf.SecStoreInfo item = Read((global::protocol.CampaignStoreConf.SecStoreInfo)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                            tmp2.Add((global::protocol.CampaignStoreConf.SecStoreInfo)tmp5);
-                        } while (source.TryReadFieldHeader(field23));
+                            tmp2.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:

@@ -202,7 +202,7 @@ public sealed partial class SocketSerializer : TypeModel
 			int field = reader.FieldNumber;
 			// Passing null makes the nested Read create a fresh RewardInfo for every element
 			// instead of merging into an earlier one.
-			do { List<global::protocol.RewardInfo> subField27 = val6; SubItemToken subToken27 = ProtoReader.StartSubItem(reader); (subField27).Add(Read((global::protocol.RewardInfo) null, reader)); ProtoReader.EndSubItem(subToken27, reader); } while (reader.TryReadFieldHeader(field)); }
+			do { List<global::protocol.RewardInfo> list = val6; SubItemToken token = ProtoReader.StartSubItem(reader); (list).Add(Read((global::protocol.RewardInfo) null, reader)); ProtoReader.EndSubItem(token, reader); } while (reader.TryReadFieldHeader(field)); }
 			break;
 			default:
 			if(obj == null) { global::protocol.HeroFarmCity tmp = new global::protocol.HeroFarmCity(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
@@ -373,7 +373,7 @@ public sealed partial class SocketSerializer : TypeModel
 			int field = reader.FieldNumber;
 			// The loop repeats only while the next header is field 3 again. Skill entries
 			// separated by other fields are picked up on a later pass through case 3.
-			do { List<global::protocol.SkillInfoLog> subField6 = val2; SubItemToken subToken6 = ProtoReader.StartSubItem(reader); (subField6).Add(Read((global::protocol.SkillInfoLog) null, reader)); ProtoReader.EndSubItem(subToken6, reader); } while (reader.TryReadFieldHeader(field)); }
+			do { List<global::protocol.SkillInfoLog> list = val2; SubItemToken token = ProtoReader.StartSubItem(reader); (list).Add(Read((global::protocol.SkillInfoLog) null, reader)); ProtoReader.EndSubItem(token, reader); } while (reader.TryReadFieldHeader(field)); }
 			break;
 			case 4:
 			if(obj == null) { global::protocol.HeroInfoLog tmp = new global::protocol.HeroInfoLog(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
@@ -383,7 +383,7 @@ public sealed partial class SocketSerializer : TypeModel
 				val4 = (new List<global::protocol.BeAttackInfoLog>());
 			}
 			int field = reader.FieldNumber;
-			do { List<global::protocol.BeAttackInfoLog> subField16 = val4; SubItemToken subToken16 = ProtoReader.StartSubItem(reader); (subField16).Add(Read((global::protocol.BeAttackInfoLog) null, reader)); ProtoReader.EndSubItem(subToken16, reader); } while (reader.TryReadFieldHeader(field)); }
+			do { List<global::protocol.BeAttackInfoLog> list = val4; SubItemToken token = ProtoReader.StartSubItem(reader); (list).Add(Read((global::protocol.BeAttackInfoLog) null, reader)); ProtoReader.EndSubItem(token, reader); } while (reader.TryReadFieldHeader(field)); }
 			break;
 			case 5:
 			if(obj == null) { global::protocol.HeroInfoLog tmp = new global::protocol.HeroInfoLog(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
@@ -393,7 +393,7 @@ public sealed partial class SocketSerializer : TypeModel
 				val6 = (new List<global::protocol.BeAttackBuffInfoLog>());
 			}
 			int field = reader.FieldNumber;
-			do { List<global::protocol.BeAttackBuffInfoLog> subField26 = val6; SubItemToken subToken26 = ProtoReader.StartSubItem(reader); (subField26).Add(Read((global::protocol.BeAttackBuffInfoLog) null, reader)); ProtoReader.EndSubItem(subToken26, reader); } while (reader.TryReadFieldHeader(field)); }
+			do { List<global::protocol.BeAttackBuffInfoLog> list = val6; SubItemToken token = ProtoReader.StartSubItem(reader); (list).Add(Read((global::protocol.BeAttackBuffInfoLog) null, reader)); ProtoReader.EndSubItem(token, reader); } while (reader.TryReadFieldHeader(field)); }
 			break;
 			case 6:
 			if(obj == null) { global::protocol.HeroInfoLog tmp = new global::protocol.HeroInfoLog(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
