@@ -117,49 +117,49 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
         // Every field equal to its default (0, false, null or "") is left out of the output. A
         // reader cannot tell a zero from an absent field, and when it reads into an existing
         // object, an absent field keeps its old value rather than being reset.
-        long zzz;
+        long playerId;
         // Field 1 uses SignedVariant (zigzag) so small negative values stay short: -1 goes out as
         // the single byte 1, and 5 goes out as 10. Read applies the same Hint, so both sides must
         // change together.
-        zzz = instance.player_id; if (zzz != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz, dest); }
-        int zzz0;
-        zzz0 = instance.level; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
-        string zzz1;
+        playerId = instance.player_id; if (playerId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest); }
+        int level;
+        level = instance.level; if (level != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(level, dest); }
+        string name;
         // A null name and an empty name are both omitted, so a reader sees the same thing for
         // either.
-        zzz1 = instance.name; if (zzz1 != null && zzz1 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz1, dest); }
-        int zzz2;
-        zzz2 = instance.fight; if (zzz2 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz2, dest); }
-        int zzz3;
-        zzz3 = instance.master_entity; if (zzz3 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
-        int zzz4;
-        zzz4 = instance.master_entity_star; if (zzz4 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
-        int zzz5;
-        zzz5 = instance.breakthrough; if (zzz5 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz5, dest); }
-        int zzz6;
-        zzz6 = instance.left_entity; if (zzz6 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz6, dest); }
-        int zzz7;
-        zzz7 = instance.left_entity_star; if (zzz7 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz7, dest); }
-        int zzz8;
-        zzz8 = instance.right_entity; if (zzz8 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz8, dest); }
-        int zzz9;
-        zzz9 = instance.right_entity_star; if (zzz9 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz9, dest); }
-        long zzz10;
+        name = instance.name; if (name != null && name != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(name, dest); }
+        int fight;
+        fight = instance.fight; if (fight != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(fight, dest); }
+        int masterEntity;
+        masterEntity = instance.master_entity; if (masterEntity != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(masterEntity, dest); }
+        int masterEntityStar;
+        masterEntityStar = instance.master_entity_star; if (masterEntityStar != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(masterEntityStar, dest); }
+        int breakthrough;
+        breakthrough = instance.breakthrough; if (breakthrough != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(breakthrough, dest); }
+        int leftEntity;
+        leftEntity = instance.left_entity; if (leftEntity != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(leftEntity, dest); }
+        int leftEntityStar;
+        leftEntityStar = instance.left_entity_star; if (leftEntityStar != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(leftEntityStar, dest); }
+        int rightEntity;
+        rightEntity = instance.right_entity; if (rightEntity != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(rightEntity, dest); }
+        int rightEntityStar;
+        rightEntityStar = instance.right_entity_star; if (rightEntityStar != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(rightEntityStar, dest); }
+        long battleTime;
         // battle_time is zigzag like player_id. The reader relies on its own Hint for field 12 to
         // get the same number back.
-        zzz10 = instance.battle_time; if (zzz10 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz10, dest); }
-        int zzz11;
-        zzz11 = instance.method; if (zzz11 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz11, dest); }
-        bool zzz12;
+        battleTime = instance.battle_time; if (battleTime != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(battleTime, dest); }
+        int method;
+        method = instance.method; if (method != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(method, dest); }
+        bool result;
         // Only true is written. false is the default and is omitted, so a missing field 14 reads
         // as false.
-        zzz12 = instance.result; if (zzz12) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteBoolean(zzz12, dest); }
-        int zzz13;
+        result = instance.result; if (result) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteBoolean(result, dest); }
+        int changeRank;
         // change_rank is a plain int32 varint, so a negative change such as -3 is sign-extended to
         // ten bytes. Switching to zigzag needs the read side changed too.
-        zzz13 = instance.change_rank; if (zzz13 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz13, dest); }
-        int zzz14;
-        zzz14 = instance.rouse; if (zzz14 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz14, dest); }
+        changeRank = instance.change_rank; if (changeRank != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(changeRank, dest); }
+        int rouse;
+        rouse = instance.rouse; if (rouse != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(rouse, dest); }
         // Unknown fields collected by Read's AppendExtensionData are written back after all known
         // fields. A message passed through this model keeps fields it does not map.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -371,12 +371,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::protocol.AsyncScoreInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AsyncScoreInfo), instance.GetType());
-        int zzz;
+        int changeRank;
         // change_rank and defence_async_rank are plain int32 varints. A negative rank change costs
         // ten bytes, and an absent field reads as 0.
-        zzz = instance.change_rank; if (zzz != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
-        int zzz0;
-        zzz0 = instance.defence_async_rank; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
+        changeRank = instance.change_rank; if (changeRank != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(changeRank, dest); }
+        int defenceAsyncRank;
+        defenceAsyncRank = instance.defence_async_rank; if (defenceAsyncRank != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(defenceAsyncRank, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -431,12 +431,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::protocol.AttrItem))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AttrItem), instance.GetType());
-        int zzz;
-        zzz = instance.id; if (zzz != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
-        long zzz0;
+        int id;
+        id = instance.id; if (id != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(id, dest); }
+        long value;
         // This is a plain Variant, not zigzag, and stays in step with Read, which uses no Hint for
         // field 2. A negative value such as -1 is sign-extended and costs ten bytes.
-        zzz0 = instance.value; if (zzz0 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz0, dest); }
+        value = instance.value; if (value != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(value, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::protocol.AttrItem Read(global::protocol.AttrItem instance, global::ProtoBuf.ProtoReader source)
@@ -493,24 +493,24 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::protocol.AuditInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.AuditInfo), instance.GetType());
-        long zzz;
+        long playerId;
         // This is zigzag like AsyncReport.player_id, and pairs with the Hint in Read for field 1.
-        zzz = instance.player_id; if (zzz != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz, dest); }
-        string zzz0;
-        zzz0 = instance.nick_name; if (zzz0 != null && zzz0 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz0, dest); }
-        int zzz1;
-        zzz1 = instance.level; if (zzz1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz1, dest); }
-        int zzz2;
-        zzz2 = instance.fight_score; if (zzz2 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz2, dest); }
-        int zzz3;
-        zzz3 = instance.cur_entity; if (zzz3 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
-        int zzz4;
-        zzz4 = instance.head_icon; if (zzz4 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
-        global::protocol.MasterShowInfo zzz5;
+        playerId = instance.player_id; if (playerId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest); }
+        string nickName;
+        nickName = instance.nick_name; if (nickName != null && nickName != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(nickName, dest); }
+        int level;
+        level = instance.level; if (level != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(level, dest); }
+        int fightScore;
+        fightScore = instance.fight_score; if (fightScore != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(fightScore, dest); }
+        int curEntity;
+        curEntity = instance.cur_entity; if (curEntity != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(curEntity, dest); }
+        int headIcon;
+        headIcon = instance.head_icon; if (headIcon != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(headIcon, dest); }
+        global::protocol.MasterShowInfo showInfo;
         // show_info is nested as a length-prefixed sub-message (wire type String). StartSubItem
         // and EndSubItem bracket the nested Write so the length can be filled in. A null show_info
         // writes nothing, while an empty one still writes field 7 with length 0.
-        zzz5 = instance.show_info; if (zzz5 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken writer = global::ProtoBuf.ProtoWriter.StartSubItem(zzz5, dest); Write(zzz5, dest); global::ProtoBuf.ProtoWriter.EndSubItem(writer, dest); }
+        showInfo = instance.show_info; if (showInfo != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(showInfo, dest); Write(showInfo, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::protocol.AuditInfo Read(global::protocol.AuditInfo instance, global::ProtoBuf.ProtoReader source)
@@ -628,16 +628,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::protocol.Bag))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Bag), instance.GetType());
-        int zzz;
-        zzz = instance.id; if (zzz != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz, dest); }
-        int zzz0;
-        zzz0 = instance.count; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
-        int zzz1;
-        zzz1 = instance.capacity; if (zzz1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz1, dest); }
-        global::protocol.Items zzz2;
+        int id;
+        id = instance.id; if (id != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(id, dest); }
+        int count;
+        count = instance.count; if (count != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(count, dest); }
+        int capacity;
+        capacity = instance.capacity; if (capacity != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(capacity, dest); }
+        global::protocol.Items items;
         // items is a nested sub-message like show_info in AuditInfo. Null writes nothing, and the
         // token must be closed by EndSubItem after the nested Write.
-        zzz2 = instance.items; if (zzz2 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken writer = global::ProtoBuf.ProtoWriter.StartSubItem(zzz2, dest); Write(zzz2, dest); global::ProtoBuf.ProtoWriter.EndSubItem(writer, dest); }
+        items = instance.items; if (items != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(items, dest); Write(items, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -720,22 +720,22 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::protocol.Bags))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.Bags), instance.GetType());
-        List<global::protocol.Bag> zzz;
-        zzz = instance.bags;
-        if (zzz != null)
+        List<global::protocol.Bag> bags;
+        bags = instance.bags;
+        if (bags != null)
         {
             // The list is walked in order, so bags keep their order on the wire. A null element
             // would fail at the GetType check in Write(Bag).
-            List<global::protocol.Bag>.Enumerator en = zzz.GetEnumerator();
+            List<global::protocol.Bag>.Enumerator en = bags.GetEnumerator();
             while (en.MoveNext())
             {
                 // Each bag gets its own field 1 header and length prefix; message elements are not
                 // packed. A null list and an empty list both write nothing, so a reader cannot
                 // tell them apart.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken writer = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, dest);
                 Write(en.Current, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(writer, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
 
@@ -798,30 +798,30 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::protocol.BattleAddr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.BattleAddr), instance.GetType());
-        string zzz;
+        string ip;
         // Strings here (ip, key, sync_ip, sync_area) are skipped when null or empty, and numeric
         // fields when 0. A port or server_id of 0 is therefore never sent and reads back as unset.
-        zzz = instance.ip; if (zzz != null && zzz != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz, dest); }
-        int zzz0;
-        zzz0 = instance.port; if (zzz0 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz0, dest); }
-        string zzz1;
-        zzz1 = instance.key; if (zzz1 != null && zzz1 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz1, dest); }
-        string zzz2;
-        zzz2 = instance.sync_ip; if (zzz2 != null && zzz2 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz2, dest); }
-        int zzz3;
-        zzz3 = instance.sync_port; if (zzz3 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz3, dest); }
-        int zzz4;
-        zzz4 = instance.matchmaking_id; if (zzz4 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz4, dest); }
-        int zzz5;
-        zzz5 = instance.frame_rate; if (zzz5 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz5, dest); }
-        int zzz6;
-        zzz6 = instance.server_id; if (zzz6 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(zzz6, dest); }
-        string zzz7;
-        zzz7 = instance.sync_area; if (zzz7 != null && zzz7 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(zzz7, dest); }
-        long zzz8;
+        ip = instance.ip; if (ip != null && ip != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(ip, dest); }
+        int port;
+        port = instance.port; if (port != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(port, dest); }
+        string key;
+        key = instance.key; if (key != null && key != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(key, dest); }
+        string syncIp;
+        syncIp = instance.sync_ip; if (syncIp != null && syncIp != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(syncIp, dest); }
+        int syncPort;
+        syncPort = instance.sync_port; if (syncPort != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(syncPort, dest); }
+        int matchmakingId;
+        matchmakingId = instance.matchmaking_id; if (matchmakingId != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(matchmakingId, dest); }
+        int frameRate;
+        frameRate = instance.frame_rate; if (frameRate != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(frameRate, dest); }
+        int serverId;
+        serverId = instance.server_id; if (serverId != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(serverId, dest); }
+        string syncArea;
+        syncArea = instance.sync_area; if (syncArea != null && syncArea != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(syncArea, dest); }
+        long battleRoomId;
         // battle_room_id is zigzag-encoded. Whoever reads field 10 must hint SignedVariant, or 7
         // comes back as 14.
-        zzz8 = instance.battle_room_id; if (zzz8 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(zzz8, dest); }
+        battleRoomId = instance.battle_room_id; if (battleRoomId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(battleRoomId, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
