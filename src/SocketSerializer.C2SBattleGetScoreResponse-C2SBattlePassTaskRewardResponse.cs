@@ -61,11 +61,11 @@ public sealed partial class SocketSerializer : TypeModel {
 						// Singular sub-messages merge into any existing instance rather than
 						// replacing it; a second occurrence of field 2 on the wire updates the
 						// same profile.
-						protocol.PlayerProfile playerProfile1 = value.profile;
+						protocol.PlayerProfile profile = value.profile;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PlayerProfile playerProfile2 = Read(playerProfile1, source);
+						protocol.PlayerProfile readProfile = Read(profile, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.PlayerProfile obj = playerProfile2;
+						protocol.PlayerProfile obj = readProfile;
 						// The result is stored only when not null, so a profile that is already
 						// set is never cleared by a read.
 						if (!(obj is null)) {
@@ -105,11 +105,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.ScoreInfo scoreInfo1 = value.response;
+						protocol.ScoreInfo response = value.response;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.ScoreInfo scoreInfo2 = Read(scoreInfo1, source);
+						protocol.ScoreInfo readResponse = Read(response, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.ScoreInfo obj = scoreInfo2;
+						protocol.ScoreInfo obj = readResponse;
 						if (!(obj is null)) {
 							value.response = obj;
 						}
@@ -146,11 +146,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.ItemChangeInfo itemChangeInfo1 = value.itemchange;
+						protocol.ItemChangeInfo itemchange = value.itemchange;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.ItemChangeInfo itemChangeInfo2 = Read(itemChangeInfo1, source);
+						protocol.ItemChangeInfo readItemchange = Read(itemchange, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.ItemChangeInfo obj = itemChangeInfo2;
+						protocol.ItemChangeInfo obj = readItemchange;
 						if (!(obj is null)) {
 							value.itemchange = obj;
 						}
@@ -164,11 +164,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.AsyncInfo asyncInfo1 = value.async_info;
+						protocol.AsyncInfo asyncInfo = value.async_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.AsyncInfo asyncInfo2 = Read(asyncInfo1, source);
+						protocol.AsyncInfo readAsyncInfo = Read(asyncInfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.AsyncInfo obj = asyncInfo2;
+						protocol.AsyncInfo obj = readAsyncInfo;
 						if (!(obj is null)) {
 							value.async_info = obj;
 						}
@@ -182,11 +182,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.AsyncScoreInfo asyncScoreInfo1 = value.async_score;
+						protocol.AsyncScoreInfo asyncScore = value.async_score;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.AsyncScoreInfo asyncScoreInfo2 = Read(asyncScoreInfo1, source);
+						protocol.AsyncScoreInfo readAsyncScore = Read(asyncScore, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.AsyncScoreInfo obj = asyncScoreInfo2;
+						protocol.AsyncScoreInfo obj = readAsyncScore;
 						if (!(obj is null)) {
 							value.async_score = obj;
 						}
@@ -200,11 +200,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.LevelTeamInfo levelTeamInfo1 = value.level_team;
+						protocol.LevelTeamInfo levelTeam = value.level_team;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.LevelTeamInfo levelTeamInfo2 = Read(levelTeamInfo1, source);
+						protocol.LevelTeamInfo readLevelTeam = Read(levelTeam, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.LevelTeamInfo obj = levelTeamInfo2;
+						protocol.LevelTeamInfo obj = readLevelTeam;
 						if (!(obj is null)) {
 							value.level_team = obj;
 						}
@@ -218,11 +218,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.TeamInfo teamInfo1 = value.team;
+						protocol.TeamInfo team = value.team;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.TeamInfo teamInfo2 = Read(teamInfo1, source);
+						protocol.TeamInfo readTeam = Read(team, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.TeamInfo obj = teamInfo2;
+						protocol.TeamInfo obj = readTeam;
 						if (!(obj is null)) {
 							value.team = obj;
 						}
@@ -236,11 +236,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.PKInfo pKInfo1 = value.pkinfo;
+						protocol.PKInfo pkinfo = value.pkinfo;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PKInfo pKInfo2 = Read(pKInfo1, source);
+						protocol.PKInfo readPkinfo = Read(pkinfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.PKInfo obj = pKInfo2;
+						protocol.PKInfo obj = readPkinfo;
 						if (!(obj is null)) {
 							value.pkinfo = obj;
 						}
@@ -254,11 +254,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.TeamScoreInfo teamScoreInfo1 = value.response1;
+						protocol.TeamScoreInfo response1 = value.response1;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.TeamScoreInfo teamScoreInfo2 = Read(teamScoreInfo1, source);
+						protocol.TeamScoreInfo readResponse1 = Read(response1, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.TeamScoreInfo obj = teamScoreInfo2;
+						protocol.TeamScoreInfo obj = readResponse1;
 						if (!(obj is null)) {
 							value.response1 = obj;
 						}
@@ -295,11 +295,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.NightmareTeamInfo nightmareTeamInfo1 = value.nightmare_team;
+						protocol.NightmareTeamInfo nightmareTeam = value.nightmare_team;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.NightmareTeamInfo nightmareTeamInfo2 = Read(nightmareTeamInfo1, source);
+						protocol.NightmareTeamInfo readNightmareTeam = Read(nightmareTeam, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.NightmareTeamInfo obj = nightmareTeamInfo2;
+						protocol.NightmareTeamInfo obj = readNightmareTeam;
 						if (!(obj is null)) {
 							value.nightmare_team = obj;
 						}
@@ -313,11 +313,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.MythicInfo mythicInfo1 = value.mythic;
+						protocol.MythicInfo mythic = value.mythic;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.MythicInfo mythicInfo2 = Read(mythicInfo1, source);
+						protocol.MythicInfo readMythic = Read(mythic, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.MythicInfo obj = mythicInfo2;
+						protocol.MythicInfo obj = readMythic;
 						if (!(obj is null)) {
 							value.mythic = obj;
 						}
@@ -331,11 +331,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.MythicScoreInfo mythicScoreInfo1 = value.mythic_score;
+						protocol.MythicScoreInfo mythicScore = value.mythic_score;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.MythicScoreInfo mythicScoreInfo2 = Read(mythicScoreInfo1, source);
+						protocol.MythicScoreInfo readMythicScore = Read(mythicScore, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.MythicScoreInfo obj = mythicScoreInfo2;
+						protocol.MythicScoreInfo obj = readMythicScore;
 						if (!(obj is null)) {
 							value.mythic_score = obj;
 						}
@@ -386,11 +386,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.EliteTeamInfo eliteTeamInfo1 = value.elite_team;
+						protocol.EliteTeamInfo eliteTeam = value.elite_team;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.EliteTeamInfo eliteTeamInfo2 = Read(eliteTeamInfo1, source);
+						protocol.EliteTeamInfo readEliteTeam = Read(eliteTeam, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.EliteTeamInfo obj = eliteTeamInfo2;
+						protocol.EliteTeamInfo obj = readEliteTeam;
 						if (!(obj is null)) {
 							value.elite_team = obj;
 						}
@@ -460,11 +460,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.Moba3v3Info moba3v3Info1 = value.moba3v3_info;
+						protocol.Moba3v3Info moba3v3Info = value.moba3v3_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.Moba3v3Info moba3v3Info2 = Read(moba3v3Info1, source);
+						protocol.Moba3v3Info readMoba3v3Info = Read(moba3v3Info, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.Moba3v3Info obj = moba3v3Info2;
+						protocol.Moba3v3Info obj = readMoba3v3Info;
 						if (!(obj is null)) {
 							value.moba3v3_info = obj;
 						}
@@ -501,11 +501,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.FreeFightScoreInfo freeFightScoreInfo1 = value.freefight_info;
+						protocol.FreeFightScoreInfo freefightInfo = value.freefight_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.FreeFightScoreInfo freeFightScoreInfo2 = Read(freeFightScoreInfo1, source);
+						protocol.FreeFightScoreInfo readFreefightInfo = Read(freefightInfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.FreeFightScoreInfo obj = freeFightScoreInfo2;
+						protocol.FreeFightScoreInfo obj = readFreefightInfo;
 						if (!(obj is null)) {
 							value.freefight_info = obj;
 						}
@@ -532,11 +532,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.PKScoreInfo pKScoreInfo1 = value.pk_score_info;
+						protocol.PKScoreInfo pkScoreInfo = value.pk_score_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.PKScoreInfo pKScoreInfo2 = Read(pKScoreInfo1, source);
+						protocol.PKScoreInfo readPkScoreInfo = Read(pkScoreInfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.PKScoreInfo obj = pKScoreInfo2;
+						protocol.PKScoreInfo obj = readPkScoreInfo;
 						if (!(obj is null)) {
 							value.pk_score_info = obj;
 						}
@@ -550,11 +550,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.WorldBossBossInfo worldBossBossInfo1 = value.world_boss;
+						protocol.WorldBossBossInfo worldBoss = value.world_boss;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.WorldBossBossInfo worldBossBossInfo2 = Read(worldBossBossInfo1, source);
+						protocol.WorldBossBossInfo readWorldBoss = Read(worldBoss, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.WorldBossBossInfo obj = worldBossBossInfo2;
+						protocol.WorldBossBossInfo obj = readWorldBoss;
 						if (!(obj is null)) {
 							value.world_boss = obj;
 						}
@@ -568,11 +568,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.WorldBossScoreInfo worldBossScoreInfo1 = value.world_boss_score;
+						protocol.WorldBossScoreInfo worldBossScore = value.world_boss_score;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.WorldBossScoreInfo worldBossScoreInfo2 = Read(worldBossScoreInfo1, source);
+						protocol.WorldBossScoreInfo readWorldBossScore = Read(worldBossScore, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.WorldBossScoreInfo obj = worldBossScoreInfo2;
+						protocol.WorldBossScoreInfo obj = readWorldBossScore;
 						if (!(obj is null)) {
 							value.world_boss_score = obj;
 						}
@@ -586,11 +586,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.RunningHeroInfo runningHeroInfo1 = value.running_hero_info;
+						protocol.RunningHeroInfo runningHeroInfo = value.running_hero_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.RunningHeroInfo runningHeroInfo2 = Read(runningHeroInfo1, source);
+						protocol.RunningHeroInfo readRunningHeroInfo = Read(runningHeroInfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.RunningHeroInfo obj = runningHeroInfo2;
+						protocol.RunningHeroInfo obj = readRunningHeroInfo;
 						if (!(obj is null)) {
 							value.running_hero_info = obj;
 						}
@@ -627,11 +627,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.FiveTrialInfo fiveTrialInfo1 = value.five_trial_info;
+						protocol.FiveTrialInfo fiveTrialInfo = value.five_trial_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.FiveTrialInfo fiveTrialInfo2 = Read(fiveTrialInfo1, source);
+						protocol.FiveTrialInfo readFiveTrialInfo = Read(fiveTrialInfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.FiveTrialInfo obj = fiveTrialInfo2;
+						protocol.FiveTrialInfo obj = readFiveTrialInfo;
 						if (!(obj is null)) {
 							value.five_trial_info = obj;
 						}
@@ -645,11 +645,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.GuildTeamScoreInfo guildTeamScoreInfo1 = value.guild_team_score;
+						protocol.GuildTeamScoreInfo guildTeamScore = value.guild_team_score;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.GuildTeamScoreInfo guildTeamScoreInfo2 = Read(guildTeamScoreInfo1, source);
+						protocol.GuildTeamScoreInfo readGuildTeamScore = Read(guildTeamScore, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.GuildTeamScoreInfo obj = guildTeamScoreInfo2;
+						protocol.GuildTeamScoreInfo obj = readGuildTeamScore;
 						if (!(obj is null)) {
 							value.guild_team_score = obj;
 						}
@@ -663,11 +663,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.GuildTeamInfo guildTeamInfo1 = value.guild_team_info;
+						protocol.GuildTeamInfo guildTeamInfo = value.guild_team_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.GuildTeamInfo guildTeamInfo2 = Read(guildTeamInfo1, source);
+						protocol.GuildTeamInfo readGuildTeamInfo = Read(guildTeamInfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.GuildTeamInfo obj = guildTeamInfo2;
+						protocol.GuildTeamInfo obj = readGuildTeamInfo;
 						if (!(obj is null)) {
 							value.guild_team_info = obj;
 						}
@@ -681,11 +681,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.HeroesWarScoreInfo heroesWarScoreInfo1 = value.heroes_war_score;
+						protocol.HeroesWarScoreInfo heroesWarScore = value.heroes_war_score;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.HeroesWarScoreInfo heroesWarScoreInfo2 = Read(heroesWarScoreInfo1, source);
+						protocol.HeroesWarScoreInfo readHeroesWarScore = Read(heroesWarScore, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.HeroesWarScoreInfo obj = heroesWarScoreInfo2;
+						protocol.HeroesWarScoreInfo obj = readHeroesWarScore;
 						if (!(obj is null)) {
 							value.heroes_war_score = obj;
 						}
@@ -699,11 +699,11 @@ public sealed partial class SocketSerializer : TypeModel {
 							value = _value;
 						}
 
-						protocol.HeroesWarInfo heroesWarInfo1 = value.heroes_war_info;
+						protocol.HeroesWarInfo heroesWarInfo = value.heroes_war_info;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						protocol.HeroesWarInfo heroesWarInfo2 = Read(heroesWarInfo1, source);
+						protocol.HeroesWarInfo readHeroesWarInfo = Read(heroesWarInfo, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						protocol.HeroesWarInfo obj = heroesWarInfo2;
+						protocol.HeroesWarInfo obj = readHeroesWarInfo;
 						if (!(obj is null)) {
 							value.heroes_war_info = obj;
 						}
