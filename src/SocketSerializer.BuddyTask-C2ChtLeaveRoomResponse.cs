@@ -22,9 +22,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem returns a token that must go to the matching EndSubItem, which
                     // completes the length-prefixed item. Ending items out of order corrupts the
                     // prefix.
-                    var e = ProtoBuf.ProtoWriter.StartSubItem(d, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(d, writer);
                     Write(d, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(e, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -35,9 +35,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 foreach (var g in f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    var h = ProtoBuf.ProtoWriter.StartSubItem(g, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(g, writer);
                     Write(g, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(h, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -93,19 +93,19 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         var d = obj.task_list;
                         if (d == null)
                             d = new System.Collections.Generic.List<protocol.BuddyTaskInfo>();
-                        var e = reader.FieldNumber;
+                        var field = reader.FieldNumber;
                         // One pass consumes a run of adjacent headers with this field number.
                         // TryReadFieldHeader advances only when the next header matches, otherwise
                         // it leaves the header for the outer loop. A repeat that is not adjacent
                         // enters this case again.
                         do
                         {
-                            var f = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var g = Read((protocol.BuddyTaskInfo) null, reader);
-                            ProtoBuf.ProtoReader.EndSubItem(f, reader);
-                            d.Add(g);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var item = Read((protocol.BuddyTaskInfo) null, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            d.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(e));
+                        while (reader.TryReadFieldHeader(field));
                         continue;
                     }
                 case 2:
@@ -115,15 +115,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         var h = obj.task_on_list;
                         if (h == null)
                             h = new System.Collections.Generic.List<protocol.BuddyTaskOnInfo>();
-                        var e = reader.FieldNumber;
+                        var field = reader.FieldNumber;
                         do
                         {
-                            var i = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var j = Read((protocol.BuddyTaskOnInfo) null, reader);
-                            ProtoBuf.ProtoReader.EndSubItem(i, reader);
-                            h.Add(j);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var item = Read((protocol.BuddyTaskOnInfo) null, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            h.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(e));
+                        while (reader.TryReadFieldHeader(field));
                         continue;
                     }
                 case 3:
@@ -134,8 +134,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // same hint. If only one side changes, a stored -1 (wire value 1) reads
                         // back as 1 and nothing reports the mismatch.
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                        var k = reader.ReadInt64();
-                        obj.task_next_refresh_time = k;
+                        var taskNextRefreshTime = reader.ReadInt64();
+                        obj.task_next_refresh_time = taskNextRefreshTime;
                         continue;
                     }
                 case 4:
@@ -144,16 +144,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyTask(), reader);
                         // This is a plain varint with no hint, matching the writer's Variant. A
                         // negative count still round-trips but takes ten bytes.
-                        var l = reader.ReadInt32();
-                        obj.task_count = l;
+                        var taskCount = reader.ReadInt32();
+                        obj.task_count = taskCount;
                         continue;
                     }
                 case 5:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyTask(), reader);
-                        var m = reader.ReadInt32();
-                        obj.task_refresh_count = m;
+                        var taskRefreshCount = reader.ReadInt32();
+                        obj.task_refresh_count = taskRefreshCount;
                         continue;
                     }
                 default:
@@ -206,16 +206,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyTaskInfo(), reader);
-                        var d = reader.ReadInt32();
-                        obj.grid_id = d;
+                        var gridId = reader.ReadInt32();
+                        obj.grid_id = gridId;
                         continue;
                     }
                 case 2:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyTaskInfo(), reader);
-                        var e = reader.ReadInt32();
-                        obj.task_id = e;
+                        var taskId = reader.ReadInt32();
+                        obj.task_id = taskId;
                         continue;
                     }
                 default:
@@ -282,16 +282,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyTaskOnInfo(), reader);
-                        var d = reader.ReadInt32();
-                        obj.task_index = d;
+                        var taskIndex = reader.ReadInt32();
+                        obj.task_index = taskIndex;
                         continue;
                     }
                 case 2:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyTaskOnInfo(), reader);
-                        var e = reader.ReadInt32();
-                        obj.task_id = e;
+                        var taskId = reader.ReadInt32();
+                        obj.task_id = taskId;
                         continue;
                     }
                 case 3:
@@ -299,8 +299,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuddyTaskOnInfo(), reader);
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                        var f = reader.ReadInt64();
-                        obj.task_start_time = f;
+                        var taskStartTime = reader.ReadInt64();
+                        obj.task_start_time = taskStartTime;
                         continue;
                     }
                 case 4:
@@ -316,7 +316,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // other encoding unreadable.
                         if (reader.WireType != ProtoBuf.WireType.String)
                         {
-                            var h = reader.FieldNumber;
+                            var field = reader.FieldNumber;
                             do
                             {
                                 // The hint must match the SignedVariant used by the writer. Zigzag
@@ -325,11 +325,11 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                 reader.Hint(ProtoBuf.WireType.SignedVariant);
                                 g.Add(reader.ReadInt64());
                             }
-                            while (reader.TryReadFieldHeader(h));
+                            while (reader.TryReadFieldHeader(field));
                         }
                         else
                         {
-                            var i = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Values inside a packed block have no headers. HasSubValue turns
                             // false at the block's end, so an empty block adds nothing to the
                             // list.
@@ -338,7 +338,7 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                                 reader.Hint(ProtoBuf.WireType.SignedVariant);
                                 g.Add(reader.ReadInt64());
                             }
-                            ProtoBuf.ProtoReader.EndSubItem(i, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
                         continue;
                     }
@@ -388,8 +388,8 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuffItem(), reader);
-                        var d = reader.ReadInt32();
-                        obj.type = d;
+                        var type = reader.ReadInt32();
+                        obj.type = type;
                         continue;
                     }
                 case 2:
@@ -404,17 +404,17 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         // take ten bytes each.
                         if (reader.WireType != ProtoBuf.WireType.String)
                         {
-                            var f = reader.FieldNumber;
+                            var field = reader.FieldNumber;
                             do
                                 e.Add(reader.ReadInt32());
-                            while (reader.TryReadFieldHeader(f));
+                            while (reader.TryReadFieldHeader(field));
                         }
                         else
                         {
-                            var g = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 e.Add(reader.ReadInt32());
-                            ProtoBuf.ProtoReader.EndSubItem(g, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
                         continue;
                     }
@@ -440,9 +440,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                 foreach (var d in c)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    var e = ProtoBuf.ProtoWriter.StartSubItem(d, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(d, writer);
                     Write(d, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(e, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -461,15 +461,15 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                         var d = obj.buy_item_list;
                         if (d == null)
                             d = new System.Collections.Generic.List<protocol.BuyItem.Item>();
-                        var e = reader.FieldNumber;
+                        var field = reader.FieldNumber;
                         do
                         {
-                            var f = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var g = Read((protocol.BuyItem.Item) null, reader);
-                            ProtoBuf.ProtoReader.EndSubItem(f, reader);
-                            d.Add(g);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var item = Read((protocol.BuyItem.Item) null, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            d.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(e));
+                        while (reader.TryReadFieldHeader(field));
                         continue;
                     }
                 default:
@@ -523,24 +523,24 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuyItem.Item(), reader);
-                        var d = reader.ReadInt32();
-                        obj.template_id = d;
+                        var templateId = reader.ReadInt32();
+                        obj.template_id = templateId;
                         continue;
                     }
                 case 2:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuyItem.Item(), reader);
-                        var e = reader.ReadInt32();
-                        obj.count = e;
+                        var count = reader.ReadInt32();
+                        obj.count = count;
                         continue;
                     }
                 case 3:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.BuyItem.Item(), reader);
-                        var f = reader.ReadInt32();
-                        obj.max_count = f;
+                        var maxCount = reader.ReadInt32();
+                        obj.max_count = maxCount;
                         continue;
                     }
                 default:
@@ -588,16 +588,16 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2ChtAuthRequest(), reader);
-                        var d = reader.ReadUInt64();
-                        obj.user_id = d;
+                        var userId = reader.ReadUInt64();
+                        obj.user_id = userId;
                         continue;
                     }
                 case 2:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2ChtAuthRequest(), reader);
-                        var e = reader.ReadUInt32();
-                        obj.verify_code = e;
+                        var verifyCode = reader.ReadUInt32();
+                        obj.verify_code = verifyCode;
                         continue;
                     }
                 default:
@@ -677,27 +677,27 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2ChtEnterRoomRequest(), reader);
-                        var d = reader.ReadString();
+                        var channel = reader.ReadString();
                         // Only a non-null string overwrites channel. A zero-length field on the
                         // wire sets it to the empty string.
-                        if (d != null)
-                            obj.channel = d;
+                        if (channel != null)
+                            obj.channel = channel;
                         continue;
                     }
                 case 2:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2ChtEnterRoomRequest(), reader);
-                        var e = reader.ReadInt64();
-                        obj.passport = e;
+                        var passport = reader.ReadInt64();
+                        obj.passport = passport;
                         continue;
                     }
                 case 3:
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2ChtEnterRoomRequest(), reader);
-                        var f = reader.ReadInt64();
-                        obj.passport_ex = f;
+                        var passportEx = reader.ReadInt64();
+                        obj.passport_ex = passportEx;
                         continue;
                     }
                 default:
@@ -753,9 +753,9 @@ public sealed partial class SocketSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new protocol.C2ChtLeaveRoomRequest(), reader);
-                        var d = reader.ReadString();
-                        if (d != null)
-                            obj.channel = d;
+                        var channel = reader.ReadString();
+                        if (channel != null)
+                            obj.channel = channel;
                         continue;
                     }
                 default:
