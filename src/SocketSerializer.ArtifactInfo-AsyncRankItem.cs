@@ -121,9 +121,9 @@ public sealed partial class SocketSerializer : TypeModel {
                     // by the TryReadFieldHeader loop.
                     do {
                         global::System.Collections.Generic.List<global::protocol.Slim> slims = nums1;
-                        global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::protocol.Slim slim = Read((global::protocol.Slim)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         slims.Add(slim);
                     } while (source.TryReadFieldHeader(num1));
                     continue;
@@ -141,9 +141,9 @@ public sealed partial class SocketSerializer : TypeModel {
                     num1 = source.FieldNumber;
                     do {
                         global::System.Collections.Generic.List<global::protocol.Slim> slims1 = nums1;
-                        global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::protocol.Slim slim1 = Read((global::protocol.Slim)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         slims1.Add(slim1);
                     } while (source.TryReadFieldHeader(num1));
                     continue;
@@ -782,11 +782,11 @@ public sealed partial class SocketSerializer : TypeModel {
                     // Unlike the list entries, the existing rank_item_me is handed to Read, so an
                     // incoming field 2 merges into it. A message that repeats field 2 merges all
                     // of the occurrences into one object.
-                    global::protocol.AsyncRankItem asyncRankItem1 = instance.rank_item_me;
+                    global::protocol.AsyncRankItem rankItemMe = instance.rank_item_me;
                     subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::protocol.AsyncRankItem asyncRankItem2 = Read(asyncRankItem1, source);
+                    global::protocol.AsyncRankItem readRankItemMe = Read(rankItemMe, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                    global::protocol.AsyncRankItem asyncRankItem3 = asyncRankItem2;
+                    global::protocol.AsyncRankItem asyncRankItem3 = readRankItemMe;
                     // If no object comes back, the current rank_item_me is kept.
                     if (asyncRankItem3 != null) {
                         instance.rank_item_me = asyncRankItem3;

@@ -28,8 +28,8 @@ public sealed partial class SocketSerializer : TypeModel {
 		}
 		// Each element becomes its own field-4 record rather than one packed block. An empty list
 		// writes nothing and looks the same as null on the wire.
-		List<SkillSeed> tmpBuddySeedData2 = obj.skills;
-		if(tmpBuddySeedData2 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData2.GetEnumerator();
+		List<SkillSeed> skills = obj.skills;
+		if(skills != null){ List<SkillSeed>.Enumerator en = skills.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 		// StartSubItem reserves the length prefix for the nested message and EndSubItem fills it
@@ -39,8 +39,8 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.EndSubItem(te4, dest);
 		}
 		}
-		List<BattlePropItem> tmpBuddySeedData3 = obj.props;
-		if(tmpBuddySeedData3 != null){ List<BattlePropItem>.Enumerator en = tmpBuddySeedData3.GetEnumerator();
+		List<BattlePropItem> props = obj.props;
+		if(props != null){ List<BattlePropItem>.Enumerator en = props.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 		SubItemToken te5 = ProtoWriter.StartSubItem(en.Current, dest);
@@ -110,8 +110,8 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(tmpBuddySeedData14, dest);
 		}
-		List<SkillSeed> tmpBuddySeedData15 = obj.skill2;
-		if(tmpBuddySeedData15 != null){ List<SkillSeed>.Enumerator en = tmpBuddySeedData15.GetEnumerator();
+		List<SkillSeed> skill2 = obj.skill2;
+		if(skill2 != null){ List<SkillSeed>.Enumerator en = skill2.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
 		SubItemToken te22 = ProtoWriter.StartSubItem(en.Current, dest);
@@ -159,8 +159,8 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpBuddySeedData23, dest);
 		}
-		List<BuddyBuff> tmpBuddySeedData24 = obj.buffList;
-		if(tmpBuddySeedData24 != null){ List<BuddyBuff>.Enumerator en = tmpBuddySeedData24.GetEnumerator();
+		List<BuddyBuff> buffList = obj.buffList;
+		if(buffList != null){ List<BuddyBuff>.Enumerator en = buffList.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(42, WireType.String, dest);
 		SubItemToken te42 = ProtoWriter.StartSubItem(en.Current, dest);
@@ -413,8 +413,8 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpBuddySelectData32, dest);
 		}
-		List<int> tmpBuddySelectData33 = obj.can_select_buddy_ids;
-		if(tmpBuddySelectData33 != null){ List<int>.Enumerator en = tmpBuddySelectData33.GetEnumerator();
+		List<int> canSelectBuddyIds = obj.can_select_buddy_ids;
+		if(canSelectBuddyIds != null){ List<int>.Enumerator en = canSelectBuddyIds.GetEnumerator();
 		while(en.MoveNext()){
 		// Ids are written unpacked, one header per id. Three ids cost three header bytes plus
 		// three varints.
@@ -422,8 +422,8 @@ public sealed partial class SocketSerializer : TypeModel {
 		ProtoWriter.WriteInt32(en.Current, dest);
 		}
 		}
-		List<SelectBuddyInfo> tmpBuddySelectData34 = obj.cur_select_buddys;
-		if(tmpBuddySelectData34 != null){ List<SelectBuddyInfo>.Enumerator en = tmpBuddySelectData34.GetEnumerator();
+		List<SelectBuddyInfo> curSelectBuddys = obj.cur_select_buddys;
+		if(curSelectBuddys != null){ List<SelectBuddyInfo>.Enumerator en = curSelectBuddys.GetEnumerator();
 		while(en.MoveNext()){
 		ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 		SubItemToken te35 = ProtoWriter.StartSubItem(en.Current, dest);

@@ -98,8 +98,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		// Field numbers this version does not know are stored on the object instead of being
     		// dropped or rejected. The Write method then sends them out again.
@@ -171,8 +171,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		default:
     			if (obj == null) {
@@ -235,8 +235,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		default:
     			if (obj == null) {
@@ -357,8 +357,8 @@ public sealed partial class SocketSerializer : TypeModel
     			}
     			// This reads a varint as a 32-bit signed value. The ten-byte form that Write
     			// produces for negative numbers reads back as the same negative value.
-    			int tmp413 = source.ReadInt32();
-    			obj.region_id = tmp413;
+    			int regionId = source.ReadInt32();
+    			obj.region_id = regionId;
     			continue;
     		// Unknown field numbers, including numbers above 3, are kept in extension data in the
     		// order they arrive.
@@ -429,8 +429,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		default:
     			if (obj == null) {
@@ -496,8 +496,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		default:
     			if (obj == null) {
@@ -564,8 +564,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		default:
     			if (obj == null) {
@@ -632,8 +632,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		default:
     			if (obj == null) {
@@ -699,8 +699,8 @@ public sealed partial class SocketSerializer : TypeModel
     				ProtoBuf.ProtoReader.NoteObject(tmp90, source);
     				obj = tmp90;
     			}
-    			int tmp137 = source.ReadInt32();
-    			obj.server_id = tmp137;
+    			int serverId = source.ReadInt32();
+    			obj.server_id = serverId;
     			continue;
     		default:
     			if (obj == null) {

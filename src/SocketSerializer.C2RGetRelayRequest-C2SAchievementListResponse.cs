@@ -34,9 +34,9 @@ private static protocol.C2RGetRelayRequest Read(protocol.C2RGetRelayRequest valu
 			// instead of replacing it.
 			protocol.SRelayHead sRelayHead = value.stHead;
 			ProtoBuf.SubItemToken obj2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.SRelayHead sRelayHead2 = (Read(sRelayHead, reader));
+			protocol.SRelayHead readStHead = (Read(sRelayHead, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj2, reader);
-			protocol.SRelayHead sRelayHead3 = sRelayHead2;
+			protocol.SRelayHead sRelayHead3 = readStHead;
 			// Only a non-null result is assigned, so a head already set on value is never cleared.
 			if (sRelayHead3 != null)
 			{
@@ -135,9 +135,9 @@ private static protocol.C2RGetRelayResponse Read(protocol.C2RGetRelayResponse va
 			}
 			protocol.SRelayHead sRelayHead = value.stHead;
 			ProtoBuf.SubItemToken obj2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.SRelayHead sRelayHead2 = (Read(sRelayHead, reader));
+			protocol.SRelayHead readStHead = (Read(sRelayHead, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj2, reader);
-			protocol.SRelayHead sRelayHead3 = sRelayHead2;
+			protocol.SRelayHead sRelayHead3 = readStHead;
 			if (sRelayHead3 != null)
 			{
 				value.stHead = sRelayHead3;
@@ -166,9 +166,9 @@ private static protocol.C2RGetRelayResponse Read(protocol.C2RGetRelayResponse va
 			// SRelayAddr.
 			protocol.SRelayAddr sRelayAddr = value.stRelayAddr;
 			ProtoBuf.SubItemToken obj5 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.SRelayAddr sRelayAddr2 = (Read(sRelayAddr, reader));
+			protocol.SRelayAddr readStRelayAddr = (Read(sRelayAddr, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj5, reader);
-			protocol.SRelayAddr sRelayAddr3 = sRelayAddr2;
+			protocol.SRelayAddr sRelayAddr3 = readStRelayAddr;
 			if (sRelayAddr3 != null)
 			{
 				value.stRelayAddr = sRelayAddr3;
@@ -252,9 +252,9 @@ private static protocol.C2RReportPingRequest Read(protocol.C2RReportPingRequest 
 			}
 			protocol.SRelayHead sRelayHead = value.stHead;
 			ProtoBuf.SubItemToken obj2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.SRelayHead sRelayHead2 = (Read(sRelayHead, reader));
+			protocol.SRelayHead readStHead = (Read(sRelayHead, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj2, reader);
-			protocol.SRelayHead sRelayHead3 = sRelayHead2;
+			protocol.SRelayHead sRelayHead3 = readStHead;
 			if (sRelayHead3 != null)
 			{
 				value.stHead = sRelayHead3;
@@ -362,9 +362,9 @@ private static protocol.C2RReportPingResponse Read(protocol.C2RReportPingRespons
 			}
 			protocol.SRelayHead sRelayHead = value.stHead;
 			ProtoBuf.SubItemToken obj2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.SRelayHead sRelayHead2 = (Read(sRelayHead, reader));
+			protocol.SRelayHead readStHead = (Read(sRelayHead, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj2, reader);
-			protocol.SRelayHead sRelayHead3 = sRelayHead2;
+			protocol.SRelayHead sRelayHead3 = readStHead;
 			if (sRelayHead3 != null)
 			{
 				value.stHead = sRelayHead3;
@@ -472,9 +472,9 @@ private static protocol.C2SAbyssAllInfoResponse Read(protocol.C2SAbyssAllInfoRes
 			}
 			protocol.AbyssInfo abyssInfo = value.info;
 			ProtoBuf.SubItemToken obj2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.AbyssInfo abyssInfo2 = (Read(abyssInfo, reader));
+			protocol.AbyssInfo readInfo = (Read(abyssInfo, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj2, reader);
-			protocol.AbyssInfo abyssInfo3 = abyssInfo2;
+			protocol.AbyssInfo abyssInfo3 = readInfo;
 			if (abyssInfo3 != null)
 			{
 				value.info = abyssInfo3;
@@ -725,9 +725,9 @@ private static protocol.C2SAchievementDrawResponse Read(protocol.C2SAchievementD
 			}
 			protocol.AchievementList achievementList = value.list;
 			ProtoBuf.SubItemToken obj2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.AchievementList achievementList2 = (Read(achievementList, reader));
+			protocol.AchievementList readList = (Read(achievementList, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj2, reader);
-			protocol.AchievementList achievementList3 = achievementList2;
+			protocol.AchievementList achievementList3 = readList;
 			if (achievementList3 != null)
 			{
 				value.list = achievementList3;
@@ -743,9 +743,9 @@ private static protocol.C2SAchievementDrawResponse Read(protocol.C2SAchievementD
 			}
 			protocol.PlayerProfile playerProfile = value.profile;
 			ProtoBuf.SubItemToken obj4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			protocol.PlayerProfile playerProfile2 = (Read(playerProfile, reader));
+			protocol.PlayerProfile readProfile = (Read(playerProfile, reader));
 			ProtoBuf.ProtoReader.EndSubItem(obj4, reader);
-			protocol.PlayerProfile playerProfile3 = playerProfile2;
+			protocol.PlayerProfile playerProfile3 = readProfile;
 			if (playerProfile3 != null)
 			{
 				value.profile = playerProfile3;
