@@ -40,16 +40,16 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                     // that reappear later land in a later pass of this case.
                     int lastField0 = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskInfo> tunion2 = _tasks;
+                        System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskInfo> list = _tasks;
                         // StartSubItem confines the reader to this entry's length-delimited body.
                         // EndSubItem must follow the nested Read, keeping the two paired so the
                         // reader resumes right after the entry.
-                        global::ProtoBuf.SubItemToken tunion3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null gives each entry a fresh object instead of merging it into
                         // the previous one.
-                        global::protocol.AdvanceRoutineActivityTaskInfo tmpResult0 = Read((global::protocol.AdvanceRoutineActivityTaskInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tunion3, source);
-                        tunion2.Add(tmpResult0);
+                        global::protocol.AdvanceRoutineActivityTaskInfo item = Read((global::protocol.AdvanceRoutineActivityTaskInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(lastField0));
                     continue;
                 default:
@@ -103,12 +103,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         // header, and StartSubItem/EndSubItem supply the length prefix around its body.
         global::System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig> tunion3 = instance.tasks;
         if (tunion3 != null) {
-            global::System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig> tunion4 = tunion3;
-            foreach (protocol.AdvanceRoutineActivityTaskConfig tunion5 in tunion4) {
+            global::System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig> list = tunion3;
+            foreach (protocol.AdvanceRoutineActivityTaskConfig item in list) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken tmpResult0 = global::ProtoBuf.ProtoWriter.StartSubItem(tunion5, dest);
-                Write(tunion5, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpResult0, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::System.String tunion6 = instance.atlas;
@@ -173,11 +173,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                         _tasks = new System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig>();
                     int lastField0 = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig> tunion4 = _tasks;
-                        global::ProtoBuf.SubItemToken tunion5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.AdvanceRoutineActivityTaskConfig tmpResult1 = Read((global::protocol.AdvanceRoutineActivityTaskConfig)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tunion5, source);
-                        tunion4.Add(tmpResult1);
+                        System.Collections.Generic.List<protocol.AdvanceRoutineActivityTaskConfig> list = _tasks;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::protocol.AdvanceRoutineActivityTaskConfig item = Read((global::protocol.AdvanceRoutineActivityTaskConfig)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(lastField0));
                     continue;
                 case 5:
@@ -253,10 +253,10 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         // filtered, so zeros are written too. For example, [0, 3] becomes two header/value pairs.
         global::System.Collections.Generic.List<System.Int32> tunion7 = instance.jump_type;
         if (tunion7 != null) {
-            global::System.Collections.Generic.List<System.Int32> tunion8 = tunion7;
-            foreach (System.Int32 tunion9 in tunion8) {
+            global::System.Collections.Generic.List<System.Int32> list = tunion7;
+            foreach (System.Int32 item in list) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tunion9, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -582,12 +582,12 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         // null list writes nothing.
         global::System.Collections.Generic.List<protocol.ArtifactInfo> tunion3 = instance.artifacts;
         if (tunion3 != null) {
-            global::System.Collections.Generic.List<protocol.ArtifactInfo> tunion4 = tunion3;
-            foreach (protocol.ArtifactInfo tunion5 in tunion4) {
+            global::System.Collections.Generic.List<protocol.ArtifactInfo> list = tunion3;
+            foreach (protocol.ArtifactInfo item in list) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken tmpResult0 = global::ProtoBuf.ProtoWriter.StartSubItem(tunion5, dest);
-                Write(tunion5, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpResult0, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -643,11 +643,11 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
                     // fresh ArtifactInfo.
                     int lastField0 = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<protocol.ArtifactInfo> tunion4 = _artifacts;
-                        global::ProtoBuf.SubItemToken tunion5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::protocol.ArtifactInfo tmpResult0 = Read((global::protocol.ArtifactInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tunion5, source);
-                        tunion4.Add(tmpResult0);
+                        System.Collections.Generic.List<protocol.ArtifactInfo> list = _artifacts;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::protocol.ArtifactInfo item = Read((global::protocol.ArtifactInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(lastField0));
                     continue;
                 default:
@@ -705,32 +705,32 @@ public sealed partial class SocketSerializer : global::ProtoBuf.Meta.TypeModel {
         // of the decoded list therefore matches index i here.
         global::System.Collections.Generic.List<System.Boolean> tunion5 = instance.locks;
         if (tunion5 != null) {
-            global::System.Collections.Generic.List<System.Boolean> tunion6 = tunion5;
-            foreach (System.Boolean tunion7 in tunion6) {
+            global::System.Collections.Generic.List<System.Boolean> list = tunion5;
+            foreach (System.Boolean item in list) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(tunion7, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(item, dest);
             }
         }
         // slim and slim_replace share the Slim element type and differ only by field number (8 and
         // 9). Swapping the numbers would swap the two lists on the reading side.
         global::System.Collections.Generic.List<protocol.Slim> tunion8 = instance.slim;
         if (tunion8 != null) {
-            global::System.Collections.Generic.List<protocol.Slim> tunion9 = tunion8;
-            foreach (protocol.Slim tunion10 in tunion9) {
+            global::System.Collections.Generic.List<protocol.Slim> list = tunion8;
+            foreach (protocol.Slim item in list) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken tmpResult0 = global::ProtoBuf.ProtoWriter.StartSubItem(tunion10, dest);
-                Write(tunion10, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpResult0, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::System.Collections.Generic.List<protocol.Slim> tunion11 = instance.slim_replace;
         if (tunion11 != null) {
-            global::System.Collections.Generic.List<protocol.Slim> tunion12 = tunion11;
-            foreach (protocol.Slim tunion13 in tunion12) {
+            global::System.Collections.Generic.List<protocol.Slim> list = tunion11;
+            foreach (protocol.Slim item in list) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken tmpResult1 = global::ProtoBuf.ProtoWriter.StartSubItem(tunion13, dest);
-                Write(tunion13, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpResult1, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // slim_times is written after both Slim lists because fields go out in field-number order.
